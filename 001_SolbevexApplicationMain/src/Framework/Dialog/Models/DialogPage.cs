@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using System.Windows;
+using Caliburn.Micro;
+using Solbevex.Application.Main.Framework.Dialog.ViewModels;
+
+namespace Solbevex.Application.Main.Framework.Dialog.Models
+{
+    /// <summary>
+    /// Page shown inside a DialogViewModel host, reporting OK or Cancel through DialogResult.
+    /// </summary>
+    public class DialogPage : Screen, IDialogPage
+    {
+        #region Fields
+
+        private readonly DialogViewModel dialog;
+
+        #endregion Fields
+
+        #region Ctors
+
+        public DialogPage()
+        {
+            // Each page resolves its own host, since DialogViewModel is exported as NonShared.
+            dialog = IoC.Get<DialogViewModel>();
+        }
+
+        #endregion Ctors
+
+        #region Public Properties
+
+        /// <summary>
+        /// MessageBoxResult.None until Confirm or Cancel sets it.
+        /// </summary>
+        public MessageBoxResult DialogResult
+        {
+            get;
+            protected set;
+        }
+
+        public virtual IDictionary<string, object> Settings
+        {
+            get;
+            set;
+        }
+
+        #endregion Public Properties
+
+        #region Public Methods
+
+        public Task CloseDialogAsync()
+        {
+            dialog.Close();
+            return Task.CompletedTask;
+        }
+
+        public Task<MessageBoxResult> ShowDialogAsync()
+        {
+            return ShowDialogAsync(Settings);
+        }
+
+        /// <summary>
+        /// The manager's task is not awaited. The returned task holds DialogResult as it stands
+        /// when manager.ShowDialogAsync returns.
+        /// </summary>
+        public Task<MessageBoxResult> ShowDialogAsync(IDictionary<string, object> settings)
+        {
+            DialogManager manager = IoC.Get<DialogManager>();
+            dialog.DialogPage = this;
+            manager.ShowDialogAsync(dialog, null, settings);
+            return Task.FromResult(DialogResult);
+        }
+
+        public Task<MessageBoxResult> ShowWindowAsync(IDictionary<string, object> settings)
+        {
+            DialogManager manager = IoC.Get<DialogManager>();
+            dialog.DialogPage = this;
+            manager.ShowWindowAsync(dialog, null, settings);
+            return Task.FromResult(DialogResult);
+        }
+
+        public virtual void Confirm()
+        {
+            // The result is set before closing so it is already in place when the host window
+            // closes.
+            DialogResult = MessageBoxResult.OK;
+            CloseDialogAsync();
+        }
+
+        public virtual void Cancel()
+        {
+            DialogResult = MessageBoxResult.Cancel;
+            CloseDialogAsync();
+        }
+
+        #endregion Public Methods
+    }
+}

@@ -1,0 +1,689 @@
+namespace AR
+{
+	public partial class Enumerations
+	{
+		/// <summary>
+		/// Members carry no explicit values, so C# numbers them 0, 1, 2… in the order listed, and
+		/// the lists are kept in alphabetical order. Inserting a new name in its alphabetical place
+		/// shifts every later member's integer. Each ENUMA type lists exactly the same members in
+		/// the same order as its ENUM__SIMPLE partner, so an integer cast maps each member to its
+		/// namesake (FDCMinusTHRESHOLD is 1 in both). Changing one list without the other breaks
+		/// that mapping.
+		/// </summary>
+		public enum DIAGNOSTIC_MEMORY_ENTRY_STORAGE_TRIGGER_ENUMA
+		{
+			CONFIRMED,
+			FDCMinusTHRESHOLD,
+			PENDING,
+			TESTMinusFAILED
+		}
+		public enum DIAGNOSTIC_MEMORY_ENTRY_STORAGE_TRIGGER_ENUM__SIMPLE
+		{
+			CONFIRMED,
+			FDCMinusTHRESHOLD,
+			PENDING,
+			TESTMinusFAILED
+		}
+		/// <summary>
+		/// The only defined value is 0, which is also the default. A field of this type cannot show
+		/// whether it was ever set, and Enum.IsDefined rejects any other integer. The same holds
+		/// for every one-member subtype enum in this class.
+		/// </summary>
+		public enum DIAGNOSTIC_MEMORY_IDENTIFIER__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusMEMORYMinusIDENTIFIER
+		}
+		public enum DIAGNOSTIC_MONITOR_UPDATE_KIND_ENUMA
+		{
+			ALWAYS,
+			STEADY
+		}
+		public enum DIAGNOSTIC_MONITOR_UPDATE_KIND_ENUM__SIMPLE
+		{
+			ALWAYS,
+			STEADY
+		}
+		public enum DIAGNOSTIC_OBD_SUPPORT_ENUMA
+		{
+			MASTERMinusECU,
+			NOMinusOBDMinusSUPPORT,
+			PRIMARYMinusECU,
+			SECONDARYMinusECU 
+		}
+		public enum DIAGNOSTIC_OBD_SUPPORT_ENUM__SIMPLE
+		{
+			MASTERMinusECU,
+			NOMinusOBDMinusSUPPORT,
+			PRIMARYMinusECU,
+			SECONDARYMinusECU
+		}
+		public enum DIAGNOSTIC_OCCURRENCE_COUNTER_PROCESSING_ENUMA
+		{
+			CONFIRMEDMinusDTCMinusBIT,
+			TESTMinusFAILEDMinusBIT
+		}
+		public enum DIAGNOSTIC_OCCURRENCE_COUNTER_PROCESSING_ENUM__SIMPLE
+		{
+			CONFIRMEDMinusDTCMinusBIT,
+			TESTMinusFAILEDMinusBIT
+		}
+		/// <summary>
+		/// IGNITION is 0 and the default, and OTHER is 2. The order here is alphabetical, not an
+		/// order of precedence.
+		/// </summary>
+		public enum DIAGNOSTIC_OPERATION_CYCLE_TYPE_ENUMA
+		{
+			IGNITION,
+			OBDMinusDRIVINGMinusCYCLE,
+			OTHER,
+			POWER,
+			TIME,
+			WARMUP
+		}
+		public enum DIAGNOSTIC_OPERATION_CYCLE_TYPE_ENUM__SIMPLE
+		{
+			IGNITION,
+			OBDMinusDRIVINGMinusCYCLE,
+			OTHER,
+			POWER,
+			TIME,
+			WARMUP
+		}
+		public enum DIAGNOSTIC_OPERATION_CYCLE__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusOPERATIONMinusCYCLE
+		}
+		public enum DIAGNOSTIC_PARAMETER_IDENTIFIER__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusPARAMETERMinusIDENTIFIER
+		}
+		public enum DIAGNOSTIC_PERIODIC_RATE_CATEGORY_ENUMA
+		{
+			PERIODICMinusRATEMinusFAST,
+			PERIODICMinusRATEMinusMEDIUM,
+			PERIODICMinusRATEMinusSLOW
+		}
+		public enum DIAGNOSTIC_PERIODIC_RATE_CATEGORY_ENUM__SIMPLE
+		{
+			PERIODICMinusRATEMinusFAST,
+			PERIODICMinusRATEMinusMEDIUM,
+			PERIODICMinusRATEMinusSLOW
+		}
+		public enum DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusPOWERTRAINMinusFREEZEMinusFRAME
+		}
+		public enum DIAGNOSTIC_PROCESSING_STYLE_ENUMA
+		{
+			PROCESSINGMinusSTYLEMinusASYNCHRONOUS,
+			PROCESSINGMinusSTYLEMinusASYNCHRONOUSMinusWITHMinusERROR,
+			PROCESSINGMinusSTYLEMinusSYNCHRONOUS
+		}
+		public enum DIAGNOSTIC_PROCESSING_STYLE_ENUM__SIMPLE
+		{
+			PROCESSINGMinusSTYLEMinusASYNCHRONOUS,
+			PROCESSINGMinusSTYLEMinusASYNCHRONOUSMinusWITHMinusERROR,
+			PROCESSINGMinusSTYLEMinusSYNCHRONOUS
+		}
+		public enum DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREADMinusDATAMinusBYMinusIDENTIFIERMinusCLASS
+		}
+		public enum DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREADMinusDATAMinusBYMinusPERIODICMinusIDMinusCLASS
+		}
+		public enum DIAGNOSTIC_READ_DTC_INFORMATION_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREADMinusDTCMinusINFORMATIONMinusCLASS
+		}
+		public enum DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREADMinusMEMORYMinusBYMinusADDRESSMinusCLASS
+		}
+		public enum DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREADMinusSCALINGMinusDATAMinusBYMinusIDENTIFIERMinusCLASS
+		}
+		/// <summary>
+		/// This list has CUSTOM and TESTMinusFAILEDMinusTHISMinusOPERATIONMinusCYCLE in addition to
+		/// the storage-trigger values, so shared names get different integers. FDCMinusTHRESHOLD is
+		/// 2 here and 1 in DIAGNOSTIC_MEMORY_ENTRY_STORAGE_TRIGGER, and PENDING is 3 versus 2. Do
+		/// not cast across these two types.
+		/// </summary>
+		public enum DIAGNOSTIC_RECORD_TRIGGER_ENUMA
+		{
+			CONFIRMED,
+			CUSTOM,
+			FDCMinusTHRESHOLD,
+			PENDING,
+			TESTMinusFAILED,
+			TESTMinusFAILEDMinusTHISMinusOPERATIONMinusCYCLE
+		}
+		public enum DIAGNOSTIC_RECORD_TRIGGER_ENUM__SIMPLE
+		{
+			CONFIRMED,
+			CUSTOM,
+			FDCMinusTHRESHOLD,
+			PENDING,
+			TESTMinusFAILED,
+			TESTMinusFAILEDMinusTHISMinusOPERATIONMinusCYCLE
+		}
+		public enum DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREQUESTMinusCONTROLMinusOFMinusONMinusBOARDMinusDEVICEMinusCLASS
+		}
+		public enum DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREQUESTMinusCURRENTMinusPOWERTRAINMinusDATAMinusCLASS
+		}
+		public enum DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREQUESTMinusDOWNLOADMinusCLASS
+		}
+		public enum DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREQUESTMinusEMISSIONMinusRELATEDMinusDTCMinusCLASS
+		}
+		public enum DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREQUESTMinusEMISSIONMinusRELATEDMinusDTCMinusPERMANENTMinusSTATUSMinusCLASS
+		}
+		public enum DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREQUESTMinusFILEMinusTRANSFERMinusCLASS
+		}
+		public enum DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREQUESTMinusONMinusBOARDMinusMONITORINGMinusTESTMinusRESULTSMinusCLASS
+		}
+		public enum DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREQUESTMinusPOWERTRAINMinusFREEZEMinusFRAMEMinusDATAMinusCLASS
+		}
+		public enum DIAGNOSTIC_REQUEST_UPLOAD_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREQUESTMinusUPLOADMinusCLASS
+		}
+		public enum DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusREQUESTMinusVEHICLEMinusINFOMinusCLASS
+		}
+		public enum DIAGNOSTIC_RESPONSE_ON_EVENT_ACTION_ENUMA
+		{
+			CLEAR,
+			REPORT,
+			START,
+			STOP
+		}
+		public enum DIAGNOSTIC_RESPONSE_ON_EVENT_ACTION_ENUM__SIMPLE
+		{
+			CLEAR,
+			REPORT,
+			START,
+			STOP
+		}
+		public enum DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusRESPONSEMinusONMinusEVENTMinusCLASS
+		}
+		public enum DIAGNOSTIC_RESPONSE_TO_ECU_RESET_ENUMA
+		{
+			RESPONDMinusAFTERMinusRESET,
+			RESPONDMinusBEFOREMinusRESET
+		}
+		public enum DIAGNOSTIC_RESPONSE_TO_ECU_RESET_ENUM__SIMPLE
+		{
+			RESPONDMinusAFTERMinusRESET,
+			RESPONDMinusBEFOREMinusRESET
+		}
+		public enum DIAGNOSTIC_ROUTINE_CONTROL_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusROUTINEMinusCONTROLMinusCLASS
+		}
+		public enum DIAGNOSTIC_ROUTINE_TYPE_ENUMA
+		{
+			ASYNCHRONOUS,
+			SYNCHRONOUS
+		}
+		public enum DIAGNOSTIC_ROUTINE_TYPE_ENUM__SIMPLE
+		{
+			ASYNCHRONOUS,
+			SYNCHRONOUS
+		}
+		public enum DIAGNOSTIC_ROUTINE__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusROUTINE
+		}
+		public enum DIAGNOSTIC_SECURITY_ACCESS_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusSECURITYMinusACCESSMinusCLASS
+		}
+		public enum DIAGNOSTIC_SECURITY_LEVEL__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusSECURITYMinusLEVEL
+		}
+		/// <summary>
+		/// Ordinals here do not match the one-member subtype enums of the same name. For example,
+		/// DIAGNOSTICMinusREADMinusDATAMinusBYMinusIDENTIFIERMinusCLASS is 9 here but 0 in its own
+		/// enum, and DIAGNOSTICMinusREADMinusDTCMinusINFORMATIONMinusCLASS is 11 here. Convert
+		/// between these types by member name, not by integer cast. The default value 0 is
+		/// DIAGNOSTICMinusCLEARMinusDIAGNOSTICMinusINFORMATIONMinusCLASS, not
+		/// DIAGNOSTICMinusSERVICEMinusCLASS, which is 27.
+		/// </summary>
+		public enum DIAGNOSTIC_SERVICE_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusCLEARMinusDIAGNOSTICMinusINFORMATIONMinusCLASS,
+			DIAGNOSTICMinusCLEARMinusRESETMinusEMISSIONMinusRELATEDMinusINFOMinusCLASS,
+			DIAGNOSTICMinusCOMMinusCONTROLMinusCLASS,
+			DIAGNOSTICMinusCONTROLMinusDTCMinusSETTINGMinusCLASS,
+			DIAGNOSTICMinusCUSTOMMinusSERVICEMinusCLASS,
+			DIAGNOSTICMinusDATAMinusTRANSFERMinusCLASS,
+			DIAGNOSTICMinusDYNAMICALLYMinusDEFINEMinusDATAMinusIDENTIFIERMinusCLASS,
+			DIAGNOSTICMinusECUMinusRESETMinusCLASS,
+			DIAGNOSTICMinusIOMinusCONTROLMinusCLASS,
+			DIAGNOSTICMinusREADMinusDATAMinusBYMinusIDENTIFIERMinusCLASS,
+			DIAGNOSTICMinusREADMinusDATAMinusBYMinusPERIODICMinusIDMinusCLASS,
+			DIAGNOSTICMinusREADMinusDTCMinusINFORMATIONMinusCLASS,
+			DIAGNOSTICMinusREADMinusMEMORYMinusBYMinusADDRESSMinusCLASS,
+			DIAGNOSTICMinusREADMinusSCALINGMinusDATAMinusBYMinusIDENTIFIERMinusCLASS,
+			DIAGNOSTICMinusREQUESTMinusCONTROLMinusOFMinusONMinusBOARDMinusDEVICEMinusCLASS,
+			DIAGNOSTICMinusREQUESTMinusCURRENTMinusPOWERTRAINMinusDATAMinusCLASS,
+			DIAGNOSTICMinusREQUESTMinusDOWNLOADMinusCLASS,
+			DIAGNOSTICMinusREQUESTMinusEMISSIONMinusRELATEDMinusDTCMinusCLASS,
+			DIAGNOSTICMinusREQUESTMinusEMISSIONMinusRELATEDMinusDTCMinusPERMANENTMinusSTATUSMinusCLASS,
+			DIAGNOSTICMinusREQUESTMinusFILEMinusTRANSFERMinusCLASS,
+			DIAGNOSTICMinusREQUESTMinusONMinusBOARDMinusMONITORINGMinusTESTMinusRESULTSMinusCLASS,
+			DIAGNOSTICMinusREQUESTMinusPOWERTRAINMinusFREEZEMinusFRAMEMinusDATAMinusCLASS,
+			DIAGNOSTICMinusREQUESTMinusUPLOADMinusCLASS,
+			DIAGNOSTICMinusREQUESTMinusVEHICLEMinusINFOMinusCLASS,
+			DIAGNOSTICMinusRESPONSEMinusONMinusEVENTMinusCLASS,
+			DIAGNOSTICMinusROUTINEMinusCONTROLMinusCLASS,
+			DIAGNOSTICMinusSECURITYMinusACCESSMinusCLASS,
+			DIAGNOSTICMinusSERVICEMinusCLASS,
+			DIAGNOSTICMinusSESSIONMinusCONTROLMinusCLASS,
+			DIAGNOSTICMinusTRANSFERMinusEXITMinusCLASS,
+			DIAGNOSTICMinusWRITEMinusDATAMinusBYMinusIDENTIFIERMinusCLASS,
+			DIAGNOSTICMinusWRITEMinusMEMORYMinusBYMinusADDRESSMinusCLASS
+		}
+		/// <summary>
+		/// The same rule applies here. DIAGNOSTICMinusREADMinusDATAMinusBYMinusIDENTIFIER is 12 in
+		/// this list, and DIAGNOSTICMinusSERVICEMinusINSTANCE is 30. A field left unassigned reads
+		/// as DIAGNOSTICMinusCLEARMinusDIAGNOSTICMinusINFORMATION.
+		/// </summary>
+		public enum DIAGNOSTIC_SERVICE_INSTANCE__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusCLEARMinusDIAGNOSTICMinusINFORMATION,
+			DIAGNOSTICMinusCLEARMinusRESETMinusEMISSIONMinusRELATEDMinusINFO,
+			DIAGNOSTICMinusCOMMinusCONTROL,
+			DIAGNOSTICMinusCONTROLMinusDTCMinusSETTING,
+			DIAGNOSTICMinusCUSTOMMinusSERVICEMinusINSTANCE,
+			DIAGNOSTICMinusDATAMinusBYMinusIDENTIFIER,
+			DIAGNOSTICMinusDATAMinusTRANSFER,
+			DIAGNOSTICMinusDYNAMICALLYMinusDEFINEMinusDATAMinusIDENTIFIER,
+			DIAGNOSTICMinusECUMinusRESET,
+			DIAGNOSTICMinusIOMinusCONTROL,
+			DIAGNOSTICMinusMEMORYMinusADDRESSABLEMinusRANGEMinusACCESS,
+			DIAGNOSTICMinusMEMORYMinusBYMinusADDRESS,
+			DIAGNOSTICMinusREADMinusDATAMinusBYMinusIDENTIFIER,
+			DIAGNOSTICMinusREADMinusDATAMinusBYMinusPERIODICMinusID,
+			DIAGNOSTICMinusREADMinusDTCMinusINFORMATION,
+			DIAGNOSTICMinusREADMinusMEMORYMinusBYMinusADDRESS,
+			DIAGNOSTICMinusREADMinusSCALINGMinusDATAMinusBYMinusIDENTIFIER,
+			DIAGNOSTICMinusREQUESTMinusCONTROLMinusOFMinusONMinusBOARDMinusDEVICE,
+			DIAGNOSTICMinusREQUESTMinusCURRENTMinusPOWERTRAINMinusDATA,
+			DIAGNOSTICMinusREQUESTMinusDOWNLOAD,
+			DIAGNOSTICMinusREQUESTMinusEMISSIONMinusRELATEDMinusDTC,
+			DIAGNOSTICMinusREQUESTMinusEMISSIONMinusRELATEDMinusDTCMinusPERMANENTMinusSTATUS,
+			DIAGNOSTICMinusREQUESTMinusFILEMinusTRANSFER,
+			DIAGNOSTICMinusREQUESTMinusONMinusBOARDMinusMONITORINGMinusTESTMinusRESULTS,
+			DIAGNOSTICMinusREQUESTMinusPOWERTRAINMinusFREEZEMinusFRAMEMinusDATA,
+			DIAGNOSTICMinusREQUESTMinusUPLOAD,
+			DIAGNOSTICMinusREQUESTMinusVEHICLEMinusINFO,
+			DIAGNOSTICMinusRESPONSEMinusONMinusEVENT,
+			DIAGNOSTICMinusROUTINEMinusCONTROL,
+			DIAGNOSTICMinusSECURITYMinusACCESS,
+			DIAGNOSTICMinusSERVICEMinusINSTANCE,
+			DIAGNOSTICMinusSESSIONMinusCONTROL,
+			DIAGNOSTICMinusTRANSFERMinusEXIT,
+			DIAGNOSTICMinusWRITEMinusDATAMinusBYMinusIDENTIFIER,
+			DIAGNOSTICMinusWRITEMinusMEMORYMinusBYMinusADDRESS
+		}
+		public enum DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUMA
+		{
+			REQUESTMinusCALLBACKMinusTYPEMinusMANUFACTURER,
+			REQUESTMinusCALLBACKMinusTYPEMinusSUPPLIER
+		}
+		public enum DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM__SIMPLE
+		{
+			REQUESTMinusCALLBACKMinusTYPEMinusMANUFACTURER,
+			REQUESTMinusCALLBACKMinusTYPEMinusSUPPLIER
+		}
+		public enum DIAGNOSTIC_SERVICE_TABLE__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusSERVICEMinusTABLE
+		}
+		public enum DIAGNOSTIC_SESSION_CONTROL_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusSESSIONMinusCONTROLMinusCLASS
+		}
+		public enum DIAGNOSTIC_SESSION__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusSESSION
+		}
+		/// <summary>
+		/// FAULT is 0 and the default. The member spelling must stay exactly as listed, because
+		/// renaming it changes the name used in any by-name conversion.
+		/// </summary>
+		public enum DIAGNOSTIC_SIGNIFICANCE_ENUMA
+		{
+			FAULT,
+			OCCURENCE
+		}
+		public enum DIAGNOSTIC_SIGNIFICANCE_ENUM__SIMPLE
+		{
+			FAULT,
+			OCCURENCE
+		}
+		public enum DIAGNOSTIC_STATUS_BIT_HANDLING_TEST_FAILED_SINCE_LAST_CLEAR_ENUMA
+		{
+			STATUSMinusBITMinusAGINGMinusANDMinusDISPLACEMENT,
+			STATUSMinusBITMinusNORMAL
+		}
+		public enum DIAGNOSTIC_STATUS_BIT_HANDLING_TEST_FAILED_SINCE_LAST_CLEAR_ENUM__SIMPLE
+		{
+			STATUSMinusBITMinusAGINGMinusANDMinusDISPLACEMENT,
+			STATUSMinusBITMinusNORMAL
+		}
+		public enum DIAGNOSTIC_STORAGE_CONDITION_GROUP__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusSTORAGEMinusCONDITIONMinusGROUP
+		}
+		public enum DIAGNOSTIC_STORAGE_CONDITION__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusSTORAGEMinusCONDITION
+		}
+		/// <summary>
+		/// ALL is 0 and therefore the default, so an unassigned field selects every option rather
+		/// than NOMinusSTOREMinusEVENT (1).
+		/// </summary>
+		public enum DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUMA
+		{
+			ALL,
+			NOMinusSTOREMinusEVENT,
+			STOREMinusEVENT
+		}
+		public enum DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM__SIMPLE
+		{
+			ALL,
+			NOMinusSTOREMinusEVENT,
+			STOREMinusEVENT
+		}
+		/// <summary>
+		/// This list matches DIAGNOSTIC_MONITOR_UPDATE_KIND member for member (ALWAYS 0, STEADY 1)
+		/// but is a separate type. Casting between them stays correct only while both lists keep
+		/// the same order.
+		/// </summary>
+		public enum DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM
+		{
+			ALWAYS,
+			STEADY
+		}
+		public enum DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM__SIMPLE
+		{
+			ALWAYS,
+			STEADY
+		}
+		public enum DIAGNOSTIC_TEST_RESULT__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusTESTMinusRESULT
+		}
+		public enum DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusTESTMinusROUTINEMinusIDENTIFIER
+		}
+		public enum DIAGNOSTIC_TRANSFER_EXIT_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusTRANSFERMinusEXITMinusCLASS
+		}
+		/// <summary>
+		/// SERVICEMinusONLY is 0 and the default, and STANDARD is 1.
+		/// </summary>
+		public enum DIAGNOSTIC_TROUBLE_CODE_J_1939_DTC_KIND_ENUMA
+		{
+			SERVICEMinusONLY,
+			STANDARD
+		}
+		public enum DIAGNOSTIC_TROUBLE_CODE_J_1939_DTC_KIND_ENUM__SIMPLE
+		{
+			SERVICEMinusONLY,
+			STANDARD
+		}
+		public enum DIAGNOSTIC_TROUBLE_CODE_J_1939__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusTROUBLEMinusCODEMinusJMinus1939
+		}
+		public enum DIAGNOSTIC_TROUBLE_CODE_OBD__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusTROUBLEMinusCODEMinusOBD
+		}
+		public enum DIAGNOSTIC_TROUBLE_CODE_PROPS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusTROUBLEMinusCODEMinusPROPS
+		}
+		public enum DIAGNOSTIC_TROUBLE_CODE_UDS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusTROUBLEMinusCODEMinusUDS
+		}
+		/// <summary>
+		/// The unsuffixed DIAGNOSTICMinusTROUBLEMinusCODE takes 0 and is the default, so the other
+		/// members sit one higher than in DTC_FORMAT_TYPE. JMinus1939 is 1 here and 0 there, OBD is
+		/// 2 versus 1, and UDS is 3 versus 2. Each is also 0 in its own subtype enum. Map between
+		/// these types by name only.
+		/// </summary>
+		public enum DIAGNOSTIC_TROUBLE_CODE__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusTROUBLEMinusCODE,
+			DIAGNOSTICMinusTROUBLEMinusCODEMinusJMinus1939,
+			DIAGNOSTICMinusTROUBLEMinusCODEMinusOBD,
+			DIAGNOSTICMinusTROUBLEMinusCODEMinusUDS
+		}
+		public enum DIAGNOSTIC_TYPE_OF_DTC_SUPPORTED_ENUMA
+		{
+			ISOMinus11992MinusMinus4,
+			ISOMinus14229MinusMinus1,
+			ISOMinus15031MinusMinus6,
+			SAEMinusJMinus1939MinusMinus73,
+			SAEMinusJMinus2012MinusMinusDA
+		}
+		public enum DIAGNOSTIC_TYPE_OF_DTC_SUPPORTED_ENUM__SIMPLE
+		{
+			ISOMinus11992MinusMinus4,
+			ISOMinus14229MinusMinus1,
+			ISOMinus15031MinusMinus6,
+			SAEMinusJMinus1939MinusMinus73,
+			SAEMinusJMinus2012MinusMinusDA
+		}
+		public enum DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA
+		{
+			CALCULATED,
+			CONFIGURED
+		}
+		public enum DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUM__SIMPLE
+		{
+			CALCULATED,
+			CONFIGURED
+		}
+		/// <summary>
+		/// The default value 0 is CHECKMinusATMinusNEXTMinusHALT, while NOMinusSEVERITY is 3. A
+		/// field never assigned therefore reads as a real severity rather than as none.
+		/// </summary>
+		public enum DIAGNOSTIC_UDS_SEVERITY_ENUMA
+		{
+			CHECKMinusATMinusNEXTMinusHALT,
+			IMMEDIATELY,
+			MAINTENANCEMinusONLY,
+			NOMinusSEVERITY
+		}
+		public enum DIAGNOSTIC_UDS_SEVERITY_ENUM__SIMPLE
+		{
+			CHECKMinusATMinusNEXTMinusHALT,
+			IMMEDIATELY,
+			MAINTENANCEMinusONLY,
+			NOMinusSEVERITY
+		}
+		/// <summary>
+		/// READMinusONLY is 0 and therefore the default. A field never assigned reads as read-only,
+		/// not as READMinusWRITE (1).
+		/// </summary>
+		public enum DIAGNOSTIC_VALUE_ACCESS_ENUMA
+		{
+			READMinusONLY,
+			READMinusWRITE,
+			WRITEMinusONLY
+		}
+		public enum DIAGNOSTIC_VALUE_ACCESS_ENUM__SIMPLE
+		{
+			READMinusONLY,
+			READMinusWRITE,
+			WRITEMinusONLY
+		}
+		public enum DIAGNOSTIC_VALUE_NEEDS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusVALUEMinusNEEDS
+		}
+		public enum DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusWRITEMinusDATAMinusBYMinusIDENTIFIERMinusCLASS
+		}
+		public enum DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS__SUBTYPES_ENUM
+		{
+			DIAGNOSTICMinusWRITEMinusMEMORYMinusBYMinusADDRESSMinusCLASS
+		}
+		/// <summary>
+		/// DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusA is 0 and the default.
+		/// DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusNOMinusINFORMATION is 4, so an unassigned
+		/// field does not read as "no information".
+		/// </summary>
+		public enum DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM
+		{
+			DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusA,
+			DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusBMinus1,
+			DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusBMinus2,
+			DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusC,
+			DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusNOMinusINFORMATION
+		}
+		public enum DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM__SIMPLE
+		{
+			DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusA,
+			DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusBMinus1,
+			DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusBMinus2,
+			DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusC,
+			DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusNOMinusINFORMATION
+		}
+		public enum DIAG_PDU_TYPEA
+		{
+			DIAGMinusREQUEST,
+			DIAGMinusRESPONSE
+		}
+		public enum DIAG_PDU_TYPE__SIMPLE
+		{
+			DIAGMinusREQUEST,
+			DIAGMinusRESPONSE
+		}
+		public enum DISCOVERY_TECHNOLOGY_ENUMA
+		{
+			BONJOUR,
+			DLNA,
+			SLP,
+			SOMEIP,
+			SSDP
+		}
+		public enum DISCOVERY_TECHNOLOGY_ENUM__SIMPLE
+		{
+			BONJOUR,
+			DLNA,
+			SLP,
+			SOMEIP,
+			SSDP
+		}
+		public enum DISPLAY_PRESENTATION_ENUMA
+		{
+			PRESENTATIONMinusCONTINUOUS,
+			PRESENTATIONMinusDISCRETE
+		}
+		public enum DISPLAY_PRESENTATION_ENUM__SIMPLE
+		{
+			PRESENTATIONMinusCONTINUOUS,
+			PRESENTATIONMinusDISCRETE
+		}
+		public enum DLT_LOG_CHANNEL_DESIGN__SUBTYPES_ENUM
+		{
+			DLTMinusLOGMinusCHANNELMinusDESIGN
+		}
+		public enum DLT_LOG_CHANNEL__SUBTYPES_ENUM
+		{
+			DLTMinusLOGMinusCHANNEL
+		}
+		public enum DLT_MESSAGE__SUBTYPES_ENUM
+		{
+			DLTMinusMESSAGE
+		}
+		public enum DOCUMENTATION__SUBTYPES_ENUM
+		{
+			DOCUMENTATION
+		}
+		public enum DO_IP_ENTITY_ROLE_ENUMA
+		{
+			EDGEMinusNODE,
+			GATEWAY,
+			NODE
+		}
+		public enum DO_IP_ENTITY_ROLE_ENUM__SIMPLE
+		{
+			EDGEMinusNODE,
+			GATEWAY,
+			NODE
+		}
+		public enum DO_IP_LOGIC_ADDRESS__SUBTYPES_ENUM
+		{
+			DOMinusIPMinusLOGICMinusADDRESS
+		}
+		public enum DO_IP_LOGIC_TARGET_ADDRESS_PROPS__SUBTYPES_ENUM
+		{
+			DOMinusIPMinusLOGICMinusTARGETMinusADDRESSMinusPROPS
+		}
+		public enum DO_IP_ROUTING_ACTIVATION__SUBTYPES_ENUM
+		{
+			DOMinusIPMinusROUTINGMinusACTIVATION
+		}
+		public enum DO_IP_TP_CONFIG__SUBTYPES_ENUM
+		{
+			DOMinusIPMinusTPMinusCONFIG
+		}
+		/// <summary>
+		/// JMinus1939 is 0, OBD is 1 and UDS is 2. Compare these with the subtype ordinals in
+		/// DIAGNOSTIC_TROUBLE_CODE__SUBTYPES_ENUM before mixing the two types.
+		/// </summary>
+		public enum DTC_FORMAT_TYPE_ENUMA
+		{
+			JMinus1939,
+			OBD,
+			UDS
+		}
+		public enum DTC_FORMAT_TYPE_ENUM__SIMPLE
+		{
+			JMinus1939,
+			OBD,
+			UDS
+		}
+		/// <summary>
+		/// EMISSIONMinusRELATEDMinusDTC is 0, so an unassigned field reads as emission related.
+		/// </summary>
+		public enum DTC_KIND_ENUMA
+		{
+			EMISSIONMinusRELATEDMinusDTC,
+			NONMinusEMMISSIONMinusRELATEDMinusDTC
+		}
+	}
+}

@@ -1,0 +1,261 @@
+using System.CodeDom.Compiler;
+using System;
+using LiquidTechnologies.Runtime;
+using LiquidTechnologies.Runtime.Conversions;
+
+
+namespace AR
+{
+    /// <summary>
+    /// A C# class generated from the 'REMOTE-SUBJECT-REF' global element/complextype.
+    /// It represents the complextype definition and/or the REMOTE-SUBJECT-REF XML element
+    /// </summary>
+    [Serializable()]
+    public class REMOTE_SUBJECT_REFC: ARA.XmlCommonBase, IREF, System.ICloneable
+    {
+        #region Data Members
+        
+        /// <summary>
+        /// Each field backs one XML attribute. Null marks an attribute that is not present.
+        /// </summary>
+        protected System.String m_S;
+        
+        protected System.String m_T;
+        
+        protected System.String m_BASE;
+        
+        protected System.String m_BLUEPRINT_VALUE;
+        
+        protected System.String m_INDEX;
+        
+        protected Enumerations.ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM m_DEST;
+        
+        protected System.String _primitiveValue;
+        #endregion
+        
+        #region Constructors
+        /// <summary>
+        /// Creates a new instance of class REMOTE_SUBJECT_REFC
+        /// </summary>
+        public REMOTE_SUBJECT_REFC() 
+        {
+            // This is the element name used when none is supplied.
+            _elementName = "REMOTE-SUBJECT-REF";
+            Init();
+        }
+        /// <summary>
+        /// Creates a new instance of class REMOTE_SUBJECT_REFC
+        /// </summary>
+        public REMOTE_SUBJECT_REFC(System.String elementName) 
+        {
+            _elementName = elementName;
+            Init();
+        }
+        #endregion
+        
+        
+        /// <summary>
+        /// Initialise data members and collections
+        /// </summary>
+        protected override void Init()
+        {
+            // Init resets every attribute to unset and the path to empty. Both constructors call
+            // it.
+            ARA.Registration.iRegistrationIndicator = 0;
+            this.m_S = null;
+            this.m_T = null;
+            this.m_BASE = null;
+            this.m_BLUEPRINT_VALUE = null;
+            this.m_INDEX = null;
+            // DEST cannot be null, so this member serves as its value until it is assigned.
+            this.m_DEST = Enumerations.ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM.ABSTRACTMinusIAMMinusREMOTEMinusSUBJECT;
+            this._primitiveValue = "";
+        }
+        
+        
+        public override System.Object Clone()
+        {
+            // The copy is built through the named constructor and then overwritten field by field.
+            // It keeps the source's element name.
+            return new REMOTE_SUBJECT_REFC(_elementName){m_S=m_S, m_T=m_T, m_BASE=m_BASE, m_BLUEPRINT_VALUE=m_BLUEPRINT_VALUE, m_INDEX=m_INDEX, m_DEST=m_DEST, _primitiveValue=_primitiveValue};
+        } 
+        
+        protected override System.String TargetNamespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute 'S' from the XML file.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.UTF16, null, WhitespaceUtils.WhitespaceRule.Preserve,  @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public System.String S
+        {
+            get
+            {
+                return m_S;
+            }
+            set
+            {
+                // Setting null removes the attribute, and no whitespace handling is applied.
+                if ( value == null )
+                {
+                    m_S = null;
+                    return;
+                }
+value = WhitespaceUtils.Preserve ( value );
+                m_S = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute 'T' from the XML file.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.UTF16, null, WhitespaceUtils.WhitespaceRule.Preserve,  @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public System.String T
+        {
+            get
+            {
+                return m_T;
+            }
+            set
+            {
+                if ( value == null )
+                {
+                    m_T = null;
+                    return;
+                }
+// The pattern is checked before whitespace handling, against the value as passed. It takes
+// YYYY-MM-DD, or that with Thh:mm:ss followed by Z or an offset such as +02:00.
+CheckAttributeRestriction ( 1, value );
+
+value = WhitespaceUtils.Preserve ( value );
+                m_T = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute 'BASE' from the XML file.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, ConversionType.UTF16, null, WhitespaceUtils.WhitespaceRule.Preserve,  @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        public System.String base_
+        {
+            get
+            {
+                return m_BASE;
+            }
+            set
+            {
+                if ( value == null )
+                {
+                    m_BASE = null;
+                    return;
+                }
+// Only identifiers are allowed here: a letter first, then letters, digits or underscores. The
+// metadata lists 128 as a length bound.
+CheckAttributeRestriction ( 2, value );
+
+value = WhitespaceUtils.Preserve ( value );
+                m_BASE = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute 'BLUEPRINT_VALUE' from the XML file.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.UTF16, null, WhitespaceUtils.WhitespaceRule.Preserve,  @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public System.String BLUEPRINT_VALUE
+        {
+            get
+            {
+                return m_BLUEPRINT_VALUE;
+            }
+            set
+            {
+                if ( value == null )
+                {
+                    m_BLUEPRINT_VALUE = null;
+                    return;
+                }
+value = WhitespaceUtils.Preserve ( value );
+                m_BLUEPRINT_VALUE = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute 'INDEX' from the XML file.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, ConversionType.UTF16, null, WhitespaceUtils.WhitespaceRule.Preserve,  @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public System.String INDEX
+        {
+            get
+            {
+                return m_INDEX;
+            }
+            set
+            {
+                if ( value == null )
+                {
+                    m_INDEX = null;
+                    return;
+                }
+// The value must be decimal, hex (0x), binary (0b) or octal (leading 0). For example "10", "0xA",
+// "0b1010" and "012" are all accepted.
+CheckAttributeRestriction ( 4, value );
+
+value = WhitespaceUtils.Preserve ( value );
+                m_INDEX = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the attribute 'DEST' from the XML file.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(Enumerations), "ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUMFromString", "ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUMToString", null )]
+        public Enumerations.ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM DEST
+        {
+            get
+            {
+                return m_DEST;
+            }
+            set
+            {
+                m_DEST = value;
+            }
+        }
+        
+        /// <summary>
+        /// An example path is "/Top/Child". A segment of 129 characters fails because each segment
+        /// is limited to 128.
+        /// </summary>
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(ConversionType.UTF16, null, WhitespaceUtils.WhitespaceRule.Preserve,  @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        public System.String PrimitiveValue
+        {
+            get { return _primitiveValue; }
+            set 
+            { 
+// Whitespace is handled before validation, and null has no special branch here.
+value = WhitespaceUtils.Preserve ( value );
+CheckPrimitiveRestriction ( value );
+				_primitiveValue = value; 
+            }
+        }
+        
+        public override System.String Namespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        
+        
+        public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+        {
+            return this;
+        }    
+	}
+}

@@ -1,0 +1,52 @@
+namespace AR
+{
+    /// <summary>
+    /// Holds the TRACE-REFS list as a collection of TRACE_REFJ items, each written as a TRACE-REF
+    /// element in the r4.0 namespace.
+    /// </summary>
+    public class TRACE_REFSH : ARA.XmlCommonBase
+    {
+        public TRACE_REFSH()
+        {
+            _elementName = "TRACE-REFS";
+            Init();
+        }
+        public TRACE_REFSH(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+        /// <summary>
+        /// Init runs from both constructors, so every instance starts with a fresh, empty
+        /// collection rather than a shared one.
+        /// </summary>
+        protected override void Init()
+        {
+            ARA.Registration.iRegistrationIndicator = 0;
+            {
+                m_TRACE_REF = new ARA.XmlObjectCollection<TRACE_REFJ>("TRACE-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
+            }
+        }
+        public override object Clone()
+        {
+            // The new copy gets its own empty collection from Init, so the source list is never
+            // shared.
+            TRACE_REFSH retVal = new TRACE_REFSH(_elementName);
+            
+            // Each item is cloned on its own, so changing a copied reference leaves the original
+            // untouched.
+            foreach (TRACE_REFJ el in m_TRACE_REF)
+            {
+                retVal.m_TRACE_REF.Add((TRACE_REFJ)el.Clone());
+            }
+            return retVal;
+        }
+        protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+        protected ARA.XmlObjectCollection<TRACE_REFJ> m_TRACE_REF;
+
+        public ARA.XmlObjectCollection<TRACE_REFJ> TRACE_REF { get { return m_TRACE_REF; } }
+
+        public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+        public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+    }
+}
