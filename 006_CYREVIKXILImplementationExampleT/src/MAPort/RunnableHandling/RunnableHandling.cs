@@ -1,0 +1,3 @@
+namespace CYREVIK.XIL.Implementation.Example.Testbench.MAPort.RunnableHandling
+{
+}
