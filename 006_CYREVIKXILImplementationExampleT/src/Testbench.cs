@@ -192,12 +192,12 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench
         }
 
         /// <summary>
-        /// MA ports can only be obtained through MAPortFactory; this shortcut throws even though
-        /// that factory is available.
+        /// Passes the call on to the same MA port factory that MAPortFactory returns, so both
+        /// routes produce ports the same way.
         /// </summary>
         public IMAPort CreateMAPort(string name)
         {
-            throw new NotImplementedException();
+            return m_MAPortFactory.CreateMAPort(name);
         }
 
         /// <summary>

@@ -258,13 +258,20 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench.EESPort
     }
 
     /// <summary>
-    /// Returns a new empty BaseError and ignores any earlier builder input.
+    /// Hands back the error that the earlier builder steps made.
     /// </summary>
     internal class BaseErrorBuilder : CYREVIK.XIL.Interfaces.Testbench.EESPort.ErrorBuilder.IBaseErrorBuilder
     {
+        private BaseError error;
+
+        internal BaseErrorBuilder(BaseError error)
+        {
+            this.error = error;
+        }
+
         public IBaseError ToBaseError()
         {
-            return new BaseError();
+            return this.error;
         }
     }
 }

@@ -4,25 +4,31 @@ using CYREVIK.XIL.Interfaces.Testbench.EESPort.ErrorBuilder;
 namespace CYREVIK.XIL.Implementation.Example.Testbench.EESPort
 {
     /// <summary>
-    /// Every step returns a fresh builder or empty error; frequency, duty cycle and resistor values
-    /// are not kept.
+    /// Holds the dynamic error; frequency and duty cycle make it a loose contact error, a resistor
+    /// makes it a dynamic resistor error.
     /// </summary>
     internal class DynamicErrorBuilder : IDynamicErrorBuilder
     {
+        private DynamicError error;
+
+        internal DynamicErrorBuilder(DynamicError error)
+        {
+            this.error = error;
+        }
 
         public IBaseError ToBaseError()
         {
-            return new BaseError();
+            return this.error;
         }
 
         public IResistorErrorBuilder WithFrequency(double frequency, double dutyCycle)
         {
-            return new ResistorErrorBuilder();
+            return new ResistorErrorBuilder(new LooseContactError(this.error, frequency, dutyCycle));
         }
 
         public IBaseErrorBuilder WithResistor(double resistor)
         {
-            return new BaseErrorBuilder();
+            return new BaseErrorBuilder(new DynamicResistorError(this.error, resistor));
         }
     }
 }

@@ -107,14 +107,14 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench.EESPort
         }
 
         /// <summary>
-        /// Throws if SetErrorConfiguration was never called. The index only grows, so once Trigger
-        /// has run as often as there are sets, the lookup goes out of range.
+        /// Throws if SetErrorConfiguration was never called. After the last set the first one is
+        /// active again.
         /// </summary>
         public IErrorSet GetActiveErrorSet()
         {
             if (this.m_errorConfiguration.Count > 0)
             {
-                return this.m_errorConfiguration.ErrorSets[this.curErrorSetIdx];
+                return this.m_errorConfiguration.ErrorSets[(int)(this.curErrorSetIdx % this.m_errorConfiguration.Count)];
             }
             else
                 return null;       
@@ -128,13 +128,14 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench.EESPort
         public void SetErrorConfiguration(IErrorConfiguration configuration)
         {
             this.m_errorConfiguration = configuration;
+            this.curErrorSetIdx = 0;
         }
 
         private int curErrorSetIdx = 0;
 
         /// <summary>
-        /// Each trigger moves on to the next error set; the index is never reset, not even by a new
-        /// configuration.
+        /// Each trigger moves on to the next error set; a new configuration starts again at its first
+        /// set.
         /// </summary>
         public void Trigger()
         {

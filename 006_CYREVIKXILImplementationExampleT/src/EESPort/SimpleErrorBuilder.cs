@@ -4,18 +4,25 @@ using CYREVIK.XIL.Interfaces.Testbench.EESPort.ErrorBuilder;
 namespace CYREVIK.XIL.Implementation.Example.Testbench.EESPort
 {
     /// <summary>
-    /// Both steps ignore their input and return new, empty objects.
+    /// Makes a simple error from the fault, or a resistor error when a resistor is given.
     /// </summary>
     internal class SimpleErrorBuilder : ISimpleErrorBuilder
     {
+        private BaseError error;
+
+        internal SimpleErrorBuilder(BaseError error)
+        {
+            this.error = error;
+        }
+
         public IBaseError ToBaseError()
         {
-            return new BaseError();
+            return new SimpleError(this.error);
         }
 
         public IBaseErrorBuilder WithResistor(double resistor)
         {
-            return new BaseErrorBuilder();
+            return new BaseErrorBuilder(new ResistorError(this.error, resistor));
         }
     }
 }

@@ -6,18 +6,25 @@ using CYREVIK.XIL.Interfaces.Testbench.EESPort.ErrorFactory;
 namespace CYREVIK.XIL.Implementation.Example.Testbench.EESPort
 {
     /// <summary>
-    /// Duration passed to AsDynamic is not kept by the builder it returns.
+    /// Holds the fault until the caller picks a simple or a dynamic error of the given duration.
     /// </summary>
     internal class SpecificErrorFactory : ISpecificErrorFactory
     {
+        private BaseError error;
+
+        internal SpecificErrorFactory(BaseError error)
+        {
+            this.error = error;
+        }
+
         public IDynamicErrorBuilder AsDynamic(long duration)
         {
-            return new DynamicErrorBuilder();
+            return new DynamicErrorBuilder(new DynamicError(this.error, duration));
         }
 
         public ISimpleErrorBuilder AsSimple()
         {
-            return new SimpleErrorBuilder();
+            return new SimpleErrorBuilder(this.error);
         }
     }
 }

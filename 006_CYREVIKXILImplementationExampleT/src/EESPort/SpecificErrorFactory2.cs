@@ -11,14 +11,21 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench.EESPort
     /// </summary>
     internal class SpecificErrorFactory2 : ISpecificErrorFactory2
     {
+        private BaseError error;
+
+        internal SpecificErrorFactory2(BaseError error)
+        {
+            this.error = error;
+        }
+
         public IDynamicErrorBuilder2 AsDynamic(long duration)
         {
-            return new DynamicErrorBuilder2();
+            return new DynamicErrorBuilder2(new DynamicError(this.error, duration));
         }
 
         public IBaseErrorBuilder AsSimple()
         {
-            return new SimpleErrorBuilder();
+            return new SimpleErrorBuilder(this.error);
         }
     }
 }

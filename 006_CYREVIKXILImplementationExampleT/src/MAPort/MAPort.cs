@@ -261,8 +261,13 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench.MAPort
 		/// <returns>The values of the variables.</returns>
 		public IList<IBaseValue> ReadSimultaneously(IList<string> variableNames, string taskName)
 		{
-			// Batch access is not available. Callers have to use Read and Write for each name.
-			throw new NotImplementedException();
+			// The values come from the same variable table as Read, in the order of the names.
+			List<IBaseValue> values = new List<IBaseValue>();
+			foreach (string variableName in variableNames)
+			{
+				values.Add(Read(variableName));
+			}
+			return values;
 		}
 
 		/// <summary>
@@ -278,7 +283,11 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench.MAPort
 		/// </param>
 		public void WriteSimultaneously(IList<string> variableNames, IList<IBaseValue> values, string taskName)
 		{
-			throw new NotImplementedException();
+			// Each value goes to the name at the same position, as Write stores it.
+			for (int i = 0; i < variableNames.Count; i++)
+			{
+				Write(variableNames[i], values[i]);
+			}
 		}
 
 		#endregion
@@ -305,7 +314,15 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench.MAPort
 	    /// <returns>returns list of variable names which cannot be found</returns>
 	    public IList<string> CheckVariableNames(IList<string> variableNames)
 	    {
-            throw new NotImplementedException();
+            List<string> unknownNames = new List<string>();
+            foreach (string variableName in variableNames)
+            {
+                if (!m_testbenchVariables.ContainsKey(variableName))
+                {
+                    unknownNames.Add(variableName);
+                }
+            }
+            return unknownNames;
         }
 
         #endregion
@@ -508,8 +525,7 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench.MAPort
         private void create_MAPort_T_1_1_0_0_37_0()
         {
             // This name is used unchanged as both the dictionary key and the attribute Name.
-            // Lookups must pass the exact same string, including the characters after the newline.
-            string tmpVariableName = "T_1_1_0_0_37_0\nrtmre";
+            string tmpVariableName = "T_1_1_0_0_37_0";
 
             // Recover out tmp variable
             sMA_PORT_CONFIG tmpVariable = new sMA_PORT_CONFIG(true, true, (long)0, (long)0);
