@@ -1,0 +1,16 @@
+using System.Windows;
+
+namespace Solbevex.Application.Main.Framework.Dialog
+{
+    /// <summary>
+    /// Page that a DialogViewModel hosts; it closes its host with OK or Cancel.
+    /// </summary>
+    public interface IDialogPage
+    {
+        MessageBoxResult DialogResult { get; }
+
+        void Confirm();
+
+        void Cancel();
+    }
+}

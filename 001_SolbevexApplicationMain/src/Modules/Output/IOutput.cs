@@ -1,0 +1,14 @@
+namespace Solbevex.Application.Main.Modules.Output
+{
+    /// <summary>
+    /// The output pane.
+    /// </summary>
+    public interface IOutput
+    {
+        void Clear();
+
+        void AppendLine(string text);
+
+        void Append(string text);
+    }
+}

@@ -1,0 +1,16 @@
+namespace Solbevex.Application.Main.Modules.Output
+{
+    /// <summary>
+    /// The view of the output pane, as its view model drives it.
+    /// </summary>
+    public interface IOutputView
+    {
+        void ScrollToEnd();
+
+        void Clear();
+
+        void AppendText(string text);
+
+        void SetText(string text);
+    }
+}
