@@ -10,6 +10,17 @@ namespace Solbevex.Modules.Boardcard
     public class CANService
     {
         /// <summary>
+        /// Data length of a classic CAN frame.
+        /// </summary>
+        public const int DLC = 8;
+
+        /// <summary>
+        /// ID of a request to every board: direction Request (0), board index 0, no board type and
+        /// command 0. The command goes in the first data byte instead.
+        /// </summary>
+        public const int CANPacketFrameID = 0x00000000;
+
+        /// <summary>
         /// Packs the ID as direction, board index, board type, command, one byte each; direction
         /// 0x01, index 2, type 0x10, cmd 0x05 gives 0x01021005. Throws if direction or board type
         /// is not in the XML.

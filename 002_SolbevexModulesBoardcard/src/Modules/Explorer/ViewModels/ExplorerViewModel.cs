@@ -34,9 +34,9 @@ namespace Solbevex.Modules.Boardcard.Modules.Explorer.ViewModels
         /// </summary>
         public void LoadDefault()
         {
-            // Path is relative to the working directory, not the assembly folder; a missing or
+            // Path is relative to the application base directory, as in ShellViewModel; a missing or
             // malformed file surfaces here at construction.
-            this.BoardTree = (TreeItemBase)XmlSerialize<TreeItemBase>.Read(".\\Resources\\Layouts\\Board.xml");
+            this.BoardTree = (TreeItemBase)XmlSerialize<TreeItemBase>.Read(Environment.BoardTemplate);
             ((TreeItemBase)this.BoardTree).LoadChildren();
 
         }

@@ -14,13 +14,13 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.Service
         /// </summary>
         private static Dictionary<AIAOMode, (bool[], bool, bool, bool, bool)> AIAODic = new Dictionary<AIAOMode, (bool[], bool, bool, bool, bool)>()
         {
-            { AIAOMode.Mode0,  (new bool[]{false,false,false,false,false,false,false},false,false,false,false)},
-            { AIAOMode.Mode14, (new bool[]{true,true,true,true,false,false,false},true,false,false,false)},
-            { AIAOMode.Mode15, (new bool[]{true,true,true,true,false,false,false},true,false,false,false)},
-            { AIAOMode.Mode16, (new bool[]{false,false,false,false,false,false,true},false,false,true,false)},
-            { AIAOMode.Mode17, (new bool[]{false,false,false,false,true,false,false},false,true,false,false)},
-            { AIAOMode.Mode18, (new bool[]{false,false,false,false,false,true,false},false,false,false,true)},
-            { AIAOMode.Mode19, (new bool[]{true,true,true,true,false,false,true},true,false,true,false)},
+            { AIAOMode.Open,  (new bool[]{false,false,false,false,false,false,false},false,false,false,false)},
+            { AIAOMode.MeasureIn60V, (new bool[]{true,true,true,true,false,false,false},true,false,false,false)},
+            { AIAOMode.MeasureE60V, (new bool[]{true,true,true,true,false,false,false},true,false,false,false)},
+            { AIAOMode.GenerationIn60V, (new bool[]{false,false,false,false,false,false,true},false,false,true,false)},
+            { AIAOMode.MeasureIn25mA, (new bool[]{false,false,false,false,true,false,false},false,true,false,false)},
+            { AIAOMode.GenerationIn25mA, (new bool[]{false,false,false,false,false,true,false},false,false,false,true)},
+            { AIAOMode.BothIn60V, (new bool[]{true,true,true,true,false,false,true},true,false,true,false)},
         };
         /// <summary>
         /// Items 1 to 3 give the icon states of elements 0 to 2. Item 4 gives the enable flag of
@@ -28,10 +28,10 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.Service
         /// </summary>
         private static Dictionary<DIDOMode, (bool, bool, bool, bool)> DIDODic= new Dictionary<DIDOMode, (bool, bool, bool, bool)>()
         {
-            { DIDOMode.Input, (false,true,true,true)},
-            { DIDOMode.Output, (true,false,true,true)},
-            { DIDOMode.PWMIn, (true,true,true,true)},
-            { DIDOMode.PWMOut, (false,false,false,false)},
+            { DIDOMode.InFloat, (false,true,true,true)},
+            { DIDOMode.PullAndPush, (true,false,true,true)},
+            { DIDOMode.Pull, (true,true,true,true)},
+            { DIDOMode.Push, (false,false,false,false)},
         };
         /// <summary>
         /// Applies one reply frame to one on-screen item. Commands that only read fields into

@@ -16,8 +16,7 @@ using Solbevex.Modules.Boardcard.Modules.Shell.Service;
 using Solbevex.Modules.Boardcard.Modules.Shell.Views;
 using Solbevex.Modules.Diagrams;
 using Solbevex.Modules.Diagrams.Modules.Elements.Models;
-using static TSMaster;
-using static Solbevex.Modules.Boardcard.Modules.Shell.Events;
+using TSMaster;
 using IoC = Caliburn.Micro.IoC;
 using Resources = Solbevex.Modules.Diagrams.Properties.Resources;
 

@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Caliburn.Micro;
-using Solbevex.Framework.Core.Framework.Controls;
-using Solbevex.Framework.Core.Framework.Menus;
 
 namespace Solbevex.Modules.Boardcard.Modules.Shell.Views
 {
