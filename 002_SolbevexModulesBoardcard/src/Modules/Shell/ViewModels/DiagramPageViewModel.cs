@@ -198,7 +198,7 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
             // The old nodes are removed before the base diagram is added, so the base drawing sits
             // below the element nodes added after it.
             nodes.Clear();
-            var diagram = SerializationHelper.LoadDiagram(meta?.Diagram);
+            var diagram = SerializationHelper.LoadDiagram(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, meta?.Diagram));
             nodes.Add(diagram);
             LoadElements(item.Elements);
         }

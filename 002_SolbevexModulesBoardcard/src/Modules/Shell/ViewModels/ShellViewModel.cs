@@ -378,10 +378,10 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
                 return;
             }
 
-            // The layout path is relative to the directory three levels above the application base
-            // directory.
+            // The layout path is relative to the application base directory, where
+            // DiagramPageViewModel.LoadIOItem reads it back.
             var path = Path.Combine(
-                new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).Parent.Parent.Parent.FullName,
+                AppDomain.CurrentDomain.BaseDirectory,
                 (diagram.Content as DiagramMeta).Layout);
 
             XmlSerialize<List<ElementItem>>.Write(items, path);
