@@ -16,8 +16,7 @@ using Solbevex.Modules.Boardcard.Modules.Shell.Service;
 using Solbevex.Modules.Boardcard.Modules.Shell.Views;
 using Solbevex.Modules.Diagrams;
 using Solbevex.Modules.Diagrams.Modules.Elements.Models;
-using static TSMaster;
-using static Solbevex.Modules.Boardcard.Modules.Shell.Events;
+using TSMaster;
 using IoC = Caliburn.Micro.IoC;
 using Resources = Solbevex.Modules.Diagrams.Properties.Resources;
 
@@ -379,10 +378,10 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
                 return;
             }
 
-            // The layout path is relative to the directory three levels above the application base
-            // directory.
+            // The layout path is relative to the application base directory, where
+            // DiagramPageViewModel.LoadIOItem reads it back.
             var path = Path.Combine(
-                new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).Parent.Parent.Parent.FullName,
+                AppDomain.CurrentDomain.BaseDirectory,
                 (diagram.Content as DiagramMeta).Layout);
 
             XmlSerialize<List<ElementItem>>.Write(items, path);
