@@ -98,7 +98,7 @@ namespace RenteVia
                     {
                         var boardIndex = CANService.GetBoardIndex(item.FIdentifier);
                         var boardType = CANService.GetBoardType(item.FIdentifier);
-                        boardInfosList.Add(Tuple.Create(boardIndex, boardType));
+                        boardInfosList.Add(Tuple.Create((int)boardIndex, boardType));
                     }
                 }
                 Thread.Sleep(1);

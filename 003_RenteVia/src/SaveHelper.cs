@@ -106,7 +106,7 @@ namespace RenteVia
             }
         };
 
-            XmlSerialize<List<BoardTypeConfig>>.Write(types, $@"C:\Users\jdoe\Documents\WXWork\1000000000000000\Cache\File\2025-06\TTS文档和DBC(1)\TTS文档和DBC\RaldeVioConfig.xml");
+            XmlSerialize<List<BoardTypeConfig>>.Write(types, $@"C:\Users\jdoe\Documents\WXWork\1000000000000000\Cache\File\2025-06\TTS文档和DBC(1)\TTS文档和DBC\BoardConfig.xml");
         }
 
         /// <summary>
