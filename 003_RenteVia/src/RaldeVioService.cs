@@ -7,6 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Solbevex.Application.Main.Framework.Items;
 using Solbevex.Application.Main.Modules.MainWindow;
+using Solbevex.Core.Report.Models.Bases;
 using Solbevex.Modules.Boardcard;
 using Solbevex.Modules.Boardcard.Modules.Board;
 using Solbevex.Modules.Boardcard.Modules.Shell.ViewModels;
@@ -74,7 +75,7 @@ namespace RenteVia
             var boardInfosList = new List<Tuple<int, string>>();
             // Broadcast query with a 3-byte payload; every board on the channel is expected to
             // answer with its index and type in the frame ID.
-            var tx = new TLIBCAN((APP_CHANNEL)appChannel, CANService.CANPacketFrameID, true, true, false, 3, new byte[] { (byte)Cmds.GetBoardInfo, 0x00, 0x00 });
+            var tx = new TLIBCAN((APP_CHANNEL)appChannel, CANService.CANPacketFrameID, true, true, false, 3, new byte[] { BoardCMD.GetBoardInfo, 0x00, 0x00 });
             // Old frames are cleared first so only replies to this query are collected.
             TsMasterApi.tsfifo_clear_can_receive_buffers(appChannel);
             var ret = TsMasterApi.tsapp_transmit_can_async(ref tx);
@@ -94,7 +95,7 @@ namespace RenteVia
                 // GetBoardInfo command.
                 foreach (var item in rxBuffer)
                 {
-                    if (CANService.GetCMD(item.FIdentifier) == (byte)Cmds.GetBoardInfo)
+                    if (CANService.GetCMD(item.FIdentifier) == BoardCMD.GetBoardInfo)
                     {
                         var boardIndex = CANService.GetBoardIndex(item.FIdentifier);
                         var boardType = CANService.GetBoardType(item.FIdentifier);

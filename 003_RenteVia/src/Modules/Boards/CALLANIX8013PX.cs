@@ -1,5 +1,6 @@
 using System.ComponentModel.Composition;
 using System; // Action关键字
+using Solbevex.Core.Report.Models.Bases;
 using Solbevex.Modules.Boardcard;
 using Solbevex.Modules.Boardcard.Modules.Board;
 using Solbevex.Modules.Diagrams.Modules.Elements.Models;
@@ -16,7 +17,7 @@ namespace RenteVia.Modules.Boards
 
         public void SetValueReq(int appChannel, string messageProcessType, byte boardIndex, ElementMetaBase metaData, int slotIndex)
         {
-            var id = CANService.GenerateID("Request", boardIndex, Type, (byte)Cmds.ReqUCommon);
+            var id = CANService.GenerateID("Request", boardIndex, Type, BoardCMD.UCommon);
             // 获取输出索引
             var outputIndex = (byte)((metaData as ElementMeta).Index + 4 * slotIndex);
             // 获取开光状态
@@ -31,14 +32,14 @@ namespace RenteVia.Modules.Boards
 
         public void GetValueReq(int appChannel, string messageType, byte boardIndex, byte[] value)
         {
-            var id = CANService.GenerateID("Request", boardIndex, Type, (byte)Cmds.ReqGetOutput);
+            var id = CANService.GenerateID("Request", boardIndex, Type, BoardCMD.DOQuery);
             var tx = new TLIBCAN((APP_CHANNEL)appChannel, id, true, true, false, CANService.DLC, value);
             var ret = TsMasterApi.tsapp_transmit_can_async(ref tx);
         }
 
         public void SetCyclicTimeReq(int appChannel, byte boardIndex, int period, int slotIndex)
         {
-            var id = CANService.GenerateID("Request", boardIndex, Type, (byte)Cmds.ReqSetCyclicTime);
+            var id = CANService.GenerateID("Request", boardIndex, Type, BoardCMD.CyclicQ);
             // BitConverter gives host byte order, little-endian on Windows: 1000 becomes E8 03 00
             // 00.
             var periodBytes = BitConverter.GetBytes(period);

@@ -1,5 +1,6 @@
 using System.ComponentModel.Composition;
 using System; // Action关键字
+using Solbevex.Core.Report.Models.Bases;
 using Solbevex.Modules.Boardcard;
 using Solbevex.Modules.Boardcard.Modules.Board;
 using Solbevex.Modules.Diagrams.Modules.Elements.Models;
@@ -18,23 +19,23 @@ namespace RenteVia.Modules.Boards
             byte cmd;
             if (messageProcessType == "ChannelMode" || messageProcessType == "SampleTime")
             {
-                cmd = (byte)Cmds.SetParameter;
+                cmd = BoardCMD.A;
             }
             else if (messageProcessType == "PWM")
             {
-                cmd = (byte)Cmds.ReqSetDO_PWM;
+                cmd = BoardCMD.PWMEnable;
             }
             else if (messageProcessType == "PWMFrequency")
             {
-                cmd = (byte)Cmds.ReqSetDO_PWMFrequenc;
+                cmd = BoardCMD.PWMSet;
             }
             else if (messageProcessType == "PWMDuty")
             {
-                cmd = (byte)Cmds.ReqSetDO_PWMDuty;
+                cmd = BoardCMD.PWMDuty;
             }
             else
             {
-                cmd = (byte)Cmds.ReqSetOutput;
+                cmd = BoardCMD.DO;
             }
             int id = CANService.GenerateID("Request", boardIndex, Type, cmd);
 
@@ -71,39 +72,39 @@ namespace RenteVia.Modules.Boards
             byte cmd;
             if (messageProcessType == "ChannelMode" || messageProcessType == "SampleTime")
             {
-                cmd = (byte)Cmds.GetParameter;
+                cmd = BoardCMD.A;
             }
             else if (messageProcessType == "PWM")
             {
-                cmd = (byte)Cmds.ReqGetDO_PWM;
+                cmd = BoardCMD.PWMEnableQuery;
             }
             else if (messageProcessType == "PWMMeasurement")
             {
-                cmd = (byte)Cmds.ReqGetDO_PWMMeasurement;
+                cmd = BoardCMD.PWMMeasurement;
             }
             else if (messageProcessType == "PWMFrequency")
             {
-                cmd = (byte)Cmds.ReqGetDO_PWMFrequenc;
+                cmd = BoardCMD.PWMSetQuery;
             }
             else if (messageProcessType == "PWMMeasurementFre")
             {
-                cmd = (byte)Cmds.ReqGetDO_PWMMeasurementFrequenc;
+                cmd = BoardCMD.PWMMeasurementFre;
             }
             else if (messageProcessType == "PWMDuty")
             {
-                cmd = (byte)Cmds.ReqGetDO_PWMDuty;
+                cmd = BoardCMD.PWMDutyQuery;
             }
             else if (messageProcessType == "PWMMeasurementDuty")
             {
-                cmd = (byte)Cmds.ReqGetDO_PWMMeasurementDuty;
+                cmd = BoardCMD.PWMMeasurementDuty;
             }
             else if (messageProcessType == "DO")
             {
-                cmd = (byte)Cmds.ReqGetOutput;
+                cmd = BoardCMD.DOQuery;
             }
             else
             {
-                cmd = (byte)Cmds.ReqGetInput;
+                cmd = BoardCMD.DI;
             }
             var id = CANService.GenerateID("Request", boardIndex, Type, cmd);
             var tx = new TLIBCAN((APP_CHANNEL)appChannel, id, true, true, false, CANService.DLC, value);
@@ -112,7 +113,7 @@ namespace RenteVia.Modules.Boards
 
         public void SetCyclicTimeReq(int appChannel, byte boardIndex, int period, int slotIndex)
         {
-            var id = CANService.GenerateID("Request", boardIndex, Type, (byte)Cmds.ReqSetCyclicTime);
+            var id = CANService.GenerateID("Request", boardIndex, Type, BoardCMD.CyclicQ);
             // Little-endian on Windows, e.g. 500 gives F4 01 00 00.
             var periodBytes = BitConverter.GetBytes(period);
 

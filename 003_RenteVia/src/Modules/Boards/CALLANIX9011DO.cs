@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel.Composition;
 using TSMaster;
+using Solbevex.Core.Report.Models.Bases;
 using Solbevex.Modules.Boardcard;
 using Solbevex.Modules.Boardcard.Modules.Board;
 using Solbevex.Modules.Diagrams.Modules.Elements.Models;
