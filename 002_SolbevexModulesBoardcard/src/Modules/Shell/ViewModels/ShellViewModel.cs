@@ -378,10 +378,10 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
                 return;
             }
 
-            // The layout path is relative to the directory three levels above the application base
-            // directory.
+            // The layout path is relative to the application base directory, where
+            // DiagramPageViewModel.LoadIOItem reads it.
             var path = Path.Combine(
-                new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).Parent.Parent.Parent.FullName,
+                AppDomain.CurrentDomain.BaseDirectory,
                 (diagram.Content as DiagramMeta).Layout);
 
             XmlSerialize<List<ElementItem>>.Write(items, path);
@@ -423,9 +423,9 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
                     break;
             }
 
-            // The control template is found by the key "Solbevex.Modules.Board." followed by the
-            // category, so each category needs a matching resource.
-            var template = _view.FindResource("Solbevex.Modules.Board." + item.Category) as System.Windows.Controls.ControlTemplate;
+            // The control template is found by the key "Solbevex.Modules.Diagrams." followed by the
+            // category, as the diagram page looks it up, so each category needs a matching resource.
+            var template = _view.FindResource("Solbevex.Modules.Diagrams." + item.Category) as System.Windows.Controls.ControlTemplate;
             var ctrl = new System.Windows.Controls.ContentControl();
             ctrl.Template = template;
             ctrl.DataContext = item;
