@@ -379,7 +379,7 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
             }
 
             // The layout path is relative to the application base directory, where
-            // DiagramPageViewModel.LoadIOItem reads it.
+            // DiagramPageViewModel.LoadIOItem reads it back.
             var path = Path.Combine(
                 AppDomain.CurrentDomain.BaseDirectory,
                 (diagram.Content as DiagramMeta).Layout);
