@@ -15,7 +15,7 @@ namespace odxLib
 /// Datatype:&#160; <see cref="odxLib.CHECKSUM"/>
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CHECKSUM", "", true, false, false)]
-public class CHECKSUM : XmlCommonBase
+public partial class CHECKSUM : XmlCommonBase
 {
 protected string m_ID;
 protected string m_OID;

@@ -1,10 +1,5 @@
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.DataTypes;
-
-
-
-
 #if NET_3 || NET_4 || NET_5
 using System.Numerics;
 #endif

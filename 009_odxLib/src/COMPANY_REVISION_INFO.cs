@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using static LiquidTechnologies.Runtime.WhitespaceUtils;
 namespace odxLib
 {

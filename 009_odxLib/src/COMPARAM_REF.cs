@@ -4,9 +4,6 @@ using System;
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Serialize;
-using LiquidTechnologies.Runtime.Validate;
-
 using odxLib;
 #endregion
 namespace odxLib

@@ -3,9 +3,6 @@
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Serialize;
-using LiquidTechnologies.Runtime.Validate;
-
 using odxLib;
 #endregion
 namespace odxLib

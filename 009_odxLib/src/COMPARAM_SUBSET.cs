@@ -3,7 +3,6 @@ namespace odxLib
    using System; using System.IO;
    using System.Text; using System.Xml;
    using LiquidTechnologies.Runtime;
-   using LiquidTechnologies.Runtime.Utility;
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Local, "COMPARAM-SUBSET", "", true, true, false)]
    public partial class COMPARAM_SUBSET:  XmlCommonBase, IODX_CATEGORY, XmlObjectInterface, ICloneable
    {

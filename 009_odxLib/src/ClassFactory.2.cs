@@ -4,7 +4,6 @@ namespace odxLib
     using System.IO;
     using System.Runtime;
     using LiquidTechnologies.Runtime;
-    using System.Runtime.Remoting;
     using System.Xml.XPath;
     using LiquidTechnologies;
     using System.Xml.Serialization;

@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.COMPLEX, XmlObjectBase.XmlElementType.STANDARD, "DIAG-COMMS", "", true, false, false)]
-	public class DIAG_COMMS : XmlCommonBase
+	public partial class DIAG_COMMS : XmlCommonBase
 	{
 		protected XmlObjectCollection<odxLib.DIAG_COMMS_Choice> m_DIAG_COMMS_Choice;
 

@@ -8,7 +8,7 @@ namespace odxLib
 	/// and write connectors, in that order.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.COMPLEX, XmlObjectBase.XmlElementType.STANDARD, "DIAG-COMM-DATA-CONNECTOR", "", true, false, false)]
-	public class DIAG_COMM_DATA_CONNECTOR : XmlCommonBase
+	public partial class DIAG_COMM_DATA_CONNECTOR : XmlCommonBase
 	{
 		protected uint m_UNCOMPRESSED_SIZE;
 		protected BinaryData m_SOURCE_START_ADDRESS;

@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.COMPLEX, XmlObjectBase.XmlElementType.STANDARD, "DIAG-COMM-DATA-CONNECTORS", "", true, false, false)]
-	public class DIAG_COMM_DATA_CONNECTORS : XmlCommonBase
+	public partial class DIAG_COMM_DATA_CONNECTORS : XmlCommonBase
 	{
 		protected XmlObjectCollection<odxLib.DIAG_COMM_DATA_CONNECTOR> m_DIAG_COMM_DATA_CONNECTOR;
 

@@ -1,9 +1,7 @@
 namespace odxLib
 {
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Buffers;
-  using LiquidTechnologies.Runtime.Conversions;
-  using LiquidTechnologies.Runtime.Xml;
+  using static LiquidTechnologies.Runtime.Conversions;
   using System;
   using System.Runtime.CompilerServices;
   

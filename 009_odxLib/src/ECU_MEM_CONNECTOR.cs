@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Wrappers;
-using LiquidTechnologies.Runtime.Serialization;
-
 namespace odxLib
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-MEM-CONNECTOR", "", true, false, false)]

@@ -2,7 +2,7 @@ namespace odxLib
 {
     using System.Runtime.CompilerServices;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-OF-PDU-FIELD", "", false, true, false)]
     public partial class END_OF_PDU_FIELD : XmlCommonBase, IFIELD, ICOMPLEX_DOP, IDOP_BASE

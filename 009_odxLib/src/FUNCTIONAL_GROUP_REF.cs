@@ -7,7 +7,7 @@ namespace odxLib
     /// written as a sequence in the order the element properties are declared below.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "FUNCTIONAL-GROUP-REF", "", true, true, false)]
-    public class FUNCTIONAL_GROUP_REF : XmlCommonBase, IPARENT_REF
+    public partial class FUNCTIONAL_GROUP_REF : XmlCommonBase, IPARENT_REF
     {
         /// <summary>
         /// Resets to the state of an element with no attributes or children: ID_REF becomes empty

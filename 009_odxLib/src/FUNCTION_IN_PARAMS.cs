@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib {
    ///<summary>Base class that implements the <c>FUNCTION-IN-PARAMS</c> XML element.<br />

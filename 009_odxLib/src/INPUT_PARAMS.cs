@@ -2,9 +2,6 @@ namespace odxLib {
 using System;
 using LiquidTechnologies.Runtime;
 using Convert=LiquidTechnologies.Runtime.Conversions;
-using XPath=LiquidTechnologies.Runtime.XPath;
-using Design=LiquidTechnologies.Runtime.Design;
-using Typing=LiquidTechnologies.Runtime.Typing;
 using WhitespaceUtils=LiquidTechnologies.Runtime.WhitespaceUtils;
 
 // INPUT-PARAMS

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 #pragma warning disable 108, 114, 169, 162
 

@@ -3,7 +3,7 @@ namespace odxLib
   using System;
   using System.Runtime.CompilerServices;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "OWN-IDENT", "", true, false, false)]

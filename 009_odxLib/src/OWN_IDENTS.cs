@@ -2,7 +2,7 @@ namespace odxLib
 {
   using System.Runtime.CompilerServices;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "OWN-IDENTS", "", true, false, false)]

@@ -8,7 +8,7 @@ namespace odxLib
 {
 ///<summary>POS-OFFSET is not predefined, this is simply the representation of an XML element.</summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "POS-OFFSET", "", true, true, false)]
-public class POS_OFFSET : XmlCommonBase, ITARGET_ADDR_OFFSET, XmlObjectInterface, ICloneable
+public partial class POS_OFFSET : XmlCommonBase, ITARGET_ADDR_OFFSET, XmlObjectInterface, ICloneable
 {
 	#region Member data
 

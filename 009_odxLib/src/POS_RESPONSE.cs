@@ -8,7 +8,7 @@ namespace odxLib
 {
 ///<summary>POS-RESPONSE is not predefined, this is simply the representation of an XML element.</summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "POS-RESPONSE", "", true, true, false)]
-public class POS_RESPONSE : XmlCommonBase, IRESPONSE, XmlObjectInterface, ICloneable
+public partial class POS_RESPONSE : XmlCommonBase, IRESPONSE, XmlObjectInterface, ICloneable
 {
 	#region Member data
 

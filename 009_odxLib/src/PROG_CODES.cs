@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
 namespace odxLib
 {

@@ -10,7 +10,7 @@ namespace odxLib
     /// Maps the PROTOCOLS element, which is a sequence of one or more PROTOCOL children.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROTOCOLS", "", true, false, false)]
-    public class PROTOCOLS : XmlCommonBase
+    public partial class PROTOCOLS : XmlCommonBase
     {
         #region Fields
         protected XmlObjectCollection<PROTOCOL> m_PROTOCOL;

@@ -3,7 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
@@ -12,7 +12,7 @@ namespace odxLib
     /// five NOT-INHERITED child elements are optional and stay null when absent.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROTOCOL-REF", "", true, true, false)]
-    public class PROTOCOL_REF : XmlCommonBase, IPARENT_REF, XmlObjectInterface, ICloneable
+    public partial class PROTOCOL_REF : XmlCommonBase, IPARENT_REF, XmlObjectInterface, ICloneable
     {
         #region Fields
 

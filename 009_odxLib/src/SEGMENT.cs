@@ -2,9 +2,6 @@ namespace odxLib {
 	using System.Runtime.CompilerServices;
 
 	using LiquidTechnologies.Runtime;
-	using CdataData=LiquidTechnologies.Runtime.CdataData;
-	using XmlDocData=LiquidTechnologies.Runtime.XmlDocData;
-
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SEGMENT", "", true, false, false)]
 	public partial class SEGMENT: odxLib.XmlCommonBase {
 		protected string  	m_ID;

@@ -2,9 +2,7 @@
    using System.Xml.Schema;
    
    using LiquidTechnologies.Runtime;
-   using LiquidTechnologies.Runtime.Conversions;
-   using Validators = LiquidTechnologies.Runtime.Validators;
-
+   using static LiquidTechnologies.Runtime.Conversions;
 namespace odxLib
 {
   /// <summary>

@@ -5,8 +5,8 @@ namespace odxLib
    using System.Collections.Generic;
    using System.Xml.Schema;
    using LiquidTechnologies.Runtime;
-   using LiquidTechnologies.Runtime.Conversions;
-   using LiquidTechnologies.Runtime.WhitespaceUtils;
+   using static LiquidTechnologies.Runtime.Conversions;
+   using static LiquidTechnologies.Runtime.WhitespaceUtils;
    
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SUPPORTED-DYN-IDS", "", true, false, false)]
    public partial class SUPPORTED_DYN_IDS : XmlCommonBase

@@ -4,7 +4,7 @@ namespace odxLib
 	/// Definition of an element
 	/// </summary>
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "SW-VARIABLE", "", true, false, false)]
-	public class SW_VARIABLE : LiquidTechnologies.Runtime.XmlCommonBase
+	public partial class SW_VARIABLE : LiquidTechnologies.Runtime.XmlCommonBase
 	{
 		protected string m_OID;
 		/// <summary>
@@ -205,7 +205,7 @@ namespace odxLib
 	/// List of all SW variables which could be used as error indicator or initiate the application reaction
 	/// </summary>
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "SW-VARIABLES", "", true, false, false)]
-	public class SW_VARIABLES : LiquidTechnologies.Runtime.XmlCommonBase
+	public partial class SW_VARIABLES : LiquidTechnologies.Runtime.XmlCommonBase
 	{
 		/// <summary>
 		/// Definition of an element

@@ -7,7 +7,7 @@ namespace odxLib
 	/// DOP-SNREF.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Sequence, "SYSTEM_Type", "", false, false, false)]
-	public class SYSTEM_Type: XmlCommonBase
+	public partial class SYSTEM_Type: XmlCommonBase
 	{
 		protected string m_SYSPARAM;
 		protected ODXLINK m_DOP_REF;

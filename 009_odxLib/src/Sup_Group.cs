@@ -3,8 +3,8 @@ namespace odxLib
    using System;
    using System.Xml.Schema;
    using LiquidTechnologies.Runtime;
-   using LiquidTechnologies.Runtime.Conversions;
-   using LiquidTechnologies.Runtime.WhitespaceUtils;
+   using static LiquidTechnologies.Runtime.Conversions;
+   using static LiquidTechnologies.Runtime.WhitespaceUtils;
    
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.DataType, "sup_Group", "", false, false, false)]
    public partial class Sup_Group : XmlCommonBase

@@ -5,12 +5,9 @@ namespace odxLib
 {
     using System;
     using System.Xml.Serialization;
-    using LiquidTechnologies.Runtime.Conversions;
-    using LiquidTechnologies.Runtime.XmlDeserializer;
+    using static LiquidTechnologies.Runtime.Conversions;
     using LiquidTechnologies.Runtime;
     using static LiquidTechnologies.Runtime.WhitespaceUtils;
-    using LiquidTechnologies.Runtime.Validation;
-
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotGrouped, XmlObjectBase.XmlElementType.Root, "TABLE-STRUCT", "",false, true, false)]
     public partial class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM, XmlObjectInterface, ICloneable, IPARAM
     {

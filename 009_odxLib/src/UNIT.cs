@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using QOCrPh0wGNFgB3vpS7 = TBL3bGOkrknT78RwNM;
 
 namespace odxLib
 {

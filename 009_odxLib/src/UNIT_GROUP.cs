@@ -8,7 +8,7 @@ namespace odxLib {
 /// Description from XML Schema Definition:<br/><br/>UNIT-GROUP<br/><br/><b>Source Schema: </b>ignore_file_I_in_example_vehicle_full.odx-d.xsd<br/>
 /// </summary>
 [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.NotSpecified, "UNIT-GROUP", "", true, false, false)]
-public class UNIT_GROUP : XmlCommonBase {
+public partial class UNIT_GROUP : XmlCommonBase {
 
 	protected string m_OID;
 	protected string m_SHORT_NAME;

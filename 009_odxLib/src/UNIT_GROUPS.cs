@@ -7,7 +7,7 @@ namespace odxLib {
 /// Description from XML Schema Definition:<br/><br/>UNIT-GROUPS | PHYS-CONST<br/><br/><b>Source Schema: </b>ignore_file_I_in_example_vehicle_full.odx-d.xsd<br/>
 /// </summary>
 [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.NotSpecified, "UNIT-GROUPS", "", true, false, false)]
-public class UNIT_GROUPS : XmlCommonBase {
+public partial class UNIT_GROUPS : XmlCommonBase {
 
 	protected XmlObjectCollection<UNIT_GROUP> m_UNIT_GROUP;
 

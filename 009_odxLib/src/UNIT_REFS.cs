@@ -7,7 +7,7 @@ namespace odxLib {
 /// Description from XML Schema Definition:<br/><br/>UNIT-REFS<br/><br/><b>Source Schema: </b>ignore_file_I_in_example_vehicle_full.odx-d.xsd<br/>
 /// </summary>
 [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.NotSpecified, "UNIT-REFS", "", true, false, false)]
-public class UNIT_REFS : XmlCommonBase {
+public partial class UNIT_REFS : XmlCommonBase {
 
 	protected XmlObjectCollection<ODXLINK> m_UNIT_REF;
 

@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Class, "VALUE", "", true, true, false)]
-    public class VALUE : XmlCommonBase, IPOSITIONABLE_PARAM, XmlObjectInterface
+    public partial class VALUE : XmlCommonBase, IPOSITIONABLE_PARAM, XmlObjectInterface
     {
 
 

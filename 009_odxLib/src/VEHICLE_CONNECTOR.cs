@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib {
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "VEHICLE-CONNECTOR", "", true, false, false)]
-	public class VEHICLE_CONNECTOR : XmlCommonBase {
+	public partial class VEHICLE_CONNECTOR : XmlCommonBase {
 		protected String m_OID;
 		protected String m_SHORT_NAME;
 		protected odxLib.LONG_NAME m_LONG_NAME;

@@ -2,13 +2,12 @@ using System;
 using odxLib;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using Odx;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "VEHICLE-INFO-SPEC", "", true, true, false)]
-public class VEHICLE_INFO_SPEC : XmlCommonBase, IODX_CATEGORY, XmlObjectInterface, ICloneable
+public partial class VEHICLE_INFO_SPEC : XmlCommonBase, IODX_CATEGORY, XmlObjectInterface, ICloneable
    {
       protected string m_ID;
       

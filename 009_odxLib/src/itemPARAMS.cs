@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Schema;
-using Odx_290_Toolstore;
 using LiquidTechnologies.Runtime;
 using System.Runtime;
 

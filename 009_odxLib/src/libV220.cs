@@ -1,8 +1,7 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Utilities;
 using System;
 using System.Runtime.CompilerServices;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Xml.Schema;
 using System.Xml;
 

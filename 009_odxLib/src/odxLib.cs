@@ -8,7 +8,7 @@ namespace odxLib
   /// of COMPARAM-REF children.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.All, "COMPARAM-REFS", "", true, false, false)]
-  public class COMPARAM_REFS : XmlCommonBase
+  public partial class COMPARAM_REFS : XmlCommonBase
   {  
     #region Constructors
     
@@ -92,7 +92,7 @@ namespace odxLib
   }
   
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.All, "COMPARAMS", "", true, false, false)]
-  public class COMPARAMS : XmlCommonBase
+  public partial class COMPARAMS : XmlCommonBase
   {  
     #region Constructors
     

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Runtime.CompilerServices;
 namespace odxLib
 {
@@ -10,7 +10,7 @@ namespace odxLib
     /// name.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "SEGMENT_ChoiceA", "", false, false, false)]
-    public class SEGMENT_ChoiceA : XmlCommonBase
+    public partial class SEGMENT_ChoiceA : XmlCommonBase
     {
         public SEGMENT_ChoiceA(string name) : base(name)
         {
@@ -129,7 +129,7 @@ namespace odxLib
     /// Wrapper element for a sequence of SEGMENT children.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SEGMENTS", "", true, false, false)]
-    public class SEGMENTS : XmlCommonBase
+    public partial class SEGMENTS : XmlCommonBase
     {
         public SEGMENTS(string name) : base(name)
         {
@@ -192,7 +192,7 @@ namespace odxLib
     /// Wrapper element for a sequence of SELECTION-TABLE-REFS_Group entries.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SELECTION-TABLE-REFS", "", true, false, false)]
-    public class SELECTION_TABLE_REFS : XmlCommonBase
+    public partial class SELECTION_TABLE_REFS : XmlCommonBase
     {
         public SELECTION_TABLE_REFS(string name) : base(name)
         {

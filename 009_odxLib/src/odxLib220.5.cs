@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {

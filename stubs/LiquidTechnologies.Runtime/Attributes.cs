@@ -45,8 +45,19 @@ namespace LiquidTechnologies.Runtime
         public XmlObjectBase.XmlElementGroupType GroupType { get; set; }
         public XmlObjectBase.XmlElementGroupType ElementGroup { get => GroupType; set => GroupType = value; }
         public XmlObjectBase.XmlElementType Type { get; set; }
+        public XmlObjectBase.XmlElementType ElementType { get => Type; set => Type = value; }
         public string XmlName { get; set; }
+        public string XmlElementName { get => XmlName; set => XmlName = value; }
         public string Namespace { get; set; }
+        public string XmlNamespace { get => Namespace; set => Namespace = value; }
+        public bool IsAll { get; set; }
+        public bool IsAny { get; set; }
+        public bool IsCollection { get; set; }
+        /// <summary>The element name where a class gives it here rather than in XmlName.</summary>
+        public string ClsName { get; set; }
+        public bool CreateForType { get; set; }
+        public bool ClsIsSealed { get; set; }
+        public bool ClsIsPartial { get; set; }
         public bool UseNamespace { get; set; }
         public bool AllowAll { get; set; }
         public bool IsAbstract { get; set; }
@@ -173,9 +184,12 @@ namespace LiquidTechnologies.Runtime
         public XmlObjectBase.XmlElementType ElementType { get; set; }
         public XmlObjectBase.XmlElementType Type { get => ElementType; set => ElementType = value; }
         public string ElemName { get => Name; set => Name = value; }
+        public string ElementName { get => Name; set => Name = value; }
         public string XmlName { get => Name; set => Name = value; }
+        public string ElementNamespace { get => Namespace; set => Namespace = value; }
         public Type ElemType { get; set; }
         public Type DotNetType { get => ElemType; set => ElemType = value; }
+        public Type OverrideType { get => ElemType; set => ElemType = value; }
         public bool IsAbstract { get; set; }
 
         protected void Set(string name, string ns, Occurs occurs, bool choice)

@@ -191,6 +191,10 @@ namespace LiquidTechnologies.Runtime
             simpleContent = Element,
             xetElement = Element,
             xetObject = Element,
+            ClassCollection = Element,
+            SimpleValue = Element,
+            TGroup = PseudoElement,
+            XmlElementFree = Element,
         }
     }
 
@@ -360,6 +364,11 @@ namespace LiquidTechnologies.Runtime
             xsdID = type_string,
             xsdUnsignedInt = type_ui4,
             xsdstring = type_string,
+            Converter_NMTOKEN = type_string,
+            Converter_UINT64 = type_ui8,
+            TextFormat = type_string,
+            cSTRING = type_string,
+            ct_xsString = type_string,
         }
     }
 }

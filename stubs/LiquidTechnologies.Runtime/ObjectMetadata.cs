@@ -65,7 +65,7 @@ namespace LiquidTechnologies.Runtime
         public List<MemberMetadata> Elements { get; } = new List<MemberMetadata>();
         public MemberMetadata Text { get; private set; }
 
-        public string ElementName => Info?.XmlName ?? "";
+        public string ElementName => Info == null ? "" : Info.XmlName != "" ? Info.XmlName : Info.ClsName ?? "";
         public string Namespace => Info?.Namespace ?? "";
         public bool IsChoice => Info != null && Info.GroupType == XmlObjectBase.XmlElementGroupType.Choice;
 

@@ -235,3 +235,14 @@ namespace LiquidTechnologies.Runtime
 
     public enum EOLType { CRLF, LF }
 }
+
+namespace LiquidTechnologies.Runtime
+{
+    /// <summary>The base of the generated classes.</summary>
+    public abstract class XmlCommonBase : XmlObjectBase
+    {
+        protected XmlCommonBase() { }
+
+        protected XmlCommonBase(string elementName) : base(elementName) { }
+    }
+}
