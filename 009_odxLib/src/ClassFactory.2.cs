@@ -602,16 +602,12 @@ namespace odxLib
             returnObject = null;
             string namespace2;
             namespace2 = xmlParent.NamespaceURI;
-            if (((namespace2 == "")))
-            {
-                return null;
-            }
             // LEADING_LENGTH_INFO_TYPE is tried first; only when it returns null does the table
-            // lookup by namespace and local name run.
+            // lookup by namespace and xsi:type name run.
             returnObject = ((odxLib.IDIAG_CODED_TYPE)(ClassFactory.LEADING_LENGTH_INFO_TYPECreateObject(xmlParent, context)));
             if (((returnObject == null)))
             {
-                returnObject = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(ClassFactory.DUdlqJlfK, namespace2, xmlParent.LocalName, context) as odxLib.IDIAG_CODED_TYPE;
+                returnObject = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(ClassFactory.DUdlqJlfK, namespace2, LiquidTechnologies.Runtime.XmlUtil.GetXsiTypeAttribute(xmlParent), context) as odxLib.IDIAG_CODED_TYPE;
             }
             return @returnObject;
         }

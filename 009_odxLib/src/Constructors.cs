@@ -85,6 +85,14 @@ namespace odxLib
         public static BASE_VARIANT_REF CreateObject(XmlElement xmlParent, SerializationContext context) { return new BASE_VARIANT_REF(xmlParent.LocalName); }
     }
 
+    public partial class BASE_VARIANT_SNREF
+    {
+        public BASE_VARIANT_SNREF() { }
+        public BASE_VARIANT_SNREF(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static BASE_VARIANT_SNREF CreateObject(XmlElement xmlParent, SerializationContext context) { return new BASE_VARIANT_SNREF(xmlParent.LocalName); }
+    }
+
     public partial class B_Group
     {
         public B_Group() { }
@@ -145,6 +153,14 @@ namespace odxLib
     {
         public CODED_VALUES() { }
         public CODED_VALUES(string elementName) : base(elementName) { }
+    }
+
+    public partial class CODEFILE
+    {
+        public CODEFILE() { }
+        public CODEFILE(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static CODEFILE CreateObject(XmlElement xmlParent, SerializationContext context) { return new CODEFILE(xmlParent.LocalName); }
     }
 
     public partial class COMM_RELATION
@@ -293,8 +309,8 @@ namespace odxLib
 
     public partial class COMPLEX_DOP
     {
-        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
-        public static COMPLEX_DOP CreateObject(XmlElement xmlParent, SerializationContext context) { return new COMPLEX_DOP(xmlParent.LocalName); }
+        /// <summary>Creates an empty object for the element (the runtime then reads the element into it); null for an abstract type.</summary>
+        public static COMPLEX_DOP CreateObject(XmlElement xmlParent, SerializationContext context) { return null; }
     }
 
     public partial class COMPLEX_PHYSICAL_DEFAULT_VALUE
@@ -661,6 +677,14 @@ namespace odxLib
         public DIAG_VARIABLE_ChoiceA(string elementName) : base(elementName) { }
     }
 
+    public partial class DIAG_VARIANT
+    {
+        public DIAG_VARIANT() { }
+        public DIAG_VARIANT(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static DIAG_VARIANT CreateObject(XmlElement xmlParent, SerializationContext context) { return new DIAG_VARIANT(xmlParent.LocalName); }
+    }
+
     public partial class DISABLED_AUDIENCE_REFS
     {
         public DISABLED_AUDIENCE_REFS() { }
@@ -823,6 +847,22 @@ namespace odxLib
         public ECU_GROUPS(string elementName) : base(elementName) { }
     }
 
+    public partial class ECU_GROUP_REF
+    {
+        public ECU_GROUP_REF() { }
+        public ECU_GROUP_REF(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static ECU_GROUP_REF CreateObject(XmlElement xmlParent, SerializationContext context) { return new ECU_GROUP_REF(xmlParent.LocalName); }
+    }
+
+    public partial class ECU_GROUP_SNREF
+    {
+        public ECU_GROUP_SNREF() { }
+        public ECU_GROUP_SNREF(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static ECU_GROUP_SNREF CreateObject(XmlElement xmlParent, SerializationContext context) { return new ECU_GROUP_SNREF(xmlParent.LocalName); }
+    }
+
     public partial class ECU_MEM
     {
         public ECU_MEM() { }
@@ -879,6 +919,14 @@ namespace odxLib
         public ECU_SHARED_DATA_REF(string elementName) : base(elementName) { }
     }
 
+    public partial class ECU_SHARED_REF
+    {
+        public ECU_SHARED_REF() { }
+        public ECU_SHARED_REF(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static ECU_SHARED_REF CreateObject(XmlElement xmlParent, SerializationContext context) { return new ECU_SHARED_REF(xmlParent.LocalName); }
+    }
+
     public partial class ECU_VARIANT
     {
         public ECU_VARIANT() { }
@@ -905,10 +953,26 @@ namespace odxLib
         public ECU_VARIANT_PATTERNS(string elementName) : base(elementName) { }
     }
 
+    public partial class ECU_VARIANT_REF
+    {
+        public ECU_VARIANT_REF() { }
+        public ECU_VARIANT_REF(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static ECU_VARIANT_REF CreateObject(XmlElement xmlParent, SerializationContext context) { return new ECU_VARIANT_REF(xmlParent.LocalName); }
+    }
+
     public partial class ECU_VARIANT_REFS
     {
         public ECU_VARIANT_REFS() { }
         public ECU_VARIANT_REFS(string elementName) : base(elementName) { }
+    }
+
+    public partial class ECU_VARIANT_SNREF
+    {
+        public ECU_VARIANT_SNREF() { }
+        public ECU_VARIANT_SNREF(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static ECU_VARIANT_SNREF CreateObject(XmlElement xmlParent, SerializationContext context) { return new ECU_VARIANT_SNREF(xmlParent.LocalName); }
     }
 
     public partial class ECU_VARIANT_SNREFS
@@ -1113,6 +1177,14 @@ namespace odxLib
         public FUNCTIONAL_GROUP_REF(string elementName) : base(elementName) { }
         /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
         public static FUNCTIONAL_GROUP_REF CreateObject(XmlElement xmlParent, SerializationContext context) { return new FUNCTIONAL_GROUP_REF(xmlParent.LocalName); }
+    }
+
+    public partial class FUNCTIONAL_GROUP_SNREF
+    {
+        public FUNCTIONAL_GROUP_SNREF() { }
+        public FUNCTIONAL_GROUP_SNREF(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static FUNCTIONAL_GROUP_SNREF CreateObject(XmlElement xmlParent, SerializationContext context) { return new FUNCTIONAL_GROUP_SNREF(xmlParent.LocalName); }
     }
 
     public partial class FUNCTION_DIAG_COMM_CONNECTOR
@@ -1445,8 +1517,8 @@ namespace odxLib
 
     public partial class LOGICAL_LINK
     {
-        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
-        public static LOGICAL_LINK CreateObject(XmlElement xmlParent, SerializationContext context) { return new LOGICAL_LINK(xmlParent.LocalName); }
+        /// <summary>Creates an empty object for the element (the runtime then reads the element into it); null for an abstract type.</summary>
+        public static LOGICAL_LINK CreateObject(XmlElement xmlParent, SerializationContext context) { return null; }
     }
 
     public partial class LOGICAL_LINKS
@@ -1571,6 +1643,14 @@ namespace odxLib
     {
         public MEMBER_LOGICAL_LINK() { }
         public MEMBER_LOGICAL_LINK(string elementName) : base(elementName) { }
+    }
+
+    public partial class MESSAGE_SEG
+    {
+        public MESSAGE_SEG() { }
+        public MESSAGE_SEG(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static MESSAGE_SEG CreateObject(XmlElement xmlParent, SerializationContext context) { return new MESSAGE_SEG(xmlParent.LocalName); }
     }
 
     public partial class MIN_MAX_LENGTH_TYPE
@@ -1765,16 +1845,18 @@ namespace odxLib
         public ODX(string elementName) : base(elementName) { }
     }
 
-    public partial class ODXA
-    {
-        public ODXA() { }
-        public ODXA(string elementName) : base(elementName) { }
-    }
-
     public partial class ODXLINK
     {
         public ODXLINK() { }
         public ODXLINK(string elementName) : base(elementName) { }
+    }
+
+    public partial class ODX_FILE
+    {
+        public ODX_FILE() { }
+        public ODX_FILE(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static ODX_FILE CreateObject(XmlElement xmlParent, SerializationContext context) { return new ODX_FILE(xmlParent.LocalName); }
     }
 
     public partial class OEM
@@ -2025,6 +2107,14 @@ namespace odxLib
         public static PROTOCOL_REF CreateObject(XmlElement xmlParent, SerializationContext context) { return new PROTOCOL_REF(xmlParent.LocalName); }
     }
 
+    public partial class PROTOCOL_SNREF
+    {
+        public PROTOCOL_SNREF() { }
+        public PROTOCOL_SNREF(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static PROTOCOL_SNREF CreateObject(XmlElement xmlParent, SerializationContext context) { return new PROTOCOL_SNREF(xmlParent.LocalName); }
+    }
+
     public partial class PROTOCOL_SNREFS
     {
         public PROTOCOL_SNREFS() { }
@@ -2047,6 +2137,14 @@ namespace odxLib
     {
         public P_Group() { }
         public P_Group(string elementName) : base(elementName) { }
+    }
+
+    public partial class QUERY
+    {
+        public QUERY() { }
+        public QUERY(string elementName) : base(elementName) { }
+        /// <summary>Creates an empty object for the element; the runtime then reads the element into it.</summary>
+        public static QUERY CreateObject(XmlElement xmlParent, SerializationContext context) { return new QUERY(xmlParent.LocalName); }
     }
 
     public partial class READ_DIAG_COMM_CONNECTOR

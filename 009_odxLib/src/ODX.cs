@@ -75,8 +75,6 @@ namespace odxLib
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{
-			// The model version starts at the fixed value accepted by the MODEL_VERSION setter, so
-			// a new instance already satisfies that check.
 			m_MODEL_VERSION = Conversions.stringFromString("MODEL-VERSION", WhitespaceUtils.WhitespaceRule.Preserve);
 			m_DIAG_LAYER_CONTAINER = null;
 			m_COMPARAM_SPEC = null;
@@ -179,14 +177,7 @@ namespace odxLib
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
-				// Only the value produced by Conversions.stringFromString("MODEL-VERSION",
-				// Preserve) is accepted, so the attribute acts as a fixed value. Any other string,
-				// including null, throws LtInvalidStateException, and even an accepted value is
-				// never stored, so m_MODEL_VERSION keeps what Init set.
-				if(value != Conversions.stringFromString("MODEL-VERSION", WhitespaceUtils.WhitespaceRule.Preserve))
-				{
-					throw new LtInvalidStateException("Fixed value expected: MODEL-VERSION");
-				}
+				m_MODEL_VERSION = WhitespaceUtils.Preserve(value);
 			}
 		}
 

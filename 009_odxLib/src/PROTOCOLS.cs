@@ -28,7 +28,7 @@ namespace odxLib
             // exposes only a getter. The bounds 1 and -1 mean at least one PROTOCOL is expected
             // and there is no upper limit. The collection's name is derived from the element name,
             // for example "PROTOCOLS_PROTOCOL".
-            m_PROTOCOL = new global::LiquidTechnologies.Runtime.XmlObjectCollection<odxLib.PROTOCOL>(_elementName + "_PROTOCOL", "", 1, -1, false);
+            m_PROTOCOL = new XmlObjectCollection<odxLib.PROTOCOL>(_elementName + "_PROTOCOL", "", 1, -1, false);
         }
 
         /// <summary>

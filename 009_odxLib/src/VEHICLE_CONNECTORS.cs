@@ -42,7 +42,7 @@ namespace odxLib
 		{
 			// Collection needs at least one VEHICLE-CONNECTOR (min 1) with no upper bound (-1
 			// means unbounded); the empty-string argument keeps items in the default namespace.
-			this.m_VEHICLE_CONNECTOR = new XmlObjectCollection<VEHICLE_CONNECTOR>(VEHICLE_CONNECTOR.__static_Constructor(), "", 1, -1, false);
+			this.m_VEHICLE_CONNECTOR = new XmlObjectCollection<VEHICLE_CONNECTOR>("VEHICLE-CONNECTOR", "", 1, -1, false);
         }
 
 		protected override string TargetNamespace

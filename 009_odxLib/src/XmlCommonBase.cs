@@ -10,6 +10,39 @@ namespace odxLib
         protected XmlCommonBase() { }
 
         protected XmlCommonBase(string elementName) : base(elementName) { }
+
+        // Bookkeeping values that the Init methods of several classes reset; nothing reads them.
+        protected int MinOccurs;
+        protected int m_iOrder;
+        protected int LocalAttributeCount;
+        protected int _xmlGeneratedConstructorSwitch;
+        protected bool FirstClassRecursionUsed;
+        protected int m_XmlSchemaFacetMask;
+        protected int m_MixedTextOffset;
+        protected int _genInfo;
+        protected readonly XmlObjectList _xmlObjectList = new XmlObjectList();
+    }
+
+    /// <summary>Counts kept for the classes' Init methods (see XmlCommonBase).</summary>
+    public class XmlObjectList
+    {
+        public readonly ObjectCount RegularCollection = new ObjectCount();
+
+        public class ObjectCount
+        {
+            public int Count;
+        }
+    }
+
+    /// <summary>A counter that some Init methods reset; nothing reads it.</summary>
+    internal static class RuntimeState
+    {
+        internal static int Counter;
+    }
+
+    public partial class Enumerations
+    {
+        partial void OnConstruction();
     }
 
     /// <summary>

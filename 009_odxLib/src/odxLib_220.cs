@@ -18,7 +18,7 @@ public partial class PROTOCOL_SNREFS : XmlCommonBase
 		this._genInfo = 0;
 		// The collection takes this object as owner; 1 and -1 give at least one PROTOCOL-SNREF
 		// with no upper bound.
-		this.m_PROTOCOL_SNREF = new XmlObjectCollection<SNREF>(this, "", 1, -1, false);
+		this.m_PROTOCOL_SNREF = new XmlObjectCollection<SNREF>("PROTOCOL-SNREF", "", 1, -1, false);
 	}
 
 	#region Misc Methods

@@ -206,6 +206,7 @@ namespace LiquidTechnologies.Runtime
             Preserve = 1,
             Replace = 2,
             Collapse = 3,
+            WhitespaceCollapse = Collapse,
             COLLAPSE = Collapse,
             CollapseAll = Collapse,
             CollapseOnlyWhitespaceAfterParse = Collapse,
@@ -265,6 +266,7 @@ namespace LiquidTechnologies.Runtime
             type_anyURI = 21,
             type_QName = 22,
             type_string = 23,
+            Object = type_string,
             BOOLEAN = type_boolean,
             BinaryData = type_hexBinary,
             Boolean = type_boolean,
@@ -369,6 +371,7 @@ namespace LiquidTechnologies.Runtime
             TextFormat = type_string,
             cSTRING = type_string,
             ct_xsString = type_string,
+            ST_NCNAME_StringAllowEmpty = type_string,
         }
     }
 }

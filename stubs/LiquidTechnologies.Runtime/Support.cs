@@ -78,23 +78,43 @@ namespace LiquidTechnologies.Runtime
     }
 
     /// <summary>An xs:date / xs:dateTime value that keeps its lexical form.</summary>
-    public class XmlDateTime
+    public class XmlDateTime : ICloneable
     {
-        private readonly string _text;
+        public enum DateType { xdDateTime, Date, xdDate = Date, DateTime = xdDateTime }
 
-        public DateTime Value { get; }
+        private string _text;
 
-        public XmlDateTime(DateTime value)
+        public DateTime Value { get; private set; }
+        public DateType Type { get; private set; }
+
+        public XmlDateTime(DateType type)
         {
-            Value = value;
-            _text = XmlConvert.ToString(value, XmlDateTimeSerializationMode.RoundtripKind);
+            Type = type;
+            SetDateTime(DateTime.MinValue, type);
         }
+
+        public XmlDateTime(DateTime value) : this(value, DateType.xdDateTime) { }
+
+        public XmlDateTime(DateTime value, DateType type) => SetDateTime(value, type);
 
         private XmlDateTime(DateTime value, string text)
         {
             Value = value;
             _text = text;
+            Type = text.IndexOf('T') >= 0 ? DateType.xdDateTime : DateType.Date;
         }
+
+        public void SetDateTime(DateTime value, DateType type)
+        {
+            Value = value;
+            Type = type;
+            _text = type == DateType.Date ? value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)
+                : XmlConvert.ToString(value, XmlDateTimeSerializationMode.RoundtripKind);
+        }
+
+        public void SetDateTime(XmlDateTime value, DateType type) => SetDateTime(value.Value, type);
+
+        public object Clone() => MemberwiseClone();
 
         public static XmlDateTime Parse(string text)
         {
@@ -136,15 +156,20 @@ namespace LiquidTechnologies.Runtime
 
     public static partial class ClassFactoryHelper
     {
-        /// <summary>Creates an empty object of the class mapped to a namespace and name, or null.</summary>
-        public static XmlObjectBase CreateObject(Dictionary<string, Dictionary<string, Type>> map, string name, string ns,
+        /// <summary>
+        /// Creates an empty object of the class mapped to a namespace and an element (or xsi:type) name, or
+        /// null. The generated factories pass the two in either order, so both are tried.
+        /// </summary>
+        public static XmlObjectBase CreateObject(Dictionary<string, Dictionary<string, Type>> map, string first, string second,
             SerializationContext context)
         {
-            if (map == null || name == null) return null;
-            if (!map.TryGetValue(ns ?? "", out var names) && !map.TryGetValue("", out names)) return null;
-            if (!names.TryGetValue(name, out var type)) return null;
-            return XmlReading.CreateObject(type, name);
+            if (map == null) return null;
+            var type = Lookup(map, first ?? "", second ?? "") ?? Lookup(map, second ?? "", first ?? "");
+            return type == null ? null : XmlReading.CreateObject(type, ObjectMetadata.Get(type).ElementName);
         }
+
+        private static Type Lookup(Dictionary<string, Dictionary<string, Type>> map, string ns, string name) =>
+            name != "" && map.TryGetValue(ns, out var names) && names.TryGetValue(name, out var type) ? type : null;
 
         /// <summary>The local part of the element's xsi:type, or "".</summary>
         public static string GetElementType(XmlElement element) => XmlUtil.GetXsiTypeAttribute(element);

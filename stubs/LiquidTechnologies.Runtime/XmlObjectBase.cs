@@ -60,13 +60,30 @@ namespace LiquidTechnologies.Runtime
 
         internal void RenameTo(string elementName) => _elementName = elementName;
 
-        protected void SetElementName(XmlObjectBase obj, string elementName)
+        public void SetElementName(XmlObjectBase obj, string elementName)
         {
             if (obj != null)
                 obj._elementName = elementName;
         }
 
-        protected void SetElementName(XmlObjectInterface obj, string elementName) => SetElementName(obj?.GetBase(), elementName);
+        public void SetElementName(XmlObjectInterface obj, string elementName) => SetElementName(obj?.GetBase(), elementName);
+
+        public void SetElementName(XmlObjectBase owner, XmlObjectBase obj, string elementName) => SetElementName(obj, elementName);
+
+        /// <summary>A copy of the object (null stays null).</summary>
+        public static object Clone(XmlObjectBase obj) => obj?.Clone();
+
+        /// <summary>Attributes of the element that no property describes, as read.</summary>
+        public XmlAttribute[] XmlAnyAttribute { get; private set; }
+
+        public void SetXmlAnyAttribute(XmlAttribute[] attributes) => XmlAnyAttribute = attributes;
+
+        /// <summary>Element names that generated classes refer to through the runtime.</summary>
+        public const string XmlElementName_LONG_NAME = "LONG-NAME";
+        public const string XmlElementName_DESC = "DESC";
+        public const string XmlElementName_SDGS = "SDGS";
+        public const string XmlElementName_CODED_VALUES = "CODED-VALUES";
+        public const string XmlElementName_DIAG_CODED_TYPE = "DIAG-CODED-TYPE";
 
         /// <summary>Clears every alternative of a choice except the one named.</summary>
         protected virtual void ClearChoice(string selectedElement)
@@ -80,10 +97,16 @@ namespace LiquidTechnologies.Runtime
             }
         }
 
-        protected void Throw_IfPropertyIsNull(object value, string propertyName)
+        public void Throw_IfPropertyIsNull(object value, string propertyName)
         {
             if (value == null)
                 throw new LtInvalidValueException("The property " + propertyName + " is mandatory and must not be null.");
+        }
+
+        public void Throw_IfPropertyIsNull(object owner, object value, string message)
+        {
+            if (value == null)
+                throw new LtInvalidValueException(message);
         }
 
         /// <summary>Checks a value against the restrictions of the index-th child element (in declaration order).</summary>
@@ -120,6 +143,8 @@ namespace LiquidTechnologies.Runtime
         }
 
         public void LoadXml(XmlElement xmlElement) => LoadXml(xmlElement, SerializationContext.Default);
+
+        public void FromXmlElement(XmlElement xmlElement, SerializationContext context) => LoadXml(xmlElement, context);
 
         public void FromXml(string xmlIn) => FromXml(xmlIn, SerializationContext.Default);
 
@@ -244,5 +269,11 @@ namespace LiquidTechnologies.Runtime
         protected XmlCommonBase() { }
 
         protected XmlCommonBase(string elementName) : base(elementName) { }
+
+        /// <summary>
+        /// Stand-in for a hidden string table that generated classes call: returns string.Empty for
+        /// every key and decodes nothing (element names come from the attributes).
+        /// </summary>
+        protected static string GetResource(int key) => string.Empty;
     }
 }

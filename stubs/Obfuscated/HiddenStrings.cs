@@ -57,3 +57,15 @@ public static class EncodedStrings
 {
     public static string Get(int key) => string.Empty;
 }
+
+/// <summary>Stand-in for a hidden string table read by index: every entry is string.Empty.</summary>
+public static class OdxMetadataGenerated
+{
+    public static readonly Global.EmptyStringTable Names = new Global.EmptyStringTable();
+}
+
+/// <summary>Stand-in for a hidden string table read by index: every entry is string.Empty.</summary>
+public static class ElementInfo
+{
+    public static readonly Global.EmptyStringTable s_Collection = new Global.EmptyStringTable();
+}
