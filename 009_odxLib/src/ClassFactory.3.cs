@@ -849,6 +849,7 @@ namespace odxLib
 				// In this branch the result depends only on the element name, and only when the
 				// xsi:type value is empty. Any non-empty value leaves returnObject null.
 				eleXsiType = LiquidTechnologies.Runtime.XmlUtil.GetXsiTypeAttribute(xmlParent);
+				returnObject = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(odxLib.ClassFactory.KB4keMcVU, eleXsiType, LiquidTechnologies.Runtime.XmlUtil.GetXmlNamespace(xmlParent), context) as odxLib.IPARAM;
 				if (eleXsiType == "")
 				{
 					// This test is always true here, because nothing has been assigned since the

@@ -9,11 +9,11 @@ namespace odxLib
     {
         /// <summary>
         /// Fills the type maps (namespace, element or xsi:type name -> class) from the classes' XmlObjectInfo:
-        /// typeMap01 holds every element class; each other map holds the classes of one abstract type.
+        /// typeMap01 holds the document element ODX; each other map holds the classes of one abstract type.
         /// </summary>
         static ClassFactory()
         {
-            typeMap01 = ClassFactoryHelper.BuildTypeMap(typeof(ClassFactory).Assembly, typeof(XmlObjectBase));
+            typeMap01 = new Dictionary<string, Dictionary<string, Type>> { { "", new Dictionary<string, Type> { { "ODX", typeof(ODX) } } } };
             typeMap02 = ClassFactoryHelper.BuildTypeMap(typeof(ClassFactory).Assembly, typeof(IBASE_COMPARAM));
             typeMap03 = ClassFactoryHelper.BuildTypeMap(typeof(ClassFactory).Assembly, typeof(IBASE_FUNCTION_NODE));
             typeMap04 = ClassFactoryHelper.BuildTypeMap(typeof(ClassFactory).Assembly, typeof(IBASE_VALUE));

@@ -17,7 +17,8 @@ namespace LiquidTechnologies.Runtime
             switch (text)
             {
                 case "true": case "1": return true;
-                case "false": case "0": return false;
+                // An empty text (no value given) counts as false.
+                case "false": case "0": case "": case null: return false;
             }
             throw new LtInvalidValueException("'" + value + "' is not a boolean.");
         }

@@ -215,7 +215,17 @@ namespace LiquidTechnologies.Runtime
         {
             var document = new XmlDocument();
             document.AppendChild(document.CreateXmlDeclaration("1.0", "UTF-8", null));
-            document.AppendChild(ToXmlElement(document, context));
+            var root = ToXmlElement(document, context);
+            document.AppendChild(root);
+            // The xsi prefix is declared once, on the document element.
+            var namespaces = new XmlNamespaceManager(document.NameTable);
+            namespaces.AddNamespace("xsi", XmlUtil.XsiNamespace);
+            if (root.SelectSingleNode("//@xsi:type", namespaces) != null)
+            {
+                var declaration = document.CreateAttribute("xmlns", "xsi", "http://www.w3.org/2000/xmlns/");
+                declaration.Value = XmlUtil.XsiNamespace;
+                root.Attributes.Prepend(declaration);
+            }
             return document;
         }
 

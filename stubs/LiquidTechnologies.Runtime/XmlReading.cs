@@ -103,10 +103,11 @@ namespace LiquidTechnologies.Runtime
                         var factory = collection as IAbstractFactoryCollection;
                         Type factoryType = abs.FactoryType ?? factory?.FactoryType;
                         string method = abs.FactoryMethod ?? factory?.FactoryMethod;
+                        var itemType = CollectionItemType(collection.GetType());
                         bool any = false;
                         while (Matches(children, position, info.Name))
                         {
-                            var item = CreateAbstract(factoryType, method, children[position], context);
+                            var item = CreateAbstract(factoryType, method, children[position], context, itemType);
                             ((IList)collection).Add(item);
                             position++;
                             any = true;
@@ -114,7 +115,7 @@ namespace LiquidTechnologies.Runtime
                         return any;
                     }
                     if (!Matches(children, position, info.Name)) return false;
-                    member.Set(target, CreateAbstract(abs.FactoryType, abs.FactoryMethod, children[position], context));
+                    member.Set(target, CreateAbstract(abs.FactoryType, abs.FactoryMethod, children[position], context, propertyType));
                     position++;
                     return true;
                 }
@@ -186,10 +187,13 @@ namespace LiquidTechnologies.Runtime
             return item;
         }
 
-        private static object CreateAbstract(Type factoryType, string method, XmlElement element, SerializationContext context)
+        /// <summary>
+        /// Creates an abstract child through the factory method named; where that name is no method of the
+        /// factory, through the factory's method for the abstract type ("{type name}CreateObject").
+        /// </summary>
+        private static object CreateAbstract(Type factoryType, string method, XmlElement element, SerializationContext context, Type abstractType)
         {
-            var factory = factoryType?.GetMethod(method ?? "", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-                null, new[] { typeof(XmlElement), typeof(SerializationContext) }, null);
+            var factory = FactoryMethod(factoryType, method) ?? FactoryMethod(factoryType, abstractType?.Name + "CreateObject");
             if (factory == null)
                 throw new LtInvalidStateException("The class factory method " + method + " is missing.");
             var created = factory.Invoke(null, new object[] { element, context });
@@ -200,6 +204,10 @@ namespace LiquidTechnologies.Runtime
             item.LoadXml(element, context);
             return created;
         }
+
+        private static MethodInfo FactoryMethod(Type factoryType, string name) =>
+            factoryType?.GetMethod(name ?? "", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                null, new[] { typeof(XmlElement), typeof(SerializationContext) }, null);
 
         public static XmlObjectBase CreateObject(Type type, string elementName)
         {
@@ -220,18 +228,20 @@ namespace LiquidTechnologies.Runtime
         {
             var info = (AttributeInfoAttribute)member.Info;
             XmlAttribute attribute = info.Namespace != "" ? element.Attributes[info.Name, info.Namespace] : element.Attributes[info.Name];
-            if (attribute == null) return;
+            // An absent attribute takes the default value that its attribute declares.
+            string text = attribute?.Value ?? info.DefaultValue;
+            if (text == null) return;
             var propertyType = member.Property.PropertyType;
             switch (info)
             {
                 case AttributeInfoPrimitiveAttribute prim:
-                    member.Set(target, Conversions.FromText(WhitespaceUtils.Apply(attribute.Value, prim.Whitespace), propertyType, prim.Conversion));
+                    member.Set(target, Conversions.FromText(WhitespaceUtils.Apply(text, prim.Whitespace), propertyType, prim.Conversion));
                     break;
                 case AttributeInfoEnumAttribute en:
-                    member.Set(target, Conversions.EnumFromString(en.EnumType, en.ConvertorFrom, attribute.Value.Trim()));
+                    member.Set(target, Conversions.EnumFromString(en.EnumType, en.ConvertorFrom, text.Trim()));
                     break;
                 default:
-                    member.Set(target, Conversions.FromText(attribute.Value, propertyType, Conversions.ConversionType.type_string));
+                    member.Set(target, Conversions.FromText(text, propertyType, Conversions.ConversionType.type_string));
                     break;
             }
         }

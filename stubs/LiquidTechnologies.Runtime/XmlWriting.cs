@@ -112,6 +112,8 @@ namespace LiquidTechnologies.Runtime
                     text = Conversions.ToText(value, Conversions.ConversionType.type_string);
                     break;
             }
+            // An optional attribute that holds its declared default is left out.
+            if (info.IsOptional && info.DefaultValue != null && text == info.DefaultValue) return;
             if (info.Namespace != "") element.SetAttribute(info.Name, info.Namespace, text);
             else element.SetAttribute(info.Name, text);
         }
