@@ -106,11 +106,10 @@ namespace LiquidTechnologies.Runtime
         {
             var m = enumerations?.GetMethod(method ?? "", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(string) }, null);
             if (m == null) throw new LtInvalidStateException("The enumeration method " + method + " is missing.");
-            try { return m.Invoke(null, new object[] { text }); }
-            catch (TargetInvocationException e) when (e.InnerException != null)
+            try { return Reflection.Invoke(() => m.Invoke(null, new object[] { text })); }
+            catch (Exception e) when (!(e is LtException))
             {
-                if (e.InnerException is LtException) throw e.InnerException;
-                throw new LtInvalidValueException(e.InnerException.Message, e.InnerException);
+                throw new LtInvalidValueException(e.Message, e);
             }
         }
 
@@ -123,7 +122,7 @@ namespace LiquidTechnologies.Runtime
                 {
                     var parameters = m.GetParameters();
                     if (m.Name == method && parameters.Length == 1 && parameters[0].ParameterType.IsInstanceOfType(value))
-                        return (string)m.Invoke(null, new[] { value });
+                        return (string)Reflection.Invoke(() => m.Invoke(null, new[] { value }));
                 }
             }
             throw new LtInvalidStateException("The enumeration method " + method + " is missing.");

@@ -22,14 +22,14 @@ namespace LiquidTechnologies.Runtime
 
         public string Name => (Info as XmlPropertyInfoAttribute)?.Name ?? "";
 
-        public object Get(object target) => Property.GetValue(target, null);
+        public object Get(object target) => Reflection.Invoke(() => Property.GetValue(target, null));
 
         /// <summary>Sets through the property's setter (which applies its checks), else the backing field m_NAME.</summary>
         public void Set(object target, object value)
         {
             if (Property.CanWrite && Property.GetSetMethod(true) != null)
             {
-                Property.SetValue(target, value, null);
+                Reflection.Invoke(() => Property.SetValue(target, value, null));
                 return;
             }
             SetRaw(target, value);
@@ -52,6 +52,22 @@ namespace LiquidTechnologies.Runtime
             }
             return null;
         }
+    }
+
+    /// <summary>Calls through reflection and lets the called code's own exception through.</summary>
+    internal static class Reflection
+    {
+        public static T Invoke<T>(Func<T> call)
+        {
+            try { return call(); }
+            catch (TargetInvocationException e) when (e.InnerException != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+        }
+
+        public static void Invoke(Action call) => Invoke<object>(() => { call(); return null; });
     }
 
     /// <summary>The XML description of one generated class.</summary>

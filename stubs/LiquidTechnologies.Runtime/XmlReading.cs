@@ -196,7 +196,7 @@ namespace LiquidTechnologies.Runtime
             var factory = FactoryMethod(factoryType, method) ?? FactoryMethod(factoryType, abstractType?.Name + "CreateObject");
             if (factory == null)
                 throw new LtInvalidStateException("The class factory method " + method + " is missing.");
-            var created = factory.Invoke(null, new object[] { element, context });
+            var created = Reflection.Invoke(() => factory.Invoke(null, new object[] { element, context }));
             var item = (created as XmlObjectInterface)?.GetBase() ?? created as XmlObjectBase;
             if (item == null)
                 throw new LtInvalidValueException("Unknown element <" + element.Name + ">"
@@ -211,7 +211,7 @@ namespace LiquidTechnologies.Runtime
 
         public static XmlObjectBase CreateObject(Type type, string elementName)
         {
-            var item = (XmlObjectBase)Activator.CreateInstance(type, true);
+            var item = (XmlObjectBase)Reflection.Invoke(() => Activator.CreateInstance(type, true));
             item.RenameTo(elementName);
             return item;
         }
