@@ -2,37 +2,9 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BASE-VARIANT-SNREF", "", true, false, false)]
-	public partial class BASE_VARIANT_SNREF : XmlCommonBase, IPARENT_REF {
-		protected string m_SHORT_NAME;
-		protected override void Init() {
-			m_SHORT_NAME = "";
-		}
+	public partial class BASE_VARIANT_SNREF : SNREF, IPARENT_REF {
 		public override object Clone() {
-			BASE_VARIANT_SNREF tobj = new BASE_VARIANT_SNREF(_elementName);
-			tobj.m_SHORT_NAME = m_SHORT_NAME;
-			return tobj;
-		}
-		protected override string TargetNamespace {
-			get {
-				return "";
-			}
-		}
-		[AttributeInfoPrimitive("SHORT-NAME", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
-		public string SHORT_NAME {
-			get {
-				return m_SHORT_NAME;
-			}
-			set {
-				m_SHORT_NAME = WhitespaceUtils.Preserve(value);
-			}
-		}
-		public override string Namespace {
-			get {
-				return "";
-			}
-		}
-		public override XmlObjectBase GetBase() {
-			return this;
+			return MemberwiseClone();
 		}
 	}
 }

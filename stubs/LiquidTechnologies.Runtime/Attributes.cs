@@ -378,17 +378,17 @@ namespace LiquidTechnologies.Runtime
     }
 
     [AttributeUsage(AttributeTargets.Property)]
-    public class ElementInfoChoicePrimOptAttribute : ElementInfoPrimAttribute
+    public class ElementInfoChoicePrimOptAttribute : ElementInfoSeqPrimOptAttribute
     {
         public ElementInfoChoicePrimOptAttribute(string name, string ns, bool isOptional, string fixedValue,
             Conversions.ConversionType conversion, object format = null, object whitespace = null, string pattern = "",
             long minLength = -1, long maxLength = -1, string minInclusive = "", string maxInclusive = "",
             string minExclusive = "", string maxExclusive = "", long totalDigits = -1, long fractionDigits = -1,
             long length = -1, string defaultValue = null)
+            : base(name, ns, isOptional, fixedValue, conversion, format, whitespace, pattern, minLength, maxLength, minInclusive,
+                maxInclusive, minExclusive, maxExclusive, totalDigits, fractionDigits, length, defaultValue)
         {
-            Set(name, ns, Occurs.Optional, true);
-            SetPrim(conversion, format, whitespace, pattern, minLength, maxLength, minInclusive, maxInclusive, minExclusive,
-                maxExclusive, totalDigits, fractionDigits, length, defaultValue);
+            IsChoice = true;
         }
     }
 
