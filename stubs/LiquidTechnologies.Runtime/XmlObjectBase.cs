@@ -3,6 +3,7 @@
 // the object and writes the object back, driven by the attributes on the class and its properties
 // (see ObjectMetadata), and checks the value restrictions that the attributes describe.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Xml;
@@ -59,6 +60,9 @@ namespace LiquidTechnologies.Runtime
         public string ElementName => _elementName;
 
         internal void RenameTo(string elementName) => _elementName = elementName;
+
+        /// <summary>Attributes that were absent when this object was read and took their declared default.</summary>
+        internal HashSet<string> DefaultedAttributes { get; set; }
 
         public void SetElementName(XmlObjectBase obj, string elementName)
         {

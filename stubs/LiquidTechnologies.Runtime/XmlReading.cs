@@ -231,6 +231,8 @@ namespace LiquidTechnologies.Runtime
             // An absent attribute takes the default value that its attribute declares.
             string text = attribute?.Value ?? info.DefaultValue;
             if (text == null) return;
+            if (attribute == null)
+                (target.DefaultedAttributes ?? (target.DefaultedAttributes = new HashSet<string>())).Add(info.Name);
             var propertyType = member.Property.PropertyType;
             switch (info)
             {

@@ -3,6 +3,7 @@
 // is not the one its element names gets an xsi:type with the class's own element name.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Xml;
 
 namespace LiquidTechnologies.Runtime
@@ -112,8 +113,8 @@ namespace LiquidTechnologies.Runtime
                     text = Conversions.ToText(value, Conversions.ConversionType.type_string);
                     break;
             }
-            // An optional attribute that holds its declared default is left out.
-            if (info.IsOptional && info.DefaultValue != null && text == info.DefaultValue) return;
+            // An attribute that was absent when read, and still holds its declared default, stays absent.
+            if (text == info.DefaultValue && source.DefaultedAttributes != null && source.DefaultedAttributes.Contains(info.Name)) return;
             if (info.Namespace != "") element.SetAttribute(info.Name, info.Namespace, text);
             else element.SetAttribute(info.Name, text);
         }
