@@ -45,7 +45,7 @@ namespace AR
 			// object drops every entry. The namespace passed here must stay equal to the one
 			// TargetNamespace and Namespace return, or the entries and their parent would disagree
 			// on namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -81,12 +81,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Returns the live list, not a copy, so entries added or removed through it change
 			// this object directly. There is no setter, so only Init replaces the list.
@@ -149,7 +149,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -176,12 +176,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -239,7 +239,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -266,12 +266,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -331,7 +331,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -358,12 +358,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -421,7 +421,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -448,12 +448,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -513,7 +513,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -540,12 +540,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -603,7 +603,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -630,12 +630,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -693,7 +693,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -720,12 +720,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -782,7 +782,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -809,12 +809,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -874,7 +874,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -901,12 +901,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -964,7 +964,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -991,12 +991,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -1056,7 +1056,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -1083,12 +1083,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -1146,7 +1146,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -1173,12 +1173,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -1236,7 +1236,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -1263,12 +1263,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -1326,7 +1326,7 @@ namespace AR
 
 			// Replaces the list with a new empty one on every call; its namespace must match
 			// TargetNamespace and Namespace.
-			m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 		public override object Clone()
@@ -1353,12 +1353,12 @@ namespace AR
 		//----------------------------------------------------------------------------
 		// Member data
 		//----------------------------------------------------------------------------
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		//----------------------------------------------------------------------------
 		// Public Properties
 		//----------------------------------------------------------------------------
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{

@@ -20,13 +20,13 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     /// <summary>
     /// The name and namespace given here must match those passed to the collection in Init, or
     /// reading and writing would look for different elements.
     /// </summary>
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       // Returns the live collection with no setter. Callers add and remove items in place, and
       // only Init replaces the reference.
@@ -90,7 +90,7 @@ namespace AR
 
       // Each call makes a new, empty collection, so calling Init again on a live object drops any
       // annotations already added. The name and namespace match the property attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -144,9 +144,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -201,7 +201,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -250,9 +250,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -307,7 +307,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -356,9 +356,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -413,7 +413,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -462,9 +462,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -519,7 +519,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -568,9 +568,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -625,7 +625,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -674,9 +674,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -731,7 +731,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -780,9 +780,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -837,7 +837,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -886,9 +886,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -943,7 +943,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -992,9 +992,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -1049,7 +1049,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -1098,9 +1098,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -1155,7 +1155,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -1204,9 +1204,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -1261,7 +1261,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -1310,9 +1310,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -1367,7 +1367,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 
@@ -1416,9 +1416,9 @@ namespace AR
     #region ANNOTATION
             
     /// <summary>Collection for ANNOTATION</summary>
-    protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+    protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
     [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get { return (m_ANNOTATION); }
     }
@@ -1473,7 +1473,7 @@ namespace AR
 
       // A new empty collection on every call. The name and namespace must match the property
       // attribute.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
       #endregion
     }
 

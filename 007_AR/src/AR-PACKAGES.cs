@@ -3,7 +3,7 @@ namespace AR
   using System;
   using LiquidTechnologies.Runtime;
   using ARA;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   
   /// <summary>
   /// Base class for the 'AR-PACKAGES' Object.

@@ -37,7 +37,7 @@ namespace AR
       // Init assigns a new collection outright, so running it again on a live instance drops every
       // entry it held. The element name and namespace here repeat those in the attribute on the
       // ANNOTATION property, so change them together.
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -75,7 +75,7 @@ namespace AR
     /// place. After construction the reference is never null, because both constructors run Init.
     /// </summary>
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -129,7 +129,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -157,7 +157,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -207,7 +207,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -234,7 +234,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -284,7 +284,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -311,7 +311,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -361,7 +361,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -388,7 +388,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -438,7 +438,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -465,7 +465,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -515,7 +515,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -542,7 +542,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -592,7 +592,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -619,7 +619,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -669,7 +669,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -696,7 +696,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -746,7 +746,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -773,7 +773,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -823,7 +823,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -850,7 +850,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -900,7 +900,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -927,7 +927,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -977,7 +977,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -1004,7 +1004,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {
@@ -1054,7 +1054,7 @@ namespace AR
     {
       Registration.iRegistrationIndicator = 0;
 
-      m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+      m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     override public object Clone()
@@ -1081,7 +1081,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-    public XmlObjectCollection<ANNOTATION> ANNOTATION
+    public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
     {
       get
       {

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
 using XmlObjectBase = LiquidTechnologies.Runtime.XmlObjectBase;
-using XmlSimpleObjectBase = LiquidTechnologies.Runtime.XmlSimpleObjectBase;
 
 namespace AR
 {

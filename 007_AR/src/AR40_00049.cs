@@ -17,7 +17,7 @@ public class ANNOTATIONSB_HE : XmlCommonBase
 /// <summary>
 /// Init creates this, so it is non-null once either constructor has run.
 /// </summary>
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 /// <summary>
 /// Uses "ANNOTATIONS", the same element name that the class attribute declares.
 /// </summary>
@@ -39,7 +39,7 @@ Init();
 /// </summary>
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy. Every entry is cloned, so editing the copy's entries leaves the original
@@ -65,7 +65,7 @@ protected override string TargetNamespace {
 /// copy.
 /// </summary>
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -91,7 +91,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_IE : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_IE()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -102,7 +102,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -121,7 +121,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -144,7 +144,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_JE : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_JE()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -155,7 +155,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -174,7 +174,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -197,7 +197,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_KE : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_KE()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -208,7 +208,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -227,7 +227,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -250,7 +250,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_LE : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_LE()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -261,7 +261,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -280,7 +280,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -303,7 +303,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_ME : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_ME()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -314,7 +314,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -333,7 +333,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -356,7 +356,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_NB : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_NB()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -367,7 +367,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -386,7 +386,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -409,7 +409,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_OD : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_OD()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -420,7 +420,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -439,7 +439,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -462,7 +462,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_PD : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_PD()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -473,7 +473,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -492,7 +492,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -515,7 +515,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_QD : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_QD()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -526,7 +526,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -545,7 +545,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -568,7 +568,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_RD : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_RD()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -579,7 +579,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -598,7 +598,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -621,7 +621,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_SD : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_SD()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -632,7 +632,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -651,7 +651,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -674,7 +674,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_TD : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_TD()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -685,7 +685,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -704,7 +704,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }
@@ -727,7 +727,7 @@ get {return m_ANNOTATION;
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSB_UD : XmlCommonBase
 {
-protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 public ANNOTATIONSB_UD()
 {_elementName = "ANNOTATIONS";
 Init();
@@ -738,7 +738,7 @@ Init();
 }
 protected override void Init()
 {Registration.iRegistrationIndicator = 0;
-m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 }
 /// <summary>
 /// Makes a deep copy that clones each entry and keeps this instance's element name.
@@ -757,7 +757,7 @@ protected override string TargetNamespace {
   }
 }
 [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-public XmlObjectCollection<ANNOTATION> ANNOTATION
+public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
 get {return m_ANNOTATION;
 }

@@ -7,9 +7,11 @@ public partial class Enumerations {
 /// matches. This enum has a single member, so default(AR_PACKAGE__SUBTYPES_ENUM) and the value 0
 /// both mean ARMinusPACKAGE.
 /// </summary>
+#if AR_DUPLICATE_ENUM
 public enum AR_PACKAGE__SUBTYPES_ENUM {
       ARMinusPACKAGE,
 }
+#endif
 /// <summary>
 /// Only the element itself is listed, so it has no other subtypes. With one member, any value other
 /// than 0 cast into this enum names no defined element.

@@ -2,7 +2,7 @@ namespace AR
 {
   using LiquidTechnologies.Runtime;
   using ARA;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   
   /// <summary>
   /// Base class for the 'AR-PACKAGE_SeqD_ELEMENTS_Group' GroupObject.

@@ -1,7 +1,7 @@
 namespace AR {
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     /// <summary>
     /// Holds any number of conditional trigger references in document order, under the element name

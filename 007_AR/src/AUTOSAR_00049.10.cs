@@ -32,7 +32,7 @@ namespace AR
 		/// change to the element, namespace or collection setup here usually belongs in all of
 		/// them. Within this class the field is assigned only in Init.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace AR
 			// The 0 and -1 are the minimum and maximum number of ANNOTATION children, with -1
 			// meaning no upper limit. An empty list is therefore valid, and every new instance
 			// starts with one.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -90,7 +90,7 @@ namespace AR
 		/// the same namespace as the parent.
 		/// </summary>
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This returns the live collection, not a copy, and there is no setter. Callers add,
 			// remove and reorder annotations in place on this instance.
@@ -134,7 +134,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -153,7 +153,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -176,7 +176,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -217,7 +217,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -236,7 +236,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -259,7 +259,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -300,7 +300,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -319,7 +319,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -342,7 +342,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -383,7 +383,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -402,7 +402,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -425,7 +425,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -466,7 +466,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -485,7 +485,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -508,7 +508,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -549,7 +549,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -568,7 +568,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -591,7 +591,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -632,7 +632,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -651,7 +651,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -674,7 +674,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -715,7 +715,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -734,7 +734,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -757,7 +757,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -798,7 +798,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -817,7 +817,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -840,7 +840,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -881,7 +881,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -900,7 +900,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -923,7 +923,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -964,7 +964,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -983,7 +983,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -1006,7 +1006,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -1047,7 +1047,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -1066,7 +1066,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -1089,7 +1089,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }
@@ -1130,7 +1130,7 @@ namespace AR
 		/// <summary>
 		/// Same layout and rules as ANNOTATIONSZI; only the type name differs.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		#endregion
 
 		/// <summary>
@@ -1149,7 +1149,7 @@ namespace AR
 
 			// Minimum 0 and no maximum (-1), so an empty annotation list is valid and is the
 			// starting state.
-			m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION","http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
         public override object Clone()
@@ -1172,7 +1172,7 @@ namespace AR
 		#region Data Accessors
 
 		[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			// This is the live collection with no setter, so changes act on this instance.
 			get {return m_ANNOTATION; }

@@ -9,7 +9,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_TC : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_TC() {
             // The default name matches the element name in the class attribute.
@@ -32,7 +32,7 @@ namespace AR {
             // The element name and namespace passed here are kept identical to those in the
             // ElementInfoSeqClsCol attribute on the ANNOTATION property. Running Init again
             // replaces the collection and drops any entries already added.
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy is built through the named constructor so that it keeps this instance's
@@ -59,7 +59,7 @@ namespace AR {
         /// same instance is returned until Init replaces it.
         /// </summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -78,7 +78,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_UC : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_UC() {
             _elementName = "ANNOTATIONS";
@@ -91,7 +91,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -107,7 +107,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -126,7 +126,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_VC : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_VC() {
             _elementName = "ANNOTATIONS";
@@ -139,7 +139,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -155,7 +155,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -174,7 +174,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_WC : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_WC() {
             _elementName = "ANNOTATIONS";
@@ -187,7 +187,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -203,7 +203,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -222,7 +222,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_XC : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_XC() {
             _elementName = "ANNOTATIONS";
@@ -235,7 +235,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -251,7 +251,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -270,7 +270,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_YC : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_YC() {
             _elementName = "ANNOTATIONS";
@@ -283,7 +283,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -299,7 +299,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -318,7 +318,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_ZC : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_ZC() {
             _elementName = "ANNOTATIONS";
@@ -331,7 +331,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -347,7 +347,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -366,7 +366,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_AD : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_AD() {
             _elementName = "ANNOTATIONS";
@@ -379,7 +379,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -395,7 +395,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -414,7 +414,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_BE : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_BE() {
             _elementName = "ANNOTATIONS";
@@ -427,7 +427,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -443,7 +443,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -462,7 +462,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_CE : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_CE() {
             _elementName = "ANNOTATIONS";
@@ -475,7 +475,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -491,7 +491,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -510,7 +510,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_DE : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_DE() {
             _elementName = "ANNOTATIONS";
@@ -523,7 +523,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -539,7 +539,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -558,7 +558,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_EE : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_EE() {
             _elementName = "ANNOTATIONS";
@@ -571,7 +571,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -587,7 +587,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -606,7 +606,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_FE : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_FE() {
             _elementName = "ANNOTATIONS";
@@ -619,7 +619,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -635,7 +635,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }
@@ -654,7 +654,7 @@ namespace AR {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.NORMAL, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSB_GE : XmlCommonBase {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         // Default constructor
         public ANNOTATIONSB_GE() {
             _elementName = "ANNOTATIONS";
@@ -667,7 +667,7 @@ namespace AR {
         // Initialise the content objects
         protected override void Init() {
             Registration.iRegistrationIndicator = 0;
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         public override System.Object Clone() {
             // The copy keeps the element name, and each entry is added as its own clone.
@@ -683,7 +683,7 @@ namespace AR {
             }
         }
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION {
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return m_ANNOTATION;
             }

@@ -19,7 +19,7 @@ namespace AR
         /// Filled only by Init. Both constructors end by calling Init, so the field is never null
         /// once construction has finished.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -88,7 +88,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             // There is no setter. Callers add and remove entries on the returned collection in
             // place. The same instance comes back each time until Init runs again.
@@ -134,7 +134,7 @@ namespace AR
         /// Same fields and behaviour as ANNOTATIONSBdO, mapped to the same ANNOTATIONS element and
         /// namespace. Only the type name differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -189,7 +189,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -231,7 +231,7 @@ namespace AR
         /// Same fields and behaviour as ANNOTATIONSBdO, bound to the same ANNOTATIONS element. Only
         /// the type name differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -287,7 +287,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -329,7 +329,7 @@ namespace AR
         /// Same layout as ANNOTATIONSBdO and the same XML element and namespace. Only the .NET type
         /// differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -384,7 +384,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -426,7 +426,7 @@ namespace AR
         /// Same fields and behaviour as ANNOTATIONSBdO, mapped to ANNOTATIONS in the same
         /// namespace.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -482,7 +482,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -524,7 +524,7 @@ namespace AR
         /// Same layout as ANNOTATIONSBdO and the same element and namespace. Only the type name
         /// differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -579,7 +579,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -620,7 +620,7 @@ namespace AR
         /// <summary>
         /// Same fields and behaviour as ANNOTATIONSBdO, bound to the same ANNOTATIONS element.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -675,7 +675,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -716,7 +716,7 @@ namespace AR
         /// <summary>
         /// Same layout as ANNOTATIONSBdO and the same XML mapping. Only the .NET type differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -770,7 +770,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -812,7 +812,7 @@ namespace AR
         /// Same fields and behaviour as ANNOTATIONSBdO, mapped to ANNOTATIONS in the same
         /// namespace.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -868,7 +868,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -909,7 +909,7 @@ namespace AR
         /// <summary>
         /// Same layout as ANNOTATIONSBdO and the same element and namespace.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -964,7 +964,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -1005,7 +1005,7 @@ namespace AR
         /// <summary>
         /// Same fields and behaviour as ANNOTATIONSBdO, bound to the same ANNOTATIONS element.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -1060,7 +1060,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -1101,7 +1101,7 @@ namespace AR
         /// <summary>
         /// Same layout as ANNOTATIONSBdO and the same XML mapping. Only the type name differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -1155,7 +1155,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -1197,7 +1197,7 @@ namespace AR
         /// Same fields and behaviour as ANNOTATIONSBdO, mapped to ANNOTATIONS in the same
         /// namespace.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -1251,7 +1251,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -1293,7 +1293,7 @@ namespace AR
         /// Same layout as ANNOTATIONSBdO and the same element and namespace. Only the .NET type
         /// differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -1348,7 +1348,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {

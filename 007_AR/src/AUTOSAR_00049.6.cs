@@ -11,7 +11,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHX : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         /// <summary>
         /// The default name matches the element name in the XmlObjectInfo attribute. _elementName
@@ -34,7 +34,7 @@ namespace AR
             // skipped Init would leave it null, so the ANNOTATION getter would return null and
             // Clone would throw NullReferenceException. The name and namespace here must match the
             // ElementInfoSeqClsCol attribute on the ANNOTATION property.
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -70,7 +70,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             // There is only a getter, so callers add and remove entries on the returned collection
             // in place. No setter here replaces the collection after Init.
@@ -107,7 +107,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHY : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSHY() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSHY(string elementName) { _elementName = elementName; Init(); }
@@ -116,7 +116,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -147,7 +147,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -175,7 +175,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHZ : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSHZ() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSHZ(string elementName) { _elementName = elementName; Init(); }
@@ -184,7 +184,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -215,7 +215,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -243,7 +243,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSI : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSI() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSI(string elementName) { _elementName = elementName; Init(); }
@@ -252,7 +252,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -283,7 +283,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -311,7 +311,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSIA : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSIA() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSIA(string elementName) { _elementName = elementName; Init(); }
@@ -320,7 +320,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -351,7 +351,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -378,7 +378,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSIB : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSIB() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSIB(string elementName) { _elementName = elementName; Init(); }
@@ -387,7 +387,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -418,7 +418,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -445,7 +445,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSIC : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSIC() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSIC(string elementName) { _elementName = elementName; Init(); }
@@ -454,7 +454,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -485,7 +485,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -512,7 +512,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSID : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSID() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSID(string elementName) { _elementName = elementName; Init(); }
@@ -521,7 +521,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -552,7 +552,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -579,7 +579,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSIE : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSIE() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSIE(string elementName) { _elementName = elementName; Init(); }
@@ -588,7 +588,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -619,7 +619,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -646,7 +646,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSIF : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSIF() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSIF(string elementName) { _elementName = elementName; Init(); }
@@ -655,7 +655,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -686,7 +686,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -713,7 +713,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSIG : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSIG() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSIG(string elementName) { _elementName = elementName; Init(); }
@@ -722,7 +722,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -753,7 +753,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -780,7 +780,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSIH : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSIH() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSIH(string elementName) { _elementName = elementName; Init(); }
@@ -789,7 +789,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -820,7 +820,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -847,7 +847,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSII : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSII() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSII(string elementName) { _elementName = elementName; Init(); }
@@ -856,7 +856,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -887,7 +887,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }
@@ -914,7 +914,7 @@ namespace AR
     [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, @"ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSIJ : XmlCommonBase
     {
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 
         public ANNOTATIONSIJ() { _elementName = "ANNOTATIONS"; Init(); }
         public ANNOTATIONSIJ(string elementName) { _elementName = elementName; Init(); }
@@ -923,7 +923,7 @@ namespace AR
         {
             Registration.iRegistrationIndicator = 0;
 
-            m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         #region IClonable Implementation
@@ -954,7 +954,7 @@ namespace AR
         #region ANNOTATION_Property
 
         [ElementInfoSeqClsCol(@"ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get { return m_ANNOTATION; }
         }

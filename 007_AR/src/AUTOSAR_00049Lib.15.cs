@@ -42,7 +42,7 @@ namespace AR {
         /// must also be copied in Clone.
         /// </summary>
         protected override void Init() {
-            AR.ARA.Registration.iRegistrationIndicator = 0;
+            ARA.Registration.iRegistrationIndicator = 0;
             this.m_S = null;
             this.m_T = null;
             this.m_BASE = null;
@@ -264,7 +264,7 @@ namespace AR {
         }
         
         protected override void Init() {
-            AR.ARA.Registration.iRegistrationIndicator = 0;
+            ARA.Registration.iRegistrationIndicator = 0;
             this.m_S = null;
             this.m_T = null;
             this.m_BASE = null;
@@ -439,7 +439,7 @@ namespace AR {
         }
         
         protected override void Init() {
-            AR.ARA.Registration.iRegistrationIndicator = 0;
+            ARA.Registration.iRegistrationIndicator = 0;
             this.m_S = null;
             this.m_T = null;
             this.m_BASE = null;
@@ -616,7 +616,7 @@ namespace AR {
         /// assigned.
         /// </summary>
         protected override void Init() {
-            AR.ARA.Registration.iRegistrationIndicator = 0;
+            ARA.Registration.iRegistrationIndicator = 0;
             this.m_S = null;
             this.m_T = null;
             this.m_DEFAULT_VALUE = null;
@@ -763,7 +763,7 @@ namespace AR {
         }
         
         protected override void Init() {
-            AR.ARA.Registration.iRegistrationIndicator = 0;
+            ARA.Registration.iRegistrationIndicator = 0;
             this.m_S = null;
             this.m_T = null;
             this.m_BASE = null;

@@ -15,7 +15,7 @@ namespace AR
 		/// This is created in Init and never reassigned elsewhere. Callers change its contents
 		/// through the ANNOTATION property rather than swapping the collection.
 		/// </summary>
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSMR() : base()
 		{
@@ -48,7 +48,7 @@ namespace AR
 			// The child name and namespace passed here must match the ElementInfoSeqClsCol
 			// attribute on the ANNOTATION property, or entries would be written under one name and
 			// looked for under another. The numeric arguments are passed through unchanged.
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -87,7 +87,7 @@ namespace AR
 		/// added or removed through it.
 		/// </summary>
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -123,7 +123,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMS : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSMS() : base()
 		{
@@ -143,7 +143,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -169,7 +169,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -197,7 +197,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMT : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSMT() : base()
 		{
@@ -214,7 +214,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -239,7 +239,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -267,7 +267,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMU : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSMU() : base()
 		{
@@ -284,7 +284,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -310,7 +310,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -338,7 +338,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMV : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSMV() : base()
 		{
@@ -355,7 +355,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -380,7 +380,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -408,7 +408,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMW : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSMW() : base()
 		{
@@ -425,7 +425,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -450,7 +450,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -478,7 +478,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMX : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSMX() : base()
 		{
@@ -495,7 +495,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -521,7 +521,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -549,7 +549,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMY : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSMY() : base()
 		{
@@ -566,7 +566,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -591,7 +591,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -619,7 +619,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMZ : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSMZ() : base()
 		{
@@ -636,7 +636,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -661,7 +661,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -689,7 +689,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSN : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSN() : base()
 		{
@@ -706,7 +706,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -731,7 +731,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -759,7 +759,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSNA : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSNA() : base()
 		{
@@ -776,7 +776,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -801,7 +801,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -829,7 +829,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSNB : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSNB() : base()
 		{
@@ -846,7 +846,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -871,7 +871,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -899,7 +899,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSNC : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSNC() : base()
 		{
@@ -916,7 +916,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -941,7 +941,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{
@@ -969,7 +969,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsCol, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSND : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		
 		public ANNOTATIONSND() : base()
 		{
@@ -990,7 +990,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			this.m_ANNOTATION = new XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_ANNOTATION = new ARA.XmlObjectCollection<ANNOTATION>("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		/// <summary>
@@ -1015,7 +1015,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
-		public XmlObjectCollection<ANNOTATION> ANNOTATION
+		public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get
 			{

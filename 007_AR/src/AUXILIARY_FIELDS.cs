@@ -26,7 +26,7 @@ namespace AR {
 		{
 			Registration.iRegistrationIndicator = 0;
 			// Bounds 0 and -1 mean no minimum and no upper limit on the number of items.
-			m_BINARY_MANIFEST_ITEM = new XmlObjectCollection<BINARY_MANIFEST_ITEM>("BINARY-MANIFEST-ITEM", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_BINARY_MANIFEST_ITEM = new ARA.XmlObjectCollection<BINARY_MANIFEST_ITEM>("BINARY-MANIFEST-ITEM", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		/// <summary>
 		/// Items are cloned in order, so changes to items in the copy do not reach this list.
@@ -50,7 +50,7 @@ namespace AR {
 		/// <summary>
 		/// Read-only: the collection is built in Init and only its contents can change.
 		/// </summary>
-		public XmlObjectCollection<BINARY_MANIFEST_ITEM> BINARY_MANIFEST_ITEM 
+		public ARA.XmlObjectCollection<BINARY_MANIFEST_ITEM> BINARY_MANIFEST_ITEM 
 		{
 			get 
 			{
@@ -70,7 +70,7 @@ namespace AR {
 		}
 #endregion
 #region Member Variables
-		protected XmlObjectCollection<BINARY_MANIFEST_ITEM> m_BINARY_MANIFEST_ITEM;
+		protected ARA.XmlObjectCollection<BINARY_MANIFEST_ITEM> m_BINARY_MANIFEST_ITEM;
 #endregion
 	}
 

@@ -26,7 +26,7 @@ namespace AR {
 		{
 			Registration.iRegistrationIndicator = 0;
 			// Bounds 0 and -1 mean no minimum and no upper limit on the number of items.
-			m_BINARY_MANIFEST_ITEM_DEFINITION = new XmlObjectCollection<BINARY_MANIFEST_ITEM_DEFINITION>("BINARY-MANIFEST-ITEM-DEFINITION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_BINARY_MANIFEST_ITEM_DEFINITION = new ARA.XmlObjectCollection<BINARY_MANIFEST_ITEM_DEFINITION>("BINARY-MANIFEST-ITEM-DEFINITION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		/// <summary>
 		/// Each item is cloned one by one in its original order, so the copy's list is independent
@@ -52,7 +52,7 @@ namespace AR {
 		/// Read-only: callers change the contents of the list but cannot swap it for another
 		/// collection.
 		/// </summary>
-		public XmlObjectCollection<BINARY_MANIFEST_ITEM_DEFINITION> BINARY_MANIFEST_ITEM_DEFINITION 
+		public ARA.XmlObjectCollection<BINARY_MANIFEST_ITEM_DEFINITION> BINARY_MANIFEST_ITEM_DEFINITION 
 		{
 			get 
 			{
@@ -72,7 +72,7 @@ namespace AR {
 		}
 #endregion
 #region Member Variables
-		protected XmlObjectCollection<BINARY_MANIFEST_ITEM_DEFINITION> m_BINARY_MANIFEST_ITEM_DEFINITION;
+		protected ARA.XmlObjectCollection<BINARY_MANIFEST_ITEM_DEFINITION> m_BINARY_MANIFEST_ITEM_DEFINITION;
 #endregion
 	}
 

@@ -3,7 +3,7 @@ namespace AR
 #region Common Definitions
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using ArrayUtils;
 	using DatatypeUtils;
 	using ARA;

@@ -2,7 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.RootElement, "BINDING-TIME-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]

@@ -1,7 +1,7 @@
 namespace AR
 {
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.RootElement, "BLACKLISTED-VERSIONS", "http://autosar.org/schema/r4.0", true, false, false)]

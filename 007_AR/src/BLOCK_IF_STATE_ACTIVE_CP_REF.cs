@@ -2,7 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.RootElement, "BLOCK-IF-STATE-ACTIVE-CP-REF", "http://autosar.org/schema/r4.0", true, true, false)]

@@ -29,7 +29,7 @@ namespace AR
         protected override void Init()
         {
             Registration.iRegistrationIndicator = 0;
-            m_SECURITY_EVENT_CONTEXT_DATA = new XmlObjectCollection<SECURITY_EVENT_CONTEXT_DATA>("SECURITY-EVENT-CONTEXT-DATA", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_SECURITY_EVENT_CONTEXT_DATA = new ARA.XmlObjectCollection<SECURITY_EVENT_CONTEXT_DATA>("SECURITY-EVENT-CONTEXT-DATA", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         /// <summary>
@@ -52,14 +52,14 @@ namespace AR
         /// remove through it.
         /// </summary>
         [ElementInfoSeqClsCol("SECURITY-EVENT-CONTEXT-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE)]
-        public XmlObjectCollection<SECURITY_EVENT_CONTEXT_DATA> SECURITY_EVENT_CONTEXT_DATA
+        public ARA.XmlObjectCollection<SECURITY_EVENT_CONTEXT_DATA> SECURITY_EVENT_CONTEXT_DATA
         {
             get
             {
                 return m_SECURITY_EVENT_CONTEXT_DATA;
             }
         }
-		protected XmlObjectCollection<SECURITY_EVENT_CONTEXT_DATA> m_SECURITY_EVENT_CONTEXT_DATA;
+		protected ARA.XmlObjectCollection<SECURITY_EVENT_CONTEXT_DATA> m_SECURITY_EVENT_CONTEXT_DATA;
 
         
         public override string Namespace

@@ -31,7 +31,7 @@ namespace AR
         protected override void Init()
         {
             Registration.iRegistrationIndicator = 0;
-            m_CONTEXT_DATA_PROTOTYPE_REF = new XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFI>("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_CONTEXT_DATA_PROTOTYPE_REF = new ARA.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFI>("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         /// <summary>
@@ -55,14 +55,14 @@ namespace AR
         /// always stays non-null after Init.
         /// </summary>
         [ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE)]
-        public XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFI> CONTEXT_DATA_PROTOTYPE_REF
+        public ARA.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFI> CONTEXT_DATA_PROTOTYPE_REF
         {
             get
             {
                 return m_CONTEXT_DATA_PROTOTYPE_REF;
             }
         }
-		protected XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFI> m_CONTEXT_DATA_PROTOTYPE_REF;
+		protected ARA.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFI> m_CONTEXT_DATA_PROTOTYPE_REF;
 
         
         public override string Namespace
@@ -104,7 +104,7 @@ namespace AR
         protected override void Init()
         {
             Registration.iRegistrationIndicator = 0;
-            m_CONTEXT_DATA_PROTOTYPE_REF = new XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFJ>("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_CONTEXT_DATA_PROTOTYPE_REF = new ARA.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFJ>("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         /// <summary>
@@ -124,14 +124,14 @@ namespace AR
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
         [ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE)]
-        public XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFJ> CONTEXT_DATA_PROTOTYPE_REF
+        public ARA.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFJ> CONTEXT_DATA_PROTOTYPE_REF
         {
             get
             {
                 return m_CONTEXT_DATA_PROTOTYPE_REF;
             }
         }
-		protected XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFJ> m_CONTEXT_DATA_PROTOTYPE_REF;
+		protected ARA.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFJ> m_CONTEXT_DATA_PROTOTYPE_REF;
 
         
         public override string Namespace
@@ -168,7 +168,7 @@ namespace AR
         protected override void Init()
         {
             Registration.iRegistrationIndicator = 0;
-            m_CONTEXT_DATA_PROTOTYPE_REF = new XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFK>("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_CONTEXT_DATA_PROTOTYPE_REF = new ARA.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFK>("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
 
         /// <summary>
@@ -187,14 +187,14 @@ namespace AR
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
         [ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE)]
-        public XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFK> CONTEXT_DATA_PROTOTYPE_REF
+        public ARA.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFK> CONTEXT_DATA_PROTOTYPE_REF
         {
             get
             {
                 return m_CONTEXT_DATA_PROTOTYPE_REF;
             }
         }
-		protected XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFK> m_CONTEXT_DATA_PROTOTYPE_REF;
+		protected ARA.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFK> m_CONTEXT_DATA_PROTOTYPE_REF;
 
         
         public override string Namespace

@@ -1,4 +1,3 @@
-using ARA = LiquidTechnologies.Runtime.AutosarR4_2_2;
 using LiquidTechnologies.Runtime;
 
 namespace AR

@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net35;
 using ARA;
 
 namespace AR
@@ -40,7 +39,7 @@ namespace AR
 			ARA.Registration.iRegistrationIndicator = 0;
     		// The list allows zero or more entries (0 to -1, unbounded), so an empty collection is
     		// valid and nothing is required.
-    		m_BUILD_ACTION_IO_ELEMENT = new XmlObjectCollection<BUILD_ACTION_IO_ELEMENT>("BUILD-ACTION-IO-ELEMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+    		m_BUILD_ACTION_IO_ELEMENT = new ARA.XmlObjectCollection<BUILD_ACTION_IO_ELEMENT>("BUILD-ACTION-IO-ELEMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 
 		}
 		public override object Clone()
@@ -70,7 +69,7 @@ namespace AR
 		/// Collection : Element/Class OWNER:BUILD_ACTION_IO_ELEMENT_(BUILD-ACTION-IO-ELEMENT)
 		/// </summary>
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsMxAttribute("BUILD-ACTION-IO-ELEMENT", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SigmaConstruct,typeof(BUILD_ACTION_IO_ELEMENT))]
-		public XmlObjectCollection<BUILD_ACTION_IO_ELEMENT> BUILD_ACTION_IO_ELEMENT
+		public ARA.XmlObjectCollection<BUILD_ACTION_IO_ELEMENT> BUILD_ACTION_IO_ELEMENT
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace AR
     public class CRYPTO_KEY_SLOT_REFS : XmlCommonBase
     {
         // Attributes
-        protected XmlObjectCollection<CRYPTO_KEY_SLOT_REFC> m_CRYPTO_KEY_SLOT_REF;
+        protected ARA.XmlObjectCollection<CRYPTO_KEY_SLOT_REFC> m_CRYPTO_KEY_SLOT_REF;
 
         // Constructors
         public CRYPTO_KEY_SLOT_REFS()
@@ -33,7 +33,7 @@ namespace AR
             Registration.iRegistrationIndicator = 0;
 
             // children
-            m_CRYPTO_KEY_SLOT_REF = new XmlObjectCollection<CRYPTO_KEY_SLOT_REFC>(@"CRYPTO-KEY-SLOT-REF", @"http://autosar.org/schema/r4.0", 0, 2, false);
+            m_CRYPTO_KEY_SLOT_REF = new ARA.XmlObjectCollection<CRYPTO_KEY_SLOT_REFC>(@"CRYPTO-KEY-SLOT-REF", @"http://autosar.org/schema/r4.0", 0, 2, false);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace AR
         /// Only a getter is exposed, so callers add and remove entries on this collection and
         /// cannot replace it. Its 0 to 2 bounds therefore stay in place.
         /// </summary>
-        public XmlObjectCollection<CRYPTO_KEY_SLOT_REFC> CRYPTO_KEY_SLOT_REF
+        public ARA.XmlObjectCollection<CRYPTO_KEY_SLOT_REFC> CRYPTO_KEY_SLOT_REF
         {
             get {return m_CRYPTO_KEY_SLOT_REF;}
         }

@@ -2,7 +2,7 @@ namespace AR
 {
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     // ---------------------------------------------------------------------
     // Class definition AR.CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPING

@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Validation;
 using ARA;
 namespace AR
 {

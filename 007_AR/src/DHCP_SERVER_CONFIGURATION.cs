@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Validation;
 using ARA;
 namespace AR
 {

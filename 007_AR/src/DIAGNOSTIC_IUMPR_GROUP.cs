@@ -3,7 +3,7 @@ namespace AR
 	using System.Xml.XPath;
 	using LiquidTechnologies.Runtime;
 
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-IUMPR-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]

@@ -2,13 +2,8 @@ namespace AR
 {
 using System;
 using System.Xml.Schema;
-using Error = LiquidTechnologies.Runtime.Error;
-using Errors = LiquidTechnologies.Runtime.Errors;
-using Warnings = LiquidTechnologies.Runtime.Warnings;
 using XmlObjectBase = LiquidTechnologies.Runtime.XmlObjectBase;
 using XmlObjectInfoAttribute = LiquidTechnologies.Runtime.XmlObjectInfoAttribute;
-using OrderIndependentContentHandler = LiquidTechnologies.Runtime.OrderIndependentContentHandler;
-using ArrayEx = LiquidTechnologies.Runtime.ArrayEx;
 using AttributeInfoPrimitiveAttribute = LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute;
 using ElementInfoSeqClsMndAttribute = LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute;
 using ElementInfoSeqClsOptAttribute = LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute;
@@ -71,7 +66,7 @@ public class DLT_LOG_CHANNEL_DESIGN : ARA.XmlCommonBase
     protected override void Init()
     {
         // Every Init sets the shared registration flag to Enabled before any field is set.
-        ARA.Registration.iRegistrationIndicator = LiquidTechnologies.Runtime.ObjectBehaviorEnum.Enabled;
+        ARA.Registration.iRegistrationIndicator = 0;
         m_S = null;
         m_T = null;
         m_UUID = null;

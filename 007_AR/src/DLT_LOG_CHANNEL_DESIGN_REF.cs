@@ -2,9 +2,6 @@ namespace AR
 {
 using System;
 using System.Xml.Schema;
-using Error = LiquidTechnologies.Runtime.Error;
-using Errors = LiquidTechnologies.Runtime.Errors;
-using Warnings = LiquidTechnologies.Runtime.Warnings;
 using XmlObjectBase = LiquidTechnologies.Runtime.XmlObjectBase;
 using XmlObjectInfoAttribute = LiquidTechnologies.Runtime.XmlObjectInfoAttribute;
 using AttributeInfoPrimitiveAttribute = LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute;
@@ -51,7 +48,7 @@ public class DLT_LOG_CHANNEL_DESIGN_REF : ARA.XmlCommonBase, IREF
 
     protected override void Init()
     {
-        ARA.Registration.iRegistrationIndicator = LiquidTechnologies.Runtime.ObjectBehaviorEnum.Enabled;
+        ARA.Registration.iRegistrationIndicator = 0;
         m_S = null;
         m_T = null;
         m_BASE = null;

@@ -1244,6 +1244,7 @@ namespace AR
         /// is 10 there, not 2. Adding a member before VARIABLE-DATA-PROTOTYPE would move it from 5,
         /// so a stored 5 would no longer read back as that element.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM
         {
             /// ARGUMENT-DATA-PROTOTYPE
@@ -1264,6 +1265,7 @@ namespace AR
             /// VARIABLE-DATA-PROTOTYPE
             VARIABLEMinusDATAMinusPROTOTYPE,
         }
+#endif
     }
 
 }

@@ -1,4 +1,3 @@
-using LiquidTechnologies.Runtime.Net20;
 namespace AR
 {
 	public partial class Enumerations
@@ -89,10 +88,12 @@ namespace AR
 			BSWMinusASYNCHRONOUSMinusSERVERMinusCALLMinusPOINT,
 		}
 
+#if AR_DUPLICATE_ENUM
 		public enum BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT__SUBTYPES_ENUM
 		{
 			BSWMinusASYNCHRONOUSMinusSERVERMinusCALLMinusRESULTMinusPOINT,
 		}
+#endif
 
 		public enum BSW_CALL_TYPEA
 		{
@@ -161,10 +162,12 @@ namespace AR
 			UNSPECIFIED,
 		}
 
+#if AR_DUPLICATE_ENUM
 		public enum BSW_IMPLEMENTATION__SUBTYPES_ENUM
 		{
 			BSWMinusIMPLEMENTATION,
 		}
+#endif
 
 		public enum BSW_INTERNAL_BEHAVIOR__SUBTYPES_ENUM
 		{
@@ -442,11 +445,13 @@ namespace AR
 			WONTMinusCALL,
 		}
 
+#if AR_DUPLICATE_ENUM
 		public enum CLIENT_INTENT_ENUM__SIMPLE
 		{
 			WILLMinusCALL,
 			WONTMinusCALL,
 		}
+#endif
 
 		public enum CLIENT_SERVER_INTERFACE__SUBTYPES_ENUM
 		{

@@ -84,10 +84,12 @@ namespace AR
             COMPOSITIONMinusSWMinusCOMPONENTMinusTYPE
         }
 
+#if AR_DUPLICATE_ENUM
         public enum COMPU_METHOD__SUBTYPES_ENUM
         {
             COMPUMinusMETHOD
         }
+#endif
 
         public enum COM_EVENT_GRANT_DESIGN__SUBTYPES_ENUM
         {
@@ -114,10 +116,12 @@ namespace AR
             COMMinusOFFERMinusSERVICEMinusGRANTMinusDESIGN
         }
 
+#if AR_DUPLICATE_ENUM
         public enum CONSTANT_SPECIFICATION_MAPPING_SET__SUBTYPES_ENUM
         {
             CONSTANTMinusSPECIFICATIONMinusMAPPINGMinusSET
         }
+#endif
 
         public enum CONSTANT_SPECIFICATION__SUBTYPES_ENUM
         {
@@ -134,10 +138,12 @@ namespace AR
             CONSUMEDMinusPROVIDEDMinusSERVICEMinusINSTANCEMinusGROUP
         }
 
+#if AR_DUPLICATE_ENUM
         public enum CONSUMED_SERVICE_INSTANCE__SUBTYPES_ENUM
         {
             CONSUMEDMinusSERVICEMinusINSTANCE
         }
+#endif
         /// <summary>
         /// This and the __SIMPLE enum after it hold identical members in identical order.
         /// LASTMinusISMinusBEST is 0 and QUEUED is 1 in both.
@@ -172,32 +178,38 @@ namespace AR
             FIRSTMinusCONTAINEDMinusTRIGGER
         }
 
+#if AR_DUPLICATE_ENUM
         public enum CONTAINER_I_PDU_TRIGGER_ENUM__SIMPLE
         {
             DEFAULTMinusTRIGGER,
             FIRSTMinusCONTAINEDMinusTRIGGER
         }
+#endif
         /// <summary>
         /// switch_ needs its underscore because "switch" is a C# keyword. Its integer is 2, after
         /// HUB (0) and ROUTER (1).
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum COUPLING_ELEMENT_ENUMA
         {
             HUB,
             ROUTER,
             switch_
         }
+#endif
 
         /// <summary>
         /// This must keep the same member order as COUPLING_ELEMENT_ENUMA for integer values to
         /// match across the pair.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum COUPLING_ELEMENT_ENUM__SIMPLE
         {
             HUB,
             ROUTER,
             switch_
         }
+#endif
 
         public enum COUPLING_PORT_FIFO__SUBTYPES_ENUM
         {
@@ -279,21 +291,25 @@ namespace AR
             STDMinusCPPMinusIMPLEMENTATIONMinusDATAMinusTYPE
         }
 
+#if AR_DUPLICATE_ENUM
         public enum CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE__SUBTYPES_ENUM
         {
             CPMinusSOFTWAREMinusCLUSTERMinusCOMMUNICATIONMinusRESOURCE
         }
+#endif
 
         /// <summary>
         /// CPMinusSOFTWAREMinusCLUSTERMinusSERVICEMinusRESOURCE is 2 here but 0 in
         /// CP_SOFTWARE_CLUSTER_SERVICE_RESOURCE__SUBTYPES_ENUM.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum CP_SOFTWARE_CLUSTER_RESOURCE__SUBTYPES_ENUM
         {
             CPMinusSOFTWAREMinusCLUSTERMinusCOMMUNICATIONMinusRESOURCE,
             CPMinusSOFTWAREMinusCLUSTERMinusRESOURCE,
             CPMinusSOFTWAREMinusCLUSTERMinusSERVICEMinusRESOURCE
         }
+#endif
         public enum CP_SOFTWARE_CLUSTER_SERVICE_RESOURCE__SUBTYPES_ENUM
         {
             CPMinusSOFTWAREMinusCLUSTERMinusSERVICEMinusRESOURCE
@@ -418,11 +434,13 @@ namespace AR
             AUTONOMOUS
         }
 
+#if AR_DUPLICATE_ENUM
         public enum CS_TRANSFORMER_ERROR_REACTION_ENUM__SIMPLE
         {
             APPLICATIONMinusONLY,
             AUTONOMOUS
         }
+#endif
         /// <summary>
         /// The order is alphabetical by text, not numeric, so the number in a name does not match
         /// its integer. For example, CYCLEMinusREPETITIONMinus1 is 0, CYCLEMinusREPETITIONMinus10
@@ -470,12 +488,14 @@ namespace AR
             DATAMinusCONSTR
         }
 
+#if AR_DUPLICATE_ENUM
         public enum DATA_EXCHANGE_POINT_KINDA
         {
             AGREED,
             CONSUMER,
             PRODUCER
         }
+#endif
         public enum DATA_EXCHANGE_POINT_KIND__SIMPLE
         {
             AGREED,
@@ -612,11 +632,13 @@ namespace AR
             ASYMMETRICMinusTOMinusBYTEMinusARRAY,
             SYMMETRIC
         }
+#if AR_DUPLICATE_ENUM
         public enum DATA_TRANSFORMATION_STATUS_FORWARDING_ENUMA
         {
             NOMinusTRANSFORMERMinusSTATUSMinusFORWARDING,
             TRANSFORMERMinusSTATUSMinusFORWARDING
         }
+#endif
 
         public enum DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM__SIMPLE
         {
@@ -629,10 +651,12 @@ namespace AR
             DATAMinusTRANSFORMATION
         }
 
+#if AR_DUPLICATE_ENUM
         public enum DATA_TYPE_MAPPING_SET__SUBTYPES_ENUM
         {
             DATAMinusTYPEMinusMAPPINGMinusSET
         }
+#endif
         /// <summary>
         /// override_ needs its underscore because "override" is a C# keyword. Its integer is 2.
         /// </summary>
@@ -669,10 +693,12 @@ namespace AR
             DEFAULTMinusIFMinusUNDEFINED,
             NOMinusDEFAULT
         }
+#if AR_DUPLICATE_ENUM
         public enum DEPENDENCY_ON_ARTIFACT__SUBTYPES_ENUM
         {
             DEPENDENCYMinusONMinusARTIFACT
         }
+#endif
         public enum DEPENDENCY_USAGE_ENUMA
         {
             BUILD,
@@ -727,10 +753,12 @@ namespace AR
             DIAGNOSTICMinusACCESSMinusPERMISSION
         }
 
+#if AR_DUPLICATE_ENUM
         public enum DIAGNOSTIC_AGING__SUBTYPES_ENUM
         {
             DIAGNOSTICMinusAGING
         }
+#endif
         /// <summary>
         /// AFTERMAKET and AFTERMARKET are separate members with integers 1 and 2. Removing either
         /// shifts DEVELOPMENT, MANUFACTURING and SUPPLIER down by one.

@@ -29,10 +29,12 @@ namespace AR
 		/// whether it was ever set, and Enum.IsDefined rejects any other integer. The same holds
 		/// for every one-member subtype enum in this class.
 		/// </summary>
+#if AR_DUPLICATE_ENUM
 		public enum DIAGNOSTIC_MEMORY_IDENTIFIER__SUBTYPES_ENUM
 		{
 			DIAGNOSTICMinusMEMORYMinusIDENTIFIER
 		}
+#endif
 		public enum DIAGNOSTIC_MONITOR_UPDATE_KIND_ENUMA
 		{
 			ALWAYS,
@@ -160,6 +162,7 @@ namespace AR
 			TESTMinusFAILED,
 			TESTMinusFAILEDMinusTHISMinusOPERATIONMinusCYCLE
 		}
+#if AR_DUPLICATE_ENUM
 		public enum DIAGNOSTIC_RECORD_TRIGGER_ENUM__SIMPLE
 		{
 			CONFIRMED,
@@ -169,10 +172,13 @@ namespace AR
 			TESTMinusFAILED,
 			TESTMinusFAILEDMinusTHISMinusOPERATIONMinusCYCLE
 		}
+#endif
+#if AR_DUPLICATE_ENUM
 		public enum DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS__SUBTYPES_ENUM
 		{
 			DIAGNOSTICMinusREQUESTMinusCONTROLMinusOFMinusONMinusBOARDMinusDEVICEMinusCLASS
 		}
+#endif
 		public enum DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS__SUBTYPES_ENUM
 		{
 			DIAGNOSTICMinusREQUESTMinusCURRENTMinusPOWERTRAINMinusDATAMinusCLASS
@@ -223,10 +229,12 @@ namespace AR
 			START,
 			STOP
 		}
+#if AR_DUPLICATE_ENUM
 		public enum DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS__SUBTYPES_ENUM
 		{
 			DIAGNOSTICMinusRESPONSEMinusONMinusEVENTMinusCLASS
 		}
+#endif
 		public enum DIAGNOSTIC_RESPONSE_TO_ECU_RESET_ENUMA
 		{
 			RESPONDMinusAFTERMinusRESET,
@@ -375,11 +383,13 @@ namespace AR
 		/// FAULT is 0 and the default. The member spelling must stay exactly as listed, because
 		/// renaming it changes the name used in any by-name conversion.
 		/// </summary>
+#if AR_DUPLICATE_ENUM
 		public enum DIAGNOSTIC_SIGNIFICANCE_ENUMA
 		{
 			FAULT,
 			OCCURENCE
 		}
+#endif
 		public enum DIAGNOSTIC_SIGNIFICANCE_ENUM__SIMPLE
 		{
 			FAULT,
@@ -390,11 +400,13 @@ namespace AR
 			STATUSMinusBITMinusAGINGMinusANDMinusDISPLACEMENT,
 			STATUSMinusBITMinusNORMAL
 		}
+#if AR_DUPLICATE_ENUM
 		public enum DIAGNOSTIC_STATUS_BIT_HANDLING_TEST_FAILED_SINCE_LAST_CLEAR_ENUM__SIMPLE
 		{
 			STATUSMinusBITMinusAGINGMinusANDMinusDISPLACEMENT,
 			STATUSMinusBITMinusNORMAL
 		}
+#endif
 		public enum DIAGNOSTIC_STORAGE_CONDITION_GROUP__SUBTYPES_ENUM
 		{
 			DIAGNOSTICMinusSTORAGEMinusCONDITIONMinusGROUP
@@ -542,12 +554,14 @@ namespace AR
 			READMinusWRITE,
 			WRITEMinusONLY
 		}
+#if AR_DUPLICATE_ENUM
 		public enum DIAGNOSTIC_VALUE_ACCESS_ENUM__SIMPLE
 		{
 			READMinusONLY,
 			READMinusWRITE,
 			WRITEMinusONLY
 		}
+#endif
 		public enum DIAGNOSTIC_VALUE_NEEDS__SUBTYPES_ENUM
 		{
 			DIAGNOSTICMinusVALUEMinusNEEDS
@@ -556,10 +570,12 @@ namespace AR
 		{
 			DIAGNOSTICMinusWRITEMinusDATAMinusBYMinusIDENTIFIERMinusCLASS
 		}
+#if AR_DUPLICATE_ENUM
 		public enum DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS__SUBTYPES_ENUM
 		{
 			DIAGNOSTICMinusWRITEMinusMEMORYMinusBYMinusADDRESSMinusCLASS
 		}
+#endif
 		/// <summary>
 		/// DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusA is 0 and the default.
 		/// DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusNOMinusINFORMATION is 4, so an unassigned
@@ -586,11 +602,13 @@ namespace AR
 			DIAGMinusREQUEST,
 			DIAGMinusRESPONSE
 		}
+#if AR_DUPLICATE_ENUM
 		public enum DIAG_PDU_TYPE__SIMPLE
 		{
 			DIAGMinusREQUEST,
 			DIAGMinusRESPONSE
 		}
+#endif
 		public enum DISCOVERY_TECHNOLOGY_ENUMA
 		{
 			BONJOUR,
@@ -625,10 +643,12 @@ namespace AR
 		{
 			DLTMinusLOGMinusCHANNEL
 		}
+#if AR_DUPLICATE_ENUM
 		public enum DLT_MESSAGE__SUBTYPES_ENUM
 		{
 			DLTMinusMESSAGE
 		}
+#endif
 		public enum DOCUMENTATION__SUBTYPES_ENUM
 		{
 			DOCUMENTATION

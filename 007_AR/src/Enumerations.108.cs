@@ -1,5 +1,4 @@
 using System.Security.Cryptography;
-using LiquidTechnologies.Runtime.LiquidXmlBinder;
 #pragma warning disable 1591
 namespace AR
 {
@@ -313,12 +312,14 @@ namespace AR
 			NOMinusSUPPORT,
 		}
 
+#if AR_DUPLICATE_ENUM
 		public enum HANDLE_TERMINATION_AND_RESTART_ENUM__SIMPLE : int
 		{
 			CANMinusBEMinusTERMINATED,
 			CANMinusBEMinusTERMINATEDMinusANDMinusRESTARTED,
 			NOMinusSUPPORT,
 		}
+#endif
 
 		public enum HANDLE_TIMEOUT_ENUMA : int
 		{

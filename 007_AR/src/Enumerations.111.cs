@@ -116,12 +116,14 @@ namespace AR
             PERSISTENCYMinusFILE,
             PERSISTENCYMinusKEYMinusVALUEMinusPAIR,
         }
+#if AR_DUPLICATE_ENUM
         public enum PERSISTENCY_DEPLOYMENT__SUBTYPES_ENUM
         {
             PERSISTENCYMinusDEPLOYMENT,
             PERSISTENCYMinusFILEMinusSTORAGE,
             PERSISTENCYMinusKEYMinusVALUEMinusSTORAGE,
         }
+#endif
         /// <summary>
         /// OVERWRITE is last with value 2, so DELETE and KEEPMinusEXISTING keep the same numbers, 0
         /// and 1, as in the collection-level enum.
@@ -213,10 +215,12 @@ namespace AR
             TTCANMinusPHYSICALMinusCHANNEL,
             USERMinusDEFINEDMinusPHYSICALMinusCHANNEL,
         }
+#if AR_DUPLICATE_ENUM
         public enum PHYSICAL_DIMENSION__SUBTYPES_ENUM
         {
             PHYSICALMinusDIMENSION,
         }
+#endif
         public enum PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION__SUBTYPES_ENUM
         {
             PLATFORMMinusHEALTHMinusMANAGEMENTMinusCONTRIBUTION,
@@ -445,10 +449,12 @@ namespace AR
             API,
             NVMinusRAMMinusMANAGER,
         }
+#if AR_DUPLICATE_ENUM
         public enum RAW_DATA_STREAM_CLIENT_INTERFACE__SUBTYPES_ENUM
         {
             RAWMinusDATAMinusSTREAMMinusCLIENTMinusINTERFACE,
         }
+#endif
         public enum RAW_DATA_STREAM_DEPLOYMENT__SUBTYPES_ENUM
         {
             RAWMinusDATAMinusSTREAMMinusDEPLOYMENT,
@@ -457,11 +463,13 @@ namespace AR
         {
             RAWMinusDATAMinusSTREAMMinusGRANTMinusDESIGN,
         }
+#if AR_DUPLICATE_ENUM
         public enum RECEIVER_INTENT_ENUMA
         {
             WILLMinusRECEIVE,
             WONTMinusRECEIVE,
         }
+#endif
         public enum RECEIVER_INTENT_ENUM__SIMPLE
         {
             WILLMinusRECEIVE,

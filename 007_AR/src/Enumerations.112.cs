@@ -6,7 +6,7 @@ namespace AR
 	/// Container class that only groups the enumeration types. It has no members of its own, so
 	/// code refers to the enum as Enumerations.REFERRABLE__SUBTYPES_ENUM.
 	/// </summary>
-	public class Enumerations
+	public partial class Enumerations
 	{
 		/// <summary>
 		/// Each member names one kind of referrable element. C# identifiers cannot contain a

@@ -109,6 +109,7 @@ namespace AR
         /// This has the same members and numbers as REQUEST_METHOD_ENUMA. Change both together, or
         /// a value cast between them by number will change meaning.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum REQUEST_METHOD_ENUM__SIMPLE
         {
             /// <summary>
@@ -144,6 +145,7 @@ namespace AR
             /// </summary>
             TRACE = 7,
         }
+#endif
         
         /// <summary>
         /// The type of a DoIP routing activation request.
@@ -277,10 +279,12 @@ namespace AR
         /// <summary>
         /// This has a single member at 0, so an unset field reads as this subtype.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum ROOT_SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM
         {
             ROOTMinusSWMinusCOMPONENTMinusPROTOTYPE = 0,
         }
+#endif
         
         /// <summary>
         /// This has a single member at 0, so an unset field reads as this subtype.
@@ -293,6 +297,7 @@ namespace AR
         /// <summary>
         /// The default 0 is ENABLED, so an unset access field allows activation.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum RPT_ACCESS_ENUMA
         {
             /// <summary>
@@ -308,6 +313,7 @@ namespace AR
             /// </summary>
             protected_ = 2,
         }
+#endif
         
         /// <summary>
         /// This has the same members and numbers as RPT_ACCESS_ENUMA. Edit both in step.
@@ -467,10 +473,12 @@ namespace AR
         /// <summary>
         /// This has a single member at 0, which is also the default.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum RPT_PROFILE__SUBTYPES_ENUM
         {
             RPTMinusPROFILE = 0,
         }
+#endif
         
         /// <summary>
         /// The default 0 is ENABLED, meaning the point must be enabled before use. NONE means it is
@@ -682,10 +690,12 @@ namespace AR
         /// <summary>
         /// This has a single member at 0, which is also the default.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum R_PORT_PROTOTYPE__SUBTYPES_ENUM
         {
             RMinusPORTMinusPROTOTYPE = 0,
         }
+#endif
         
         /// <summary>
         /// The members are in alphabetical order. VALID is the highest number, and the default 0 is
@@ -702,6 +712,7 @@ namespace AR
         /// <summary>
         /// This mirrors SCALE_CONSTR_VALIDITY_ENUM member for member.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum SCALE_CONSTR_VALIDITY_ENUM__SIMPLE
         {
             NOTMinusAVAILABLE = 0,
@@ -709,6 +720,7 @@ namespace AR
             NOTMinusVALID = 2,
             VALID = 3,
         }
+#endif
         
         /// <summary>
         /// This has a single member at 0, which is also the default.
@@ -839,12 +851,14 @@ namespace AR
         /// The base kind SECUREMinusCOMMinusPROPS is at 1 because the subtypes are sorted
         /// alphabetically, not grouped by base type.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum SECURE_COM_PROPS__SUBTYPES_ENUM
         {
             SECMinusOCMinusSECUREMinusCOMMinusPROPS = 0,
             SECUREMinusCOMMinusPROPS = 1,
             TLSMinusSECUREMinusCOMMinusPROPS = 2,
         }
+#endif
         
         /// <summary>
         /// The default 0 uses the first context.
@@ -903,10 +917,12 @@ namespace AR
         /// <summary>
         /// This has a single member at 0, which is also the default.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum SECURITY_EVENT_MAPPING__SUBTYPES_ENUM
         {
             SECURITYMinusEVENTMinusMAPPING = 0,
         }
+#endif
         
         /// <summary>
         /// The members are alphabetical, so OFF is 4 and the default 0 is BRIEF. An unset field
@@ -1562,11 +1578,13 @@ namespace AR
         /// <summary>
         /// The default 0 is the NO-form, so an unset field hides the short name.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum SHOW_RESOURCE_SHORT_NAME_ENUM
         {
             NOMinusSHOWMinusSHORTMinusNAME = 0,
             SHOWMinusSHORTMinusNAME = 1,
         }
+#endif
         
         /// <summary>
         /// This mirrors SHOW_RESOURCE_SHORT_NAME_ENUM member for member.
@@ -1580,11 +1598,13 @@ namespace AR
         /// <summary>
         /// The default 0 is the NO-form, so an unset field hides the type.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public enum SHOW_RESOURCE_TYPE_ENUM
         {
             NOMinusSHOWMinusTYPE = 0,
             SHOWMinusTYPE = 1,
         }
+#endif
         
         /// <summary>
         /// This mirrors SHOW_RESOURCE_TYPE_ENUM member for member.

@@ -76,10 +76,12 @@ namespace AR
 			 ISMinusLESSMinusTHANMinusORMinusEQUAL = 4,
 		}
 	
+#if AR_DUPLICATE_ENUM
 		public enum SOFTWARE_CLUSTER_DESIGN__SUBTYPES_ENUM : Int32 
 		{ 
 			 SOFTWAREMinusCLUSTERMinusDESIGN = 0,
 		}
+#endif
 	
 		public enum SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUMA : Int32 
 		{ 
@@ -108,12 +110,14 @@ namespace AR
 			 UPDATE = 2,
 		}
 	
+#if AR_DUPLICATE_ENUM
 		public enum SOFTWARE_PACKAGE_ACTION_TYPE_ENUM__SIMPLE : Int32 
 		{ 
 			 INSTALL = 0,
 			 REMOVE = 1,
 			 UPDATE = 2,
 		}
+#endif
 	
 		public enum SOFTWARE_PACKAGE_ACTIVATION_ACTION_ENUM : Int32 
 		{ 
@@ -395,10 +399,12 @@ namespace AR
 			 out_ = 1,
 		}
 	
+#if AR_DUPLICATE_ENUM
 		public enum SW_ADDR_METHOD__SUBTYPES_ENUM : Int32 
 		{ 
 			 SWMinusADDRMinusMETHOD = 0,
 		}
+#endif
 	
 		public enum SW_AXIS_TYPE__SUBTYPES_ENUM : Int32 
 		{ 
@@ -414,12 +420,14 @@ namespace AR
 		/// Three access modes numbered 0 to 2. NOTMinusACCESSIBLE at 0 is what an unassigned field
 		/// holds.
 		/// </summary>
+#if AR_DUPLICATE_ENUM
 		public enum SW_CALIBRATION_ACCESS_ENUMA : Int32 
 		{ 
 			 NOTMinusACCESSIBLE = 0,
 			 READMinusONLY = 1,
 			 READMinusWRITE = 2,
 		}
+#endif
 	
 		public enum SW_CALIBRATION_ACCESS_ENUM__SIMPLE : Int32 
 		{ 
@@ -678,11 +686,13 @@ namespace AR
 			 IMinusPDUMinusSENTMinusTOMinusIF = 1,
 		}
 	
+#if AR_DUPLICATE_ENUM
 		public enum TD_EVENT_I_PDU_TYPE_ENUM__SIMPLE : Int32 
 		{ 
 			 IMinusPDUMinusRECEIVEDMinusBYMinusCOM = 0,
 			 IMinusPDUMinusSENTMinusTOMinusIF = 1,
 		}
+#endif
 	
 		public enum TD_EVENT_I_SIGNAL_TYPE_ENUMA : Int32 
 		{ 
@@ -690,11 +700,13 @@ namespace AR
 			 IMinusSIGNALMinusSENTMinusTOMinusCOM = 1,
 		}
 	
+#if AR_DUPLICATE_ENUM
 		public enum TD_EVENT_I_SIGNAL_TYPE_ENUM__SIMPLE : Int32 
 		{ 
 			 IMinusSIGNALMinusAVAILABLEMinusFORMinusRTE = 0,
 			 IMinusSIGNALMinusSENTMinusTOMinusCOM = 1,
 		}
+#endif
 	
 		public enum TD_EVENT_MODE_DECLARATION_TYPE_ENUMA : Int32 
 		{ 
@@ -708,6 +720,7 @@ namespace AR
 			 MODEMinusDECLARATIONMinusSWITCHMinusINITIATED = 1,
 		}
 	
+#if AR_DUPLICATE_ENUM
 		public enum TD_EVENT_OPERATION_TYPE_ENUMA : Int32 
 		{ 
 			 OPERATIONMinusCALLMinusRECEIVED = 0,
@@ -715,6 +728,7 @@ namespace AR
 			 OPERATIONMinusCALLMinusRESPONSEMinusSENT = 2,
 			 OPERATIONMinusCALLED = 3,
 		}
+#endif
 	
 		public enum TD_EVENT_OPERATION_TYPE_ENUM__SIMPLE : Int32 
 		{ 

@@ -1,5 +1,4 @@
 using System;
-using LiquidTechnologies.Runtime.XmlDotNet;
 using LiquidTechnologies.Runtime;
 using AR;
 

@@ -1,7 +1,6 @@
 namespace AR
 {
     using System;
-    using LiquidTechnologies.Runtime.Shared;
 
     public partial class Enumerations
     {

@@ -4,7 +4,6 @@ namespace AR
 	using System.Collections.Specialized;
 	using System.Xml.XPath;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Net;
 	
 	public partial class Enumerations
 	{

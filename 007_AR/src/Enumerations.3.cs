@@ -467,17 +467,21 @@ namespace AR
         /// Single-member enum handled with a plain comparison in the same way as the P-PORT
         /// variant.
         /// </summary>
+#if AR_DUPLICATE_ENUM
         public static String R_PORT_PROTOTYPE__SUBTYPES_ENUMToString(R_PORT_PROTOTYPE__SUBTYPES_ENUM enumValue)
         {
             if (enumValue == R_PORT_PROTOTYPE__SUBTYPES_ENUM.RMinusPORTMinusPROTOTYPE) return "R-PORT-PROTOTYPE";
             throw new LtInvalidValueException("Unknown enumeration value for AR.Enumerations.R_PORT_PROTOTYPE__SUBTYPES_ENUM [" + enumValue.ToString() + "]");
         }
+#endif
 
+#if AR_DUPLICATE_ENUM
         public static R_PORT_PROTOTYPE__SUBTYPES_ENUM R_PORT_PROTOTYPE__SUBTYPES_ENUMFromString(String enumValue)
         {
             if (enumValue == "R-PORT-PROTOTYPE") return R_PORT_PROTOTYPE__SUBTYPES_ENUM.RMinusPORTMinusPROTOTYPE;
             throw new LtInvalidValueException("Unknown enumeration value for AR.Enumerations.R_PORT_PROTOTYPE__SUBTYPES_ENUM [" + enumValue + "]");
         }
+#endif
 
     }
 }

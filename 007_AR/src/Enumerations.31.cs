@@ -4,7 +4,6 @@ using System.Collections.Specialized;
 using System.Xml.Serialization;
 using System.Security.AccessControl;
 using LiquidTechnologies.Runtime;
-using System.Runtime.Remoting.Messaging;
 using System.Security.Claims;
 
 

@@ -649,6 +649,7 @@ namespace AR
 		/// Single-member mapping. Only "DIAGNOSTIC-CUSTOM-SERVICE-CLASS" converts in either
 		/// direction.
 		/// </summary>
+#if AR_DUPLICATE_ENUM
 		static public string DIAGNOSTIC_CUSTOM_SERVICE_CLASS__SUBTYPES_ENUMToString(Enumerations.DIAGNOSTIC_CUSTOM_SERVICE_CLASS__SUBTYPES_ENUM enumValue)
 		{
 			switch(enumValue)
@@ -673,5 +674,6 @@ namespace AR
 		
 			throw new LtInvalidValueException("Unknown enumeration value for AR.Enumerations.DIAGNOSTIC_CUSTOM_SERVICE_CLASS__SUBTYPES_ENUM [" + enumValue  + "]");
 		}
+#endif
 	}
 }

@@ -448,6 +448,7 @@ namespace AR
 		return values;
 	}
 	
+#if AR_DUPLICATE_ENUM
 		public enum L_ENUMA
 		{
 			AA, 
@@ -588,6 +589,7 @@ namespace AR
 			ZH, 
 			ZU
 		}
+#endif
 
 		public static string L_ENUMAToString(L_ENUMA enumValue)
 		{

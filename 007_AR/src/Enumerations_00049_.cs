@@ -270,10 +270,12 @@ namespace AR
         }
 
         // ---------------------- DIAGNOSTIC_CONTRIBUTION_SET__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
         public enum DIAGNOSTIC_CONTRIBUTION_SET__SUBTYPES_ENUM
         {
             DIAGNOSTICMinusCONTRIBUTIONMinusSET
         }
+#endif
 
         // ---------------------- DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS__SUBTYPES_ENUM
         public enum DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS__SUBTYPES_ENUM
@@ -282,10 +284,12 @@ namespace AR
         }
 
         // ---------------------- DIAGNOSTIC_CUSTOM_SERVICE_CLASS__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
         public enum DIAGNOSTIC_CUSTOM_SERVICE_CLASS__SUBTYPES_ENUM
         {
             DIAGNOSTICMinusCUSTOMMinusSERVICEMinusCLASS
         }
+#endif
 
         // ---------------------- DIAGNOSTIC_DATA_CAPTURE_ENUMA
         public enum DIAGNOSTIC_DATA_CAPTURE_ENUMA // (Simple Type)
@@ -421,10 +425,12 @@ namespace AR
         }
 
         // ---------------------- DIAGNOSTIC_ENABLE_CONDITION_GROUP__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
         public enum DIAGNOSTIC_ENABLE_CONDITION_GROUP__SUBTYPES_ENUM
         {
             DIAGNOSTICMinusENABLEMinusCONDITIONMinusGROUP
         }
+#endif
 
         // ---------------------- DIAGNOSTIC_ENABLE_CONDITION__SUBTYPES_ENUM
         public enum DIAGNOSTIC_ENABLE_CONDITION__SUBTYPES_ENUM
@@ -484,12 +490,14 @@ namespace AR
         }
 
         // ---------------------- DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM__SIMPLE
+#if AR_DUPLICATE_ENUM
         public enum DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM__SIMPLE // (Simple Type)
         {
             FULL,
             NONE,
             PRIOMinusOCC,
         }
+#endif
 
         // ---------------------- DIAGNOSTIC_EVENT_KIND_ENUMA
         public enum DIAGNOSTIC_EVENT_KIND_ENUMA // (Simple Type)
@@ -554,10 +562,12 @@ namespace AR
         }
 
         // ---------------------- DIAGNOSTIC_FIM_ALIAS_EVENT__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
         public enum DIAGNOSTIC_FIM_ALIAS_EVENT__SUBTYPES_ENUM
         {
             DIAGNOSTICMinusFIMMinusALIASMinusEVENT
         }
+#endif
 
         // ---------------------- DIAGNOSTIC_FIM_EVENT_GROUP__SUBTYPES_ENUM
         public enum DIAGNOSTIC_FIM_EVENT_GROUP__SUBTYPES_ENUM
@@ -713,6 +723,7 @@ namespace AR
         }
 
         // ---------------------- DIAGNOSTIC_JUMP_TO_BOOT_LOADER_ENUM__SIMPLE
+#if AR_DUPLICATE_ENUM
         public enum DIAGNOSTIC_JUMP_TO_BOOT_LOADER_ENUM__SIMPLE // (Simple Type)
         {
             NOMinusBOOT,
@@ -721,6 +732,7 @@ namespace AR
             SYSTEMMinusSUPPLIERMinusBOOT,
             SYSTEMMinusSUPPLIERMinusBOOTMinusRESPMinusAPP,
         }
+#endif
 
         // ---------------------- DIAGNOSTIC_J_1939_NODE__SUBTYPES_ENUM
         public enum DIAGNOSTIC_J_1939_NODE__SUBTYPES_ENUM

@@ -65,6 +65,7 @@ namespace AR
 			TIMINGMinusDESCRIPTIONMinusEVENTMinusCHAIN
 		};
 //**************************************************************************	
+#if AR_DUPLICATE_ENUM
 		public enum TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM
 		{
 			TDMinusEVENTMinusBSW,
@@ -97,6 +98,7 @@ namespace AR
 			TDMinusEVENTMinusVFBMinusREFERENCE,
 			TIMINGMinusDESCRIPTIONMinusEVENT
 		};
+#endif
 //**************************************************************************	
 		public enum TIMING_DESCRIPTION__SUBTYPES_ENUM
 		{
@@ -409,10 +411,12 @@ namespace AR
 			UDPMinusNMMinusCLUSTER
 		};
 //**************************************************************************	
+#if AR_DUPLICATE_ENUM
 		public enum UNIT_GROUP__SUBTYPES_ENUM
 		{
 			UNITMinusGROUP
 		};
+#endif
 //**************************************************************************	
 		public enum UNIT__SUBTYPES_ENUM
 		{

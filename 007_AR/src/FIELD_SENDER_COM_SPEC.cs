@@ -3,7 +3,7 @@ namespace AR
 	using ARA;
 
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 
 	/// <summary>

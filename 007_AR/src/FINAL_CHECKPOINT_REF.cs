@@ -3,7 +3,6 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlResolvers;
 using Microsoft.CSharp;
 
 using WS=LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;

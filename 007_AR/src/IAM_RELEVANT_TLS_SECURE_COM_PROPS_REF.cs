@@ -19,7 +19,7 @@ public class IAM_RELEVANT_TLS_SECURE_COM_PROPS_REF : global::ARA.XmlCommonBase, 
 	/// DEST is a value-type enum, so it can never be absent. Init gives it the TLS-SECURE-COM-PROPS
 	/// member.
 	/// </summary>
-	protected global::Enumerations.TLS_SECURE_COM_PROPS__SUBTYPES_ENUM m_DEST;
+	protected global::AR.Enumerations.TLS_SECURE_COM_PROPS__SUBTYPES_ENUM m_DEST;
 
 	// Primitive value contents.
 	protected string _primitiveValue;
@@ -50,7 +50,7 @@ public class IAM_RELEVANT_TLS_SECURE_COM_PROPS_REF : global::ARA.XmlCommonBase, 
 		m_INDEX = null;
 		// The default DEST is the TLS-SECURE-COM-PROPS subtype. A reference therefore names that
 		// target kind unless it is changed.
-		m_DEST = global::Enumerations.TLS_SECURE_COM_PROPS__SUBTYPES_ENUM.TLSMinusSECUREMinusCOMMinusPROPS;
+		m_DEST = global::AR.Enumerations.TLS_SECURE_COM_PROPS__SUBTYPES_ENUM.TLSMinusSECUREMinusCOMMinusPROPS;
 		// The path starts empty, not null. Init does not run the PrimitiveValue pattern check, so
 		// a new reference holds a value the setter would reject.
 		_primitiveValue = "";
@@ -188,8 +188,8 @@ public class IAM_RELEVANT_TLS_SECURE_COM_PROPS_REF : global::ARA.XmlCommonBase, 
 	} // INDEX
 
 	/// <summary>Corresponds to the 'DEST' XML attribute.</summary>
-	[global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::Enumerations), "TLS_SECURE_COM_PROPS__SUBTYPES_ENUMFromString", "TLS_SECURE_COM_PROPS__SUBTYPES_ENUMToString", null)]
-	public global::Enumerations.TLS_SECURE_COM_PROPS__SUBTYPES_ENUM DEST
+	[global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "TLS_SECURE_COM_PROPS__SUBTYPES_ENUMFromString", "TLS_SECURE_COM_PROPS__SUBTYPES_ENUMToString", null)]
+	public global::AR.Enumerations.TLS_SECURE_COM_PROPS__SUBTYPES_ENUM DEST
 	{
 		get	{ return m_DEST; } // get
 		// DEST has no validation. Any enum value, including a cast integer, is stored as given.

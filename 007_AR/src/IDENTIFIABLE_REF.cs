@@ -16,7 +16,7 @@ public class IDENTIFIABLE_REF : global::ARA.XmlCommonBase, global::AR.IREF
 	/// DEST uses the IDENTIFIABLE subtype enum. Apart from that and the default below, this type
 	/// repeats the TLS reference's attribute and path rules.
 	/// </summary>
-	protected global::Enumerations.IDENTIFIABLE__SUBTYPES_ENUM m_DEST;
+	protected global::AR.Enumerations.IDENTIFIABLE__SUBTYPES_ENUM m_DEST;
 
 	// Primitive value contents.
 	protected string _primitiveValue;
@@ -47,7 +47,7 @@ public class IDENTIFIABLE_REF : global::ARA.XmlCommonBase, global::AR.IREF
 		m_INDEX = null;
 		// The default DEST is ABSTRACT-ACCESS-POINT. Set it explicitly whenever the target is any
 		// other kind.
-		m_DEST = global::Enumerations.IDENTIFIABLE__SUBTYPES_ENUM.ABSTRACTMinusACCESSMinusPOINT;
+		m_DEST = global::AR.Enumerations.IDENTIFIABLE__SUBTYPES_ENUM.ABSTRACTMinusACCESSMinusPOINT;
 		// The path starts empty, and Init skips the PrimitiveValue pattern check, so a new
 		// reference holds a value the setter would reject.
 		_primitiveValue = "";
@@ -182,8 +182,8 @@ public class IDENTIFIABLE_REF : global::ARA.XmlCommonBase, global::AR.IREF
 	} // INDEX
 
 	/// <summary>Corresponds to the 'DEST' XML attribute.</summary>
-	[global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::Enumerations), "IDENTIFIABLE__SUBTYPES_ENUMFromString", "IDENTIFIABLE__SUBTYPES_ENUMToString", null)]
-	public global::Enumerations.IDENTIFIABLE__SUBTYPES_ENUM DEST
+	[global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "IDENTIFIABLE__SUBTYPES_ENUMFromString", "IDENTIFIABLE__SUBTYPES_ENUMToString", null)]
+	public global::AR.Enumerations.IDENTIFIABLE__SUBTYPES_ENUM DEST
 	{
 		get	{ return m_DEST; } // get
 		set	{ m_DEST = value; } // set

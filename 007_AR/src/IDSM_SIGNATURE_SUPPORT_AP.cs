@@ -1,6 +1,5 @@
 using System;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Factory;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 namespace AR
 {

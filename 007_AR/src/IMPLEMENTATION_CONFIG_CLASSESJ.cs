@@ -16,7 +16,7 @@ namespace AR
 	               false)]
 	public class IMPLEMENTATION_CONFIG_CLASSESJ : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS;
+		protected ARA.XmlObjectCollection<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS;
 		
 		// Constructors
 	
@@ -48,7 +48,7 @@ namespace AR
 			
 			// Entries are read and written under this child name and namespace, with 0 and -1 as
 			// the count limits.
-			m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS=new XmlObjectCollection<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS>("ECUC-IMPLEMENTATION-CONFIGURATION-CLASS", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS=new ARA.XmlObjectCollection<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS>("ECUC-IMPLEMENTATION-CONFIGURATION-CLASS", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		public override object Clone()
@@ -77,7 +77,7 @@ namespace AR
 		/// <Summary>
 		/// This is the property accessor for the ECUC_IMPLEMENTATION_CONFIGURATION_CLASS child
 		/// </Summary>
-		public XmlObjectCollection<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> ECUC_IMPLEMENTATION_CONFIGURATION_CLASS { get { return m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS; } }
+		public ARA.XmlObjectCollection<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> ECUC_IMPLEMENTATION_CONFIGURATION_CLASS { get { return m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS; } }
 		
 		public override string Namespace
 		{

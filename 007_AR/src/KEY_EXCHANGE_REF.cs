@@ -12,7 +12,7 @@ namespace AR
         protected string m_BASE;
         protected string m_BLUEPRINT_VALUE;
         protected string m_INDEX;
-        protected global::Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM m_DEST;
+        protected global::AR.Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM m_DEST;
         protected string _primitiveValue;
 
         public KEY_EXCHANGE_REF()
@@ -41,7 +41,7 @@ namespace AR
             m_INDEX = null;
             // DEST is a value type and cannot be null, so an unset reference still carries this
             // first enum member and Clone copies it like any chosen value.
-            m_DEST = global::Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM.CRYPTOMinusSERVICEMinusPRIMITIVE;
+            m_DEST = global::AR.Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM.CRYPTOMinusSERVICEMinusPRIMITIVE;
             // Starts empty rather than null, so a fresh object never holds a null primitive value
             // even though empty text does not match the path pattern.
             _primitiveValue = "";
@@ -187,8 +187,8 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::Enumerations), "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMFromString", "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMToString", null)]
-        public global::Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM DEST
+        [global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMFromString", "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMToString", null)]
+        public global::AR.Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM DEST
         {
             get
             {

@@ -12,7 +12,7 @@ namespace AR
         protected string m_BASE;
         protected string m_BLUEPRINT_VALUE;
         protected string m_INDEX;
-        protected global::Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM m_DEST;
+        protected global::AR.Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM m_DEST;
         protected string _primitiveValue;
 
         public KEY_EXCHANGE_REFA()
@@ -37,7 +37,7 @@ namespace AR
             m_BLUEPRINT_VALUE = null;
             m_INDEX = null;
             // The enum field cannot be null, so an unset DEST holds this first member.
-            m_DEST = global::Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM.CRYPTOMinusSERVICEMinusPRIMITIVE;
+            m_DEST = global::AR.Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM.CRYPTOMinusSERVICEMinusPRIMITIVE;
             // Empty rather than null, so the getter never returns null on a fresh object.
             _primitiveValue = "";
         }
@@ -171,8 +171,8 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::Enumerations), "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMFromString", "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMToString", null)]
-        public global::Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM DEST
+        [global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMFromString", "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMToString", null)]
+        public global::AR.Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM DEST
         {
             get
             {

@@ -11,7 +11,7 @@ namespace AR
         protected string m_BASE;
         protected string m_BLUEPRINT_VALUE;
         protected string m_INDEX;
-        protected global::Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM m_DEST;
+        protected global::AR.Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM m_DEST;
         protected string _primitiveValue;
 
         public KEY_EXCHANGE_REFB()
@@ -36,7 +36,7 @@ namespace AR
             m_BLUEPRINT_VALUE = null;
             m_INDEX = null;
             // An unset DEST still carries this first enum member.
-            m_DEST = global::Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM.CRYPTOMinusSERVICEMinusPRIMITIVE;
+            m_DEST = global::AR.Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM.CRYPTOMinusSERVICEMinusPRIMITIVE;
             _primitiveValue = "";
         }
 
@@ -166,8 +166,8 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::Enumerations), "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMFromString", "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMToString", null)]
-        public global::Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM DEST
+        [global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMFromString", "CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMToString", null)]
+        public global::AR.Enumerations.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM DEST
         {
             get
             {

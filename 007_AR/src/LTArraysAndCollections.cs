@@ -8,7 +8,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUM: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUM_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUM_Type
 		public SHORT_NAME_FRAGMENTSUM() : base()
 		{
@@ -35,7 +35,7 @@ namespace AR
 			// it takes as its items. This namespace must stay equal to the one returned by
 			// TargetNamespace and Namespace. A new, empty collection is made here, so calling Init
 			// again on a filled object drops every fragment it held.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -67,7 +67,7 @@ namespace AR
 		/// collection. These edits change this object directly, because the getter hands out the
 		/// instance held in the field.
 		/// </summary>
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -90,7 +90,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUO: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUO_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUO_Type
 		public SHORT_NAME_FRAGMENTSUO() : base()
 		{
@@ -112,7 +112,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// The namespace here must match TargetNamespace and Namespace. Calling Init again
 			// empties the list.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -131,7 +131,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -154,7 +154,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUP: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUP_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUP_Type
 		public SHORT_NAME_FRAGMENTSUP() : base()
 		{
@@ -175,7 +175,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// A new, empty collection replaces any earlier one, and its namespace must match the
 			// properties below.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -194,7 +194,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -217,7 +217,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUQ: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUQ_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUQ_Type
 		public SHORT_NAME_FRAGMENTSUQ() : base()
 		{
@@ -238,7 +238,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// Calling Init again drops all fragments. The namespace must match TargetNamespace and
 			// Namespace.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -257,7 +257,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -280,7 +280,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUR: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUR_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUR_Type
 		public SHORT_NAME_FRAGMENTSUR() : base()
 		{
@@ -301,7 +301,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// The namespace must match TargetNamespace and Namespace. Calling Init again empties
 			// the list.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -321,7 +321,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -344,7 +344,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUS: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUS_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUS_Type
 		public SHORT_NAME_FRAGMENTSUS() : base()
 		{
@@ -365,7 +365,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// A new, empty collection is made here, and its namespace must match the properties
 			// below.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -384,7 +384,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -407,7 +407,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUT: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUT_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUT_Type
 		public SHORT_NAME_FRAGMENTSUT() : base()
 		{
@@ -428,7 +428,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// Calling Init again drops all fragments. The namespace must match TargetNamespace and
 			// Namespace.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -447,7 +447,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -470,7 +470,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUU: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUU_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUU_Type
 		public SHORT_NAME_FRAGMENTSUU() : base()
 		{
@@ -491,7 +491,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// The namespace must match TargetNamespace and Namespace. Calling Init again empties
 			// the list.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -510,7 +510,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -533,7 +533,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUV: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUV_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUV_Type
 		public SHORT_NAME_FRAGMENTSUV() : base()
 		{
@@ -554,7 +554,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// A new, empty collection replaces any earlier one, and its namespace must match the
 			// properties below.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -574,7 +574,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -597,7 +597,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUW: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUW_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUW_Type
 		public SHORT_NAME_FRAGMENTSUW() : base()
 		{
@@ -618,7 +618,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// Calling Init again drops all fragments. The namespace must match TargetNamespace and
 			// Namespace.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -637,7 +637,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -660,7 +660,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUX: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUX_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUX_Type
 		public SHORT_NAME_FRAGMENTSUX() : base()
 		{
@@ -681,7 +681,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// The namespace must match TargetNamespace and Namespace. Calling Init again empties
 			// the list.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -700,7 +700,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -723,7 +723,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUY: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUY_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUY_Type
 		public SHORT_NAME_FRAGMENTSUY() : base()
 		{
@@ -744,7 +744,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// A new, empty collection is made here, and its namespace must match the properties
 			// below.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -763,7 +763,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -786,7 +786,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSUZ: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSUZ_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSUZ_Type
 		public SHORT_NAME_FRAGMENTSUZ() : base()
 		{
@@ -807,7 +807,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// Calling Init again drops all fragments. The namespace must match TargetNamespace and
 			// Namespace.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -827,7 +827,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -850,7 +850,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSV: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSV_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSV_Type
 		public SHORT_NAME_FRAGMENTSV() : base()
 		{
@@ -871,7 +871,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// The namespace must match TargetNamespace and Namespace. Calling Init again empties
 			// the list.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -890,7 +890,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;
@@ -913,7 +913,7 @@ namespace AR
 	public class SHORT_NAME_FRAGMENTSVA: XmlCommonBase
 	{
 		// SHORT-NAME-FRAGMENTSVA_Type contains the following XML array elements.
-		protected XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		// These are the constructors for SHORT-NAME-FRAGMENTSVA_Type
 		public SHORT_NAME_FRAGMENTSVA() : base()
 		{
@@ -934,7 +934,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// A new, empty collection replaces any earlier one, and its namespace must match the
 			// properties below.
-			this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		// Creates a deep copy of this object
 		public override Object Clone()
@@ -953,7 +953,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			} 
 		}
-		public XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENT;

@@ -10,7 +10,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_TRIGGERINGSA : XmlCommonBase
 	{
-		protected XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
+		protected ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
 
 		public PDU_TRIGGERINGSA() 
 		{
@@ -32,7 +32,7 @@ namespace AR
 			
 			// Every reference read or written under this element goes through this collection. The
 			// minimum of 0 lets the container be empty.
-			m_PDU_TRIGGERING_REF_CONDITIONAL = new XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> ("PDU-TRIGGERING-REF-CONDITIONAL", 
+			m_PDU_TRIGGERING_REF_CONDITIONAL = new ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> ("PDU-TRIGGERING-REF-CONDITIONAL", 
 				"http://autosar.org/schema/r4.0", 
 				0, 
 				-1, 
@@ -70,7 +70,7 @@ namespace AR
 		/// This returns the live collection and there is no setter. Callers add or remove entries
 		/// in place, and those changes are what gets written.
 		/// </summary>
-		public XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
+		public ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
 		{
 			get
 			{
@@ -102,7 +102,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_TRIGGERINGSB : XmlCommonBase
 	{
-		protected XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
+		protected ARA.XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
 
 		public PDU_TRIGGERINGSB() 
 		{
@@ -124,7 +124,7 @@ namespace AR
 			
 			// This collection holds the PDU triggering entries themselves, not references to them.
 			// The minimum of 0 allows an empty container.
-			m_PDU_TRIGGERING = new XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
+			m_PDU_TRIGGERING = new ARA.XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
 				"http://autosar.org/schema/r4.0", 
 				0, 
 				-1, 
@@ -156,7 +156,7 @@ namespace AR
 		/// <summary>
 		/// This exposes the live collection with no setter. Entries are added and removed in place.
 		/// </summary>
-		public XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
+		public ARA.XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
 		{
 			get
 			{
@@ -181,7 +181,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_TRIGGERINGSC : XmlCommonBase
 	{
-		protected XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
+		protected ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
 
 		public PDU_TRIGGERINGSC() 
 		{
@@ -201,7 +201,7 @@ namespace AR
 			// container classes.
 			ARA.Registration.iRegistrationIndicator = 0;
 			
-			m_PDU_TRIGGERING_REF_CONDITIONAL = new XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> ("PDU-TRIGGERING-REF-CONDITIONAL", 
+			m_PDU_TRIGGERING_REF_CONDITIONAL = new ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> ("PDU-TRIGGERING-REF-CONDITIONAL", 
 				"http://autosar.org/schema/r4.0", 
 				0, 
 				-1, 
@@ -229,7 +229,7 @@ namespace AR
 			}
 		}
 
-		public XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
+		public ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
 		{
 			get
 			{
@@ -254,7 +254,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_TRIGGERINGSD : XmlCommonBase
 	{
-		protected XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
+		protected ARA.XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
 
 		public PDU_TRIGGERINGSD() 
 		{
@@ -273,7 +273,7 @@ namespace AR
 			// Reset on each construction, before the entry collection is created.
 			ARA.Registration.iRegistrationIndicator = 0;
 			
-			m_PDU_TRIGGERING = new XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
+			m_PDU_TRIGGERING = new ARA.XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
 				"http://autosar.org/schema/r4.0", 
 				0, 
 				-1, 
@@ -300,7 +300,7 @@ namespace AR
 			}
 		}
 
-		public XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
+		public ARA.XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
 		{
 			get
 			{
@@ -325,7 +325,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_TRIGGERINGSE : XmlCommonBase
 	{
-		protected XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
+		protected ARA.XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
 
 		public PDU_TRIGGERINGSE() 
 		{
@@ -344,7 +344,7 @@ namespace AR
 			// Reset on each construction, before the entry collection is created.
 			ARA.Registration.iRegistrationIndicator = 0;
 			
-			m_PDU_TRIGGERING = new XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
+			m_PDU_TRIGGERING = new ARA.XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
 				"http://autosar.org/schema/r4.0", 
 				0, 
 				-1, 
@@ -370,7 +370,7 @@ namespace AR
 			}
 		}
 
-		public XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
+		public ARA.XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
 		{
 			get
 			{
@@ -395,7 +395,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_TRIGGERINGSF : XmlCommonBase
 	{
-		protected XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
+		protected ARA.XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
 
 		public PDU_TRIGGERINGSF() 
 		{
@@ -414,7 +414,7 @@ namespace AR
 			// The indicator is reset on each construction, the same as in the sibling classes.
 			ARA.Registration.iRegistrationIndicator = 0;
 			
-			m_PDU_TRIGGERING = new XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
+			m_PDU_TRIGGERING = new ARA.XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
 				"http://autosar.org/schema/r4.0", 
 				0, 
 				-1, 
@@ -440,7 +440,7 @@ namespace AR
 			}
 		}
 
-		public XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
+		public ARA.XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
 		{
 			get
 			{
@@ -465,7 +465,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_TRIGGERINGSG : XmlCommonBase
 	{
-		protected XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
+		protected ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
 
 		public PDU_TRIGGERINGSG() 
 		{
@@ -484,7 +484,7 @@ namespace AR
 			// Both constructors pass through here, so the indicator is reset on every instance.
 			ARA.Registration.iRegistrationIndicator = 0;
 			
-			m_PDU_TRIGGERING_REF_CONDITIONAL = new XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> ("PDU-TRIGGERING-REF-CONDITIONAL", 
+			m_PDU_TRIGGERING_REF_CONDITIONAL = new ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> ("PDU-TRIGGERING-REF-CONDITIONAL", 
 				"http://autosar.org/schema/r4.0", 
 				0, 
 				-1, 
@@ -511,7 +511,7 @@ namespace AR
 			}
 		}
 
-		public XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
+		public ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
 		{
 			get
 			{
@@ -536,7 +536,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_TRIGGERINGSH : XmlCommonBase
 	{
-		protected XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
+		protected ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
 
 		public PDU_TRIGGERINGSH() 
 		{
@@ -555,7 +555,7 @@ namespace AR
 			// Both constructors pass through here, so the indicator is reset on every instance.
 			ARA.Registration.iRegistrationIndicator = 0;
 			
-			m_PDU_TRIGGERING_REF_CONDITIONAL = new XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> ("PDU-TRIGGERING-REF-CONDITIONAL", 
+			m_PDU_TRIGGERING_REF_CONDITIONAL = new ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> ("PDU-TRIGGERING-REF-CONDITIONAL", 
 				"http://autosar.org/schema/r4.0", 
 				0, 
 				-1, 
@@ -581,7 +581,7 @@ namespace AR
 			}
 		}
 
-		public XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
+		public ARA.XmlObjectCollection<PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
 		{
 			get
 			{
@@ -606,7 +606,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_TRIGGERINGSI : XmlCommonBase
 	{
-		protected XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
+		protected ARA.XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
 
 		public PDU_TRIGGERINGSI() 
 		{
@@ -625,7 +625,7 @@ namespace AR
 			// The indicator is reset on each construction, the same as in the sibling classes.
 			ARA.Registration.iRegistrationIndicator = 0;
 			
-			m_PDU_TRIGGERING = new XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
+			m_PDU_TRIGGERING = new ARA.XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
 				"http://autosar.org/schema/r4.0", 
 				0, 
 				-1, 
@@ -651,7 +651,7 @@ namespace AR
 			}
 		}
 
-		public XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
+		public ARA.XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
 		{
 			get
 			{
@@ -676,7 +676,7 @@ namespace AR
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_TRIGGERINGSJ : XmlCommonBase
 	{
-		protected XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
+		protected ARA.XmlObjectCollection<PDU_TRIGGERING> m_PDU_TRIGGERING;
 
 		public PDU_TRIGGERINGSJ() 
 		{
@@ -695,7 +695,7 @@ namespace AR
 			// The indicator is reset on each construction, the same as in the sibling classes.
 			ARA.Registration.iRegistrationIndicator = 0;
 			
-			m_PDU_TRIGGERING = new XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
+			m_PDU_TRIGGERING = new ARA.XmlObjectCollection<PDU_TRIGGERING> ("PDU-TRIGGERING", 
 				"http://autosar.org/schema/r4.0", 
 				0, 
 				-1, 
@@ -722,7 +722,7 @@ namespace AR
 			}
 		}
 
-		public XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
+		public ARA.XmlObjectCollection<PDU_TRIGGERING> PDU_TRIGGERING
 		{
 			get
 			{

@@ -5,8 +5,7 @@ namespace AR
 	using ARA;
 
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.Net;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	/// Complex type 'PROCESS-EXECUTION-ERROR'

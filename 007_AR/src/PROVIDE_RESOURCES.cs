@@ -9,7 +9,7 @@ namespace AR
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "PROVIDE-RESOURCES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PROVIDE_RESOURCES : XmlCommonBase
     {
-        protected XmlObjectCollection<BINARY_MANIFEST_PROVIDE_RESOURCE> m_BINARY_MANIFEST_PROVIDE_RESOURCE;
+        protected ARA.XmlObjectCollection<BINARY_MANIFEST_PROVIDE_RESOURCE> m_BINARY_MANIFEST_PROVIDE_RESOURCE;
 
         public PROVIDE_RESOURCES ()
         {
@@ -28,7 +28,7 @@ namespace AR
             Registration.iRegistrationIndicator =0 ;
             // The bounds 0 and -1 allow zero or more entries, with no upper limit, so an empty
             // list is valid.
-            m_BINARY_MANIFEST_PROVIDE_RESOURCE = new XmlObjectCollection<BINARY_MANIFEST_PROVIDE_RESOURCE>("BINARY-MANIFEST-PROVIDE-RESOURCE", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_BINARY_MANIFEST_PROVIDE_RESOURCE = new ARA.XmlObjectCollection<BINARY_MANIFEST_PROVIDE_RESOURCE>("BINARY-MANIFEST-PROVIDE-RESOURCE", "http://autosar.org/schema/r4.0", 0, -1, false);
          }
         /// <summary>
         /// Clones each entry into the new collection in the original order. An empty source gives
@@ -55,7 +55,7 @@ namespace AR
         /// There is no setter, so callers change the contents through the collection rather than
         /// replacing it.
         /// </summary>
-        public XmlObjectCollection<BINARY_MANIFEST_PROVIDE_RESOURCE> BINARY_MANIFEST_PROVIDE_RESOURCE
+        public ARA.XmlObjectCollection<BINARY_MANIFEST_PROVIDE_RESOURCE> BINARY_MANIFEST_PROVIDE_RESOURCE
         {
             get 
             {

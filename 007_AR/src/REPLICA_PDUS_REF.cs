@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.W3C;
 
 namespace AR
 {

@@ -1,6 +1,5 @@
 using ARA;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.QuickIO;
 
 namespace AR 
 {

@@ -1,7 +1,6 @@
 using System;
 using ARA;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.QuickIO;
 
 namespace AR 
 {

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Runtime.CompilerServices;
 using DateTime = System.DateTime;
 

@@ -3,7 +3,7 @@ namespace AR
 	using System;
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using ARA;
 	
 	/// <summary>

@@ -2,7 +2,7 @@ namespace AR
 {
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using ARA;
 	
 	/// <summary>
@@ -11,7 +11,7 @@ namespace AR
 	/// </summary>
 	public class SERVER_CALL_POINTS : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group> m_RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group;
+		protected ARA.XmlObjectCollection<RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group> m_RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group;
 		
 		public SERVER_CALL_POINTS()
 		{
@@ -34,7 +34,7 @@ namespace AR
 		{
 			Registration.iRegistrationIndicator = 0;
 			// Initialise elements
-			m_RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group = new XmlObjectCollection<RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group>("RUNNABLE-ENTITY_SeqD_SERVER-CALL-POINTS_Group", "", 0, -1, true);
+			m_RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group = new ARA.XmlObjectCollection<RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group>("RUNNABLE-ENTITY_SeqD_SERVER-CALL-POINTS_Group", "", 0, -1, true);
 		}
 		
 		
@@ -62,7 +62,7 @@ namespace AR
 					}
 				}
 			
-									public XmlObjectCollection<RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group> RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group
+									public ARA.XmlObjectCollection<RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group> RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group
 			{
 				get
 				{

@@ -2,7 +2,7 @@ namespace AR
 {
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using ARA;
 	
 	/// <summary>
@@ -10,7 +10,7 @@ namespace AR
 	/// </summary>
 	public class SERVICE_DEPENDENCYS : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<BSW_SERVICE_DEPENDENCY> m_BSW_SERVICE_DEPENDENCY;
+		protected ARA.XmlObjectCollection<BSW_SERVICE_DEPENDENCY> m_BSW_SERVICE_DEPENDENCY;
 		
 		public SERVICE_DEPENDENCYS()
 		{
@@ -33,7 +33,7 @@ namespace AR
 		{
 			Registration.iRegistrationIndicator = 0;
 			// Initialise elements
-			m_BSW_SERVICE_DEPENDENCY = new XmlObjectCollection<BSW_SERVICE_DEPENDENCY>("BSW-SERVICE-DEPENDENCY", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			m_BSW_SERVICE_DEPENDENCY = new ARA.XmlObjectCollection<BSW_SERVICE_DEPENDENCY>("BSW-SERVICE-DEPENDENCY", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		
@@ -60,7 +60,7 @@ namespace AR
 					}
 				}
 			
-									public XmlObjectCollection<BSW_SERVICE_DEPENDENCY> BSW_SERVICE_DEPENDENCY
+									public ARA.XmlObjectCollection<BSW_SERVICE_DEPENDENCY> BSW_SERVICE_DEPENDENCY
 			{
 				get
 				{

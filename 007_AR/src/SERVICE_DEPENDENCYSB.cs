@@ -2,7 +2,7 @@ namespace AR
 {
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using ARA;
 	
 	/// <summary>
@@ -11,7 +11,7 @@ namespace AR
 	/// </summary>
 	public class SERVICE_DEPENDENCYSB : ARA.XmlCommonBase
 	{
-		protected XmlObjectCollection<SWC_SERVICE_DEPENDENCY> m_SWC_SERVICE_DEPENDENCY;
+		protected ARA.XmlObjectCollection<SWC_SERVICE_DEPENDENCY> m_SWC_SERVICE_DEPENDENCY;
 		
 		public SERVICE_DEPENDENCYSB()
 		{
@@ -34,7 +34,7 @@ namespace AR
 		{
 			Registration.iRegistrationIndicator = 0;
 			// Initialise elements
-			m_SWC_SERVICE_DEPENDENCY = new XmlObjectCollection<SWC_SERVICE_DEPENDENCY>("SWC-SERVICE-DEPENDENCY", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			m_SWC_SERVICE_DEPENDENCY = new ARA.XmlObjectCollection<SWC_SERVICE_DEPENDENCY>("SWC-SERVICE-DEPENDENCY", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		
 		
@@ -61,7 +61,7 @@ namespace AR
 					}
 				}
 			
-									public XmlObjectCollection<SWC_SERVICE_DEPENDENCY> SWC_SERVICE_DEPENDENCY
+									public ARA.XmlObjectCollection<SWC_SERVICE_DEPENDENCY> SWC_SERVICE_DEPENDENCY
 			{
 				get
 				{

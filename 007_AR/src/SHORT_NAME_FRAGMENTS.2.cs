@@ -10,7 +10,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSFS : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSFS()
@@ -45,7 +45,7 @@ namespace AR
       // The child element name and namespace set here decide how SHORT-NAME-FRAGMENT children are
       // matched. TargetNamespace and Namespace below return the same string, so change all three
       // together.
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -114,7 +114,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSFT : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSFT()
@@ -136,7 +136,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -195,7 +195,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSFU : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSFU()
@@ -217,7 +217,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -276,7 +276,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSFV : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSFV()
@@ -298,7 +298,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -357,7 +357,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSFW : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSFW()
@@ -379,7 +379,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -438,7 +438,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSFX : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSFX()
@@ -460,7 +460,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -519,7 +519,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSFY : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSFY()
@@ -541,7 +541,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -600,7 +600,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSFZ : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSFZ()
@@ -622,7 +622,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -681,7 +681,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSG : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSG()
@@ -703,7 +703,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -762,7 +762,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSGA : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSGA()
@@ -784,7 +784,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -843,7 +843,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSGB : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSGB()
@@ -865,7 +865,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -924,7 +924,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSGC : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSGC()
@@ -946,7 +946,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -1005,7 +1005,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSGD : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSGD()
@@ -1027,7 +1027,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -1086,7 +1086,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSGE : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSGE()
@@ -1108,7 +1108,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()
@@ -1167,7 +1167,7 @@ namespace AR
   /// </summary>
   public class SHORT_NAME_FRAGMENTSGF : ARA.XmlCommonBase
   {
-    protected XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected ARA.XmlObjectCollection<AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 
     public SHORT_NAME_FRAGMENTSGF()
@@ -1189,7 +1189,7 @@ namespace AR
     protected override void Init()
     {
       ARA.Registration.iRegistrationIndicator=0;
-      this.m_SHORT_NAME_FRAGMENT = new XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
+      this.m_SHORT_NAME_FRAGMENT = new ARA.XmlObjectCollection<SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
 
     public override object Clone()

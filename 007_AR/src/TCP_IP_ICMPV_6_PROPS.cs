@@ -3,7 +3,7 @@ namespace AR
   using System.Xml;
   using System.Xml.Serialization;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
 
   /// <summary>
   /// Holds the ICMPv6 settings of a TCP/IP stack. Each child element is optional, and null means

@@ -3,7 +3,7 @@ namespace AR
   using System.Xml;
   using System.Xml.Serialization;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
 
   /// <summary>
   /// Specifies the possible names of the entities referred to and

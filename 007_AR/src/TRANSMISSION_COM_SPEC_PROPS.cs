@@ -1,8 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Errors;
-using LiquidTechnologies.Runtime.XmlUtilities;
-using LiquidTechnologies.Runtime.Utils;
+using static LiquidTechnologies.Runtime.Conversions;
 using ARA;
 
 namespace AR

@@ -1,8 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Errors;
-using LiquidTechnologies.Runtime.XmlUtilities;
-using LiquidTechnologies.Runtime.Utils;
+using static LiquidTechnologies.Runtime.Conversions;
 using ARA;
 
 namespace AR
@@ -14,7 +11,7 @@ namespace AR
 	public class TRANSMISSION_MODE_CONDITIONS : XmlCommonBase
 	{
 		#region Members
-		protected XmlObjectCollection<TRANSMISSION_MODE_CONDITION> m_TRANSMISSION_MODE_CONDITION
+		protected ARA.XmlObjectCollection<TRANSMISSION_MODE_CONDITION> m_TRANSMISSION_MODE_CONDITION
 ;
 		#endregion
 		#region Constructors
@@ -35,7 +32,7 @@ namespace AR
 			Registration.iRegistrationIndicator = 0;
 			// The collection is created here and never replaced, so the getter never returns null;
 			// an empty collection stands for no conditions.
-			m_TRANSMISSION_MODE_CONDITION = new XmlObjectCollection<TRANSMISSION_MODE_CONDITION>("TRANSMISSION-MODE-CONDITION", "http://autosar.org/schema/r4.0", 0, -1, false);
+			m_TRANSMISSION_MODE_CONDITION = new ARA.XmlObjectCollection<TRANSMISSION_MODE_CONDITION>("TRANSMISSION-MODE-CONDITION", "http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 		public override object Clone()
 		{
@@ -53,7 +50,7 @@ namespace AR
 		/// Read-only: callers add and remove items through the collection itself rather than
 		/// assigning a new one.
 		/// </summary>
-		public XmlObjectCollection<TRANSMISSION_MODE_CONDITION> TRANSMISSION_MODE_CONDITION
+		public ARA.XmlObjectCollection<TRANSMISSION_MODE_CONDITION> TRANSMISSION_MODE_CONDITION
 		{
 			get { return m_TRANSMISSION_MODE_CONDITION; }
 		}

@@ -505,7 +505,7 @@ namespace AR
             ARA.Registration.iRegistrationIndicator = 0 ;
             // The bounds 0 and -1 let the list be empty or hold any number of entries, so an empty
             // SECURITY-EVENT-REFS is valid.
-            m_SECURITY_EVENT_REF = new XmlObjectCollection<SECURITY_EVENT_REFA>("SECURITY-EVENT-REF", "http://autosar.org/schema/r4.0",0,-1,false);
+            m_SECURITY_EVENT_REF = new ARA.XmlObjectCollection<SECURITY_EVENT_REFA>("SECURITY-EVENT-REF", "http://autosar.org/schema/r4.0",0,-1,false);
         }
 
         /// <summary>
@@ -528,12 +528,12 @@ namespace AR
         // PROPERTIES
         // COLLECTION PROPERTY: SECURITY_EVENT_REF 
 
-        protected XmlObjectCollection<SECURITY_EVENT_REFA> m_SECURITY_EVENT_REF;
+        protected ARA.XmlObjectCollection<SECURITY_EVENT_REFA> m_SECURITY_EVENT_REF;
         /// <summary>
         /// The property is read-only. Callers change the list's contents, never replace the list
         /// itself.
         /// </summary>
-        public XmlObjectCollection<SECURITY_EVENT_REFA> SECURITY_EVENT_REF { get { return m_SECURITY_EVENT_REF; } }
+        public ARA.XmlObjectCollection<SECURITY_EVENT_REFA> SECURITY_EVENT_REF { get { return m_SECURITY_EVENT_REF; } }
 
         public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
