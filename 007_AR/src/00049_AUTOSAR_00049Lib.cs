@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using ARA;
 
 
-using LIBRARY_TYPES;
 
 
 /// <summary>

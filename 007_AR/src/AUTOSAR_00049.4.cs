@@ -54,7 +54,7 @@ namespace AR
             // far and detaches any reference a caller took from the ANNOTATION property. The
             // element name and namespace passed here must match those in the ElementInfoSeqClsCol
             // attribute on that property.
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -161,7 +161,7 @@ namespace AR
             // Also runs for the instance Clone creates, and leaves the collection empty.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -259,7 +259,7 @@ namespace AR
             // collection with an empty one.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -356,7 +356,7 @@ namespace AR
             // Runs for clones too, and any earlier contents of m_ANNOTATION are discarded.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -454,7 +454,7 @@ namespace AR
             // collection.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -551,7 +551,7 @@ namespace AR
             // Runs on every construction, clones included, and resets m_ANNOTATION to empty.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -647,7 +647,7 @@ namespace AR
             // Also runs for the instance built inside Clone. The collection starts empty.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -743,7 +743,7 @@ namespace AR
             // Runs for every new instance, clones included, and discards any earlier collection.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -840,7 +840,7 @@ namespace AR
             // empty.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -936,7 +936,7 @@ namespace AR
             // Runs on every construction, the clone's included, and resets the collection.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -1032,7 +1032,7 @@ namespace AR
             // Also runs for clones. Any earlier contents of m_ANNOTATION are dropped.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -1128,7 +1128,7 @@ namespace AR
             // Runs from both constructors, clones included, and leaves an empty collection.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -1224,7 +1224,7 @@ namespace AR
             // Runs for every new instance, the one inside Clone included.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -1320,7 +1320,7 @@ namespace AR
             // Called on every construction, clones included. It resets m_ANNOTATION to empty.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()

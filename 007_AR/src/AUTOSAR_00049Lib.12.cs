@@ -4,7 +4,6 @@ namespace AR{
 	using LiquidTechnologies.Runtime;
 	using ARA;
 	using System.Xml.Serialization;
-	using AUTOSAR;
 	/// <summary>
 	/// Holds an ordered list of SHORT-NAME-FRAGMENT children. Every SHORT_NAME_FRAGMENTSH* type in
 	/// this file has the same body apart from its name, so a change made to one must be made to all

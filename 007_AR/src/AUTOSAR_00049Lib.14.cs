@@ -1,6 +1,4 @@
 using ARA;
-using ARX;
-using ARXUtils;
 using LiquidTechnologies.Runtime;
 using System.CodeDom;
 using System.CodeDom.Compiler;

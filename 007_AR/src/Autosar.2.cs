@@ -1,5 +1,6 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
+using ARA;
 
 
 

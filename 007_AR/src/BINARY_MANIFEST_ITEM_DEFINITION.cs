@@ -4,8 +4,6 @@ namespace AR
 	using System;
 	using LiquidTechnologies.Runtime;
 	using static LiquidTechnologies.Runtime.Conversions;
-	using ArrayUtils;
-	using DatatypeUtils;
 	using ARA;
 		
 	/// <summary>

@@ -1,7 +1,6 @@
 using LiquidTechnologies.Runtime;
 using AR;
 using ARA;
-using GlobalBase;
 namespace AR
 {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]

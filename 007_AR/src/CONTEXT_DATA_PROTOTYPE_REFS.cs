@@ -1,7 +1,6 @@
 using LiquidTechnologies.Runtime;
 using AR;
 using ARA;
-using GlobalBase;
 namespace AR
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using ARA;
 using ARA.Exceptions;
-using ARXML;
 using LiquidTechnologies.Runtime;
 using System;
 using System.Xml.Serialization;

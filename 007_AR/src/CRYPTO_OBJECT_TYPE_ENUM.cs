@@ -1,6 +1,5 @@
 using ARA;
 using ARA.Exceptions;
-using ARXML;
 using LiquidTechnologies.Runtime;
 using System;
 using System.Xml.Serialization;
@@ -66,6 +65,7 @@ namespace AR
          }
       }
 
+      protected string _primitiveValue;
       protected string m_S;
       /// <summary>Represents the XSD attribute "S" in .NET.</summary>
       [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 

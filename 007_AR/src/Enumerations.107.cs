@@ -1,7 +1,6 @@
 using System.Xml.Schema;
 using System.Numerics;
 
-using Liquid.Runtime;
 
 namespace AR
 {

@@ -46,7 +46,7 @@ namespace AR
             	ARA.Registration.iRegistrationIndicator = 0; 
 				// Arguments give the child element name, namespace, minimum 0 and unbounded
 				// maximum (-1), so an empty list is valid.
-				this.m_REQUESTER_REF = new XmlObjectCollection<AR.REQUESTER_REF>("REQUESTER-REF", "http://autosar.org/schema/r4.0", 0, -1, false);				
+				this.m_REQUESTER_REF = new ARA.XmlObjectCollection<AR.REQUESTER_REF>("REQUESTER-REF", "http://autosar.org/schema/r4.0", 0, -1, false);				
             }
             
 		#endregion

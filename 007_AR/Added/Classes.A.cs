@@ -1,0 +1,3852 @@
+// Schema classes of namespace AR that the other files use but that were absent, written in the
+// generated style of their neighbours with only the members their callers use.
+namespace AR
+{
+	/// <summary>
+	/// A class representing element ABSOLUTE-TOLERANCE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ABSOLUTE_TOLERANCE : ARA.XmlCommonBase
+	{
+		public ABSOLUTE_TOLERANCE() { _elementName = "ABSOLUTE-TOLERANCE"; Init(); }
+		public ABSOLUTE_TOLERANCE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ABSOLUTE_TOLERANCE newObj = new ABSOLUTE_TOLERANCE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF() { _elementName = "ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF"; Init(); }
+		public ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF newObj = new ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACCEPTED-REMOTE-CERTIFICATE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ACCEPTED_REMOTE_CERTIFICATE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ACCEPTED_REMOTE_CERTIFICATE_REF() { _elementName = "ACCEPTED-REMOTE-CERTIFICATE-REF"; Init(); }
+		public ACCEPTED_REMOTE_CERTIFICATE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ACCEPTED_REMOTE_CERTIFICATE_REF newObj = new ACCEPTED_REMOTE_CERTIFICATE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACCESSED-VARIABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ACCESSED_VARIABLE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ACCESSED_VARIABLE_REF() { _elementName = "ACCESSED-VARIABLE-REF"; Init(); }
+		public ACCESSED_VARIABLE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ACCESSED_VARIABLE_REF newObj = new ACCESSED_VARIABLE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACCESS-PERMISSION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ACCESS_PERMISSION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ACCESS_PERMISSION_REF() { _elementName = "ACCESS-PERMISSION-REF"; Init(); }
+		public ACCESS_PERMISSION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ACCESS_PERMISSION_REF newObj = new ACCESS_PERMISSION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACCESS-POINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ACCESS_POINT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ACCESS_POINT_REF() { _elementName = "ACCESS-POINT-REF"; Init(); }
+		public ACCESS_POINT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ACCESS_POINT_REF newObj = new ACCESS_POINT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACL-OBJECT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ACL_OBJECT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ACL_OBJECT_REF() { _elementName = "ACL-OBJECT-REF"; Init(); }
+		public ACL_OBJECT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ACL_OBJECT_REF newObj = new ACL_OBJECT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACL-OBJECT-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ACL_OBJECT_SET : ARA.XmlCommonBase
+	{
+		public ACL_OBJECT_SET() { _elementName = "ACL-OBJECT-SET"; Init(); }
+		public ACL_OBJECT_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ACL_OBJECT_SET newObj = new ACL_OBJECT_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACL-OPERATION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ACL_OPERATION : ARA.XmlCommonBase
+	{
+		public ACL_OPERATION() { _elementName = "ACL-OPERATION"; Init(); }
+		public ACL_OPERATION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ACL_OPERATION newObj = new ACL_OPERATION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACL-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ACL_OPERATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ACL_OPERATION_REF() { _elementName = "ACL-OPERATION-REF"; Init(); }
+		public ACL_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ACL_OPERATION_REF newObj = new ACL_OPERATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACL-PERMISSION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ACL_PERMISSION : ARA.XmlCommonBase
+	{
+		public ACL_PERMISSION() { _elementName = "ACL-PERMISSION"; Init(); }
+		public ACL_PERMISSION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ACL_PERMISSION newObj = new ACL_PERMISSION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACL-ROLE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ACL_ROLE : ARA.XmlCommonBase
+	{
+		public ACL_ROLE() { _elementName = "ACL-ROLE"; Init(); }
+		public ACL_ROLE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ACL_ROLE newObj = new ACL_ROLE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACL-ROLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ACL_ROLE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ACL_ROLE_REF() { _elementName = "ACL-ROLE-REF"; Init(); }
+		public ACL_ROLE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ACL_ROLE_REF newObj = new ACL_ROLE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACTIVATION-REASON-REPRESENTATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ACTIVATION_REASON_REPRESENTATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ACTIVATION_REASON_REPRESENTATION_REF() { _elementName = "ACTIVATION-REASON-REPRESENTATION-REF"; Init(); }
+		public ACTIVATION_REASON_REPRESENTATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ACTIVATION_REASON_REPRESENTATION_REF newObj = new ACTIVATION_REASON_REPRESENTATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ACTUAL-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ACTUAL_EVENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ACTUAL_EVENT_REF() { _elementName = "ACTUAL-EVENT-REF"; Init(); }
+		public ACTUAL_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ACTUAL_EVENT_REF newObj = new ACTUAL_EVENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE : ARA.XmlCommonBase
+	{
+		public ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE() { _elementName = "ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE"; Init(); }
+		public ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE newObj = new ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ADDRESS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ADDRESS : ARA.XmlCommonBase
+	{
+		public ADDRESS() { _elementName = "ADDRESS"; Init(); }
+		public ADDRESS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ADDRESS newObj = new ADDRESS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ADMIN-DATA in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ADMIN_DATA : ARA.XmlCommonBase
+	{
+		public ADMIN_DATA() { _elementName = "ADMIN-DATA"; Init(); }
+		public ADMIN_DATA(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ADMIN_DATA newObj = new ADMIN_DATA(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AFFECTED-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class AFFECTED_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public AFFECTED_REF() { _elementName = "AFFECTED-REF"; Init(); }
+		public AFFECTED_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			AFFECTED_REF newObj = new AFFECTED_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AGGREGATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class AGGREGATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public AGGREGATION_REF() { _elementName = "AGGREGATION-REF"; Init(); }
+		public AGGREGATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			AGGREGATION_REF newObj = new AGGREGATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AGING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class AGING_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public AGING_REF() { _elementName = "AGING-REF"; Init(); }
+		public AGING_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			AGING_REF newObj = new AGING_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ALIAS-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ALIAS_EVENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ALIAS_EVENT_REF() { _elementName = "ALIAS-EVENT-REF"; Init(); }
+		public ALIAS_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ALIAS_EVENT_REF newObj = new ALIAS_EVENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ALIAS-NAME-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ALIAS_NAME_SET : ARA.XmlCommonBase
+	{
+		public ALIAS_NAME_SET() { _elementName = "ALIAS-NAME-SET"; Init(); }
+		public ALIAS_NAME_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ALIAS_NAME_SET newObj = new ALIAS_NAME_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ALLOCATOR in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ALLOCATOR : ARA.XmlCommonBase
+	{
+		public ALLOCATOR() { _elementName = "ALLOCATOR"; Init(); }
+		public ALLOCATOR(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ALLOCATOR newObj = new ALLOCATOR(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ALLOCATOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ALLOCATOR_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ALLOCATOR_REF() { _elementName = "ALLOCATOR-REF"; Init(); }
+		public ALLOCATOR_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ALLOCATOR_REF newObj = new ALLOCATOR_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ALLOWED-I-PV-6-EXT-HEADERS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ALLOWED_I_PV_6_EXT_HEADERS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ALLOWED_I_PV_6_EXT_HEADERS_REF() { _elementName = "ALLOWED-I-PV-6-EXT-HEADERS-REF"; Init(); }
+		public ALLOWED_I_PV_6_EXT_HEADERS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ALLOWED_I_PV_6_EXT_HEADERS_REF newObj = new ALLOWED_I_PV_6_EXT_HEADERS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ALLOWED-TCP-OPTIONS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ALLOWED_TCP_OPTIONS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ALLOWED_TCP_OPTIONS_REF() { _elementName = "ALLOWED-TCP-OPTIONS-REF"; Init(); }
+		public ALLOWED_TCP_OPTIONS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ALLOWED_TCP_OPTIONS_REF newObj = new ALLOWED_TCP_OPTIONS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ALL-CHANNELS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ALL_CHANNELS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ALL_CHANNELS_REF() { _elementName = "ALL-CHANNELS-REF"; Init(); }
+		public ALL_CHANNELS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ALL_CHANNELS_REF newObj = new ALL_CHANNELS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATION : ARA.XmlCommonBase
+	{
+		public ANNOTATION() { _elementName = "ANNOTATION"; Init(); }
+		public ANNOTATION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATION newObj = new ANNOTATION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSBD in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSBD : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSBD() { _elementName = "ANNOTATIONSBD"; Init(); }
+		public ANNOTATIONSBD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSBD newObj = new ANNOTATIONSBD(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSBF in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSBF : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSBF() { _elementName = "ANNOTATIONSBF"; Init(); }
+		public ANNOTATIONSBF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSBF newObj = new ANNOTATIONSBF(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSB-D in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSB_D : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSB_D() { _elementName = "ANNOTATIONSB-D"; Init(); }
+		public ANNOTATIONSB_D(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSB_D newObj = new ANNOTATIONSB_D(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSB-I in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSB_I : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSB_I() { _elementName = "ANNOTATIONSB-I"; Init(); }
+		public ANNOTATIONSB_I(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSB_I newObj = new ANNOTATIONSB_I(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSB-Y in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSB_Y : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSB_Y() { _elementName = "ANNOTATIONSB-Y"; Init(); }
+		public ANNOTATIONSB_Y(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSB_Y newObj = new ANNOTATIONSB_Y(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSB-ZD in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSB_ZD : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSB_ZD() { _elementName = "ANNOTATIONSB-ZD"; Init(); }
+		public ANNOTATIONSB_ZD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSB_ZD newObj = new ANNOTATIONSB_ZD(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSBbA in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSBbA : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSBbA() { _elementName = "ANNOTATIONSBbA"; Init(); }
+		public ANNOTATIONSBbA(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSBbA newObj = new ANNOTATIONSBbA(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSBbD in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSBbD : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSBbD() { _elementName = "ANNOTATIONSBbD"; Init(); }
+		public ANNOTATIONSBbD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSBbD newObj = new ANNOTATIONSBbD(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSBbU in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSBbU : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSBbU() { _elementName = "ANNOTATIONSBbU"; Init(); }
+		public ANNOTATIONSBbU(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSBbU newObj = new ANNOTATIONSBbU(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSBcC in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSBcC : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSBcC() { _elementName = "ANNOTATIONSBcC"; Init(); }
+		public ANNOTATIONSBcC(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSBcC newObj = new ANNOTATIONSBcC(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSBcT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSBcT : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSBcT() { _elementName = "ANNOTATIONSBcT"; Init(); }
+		public ANNOTATIONSBcT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSBcT newObj = new ANNOTATIONSBcT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSBcW in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSBcW : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSBcW() { _elementName = "ANNOTATIONSBcW"; Init(); }
+		public ANNOTATIONSBcW(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSBcW newObj = new ANNOTATIONSBcW(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSBfX in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSBfX : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSBfX() { _elementName = "ANNOTATIONSBfX"; Init(); }
+		public ANNOTATIONSBfX(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSBfX newObj = new ANNOTATIONSBfX(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSCU in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSCU : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSCU() { _elementName = "ANNOTATIONSCU"; Init(); }
+		public ANNOTATIONSCU(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSCU newObj = new ANNOTATIONSCU(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSED in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSED : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSED() { _elementName = "ANNOTATIONSED"; Init(); }
+		public ANNOTATIONSED(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSED newObj = new ANNOTATIONSED(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSEI in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSEI : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSEI() { _elementName = "ANNOTATIONSEI"; Init(); }
+		public ANNOTATIONSEI(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSEI newObj = new ANNOTATIONSEI(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSEX in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSEX : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSEX() { _elementName = "ANNOTATIONSEX"; Init(); }
+		public ANNOTATIONSEX(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSEX newObj = new ANNOTATIONSEX(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSFB in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSFB : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSFB() { _elementName = "ANNOTATIONSFB"; Init(); }
+		public ANNOTATIONSFB(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSFB newObj = new ANNOTATIONSFB(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSFQ in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSFQ : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSFQ() { _elementName = "ANNOTATIONSFQ"; Init(); }
+		public ANNOTATIONSFQ(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSFQ newObj = new ANNOTATIONSFQ(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSGG in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSGG : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSGG() { _elementName = "ANNOTATIONSGG"; Init(); }
+		public ANNOTATIONSGG(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSGG newObj = new ANNOTATIONSGG(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSIQ in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSIQ : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSIQ() { _elementName = "ANNOTATIONSIQ"; Init(); }
+		public ANNOTATIONSIQ(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSIQ newObj = new ANNOTATIONSIQ(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSIR in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSIR : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSIR() { _elementName = "ANNOTATIONSIR"; Init(); }
+		public ANNOTATIONSIR(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSIR newObj = new ANNOTATIONSIR(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSIV in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSIV : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSIV() { _elementName = "ANNOTATIONSIV"; Init(); }
+		public ANNOTATIONSIV(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSIV newObj = new ANNOTATIONSIV(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSJC in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSJC : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSJC() { _elementName = "ANNOTATIONSJC"; Init(); }
+		public ANNOTATIONSJC(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSJC newObj = new ANNOTATIONSJC(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSJG in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSJG : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSJG() { _elementName = "ANNOTATIONSJG"; Init(); }
+		public ANNOTATIONSJG(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSJG newObj = new ANNOTATIONSJG(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSJJ in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSJJ : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSJJ() { _elementName = "ANNOTATIONSJJ"; Init(); }
+		public ANNOTATIONSJJ(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSJJ newObj = new ANNOTATIONSJJ(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSLY in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSLY : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSLY() { _elementName = "ANNOTATIONSLY"; Init(); }
+		public ANNOTATIONSLY(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSLY newObj = new ANNOTATIONSLY(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSMD in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSMD : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSMD() { _elementName = "ANNOTATIONSMD"; Init(); }
+		public ANNOTATIONSMD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSMD newObj = new ANNOTATIONSMD(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSMO in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSMO : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSMO() { _elementName = "ANNOTATIONSMO"; Init(); }
+		public ANNOTATIONSMO(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSMO newObj = new ANNOTATIONSMO(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSPR in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSPR : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSPR() { _elementName = "ANNOTATIONSPR"; Init(); }
+		public ANNOTATIONSPR(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSPR newObj = new ANNOTATIONSPR(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSQC in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSQC : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSQC() { _elementName = "ANNOTATIONSQC"; Init(); }
+		public ANNOTATIONSQC(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSQC newObj = new ANNOTATIONSQC(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSRH in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSRH : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSRH() { _elementName = "ANNOTATIONSRH"; Init(); }
+		public ANNOTATIONSRH(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSRH newObj = new ANNOTATIONSRH(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSSX in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSSX : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSSX() { _elementName = "ANNOTATIONSSX"; Init(); }
+		public ANNOTATIONSSX(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSSX newObj = new ANNOTATIONSSX(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSTK in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSTK : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSTK() { _elementName = "ANNOTATIONSTK"; Init(); }
+		public ANNOTATIONSTK(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSTK newObj = new ANNOTATIONSTK(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSTQ in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSTQ : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSTQ() { _elementName = "ANNOTATIONSTQ"; Init(); }
+		public ANNOTATIONSTQ(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSTQ newObj = new ANNOTATIONSTQ(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSTW in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSTW : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSTW() { _elementName = "ANNOTATIONSTW"; Init(); }
+		public ANNOTATIONSTW(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSTW newObj = new ANNOTATIONSTW(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSUE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSUE : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSUE() { _elementName = "ANNOTATIONSUE"; Init(); }
+		public ANNOTATIONSUE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSUE newObj = new ANNOTATIONSUE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSUV in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSUV : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSUV() { _elementName = "ANNOTATIONSUV"; Init(); }
+		public ANNOTATIONSUV(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSUV newObj = new ANNOTATIONSUV(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSVG in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSVG : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSVG() { _elementName = "ANNOTATIONSVG"; Init(); }
+		public ANNOTATIONSVG(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSVG newObj = new ANNOTATIONSVG(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSVN in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSVN : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSVN() { _elementName = "ANNOTATIONSVN"; Init(); }
+		public ANNOTATIONSVN(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSVN newObj = new ANNOTATIONSVN(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSVU in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSVU : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSVU() { _elementName = "ANNOTATIONSVU"; Init(); }
+		public ANNOTATIONSVU(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSVU newObj = new ANNOTATIONSVU(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSXT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSXT : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSXT() { _elementName = "ANNOTATIONSXT"; Init(); }
+		public ANNOTATIONSXT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSXT newObj = new ANNOTATIONSXT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSXY in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSXY : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSXY() { _elementName = "ANNOTATIONSXY"; Init(); }
+		public ANNOTATIONSXY(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSXY newObj = new ANNOTATIONSXY(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSYS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSYS : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSYS() { _elementName = "ANNOTATIONSYS"; Init(); }
+		public ANNOTATIONSYS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSYS newObj = new ANNOTATIONSYS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSYV in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSYV : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSYV() { _elementName = "ANNOTATIONSYV"; Init(); }
+		public ANNOTATIONSYV(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSYV newObj = new ANNOTATIONSYV(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSYW in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSYW : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSYW() { _elementName = "ANNOTATIONSYW"; Init(); }
+		public ANNOTATIONSYW(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSYW newObj = new ANNOTATIONSYW(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSYX in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSYX : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSYX() { _elementName = "ANNOTATIONSYX"; Init(); }
+		public ANNOTATIONSYX(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSYX newObj = new ANNOTATIONSYX(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSYY in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSYY : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSYY() { _elementName = "ANNOTATIONSYY"; Init(); }
+		public ANNOTATIONSYY(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSYY newObj = new ANNOTATIONSYY(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONSZG in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONSZG : ARA.XmlCommonBase
+	{
+		public ANNOTATIONSZG() { _elementName = "ANNOTATIONSZG"; Init(); }
+		public ANNOTATIONSZG(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONSZG newObj = new ANNOTATIONSZG(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONS-P in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONS_P : ARA.XmlCommonBase
+	{
+		public ANNOTATIONS_P() { _elementName = "ANNOTATIONS-P"; Init(); }
+		public ANNOTATIONS_P(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONS_P newObj = new ANNOTATIONS_P(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ANNOTATIONS-W in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ANNOTATIONS_W : ARA.XmlCommonBase
+	{
+		public ANNOTATIONS_W() { _elementName = "ANNOTATIONS-W"; Init(); }
+		public ANNOTATIONS_W(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ANNOTATIONS_W newObj = new ANNOTATIONS_W(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-ARRAY-DATA-TYPE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class APPLICATION_ARRAY_DATA_TYPE : ARA.XmlCommonBase
+	{
+		public APPLICATION_ARRAY_DATA_TYPE() { _elementName = "APPLICATION-ARRAY-DATA-TYPE"; Init(); }
+		public APPLICATION_ARRAY_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_ARRAY_DATA_TYPE newObj = new APPLICATION_ARRAY_DATA_TYPE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-ARRAY-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class APPLICATION_ARRAY_ELEMENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public APPLICATION_ARRAY_ELEMENT_REF() { _elementName = "APPLICATION-ARRAY-ELEMENT-REF"; Init(); }
+		public APPLICATION_ARRAY_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_ARRAY_ELEMENT_REF newObj = new APPLICATION_ARRAY_ELEMENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-ASSOC-MAP-DATA-TYPE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class APPLICATION_ASSOC_MAP_DATA_TYPE : ARA.XmlCommonBase
+	{
+		public APPLICATION_ASSOC_MAP_DATA_TYPE() { _elementName = "APPLICATION-ASSOC-MAP-DATA-TYPE"; Init(); }
+		public APPLICATION_ASSOC_MAP_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_ASSOC_MAP_DATA_TYPE newObj = new APPLICATION_ASSOC_MAP_DATA_TYPE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class APPLICATION_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public APPLICATION_DATA_TYPE_REF() { _elementName = "APPLICATION-DATA-TYPE-REF"; Init(); }
+		public APPLICATION_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_DATA_TYPE_REF newObj = new APPLICATION_DATA_TYPE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-DEFERRED-DATA-TYPE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class APPLICATION_DEFERRED_DATA_TYPE : ARA.XmlCommonBase
+	{
+		public APPLICATION_DEFERRED_DATA_TYPE() { _elementName = "APPLICATION-DEFERRED-DATA-TYPE"; Init(); }
+		public APPLICATION_DEFERRED_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_DEFERRED_DATA_TYPE newObj = new APPLICATION_DEFERRED_DATA_TYPE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-ENDPOINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class APPLICATION_ENDPOINT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public APPLICATION_ENDPOINT_REF() { _elementName = "APPLICATION-ENDPOINT-REF"; Init(); }
+		public APPLICATION_ENDPOINT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_ENDPOINT_REF newObj = new APPLICATION_ENDPOINT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-ENDPOINT-REF-CONDITIONAL in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class APPLICATION_ENDPOINT_REF_CONDITIONAL : ARA.XmlCommonBase
+	{
+		public APPLICATION_ENDPOINT_REF_CONDITIONAL() { _elementName = "APPLICATION-ENDPOINT-REF-CONDITIONAL"; Init(); }
+		public APPLICATION_ENDPOINT_REF_CONDITIONAL(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_ENDPOINT_REF_CONDITIONAL newObj = new APPLICATION_ENDPOINT_REF_CONDITIONAL(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-PARTITION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class APPLICATION_PARTITION : ARA.XmlCommonBase
+	{
+		public APPLICATION_PARTITION() { _elementName = "APPLICATION-PARTITION"; Init(); }
+		public APPLICATION_PARTITION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_PARTITION newObj = new APPLICATION_PARTITION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-PARTITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class APPLICATION_PARTITION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public APPLICATION_PARTITION_REF() { _elementName = "APPLICATION-PARTITION-REF"; Init(); }
+		public APPLICATION_PARTITION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_PARTITION_REF newObj = new APPLICATION_PARTITION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS : ARA.XmlCommonBase
+	{
+		public APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS() { _elementName = "APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS"; Init(); }
+		public APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS newObj = new APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-PRIMITIVE-DATA-TYPE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class APPLICATION_PRIMITIVE_DATA_TYPE : ARA.XmlCommonBase
+	{
+		public APPLICATION_PRIMITIVE_DATA_TYPE() { _elementName = "APPLICATION-PRIMITIVE-DATA-TYPE"; Init(); }
+		public APPLICATION_PRIMITIVE_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_PRIMITIVE_DATA_TYPE newObj = new APPLICATION_PRIMITIVE_DATA_TYPE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-RECORD-DATA-TYPE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class APPLICATION_RECORD_DATA_TYPE : ARA.XmlCommonBase
+	{
+		public APPLICATION_RECORD_DATA_TYPE() { _elementName = "APPLICATION-RECORD-DATA-TYPE"; Init(); }
+		public APPLICATION_RECORD_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_RECORD_DATA_TYPE newObj = new APPLICATION_RECORD_DATA_TYPE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-RECORD-ELEMENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class APPLICATION_RECORD_ELEMENT : ARA.XmlCommonBase
+	{
+		public APPLICATION_RECORD_ELEMENT() { _elementName = "APPLICATION-RECORD-ELEMENT"; Init(); }
+		public APPLICATION_RECORD_ELEMENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_RECORD_ELEMENT newObj = new APPLICATION_RECORD_ELEMENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-RECORD-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class APPLICATION_RECORD_ELEMENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public APPLICATION_RECORD_ELEMENT_REF() { _elementName = "APPLICATION-RECORD-ELEMENT-REF"; Init(); }
+		public APPLICATION_RECORD_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_RECORD_ELEMENT_REF newObj = new APPLICATION_RECORD_ELEMENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class APPLICATION_SW_COMPONENT_TYPE : ARA.XmlCommonBase
+	{
+		public APPLICATION_SW_COMPONENT_TYPE() { _elementName = "APPLICATION-SW-COMPONENT-TYPE"; Init(); }
+		public APPLICATION_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_SW_COMPONENT_TYPE newObj = new APPLICATION_SW_COMPONENT_TYPE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class APPLICATION_TYPE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public APPLICATION_TYPE_REF() { _elementName = "APPLICATION-TYPE-REF"; Init(); }
+		public APPLICATION_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_TYPE_REF newObj = new APPLICATION_TYPE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPLICATION-TYPE-TREF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class APPLICATION_TYPE_TREF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public APPLICATION_TYPE_TREF() { _elementName = "APPLICATION-TYPE-TREF"; Init(); }
+		public APPLICATION_TYPE_TREF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			APPLICATION_TYPE_TREF newObj = new APPLICATION_TYPE_TREF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element APPL-CONSTANT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class APPL_CONSTANT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public APPL_CONSTANT_REF() { _elementName = "APPL-CONSTANT-REF"; Init(); }
+		public APPL_CONSTANT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			APPL_CONSTANT_REF newObj = new APPL_CONSTANT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AP-APPLICATION-ERROR in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class AP_APPLICATION_ERROR : ARA.XmlCommonBase
+	{
+		public AP_APPLICATION_ERROR() { _elementName = "AP-APPLICATION-ERROR"; Init(); }
+		public AP_APPLICATION_ERROR(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			AP_APPLICATION_ERROR newObj = new AP_APPLICATION_ERROR(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AP-APPLICATION-ERROR-DOMAIN in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class AP_APPLICATION_ERROR_DOMAIN : ARA.XmlCommonBase
+	{
+		public AP_APPLICATION_ERROR_DOMAIN() { _elementName = "AP-APPLICATION-ERROR-DOMAIN"; Init(); }
+		public AP_APPLICATION_ERROR_DOMAIN(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			AP_APPLICATION_ERROR_DOMAIN newObj = new AP_APPLICATION_ERROR_DOMAIN(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AP-APPLICATION-ERROR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class AP_APPLICATION_ERROR_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public AP_APPLICATION_ERROR_REF() { _elementName = "AP-APPLICATION-ERROR-REF"; Init(); }
+		public AP_APPLICATION_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			AP_APPLICATION_ERROR_REF newObj = new AP_APPLICATION_ERROR_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AP-APPLICATION-ERROR-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class AP_APPLICATION_ERROR_SET : ARA.XmlCommonBase
+	{
+		public AP_APPLICATION_ERROR_SET() { _elementName = "AP-APPLICATION-ERROR-SET"; Init(); }
+		public AP_APPLICATION_ERROR_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			AP_APPLICATION_ERROR_SET newObj = new AP_APPLICATION_ERROR_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ARGUMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ARGUMENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ARGUMENT_REF() { _elementName = "ARGUMENT-REF"; Init(); }
+		public ARGUMENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ARGUMENT_REF newObj = new ARGUMENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ARRAY-VALUE-SPECIFICATION_SeqA_ELEMENTS_Group in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group : ARA.XmlCommonBase
+	{
+		public ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group() { _elementName = "ARRAY-VALUE-SPECIFICATION_SeqA_ELEMENTS_Group"; Init(); }
+		public ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group newObj = new ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AR-PACKAGE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class AR_PACKAGE : ARA.XmlCommonBase
+	{
+		public AR_PACKAGE() { _elementName = "AR-PACKAGE"; Init(); }
+		public AR_PACKAGE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			AR_PACKAGE newObj = new AR_PACKAGE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AR-TYPED-PER-INSTANCE-MEMORY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class AR_TYPED_PER_INSTANCE_MEMORY_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public AR_TYPED_PER_INSTANCE_MEMORY_REF() { _elementName = "AR-TYPED-PER-INSTANCE-MEMORY-REF"; Init(); }
+		public AR_TYPED_PER_INSTANCE_MEMORY_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			AR_TYPED_PER_INSTANCE_MEMORY_REF newObj = new AR_TYPED_PER_INSTANCE_MEMORY_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AR-VARIABLE-IN-IMPLEMENTATION-DATA-INSTANCE-REF in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF : ARA.XmlCommonBase
+	{
+		public AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF() { _elementName = "AR-VARIABLE-IN-IMPLEMENTATION-DATA-INSTANCE-REF"; Init(); }
+		public AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF newObj = new AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ASSIGNED-CONTROLLER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ASSIGNED_CONTROLLER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ASSIGNED_CONTROLLER_REF() { _elementName = "ASSIGNED-CONTROLLER-REF"; Init(); }
+		public ASSIGNED_CONTROLLER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ASSIGNED_CONTROLLER_REF newObj = new ASSIGNED_CONTROLLER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ASSIGNED-ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ASSIGNED_ENTRY_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ASSIGNED_ENTRY_REF() { _elementName = "ASSIGNED-ENTRY-REF"; Init(); }
+		public ASSIGNED_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ASSIGNED_ENTRY_REF newObj = new ASSIGNED_ENTRY_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ASSIGNED-FRAME-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ASSIGNED_FRAME_TRIGGERING_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ASSIGNED_FRAME_TRIGGERING_REF() { _elementName = "ASSIGNED-FRAME-TRIGGERING-REF"; Init(); }
+		public ASSIGNED_FRAME_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ASSIGNED_FRAME_TRIGGERING_REF newObj = new ASSIGNED_FRAME_TRIGGERING_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ASSIGNED-LIN-SLAVE-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ASSIGNED_LIN_SLAVE_CONFIG_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ASSIGNED_LIN_SLAVE_CONFIG_REF() { _elementName = "ASSIGNED-LIN-SLAVE-CONFIG-REF"; Init(); }
+		public ASSIGNED_LIN_SLAVE_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ASSIGNED_LIN_SLAVE_CONFIG_REF newObj = new ASSIGNED_LIN_SLAVE_CONFIG_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ASSOCIATED-COM-I-PDU-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ASSOCIATED_COM_I_PDU_GROUP_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ASSOCIATED_COM_I_PDU_GROUP_REF() { _elementName = "ASSOCIATED-COM-I-PDU-GROUP-REF"; Init(); }
+		public ASSOCIATED_COM_I_PDU_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ASSOCIATED_COM_I_PDU_GROUP_REF newObj = new ASSOCIATED_COM_I_PDU_GROUP_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ASSOCIATED-CROSS-SW-CLUSTER-COM-RTE-PLUGIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF() { _elementName = "ASSOCIATED-CROSS-SW-CLUSTER-COM-RTE-PLUGIN-REF"; Init(); }
+		public ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF newObj = new ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ASSOCIATED-PDUR-I-PDU-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ASSOCIATED_PDUR_I_PDU_GROUP_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ASSOCIATED_PDUR_I_PDU_GROUP_REF() { _elementName = "ASSOCIATED-PDUR-I-PDU-GROUP-REF"; Init(); }
+		public ASSOCIATED_PDUR_I_PDU_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ASSOCIATED_PDUR_I_PDU_GROUP_REF newObj = new ASSOCIATED_PDUR_I_PDU_GROUP_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ASSOCIATED-RTE-PLUGIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ASSOCIATED_RTE_PLUGIN_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ASSOCIATED_RTE_PLUGIN_REF() { _elementName = "ASSOCIATED-RTE-PLUGIN-REF"; Init(); }
+		public ASSOCIATED_RTE_PLUGIN_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ASSOCIATED_RTE_PLUGIN_REF newObj = new ASSOCIATED_RTE_PLUGIN_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ASYNCHRONOUS-SERVER-CALL-POINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ASYNCHRONOUS_SERVER_CALL_POINT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ASYNCHRONOUS_SERVER_CALL_POINT_REF() { _elementName = "ASYNCHRONOUS-SERVER-CALL-POINT-REF"; Init(); }
+		public ASYNCHRONOUS_SERVER_CALL_POINT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ASYNCHRONOUS_SERVER_CALL_POINT_REF newObj = new ASYNCHRONOUS_SERVER_CALL_POINT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT : ARA.XmlCommonBase
+	{
+		public ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT() { _elementName = "ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT"; Init(); }
+		public ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT newObj = new ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element ATTRIBUTE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class ATTRIBUTE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public ATTRIBUTE_REF() { _elementName = "ATTRIBUTE-REF"; Init(); }
+		public ATTRIBUTE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			ATTRIBUTE_REF newObj = new ATTRIBUTE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AUTHENTICATION-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class AUTHENTICATION_PROPS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public AUTHENTICATION_PROPS_REF() { _elementName = "AUTHENTICATION-PROPS-REF"; Init(); }
+		public AUTHENTICATION_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			AUTHENTICATION_PROPS_REF newObj = new AUTHENTICATION_PROPS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AUTHENTICATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class AUTHENTICATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public AUTHENTICATION_REF() { _elementName = "AUTHENTICATION-REF"; Init(); }
+		public AUTHENTICATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			AUTHENTICATION_REF newObj = new AUTHENTICATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AUTHENTIC-CONNECTION-PROPSS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class AUTHENTIC_CONNECTION_PROPSS : ARA.XmlCommonBase
+	{
+		public AUTHENTIC_CONNECTION_PROPSS() { _elementName = "AUTHENTIC-CONNECTION-PROPSS"; Init(); }
+		public AUTHENTIC_CONNECTION_PROPSS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			AUTHENTIC_CONNECTION_PROPSS newObj = new AUTHENTIC_CONNECTION_PROPSS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AUTOSAR-DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class AUTOSAR_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public AUTOSAR_DATA_TYPE_REF() { _elementName = "AUTOSAR-DATA-TYPE-REF"; Init(); }
+		public AUTOSAR_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			AUTOSAR_DATA_TYPE_REF newObj = new AUTOSAR_DATA_TYPE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+}

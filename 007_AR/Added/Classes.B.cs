@@ -1,0 +1,1437 @@
+// Schema classes of namespace AR that the other files use but that were absent, written in the
+// generated style of their neighbours with only the members their callers use.
+namespace AR
+{
+	/// <summary>
+	/// A class representing element BACKGROUND-EVENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BACKGROUND_EVENT : ARA.XmlCommonBase
+	{
+		public BACKGROUND_EVENT() { _elementName = "BACKGROUND-EVENT"; Init(); }
+		public BACKGROUND_EVENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BACKGROUND_EVENT newObj = new BACKGROUND_EVENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BASE-COMPOSITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BASE_COMPOSITION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BASE_COMPOSITION_REF() { _elementName = "BASE-COMPOSITION-REF"; Init(); }
+		public BASE_COMPOSITION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BASE_COMPOSITION_REF newObj = new BASE_COMPOSITION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BASE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BASE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BASE_REF() { _elementName = "BASE-REF"; Init(); }
+		public BASE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BASE_REF newObj = new BASE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BASE-REFERENCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BASE_REFERENCE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BASE_REFERENCE_REF() { _elementName = "BASE-REFERENCE-REF"; Init(); }
+		public BASE_REFERENCE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BASE_REFERENCE_REF newObj = new BASE_REFERENCE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BASE-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BASE_TYPE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BASE_TYPE_REF() { _elementName = "BASE-TYPE-REF"; Init(); }
+		public BASE_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BASE_TYPE_REF newObj = new BASE_TYPE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BEHAVIOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BEHAVIOR_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BEHAVIOR_REF() { _elementName = "BEHAVIOR-REF"; Init(); }
+		public BEHAVIOR_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BEHAVIOR_REF newObj = new BEHAVIOR_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BLUEPRINT-FORMULA_Group_ChoiceA_Choice in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BLUEPRINT_FORMULA_Group_ChoiceA_Choice : ARA.XmlCommonBase
+	{
+		public BLUEPRINT_FORMULA_Group_ChoiceA_Choice() { _elementName = "BLUEPRINT-FORMULA_Group_ChoiceA_Choice"; Init(); }
+		public BLUEPRINT_FORMULA_Group_ChoiceA_Choice(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BLUEPRINT_FORMULA_Group_ChoiceA_Choice newObj = new BLUEPRINT_FORMULA_Group_ChoiceA_Choice(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BLUEPRINT-MAPPING-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BLUEPRINT_MAPPING_SET : ARA.XmlCommonBase
+	{
+		public BLUEPRINT_MAPPING_SET() { _elementName = "BLUEPRINT-MAPPING-SET"; Init(); }
+		public BLUEPRINT_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BLUEPRINT_MAPPING_SET newObj = new BLUEPRINT_MAPPING_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BLUEPRINT-POLICYSD in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BLUEPRINT_POLICYSD : ARA.XmlCommonBase
+	{
+		public BLUEPRINT_POLICYSD() { _elementName = "BLUEPRINT-POLICYSD"; Init(); }
+		public BLUEPRINT_POLICYSD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BLUEPRINT_POLICYSD newObj = new BLUEPRINT_POLICYSD(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BLUEPRINT-POLICYSX in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BLUEPRINT_POLICYSX : ARA.XmlCommonBase
+	{
+		public BLUEPRINT_POLICYSX() { _elementName = "BLUEPRINT-POLICYSX"; Init(); }
+		public BLUEPRINT_POLICYSX(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BLUEPRINT_POLICYSX newObj = new BLUEPRINT_POLICYSX(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BLUEPRINT-POLICYSZ in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BLUEPRINT_POLICYSZ : ARA.XmlCommonBase
+	{
+		public BLUEPRINT_POLICYSZ() { _elementName = "BLUEPRINT-POLICYSZ"; Init(); }
+		public BLUEPRINT_POLICYSZ(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BLUEPRINT_POLICYSZ newObj = new BLUEPRINT_POLICYSZ(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BLUEPRINT-POLICY-LIST in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BLUEPRINT_POLICY_LIST : ARA.XmlCommonBase
+	{
+		public BLUEPRINT_POLICY_LIST() { _elementName = "BLUEPRINT-POLICY-LIST"; Init(); }
+		public BLUEPRINT_POLICY_LIST(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BLUEPRINT_POLICY_LIST newObj = new BLUEPRINT_POLICY_LIST(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BLUEPRINT-POLICY-NOT-MODIFIABLE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BLUEPRINT_POLICY_NOT_MODIFIABLE : ARA.XmlCommonBase
+	{
+		public BLUEPRINT_POLICY_NOT_MODIFIABLE() { _elementName = "BLUEPRINT-POLICY-NOT-MODIFIABLE"; Init(); }
+		public BLUEPRINT_POLICY_NOT_MODIFIABLE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BLUEPRINT_POLICY_NOT_MODIFIABLE newObj = new BLUEPRINT_POLICY_NOT_MODIFIABLE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BLUEPRINT-POLICY-SINGLE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BLUEPRINT_POLICY_SINGLE : ARA.XmlCommonBase
+	{
+		public BLUEPRINT_POLICY_SINGLE() { _elementName = "BLUEPRINT-POLICY-SINGLE"; Init(); }
+		public BLUEPRINT_POLICY_SINGLE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BLUEPRINT_POLICY_SINGLE newObj = new BLUEPRINT_POLICY_SINGLE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BLUEPRINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BLUEPRINT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BLUEPRINT_REF() { _elementName = "BLUEPRINT-REF"; Init(); }
+		public BLUEPRINT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BLUEPRINT_REF newObj = new BLUEPRINT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BOOLEAN-VALUE-VARIATION-POINT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BOOLEAN_VALUE_VARIATION_POINT : ARA.XmlCommonBase
+	{
+		public BOOLEAN_VALUE_VARIATION_POINT() { _elementName = "BOOLEAN-VALUE-VARIATION-POINT"; Init(); }
+		public BOOLEAN_VALUE_VARIATION_POINT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BOOLEAN_VALUE_VARIATION_POINT newObj = new BOOLEAN_VALUE_VARIATION_POINT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-BEHAVIOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BSW_BEHAVIOR_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BSW_BEHAVIOR_REF() { _elementName = "BSW-BEHAVIOR-REF"; Init(); }
+		public BSW_BEHAVIOR_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BSW_BEHAVIOR_REF newObj = new BSW_BEHAVIOR_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-COMPOSITION-TIMING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BSW_COMPOSITION_TIMING : ARA.XmlCommonBase
+	{
+		public BSW_COMPOSITION_TIMING() { _elementName = "BSW-COMPOSITION-TIMING"; Init(); }
+		public BSW_COMPOSITION_TIMING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BSW_COMPOSITION_TIMING newObj = new BSW_COMPOSITION_TIMING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-COMPOSITION-TIMING_SeqD_TIMING-DESCRIPTIONS_Group in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group : ARA.XmlCommonBase
+	{
+		public BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group() { _elementName = "BSW-COMPOSITION-TIMING_SeqD_TIMING-DESCRIPTIONS_Group"; Init(); }
+		public BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group newObj = new BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-ENTITY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BSW_ENTITY_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BSW_ENTITY_REF() { _elementName = "BSW-ENTITY-REF"; Init(); }
+		public BSW_ENTITY_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BSW_ENTITY_REF newObj = new BSW_ENTITY_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-ENTRY-RELATIONSHIP-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BSW_ENTRY_RELATIONSHIP_SET : ARA.XmlCommonBase
+	{
+		public BSW_ENTRY_RELATIONSHIP_SET() { _elementName = "BSW-ENTRY-RELATIONSHIP-SET"; Init(); }
+		public BSW_ENTRY_RELATIONSHIP_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BSW_ENTRY_RELATIONSHIP_SET newObj = new BSW_ENTRY_RELATIONSHIP_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-IMPLEMENTATION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BSW_IMPLEMENTATION : ARA.XmlCommonBase
+	{
+		public BSW_IMPLEMENTATION() { _elementName = "BSW-IMPLEMENTATION"; Init(); }
+		public BSW_IMPLEMENTATION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BSW_IMPLEMENTATION newObj = new BSW_IMPLEMENTATION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-INTERNAL-TRIGGERING-POINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BSW_INTERNAL_TRIGGERING_POINT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BSW_INTERNAL_TRIGGERING_POINT_REF() { _elementName = "BSW-INTERNAL-TRIGGERING-POINT-REF"; Init(); }
+		public BSW_INTERNAL_TRIGGERING_POINT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BSW_INTERNAL_TRIGGERING_POINT_REF newObj = new BSW_INTERNAL_TRIGGERING_POINT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-MODE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BSW_MODE_GROUP_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BSW_MODE_GROUP_REF() { _elementName = "BSW-MODE-GROUP-REF"; Init(); }
+		public BSW_MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BSW_MODE_GROUP_REF newObj = new BSW_MODE_GROUP_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-MODULE-DEPENDENCY in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BSW_MODULE_DEPENDENCY : ARA.XmlCommonBase
+	{
+		public BSW_MODULE_DEPENDENCY() { _elementName = "BSW-MODULE-DEPENDENCY"; Init(); }
+		public BSW_MODULE_DEPENDENCY(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BSW_MODULE_DEPENDENCY newObj = new BSW_MODULE_DEPENDENCY(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-MODULE-DESCRIPTION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BSW_MODULE_DESCRIPTION : ARA.XmlCommonBase
+	{
+		public BSW_MODULE_DESCRIPTION() { _elementName = "BSW-MODULE-DESCRIPTION"; Init(); }
+		public BSW_MODULE_DESCRIPTION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BSW_MODULE_DESCRIPTION newObj = new BSW_MODULE_DESCRIPTION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-MODULE-DESCRIPTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BSW_MODULE_DESCRIPTION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BSW_MODULE_DESCRIPTION_REF() { _elementName = "BSW-MODULE-DESCRIPTION-REF"; Init(); }
+		public BSW_MODULE_DESCRIPTION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BSW_MODULE_DESCRIPTION_REF newObj = new BSW_MODULE_DESCRIPTION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-MODULE-ENTITY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BSW_MODULE_ENTITY_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BSW_MODULE_ENTITY_REF() { _elementName = "BSW-MODULE-ENTITY-REF"; Init(); }
+		public BSW_MODULE_ENTITY_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BSW_MODULE_ENTITY_REF newObj = new BSW_MODULE_ENTITY_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-MODULE-ENTRY in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BSW_MODULE_ENTRY : ARA.XmlCommonBase
+	{
+		public BSW_MODULE_ENTRY() { _elementName = "BSW-MODULE-ENTRY"; Init(); }
+		public BSW_MODULE_ENTRY(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BSW_MODULE_ENTRY newObj = new BSW_MODULE_ENTRY(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-MODULE-ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BSW_MODULE_ENTRY_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BSW_MODULE_ENTRY_REF() { _elementName = "BSW-MODULE-ENTRY-REF"; Init(); }
+		public BSW_MODULE_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BSW_MODULE_ENTRY_REF newObj = new BSW_MODULE_ENTRY_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-MODULE-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BSW_MODULE_INSTANCE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BSW_MODULE_INSTANCE_REF() { _elementName = "BSW-MODULE-INSTANCE-REF"; Init(); }
+		public BSW_MODULE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BSW_MODULE_INSTANCE_REF newObj = new BSW_MODULE_INSTANCE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-MODULE-TIMING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BSW_MODULE_TIMING : ARA.XmlCommonBase
+	{
+		public BSW_MODULE_TIMING() { _elementName = "BSW-MODULE-TIMING"; Init(); }
+		public BSW_MODULE_TIMING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BSW_MODULE_TIMING newObj = new BSW_MODULE_TIMING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-MODULE-TIMING_SeqD_TIMING-DESCRIPTIONS_Group in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group : ARA.XmlCommonBase
+	{
+		public BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group() { _elementName = "BSW-MODULE-TIMING_SeqD_TIMING-DESCRIPTIONS_Group"; Init(); }
+		public BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group newObj = new BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-SERVICE-DEPENDENCY in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BSW_SERVICE_DEPENDENCY : ARA.XmlCommonBase
+	{
+		public BSW_SERVICE_DEPENDENCY() { _elementName = "BSW-SERVICE-DEPENDENCY"; Init(); }
+		public BSW_SERVICE_DEPENDENCY(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BSW_SERVICE_DEPENDENCY newObj = new BSW_SERVICE_DEPENDENCY(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-SERVICE-DEPENDENCY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BSW_SERVICE_DEPENDENCY_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BSW_SERVICE_DEPENDENCY_REF() { _elementName = "BSW-SERVICE-DEPENDENCY-REF"; Init(); }
+		public BSW_SERVICE_DEPENDENCY_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BSW_SERVICE_DEPENDENCY_REF newObj = new BSW_SERVICE_DEPENDENCY_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BSW-TRIGGER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BSW_TRIGGER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BSW_TRIGGER_REF() { _elementName = "BSW-TRIGGER-REF"; Init(); }
+		public BSW_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BSW_TRIGGER_REF newObj = new BSW_TRIGGER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BUILD-ACTION-IO-ELEMENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BUILD_ACTION_IO_ELEMENT : ARA.XmlCommonBase
+	{
+		public BUILD_ACTION_IO_ELEMENT() { _elementName = "BUILD-ACTION-IO-ELEMENT"; Init(); }
+		public BUILD_ACTION_IO_ELEMENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BUILD_ACTION_IO_ELEMENT newObj = new BUILD_ACTION_IO_ELEMENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BUILD-ACTION-MANIFEST in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BUILD_ACTION_MANIFEST : ARA.XmlCommonBase
+	{
+		public BUILD_ACTION_MANIFEST() { _elementName = "BUILD-ACTION-MANIFEST"; Init(); }
+		public BUILD_ACTION_MANIFEST(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BUILD_ACTION_MANIFEST newObj = new BUILD_ACTION_MANIFEST(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BUILD-ACTION-MANIFEST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class BUILD_ACTION_MANIFEST_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public BUILD_ACTION_MANIFEST_REF() { _elementName = "BUILD-ACTION-MANIFEST-REF"; Init(); }
+		public BUILD_ACTION_MANIFEST_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			BUILD_ACTION_MANIFEST_REF newObj = new BUILD_ACTION_MANIFEST_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BUS-MIRROR-CHANNEL-MAPPING-CAN in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BUS_MIRROR_CHANNEL_MAPPING_CAN : ARA.XmlCommonBase
+	{
+		public BUS_MIRROR_CHANNEL_MAPPING_CAN() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-CAN"; Init(); }
+		public BUS_MIRROR_CHANNEL_MAPPING_CAN(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BUS_MIRROR_CHANNEL_MAPPING_CAN newObj = new BUS_MIRROR_CHANNEL_MAPPING_CAN(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY : ARA.XmlCommonBase
+	{
+		public BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY"; Init(); }
+		public BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY newObj = new BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BUS-MIRROR-CHANNEL-MAPPING-IP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BUS_MIRROR_CHANNEL_MAPPING_IP : ARA.XmlCommonBase
+	{
+		public BUS_MIRROR_CHANNEL_MAPPING_IP() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-IP"; Init(); }
+		public BUS_MIRROR_CHANNEL_MAPPING_IP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BUS_MIRROR_CHANNEL_MAPPING_IP newObj = new BUS_MIRROR_CHANNEL_MAPPING_IP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED : ARA.XmlCommonBase
+	{
+		public BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED"; Init(); }
+		public BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED newObj = new BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element boolean in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class boolean_ : ARA.XmlCommonBase
+	{
+		protected string _primitiveValue;
+
+		public boolean_() { _elementName = "boolean"; Init(); }
+		public boolean_(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			boolean_ newObj = new boolean_(_elementName);
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+}

@@ -1,0 +1,7949 @@
+// Schema classes of namespace AR that the other files use but that were absent, written in the
+// generated style of their neighbours with only the members their callers use.
+namespace AR
+{
+	/// <summary>
+	/// A class representing element DATA-COM-PROPS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_COM_PROPS : ARA.XmlCommonBase
+	{
+		public DATA_COM_PROPS() { _elementName = "DATA-COM-PROPS"; Init(); }
+		public DATA_COM_PROPS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_COM_PROPS newObj = new DATA_COM_PROPS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-CONSTR in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_CONSTR : ARA.XmlCommonBase
+	{
+		public DATA_CONSTR() { _elementName = "DATA-CONSTR"; Init(); }
+		public DATA_CONSTR(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_CONSTR newObj = new DATA_CONSTR(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-CONSTR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_CONSTR_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_CONSTR_REF() { _elementName = "DATA-CONSTR-REF"; Init(); }
+		public DATA_CONSTR_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_CONSTR_REF newObj = new DATA_CONSTR_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_ELEMENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_ELEMENT_REF() { _elementName = "DATA-ELEMENT-REF"; Init(); }
+		public DATA_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_ELEMENT_REF newObj = new DATA_ELEMENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-ELEMENT-REFH in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_ELEMENT_REFH : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_ELEMENT_REFH() { _elementName = "DATA-ELEMENT-REFH"; Init(); }
+		public DATA_ELEMENT_REFH(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_ELEMENT_REFH newObj = new DATA_ELEMENT_REFH(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-ELEMENT-REFI in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_ELEMENT_REFI : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_ELEMENT_REFI() { _elementName = "DATA-ELEMENT-REFI"; Init(); }
+		public DATA_ELEMENT_REFI(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_ELEMENT_REFI newObj = new DATA_ELEMENT_REFI(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-ELEMENT-REFK in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_ELEMENT_REFK : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_ELEMENT_REFK() { _elementName = "DATA-ELEMENT-REFK"; Init(); }
+		public DATA_ELEMENT_REFK(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_ELEMENT_REFK newObj = new DATA_ELEMENT_REFK(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-EXCHANGE-POINT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_EXCHANGE_POINT : ARA.XmlCommonBase
+	{
+		public DATA_EXCHANGE_POINT() { _elementName = "DATA-EXCHANGE-POINT"; Init(); }
+		public DATA_EXCHANGE_POINT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_EXCHANGE_POINT newObj = new DATA_EXCHANGE_POINT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-FILTER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_FILTER : ARA.XmlCommonBase
+	{
+		public DATA_FILTER() { _elementName = "DATA-FILTER"; Init(); }
+		public DATA_FILTER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_FILTER newObj = new DATA_FILTER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-IDENTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_IDENTIFIER_REF() { _elementName = "DATA-IDENTIFIER-REF"; Init(); }
+		public DATA_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_IDENTIFIER_REF newObj = new DATA_IDENTIFIER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-LIMIT-KIND-ENUM in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_LIMIT_KIND_ENUM : ARA.XmlCommonBase
+	{
+		protected string _primitiveValue;
+
+		public DATA_LIMIT_KIND_ENUM() { _elementName = "DATA-LIMIT-KIND-ENUM"; Init(); }
+		public DATA_LIMIT_KIND_ENUM(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_LIMIT_KIND_ENUM newObj = new DATA_LIMIT_KIND_ENUM(_elementName);
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-MAPPINGS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_MAPPINGS : ARA.XmlCommonBase
+	{
+		public DATA_MAPPINGS() { _elementName = "DATA-MAPPINGS"; Init(); }
+		public DATA_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_MAPPINGS newObj = new DATA_MAPPINGS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_PDU_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_PDU_REF() { _elementName = "DATA-PDU-REF"; Init(); }
+		public DATA_PDU_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_PDU_REF newObj = new DATA_PDU_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_PROTOTYPE_REF() { _elementName = "DATA-PROTOTYPE-REF"; Init(); }
+		public DATA_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_PROTOTYPE_REF newObj = new DATA_PROTOTYPE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-PROTOTYPE-TRANSFORMATION-PROPSS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_PROTOTYPE_TRANSFORMATION_PROPSS : ARA.XmlCommonBase
+	{
+		public DATA_PROTOTYPE_TRANSFORMATION_PROPSS() { _elementName = "DATA-PROTOTYPE-TRANSFORMATION-PROPSS"; Init(); }
+		public DATA_PROTOTYPE_TRANSFORMATION_PROPSS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_PROTOTYPE_TRANSFORMATION_PROPSS newObj = new DATA_PROTOTYPE_TRANSFORMATION_PROPSS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-RECEIVED-EVENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_RECEIVED_EVENT : ARA.XmlCommonBase
+	{
+		public DATA_RECEIVED_EVENT() { _elementName = "DATA-RECEIVED-EVENT"; Init(); }
+		public DATA_RECEIVED_EVENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_RECEIVED_EVENT newObj = new DATA_RECEIVED_EVENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-RECEIVE-ERROR-EVENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_RECEIVE_ERROR_EVENT : ARA.XmlCommonBase
+	{
+		public DATA_RECEIVE_ERROR_EVENT() { _elementName = "DATA-RECEIVE-ERROR-EVENT"; Init(); }
+		public DATA_RECEIVE_ERROR_EVENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_RECEIVE_ERROR_EVENT newObj = new DATA_RECEIVE_ERROR_EVENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_REF() { _elementName = "DATA-REF"; Init(); }
+		public DATA_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_REF newObj = new DATA_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-SEND-COMPLETED-EVENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_SEND_COMPLETED_EVENT : ARA.XmlCommonBase
+	{
+		public DATA_SEND_COMPLETED_EVENT() { _elementName = "DATA-SEND-COMPLETED-EVENT"; Init(); }
+		public DATA_SEND_COMPLETED_EVENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_SEND_COMPLETED_EVENT newObj = new DATA_SEND_COMPLETED_EVENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-TRANSFER-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_TRANSFER_CLASS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_TRANSFER_CLASS_REF() { _elementName = "DATA-TRANSFER-CLASS-REF"; Init(); }
+		public DATA_TRANSFER_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_TRANSFER_CLASS_REF newObj = new DATA_TRANSFER_CLASS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-TRANSFORMATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_TRANSFORMATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_TRANSFORMATION_REF() { _elementName = "DATA-TRANSFORMATION-REF"; Init(); }
+		public DATA_TRANSFORMATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_TRANSFORMATION_REF newObj = new DATA_TRANSFORMATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-TRANSFORMATION-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_TRANSFORMATION_SET : ARA.XmlCommonBase
+	{
+		public DATA_TRANSFORMATION_SET() { _elementName = "DATA-TRANSFORMATION-SET"; Init(); }
+		public DATA_TRANSFORMATION_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_TRANSFORMATION_SET newObj = new DATA_TRANSFORMATION_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-TYPE-FOR-SERIALIZATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_TYPE_FOR_SERIALIZATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_TYPE_FOR_SERIALIZATION_REF() { _elementName = "DATA-TYPE-FOR-SERIALIZATION-REF"; Init(); }
+		public DATA_TYPE_FOR_SERIALIZATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_TYPE_FOR_SERIALIZATION_REF newObj = new DATA_TYPE_FOR_SERIALIZATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-TYPE-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_TYPE_MAPPING_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_TYPE_MAPPING_REF() { _elementName = "DATA-TYPE-MAPPING-REF"; Init(); }
+		public DATA_TYPE_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_TYPE_MAPPING_REF newObj = new DATA_TYPE_MAPPING_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-TYPE-MAPPING-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_TYPE_MAPPING_SET : ARA.XmlCommonBase
+	{
+		public DATA_TYPE_MAPPING_SET() { _elementName = "DATA-TYPE-MAPPING-SET"; Init(); }
+		public DATA_TYPE_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_TYPE_MAPPING_SET newObj = new DATA_TYPE_MAPPING_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-TYPE-MAPPING-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_TYPE_MAPPING_SET_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_TYPE_MAPPING_SET_REF() { _elementName = "DATA-TYPE-MAPPING-SET-REF"; Init(); }
+		public DATA_TYPE_MAPPING_SET_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_TYPE_MAPPING_SET_REF newObj = new DATA_TYPE_MAPPING_SET_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DATA_TYPE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DATA_TYPE_REF() { _elementName = "DATA-TYPE-REF"; Init(); }
+		public DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DATA_TYPE_REF newObj = new DATA_TYPE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DATA-WRITE-COMPLETED-EVENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DATA_WRITE_COMPLETED_EVENT : ARA.XmlCommonBase
+	{
+		public DATA_WRITE_COMPLETED_EVENT() { _elementName = "DATA-WRITE-COMPLETED-EVENT"; Init(); }
+		public DATA_WRITE_COMPLETED_EVENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DATA_WRITE_COMPLETED_EVENT newObj = new DATA_WRITE_COMPLETED_EVENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DCM-I-PDU in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DCM_I_PDU : ARA.XmlCommonBase
+	{
+		public DCM_I_PDU() { _elementName = "DCM-I-PDU"; Init(); }
+		public DCM_I_PDU(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DCM_I_PDU newObj = new DCM_I_PDU(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DDS-EVENT-DEPLOYMENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DDS_EVENT_DEPLOYMENT : ARA.XmlCommonBase
+	{
+		public DDS_EVENT_DEPLOYMENT() { _elementName = "DDS-EVENT-DEPLOYMENT"; Init(); }
+		public DDS_EVENT_DEPLOYMENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DDS_EVENT_DEPLOYMENT newObj = new DDS_EVENT_DEPLOYMENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DDS-PROVIDED-SERVICE-INSTANCE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DDS_PROVIDED_SERVICE_INSTANCE : ARA.XmlCommonBase
+	{
+		public DDS_PROVIDED_SERVICE_INSTANCE() { _elementName = "DDS-PROVIDED-SERVICE-INSTANCE"; Init(); }
+		public DDS_PROVIDED_SERVICE_INSTANCE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DDS_PROVIDED_SERVICE_INSTANCE newObj = new DDS_PROVIDED_SERVICE_INSTANCE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DDS-REQUIRED-SERVICE-INSTANCE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DDS_REQUIRED_SERVICE_INSTANCE : ARA.XmlCommonBase
+	{
+		public DDS_REQUIRED_SERVICE_INSTANCE() { _elementName = "DDS-REQUIRED-SERVICE-INSTANCE"; Init(); }
+		public DDS_REQUIRED_SERVICE_INSTANCE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DDS_REQUIRED_SERVICE_INSTANCE newObj = new DDS_REQUIRED_SERVICE_INSTANCE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DDS-SERVICE-INSTANCE-TO-MACHINE-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING : ARA.XmlCommonBase
+	{
+		public DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING() { _elementName = "DDS-SERVICE-INSTANCE-TO-MACHINE-MAPPING"; Init(); }
+		public DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING newObj = new DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DDS-SERVICE-VERSION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DDS_SERVICE_VERSION : ARA.XmlCommonBase
+	{
+		public DDS_SERVICE_VERSION() { _elementName = "DDS-SERVICE-VERSION"; Init(); }
+		public DDS_SERVICE_VERSION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DDS_SERVICE_VERSION newObj = new DDS_SERVICE_VERSION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEBOUNCE-ALGORITHM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DEBOUNCE_ALGORITHM_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DEBOUNCE_ALGORITHM_REF() { _elementName = "DEBOUNCE-ALGORITHM-REF"; Init(); }
+		public DEBOUNCE_ALGORITHM_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DEBOUNCE_ALGORITHM_REF newObj = new DEBOUNCE_ALGORITHM_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEFAULT-LC-STATE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DEFAULT_LC_STATE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DEFAULT_LC_STATE_REF() { _elementName = "DEFAULT-LC-STATE-REF"; Init(); }
+		public DEFAULT_LC_STATE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DEFAULT_LC_STATE_REF newObj = new DEFAULT_LC_STATE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEFAULT-MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DEFAULT_MODE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DEFAULT_MODE_REF() { _elementName = "DEFAULT-MODE-REF"; Init(); }
+		public DEFAULT_MODE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DEFAULT_MODE_REF newObj = new DEFAULT_MODE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEFAULT-VALUE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DEFAULT_VALUE : ARA.XmlCommonBase
+	{
+		public DEFAULT_VALUE() { _elementName = "DEFAULT-VALUE"; Init(); }
+		public DEFAULT_VALUE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DEFAULT_VALUE newObj = new DEFAULT_VALUE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEFAULT-VLAN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DEFAULT_VLAN_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DEFAULT_VLAN_REF() { _elementName = "DEFAULT-VLAN-REF"; Init(); }
+		public DEFAULT_VLAN_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DEFAULT_VLAN_REF newObj = new DEFAULT_VLAN_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEFERRING-FID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DEFERRING_FID_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DEFERRING_FID_REF() { _elementName = "DEFERRING-FID-REF"; Init(); }
+		public DEFERRING_FID_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DEFERRING_FID_REF newObj = new DEFERRING_FID_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEFINITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DEFINITION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DEFINITION_REF() { _elementName = "DEFINITION-REF"; Init(); }
+		public DEFINITION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DEFINITION_REF newObj = new DEFINITION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEPENDENT-RESOURCES in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DEPENDENT_RESOURCES : ARA.XmlCommonBase
+	{
+		public DEPENDENT_RESOURCES() { _elementName = "DEPENDENT-RESOURCES"; Init(); }
+		public DEPENDENT_RESOURCES(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DEPENDENT_RESOURCES newObj = new DEPENDENT_RESOURCES(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEPENDENT-RESOURCESA in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DEPENDENT_RESOURCESA : ARA.XmlCommonBase
+	{
+		public DEPENDENT_RESOURCESA() { _elementName = "DEPENDENT-RESOURCESA"; Init(); }
+		public DEPENDENT_RESOURCESA(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DEPENDENT_RESOURCESA newObj = new DEPENDENT_RESOURCESA(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEPENDS-ON-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DEPENDS_ON_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DEPENDS_ON_REF() { _elementName = "DEPENDS-ON-REF"; Init(); }
+		public DEPENDS_ON_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DEPENDS_ON_REF newObj = new DEPENDS_ON_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEPLOYMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DEPLOYMENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DEPLOYMENT_REF() { _elementName = "DEPLOYMENT-REF"; Init(); }
+		public DEPLOYMENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DEPLOYMENT_REF newObj = new DEPLOYMENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DERIVED-FROM-BLUEPRINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DERIVED_FROM_BLUEPRINT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DERIVED_FROM_BLUEPRINT_REF() { _elementName = "DERIVED-FROM-BLUEPRINT-REF"; Init(); }
+		public DERIVED_FROM_BLUEPRINT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DERIVED_FROM_BLUEPRINT_REF newObj = new DERIVED_FROM_BLUEPRINT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DERIVED-OBJECT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DERIVED_OBJECT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DERIVED_OBJECT_REF() { _elementName = "DERIVED-OBJECT-REF"; Init(); }
+		public DERIVED_OBJECT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DERIVED_OBJECT_REF newObj = new DERIVED_OBJECT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DERIVED-PORT-INTERFACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DERIVED_PORT_INTERFACE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DERIVED_PORT_INTERFACE_REF() { _elementName = "DERIVED-PORT-INTERFACE-REF"; Init(); }
+		public DERIVED_PORT_INTERFACE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DERIVED_PORT_INTERFACE_REF newObj = new DERIVED_PORT_INTERFACE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DERIVED-PORT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DERIVED_PORT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DERIVED_PORT_PROTOTYPE_REF() { _elementName = "DERIVED-PORT-PROTOTYPE-REF"; Init(); }
+		public DERIVED_PORT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DERIVED_PORT_PROTOTYPE_REF newObj = new DERIVED_PORT_PROTOTYPE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DESIGN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DESIGN_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DESIGN_REF() { _elementName = "DESIGN-REF"; Init(); }
+		public DESIGN_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DESIGN_REF newObj = new DESIGN_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DESIGN-REFD in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DESIGN_REFD : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DESIGN_REFD() { _elementName = "DESIGN-REFD"; Init(); }
+		public DESIGN_REFD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DESIGN_REFD newObj = new DESIGN_REFD(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DESTINATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DESTINATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DESTINATION_REF() { _elementName = "DESTINATION-REF"; Init(); }
+		public DESTINATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DESTINATION_REF newObj = new DESTINATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DESTINATION-URI-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DESTINATION_URI_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DESTINATION_URI_REF() { _elementName = "DESTINATION-URI-REF"; Init(); }
+		public DESTINATION_URI_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DESTINATION_URI_REF newObj = new DESTINATION_URI_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DEST-SDG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DEST_SDG_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DEST_SDG_REF() { _elementName = "DEST-SDG-REF"; Init(); }
+		public DEST_SDG_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DEST_SDG_REF newObj = new DEST_SDG_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DETERMINISTIC-CLIENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DETERMINISTIC_CLIENT : ARA.XmlCommonBase
+	{
+		public DETERMINISTIC_CLIENT() { _elementName = "DETERMINISTIC-CLIENT"; Init(); }
+		public DETERMINISTIC_CLIENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DETERMINISTIC_CLIENT newObj = new DETERMINISTIC_CLIENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DETERMINISTIC-CLIENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DETERMINISTIC_CLIENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DETERMINISTIC_CLIENT_REF() { _elementName = "DETERMINISTIC-CLIENT-REF"; Init(); }
+		public DETERMINISTIC_CLIENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DETERMINISTIC_CLIENT_REF newObj = new DETERMINISTIC_CLIENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ACCESS-PERMISSION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ACCESS_PERMISSION : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ACCESS_PERMISSION() { _elementName = "DIAGNOSTIC-ACCESS-PERMISSION"; Init(); }
+		public DIAGNOSTIC_ACCESS_PERMISSION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ACCESS_PERMISSION newObj = new DIAGNOSTIC_ACCESS_PERMISSION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-AGING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_AGING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_AGING() { _elementName = "DIAGNOSTIC-AGING"; Init(); }
+		public DIAGNOSTIC_AGING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_AGING newObj = new DIAGNOSTIC_AGING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CLEAR-CONDITION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CLEAR_CONDITION : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CLEAR_CONDITION() { _elementName = "DIAGNOSTIC-CLEAR-CONDITION"; Init(); }
+		public DIAGNOSTIC_CLEAR_CONDITION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CLEAR_CONDITION newObj = new DIAGNOSTIC_CLEAR_CONDITION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CLEAR-CONDITION-GROUP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CLEAR_CONDITION_GROUP : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CLEAR_CONDITION_GROUP() { _elementName = "DIAGNOSTIC-CLEAR-CONDITION-GROUP"; Init(); }
+		public DIAGNOSTIC_CLEAR_CONDITION_GROUP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CLEAR_CONDITION_GROUP newObj = new DIAGNOSTIC_CLEAR_CONDITION_GROUP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING"; Init(); }
+		public DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING newObj = new DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION() { _elementName = "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION"; Init(); }
+		public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION newObj = new DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS() { _elementName = "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION-CLASS"; Init(); }
+		public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS newObj = new DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO() { _elementName = "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO"; Init(); }
+		public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO newObj = new DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS() { _elementName = "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS"; Init(); }
+		public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS newObj = new DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-COMMON-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_COMMON_ELEMENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_COMMON_ELEMENT_REF() { _elementName = "DIAGNOSTIC-COMMON-ELEMENT-REF"; Init(); }
+		public DIAGNOSTIC_COMMON_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_COMMON_ELEMENT_REF newObj = new DIAGNOSTIC_COMMON_ELEMENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-COMMON-ELEMENT-REF-CONDITIONAL in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL() { _elementName = "DIAGNOSTIC-COMMON-ELEMENT-REF-CONDITIONAL"; Init(); }
+		public DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL newObj = new DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-COM-CONTROL in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_COM_CONTROL : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_COM_CONTROL() { _elementName = "DIAGNOSTIC-COM-CONTROL"; Init(); }
+		public DIAGNOSTIC_COM_CONTROL(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_COM_CONTROL newObj = new DIAGNOSTIC_COM_CONTROL(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-COM-CONTROL-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_COM_CONTROL_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_COM_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-COM-CONTROL-CLASS"; Init(); }
+		public DIAGNOSTIC_COM_CONTROL_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_COM_CONTROL_CLASS newObj = new DIAGNOSTIC_COM_CONTROL_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CONDITION-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CONDITION_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CONDITION_INTERFACE() { _elementName = "DIAGNOSTIC-CONDITION-INTERFACE"; Init(); }
+		public DIAGNOSTIC_CONDITION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CONDITION_INTERFACE newObj = new DIAGNOSTIC_CONDITION_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CONNECTION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CONNECTION : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CONNECTION() { _elementName = "DIAGNOSTIC-CONNECTION"; Init(); }
+		public DIAGNOSTIC_CONNECTION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CONNECTION newObj = new DIAGNOSTIC_CONNECTION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CONNECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_CONNECTION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_CONNECTION_REF() { _elementName = "DIAGNOSTIC-CONNECTION-REF"; Init(); }
+		public DIAGNOSTIC_CONNECTION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CONNECTION_REF newObj = new DIAGNOSTIC_CONNECTION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CONTRIBUTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_CONTRIBUTION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_CONTRIBUTION_REF() { _elementName = "DIAGNOSTIC-CONTRIBUTION-REF"; Init(); }
+		public DIAGNOSTIC_CONTRIBUTION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CONTRIBUTION_REF newObj = new DIAGNOSTIC_CONTRIBUTION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CONTRIBUTION-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CONTRIBUTION_SET : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CONTRIBUTION_SET() { _elementName = "DIAGNOSTIC-CONTRIBUTION-SET"; Init(); }
+		public DIAGNOSTIC_CONTRIBUTION_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CONTRIBUTION_SET newObj = new DIAGNOSTIC_CONTRIBUTION_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CONTROL-DTC-SETTING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CONTROL_DTC_SETTING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CONTROL_DTC_SETTING() { _elementName = "DIAGNOSTIC-CONTROL-DTC-SETTING"; Init(); }
+		public DIAGNOSTIC_CONTROL_DTC_SETTING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CONTROL_DTC_SETTING newObj = new DIAGNOSTIC_CONTROL_DTC_SETTING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS() { _elementName = "DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS"; Init(); }
+		public DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS newObj = new DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CUSTOM-SERVICE-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CUSTOM_SERVICE_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CUSTOM_SERVICE_CLASS() { _elementName = "DIAGNOSTIC-CUSTOM-SERVICE-CLASS"; Init(); }
+		public DIAGNOSTIC_CUSTOM_SERVICE_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CUSTOM_SERVICE_CLASS newObj = new DIAGNOSTIC_CUSTOM_SERVICE_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-CUSTOM-SERVICE-INSTANCE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE() { _elementName = "DIAGNOSTIC-CUSTOM-SERVICE-INSTANCE"; Init(); }
+		public DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE newObj = new DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DATA-ELEMENT-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DATA_ELEMENT_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DATA_ELEMENT_INTERFACE() { _elementName = "DIAGNOSTIC-DATA-ELEMENT-INTERFACE"; Init(); }
+		public DIAGNOSTIC_DATA_ELEMENT_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DATA_ELEMENT_INTERFACE newObj = new DIAGNOSTIC_DATA_ELEMENT_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DATA-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_DATA_ELEMENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_DATA_ELEMENT_REF() { _elementName = "DIAGNOSTIC-DATA-ELEMENT-REF"; Init(); }
+		public DIAGNOSTIC_DATA_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DATA_ELEMENT_REF newObj = new DIAGNOSTIC_DATA_ELEMENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DATA_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DATA_IDENTIFIER() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_DATA_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DATA_IDENTIFIER newObj = new DIAGNOSTIC_DATA_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE"; Init(); }
+		public DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE newObj = new DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE"; Init(); }
+		public DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE newObj = new DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_DATA_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_DATA_IDENTIFIER_REF() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-REF"; Init(); }
+		public DIAGNOSTIC_DATA_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DATA_IDENTIFIER_REF newObj = new DIAGNOSTIC_DATA_IDENTIFIER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DATA_IDENTIFIER_SET : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DATA_IDENTIFIER_SET() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-SET"; Init(); }
+		public DIAGNOSTIC_DATA_IDENTIFIER_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DATA_IDENTIFIER_SET newObj = new DIAGNOSTIC_DATA_IDENTIFIER_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_DATA_IDENTIFIER_SET_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_DATA_IDENTIFIER_SET_REF() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-SET-REF"; Init(); }
+		public DIAGNOSTIC_DATA_IDENTIFIER_SET_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DATA_IDENTIFIER_SET_REF newObj = new DIAGNOSTIC_DATA_IDENTIFIER_SET_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DATA-TRANSFER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DATA_TRANSFER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DATA_TRANSFER() { _elementName = "DIAGNOSTIC-DATA-TRANSFER"; Init(); }
+		public DIAGNOSTIC_DATA_TRANSFER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DATA_TRANSFER newObj = new DIAGNOSTIC_DATA_TRANSFER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DATA-TRANSFER-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DATA_TRANSFER_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DATA_TRANSFER_CLASS() { _elementName = "DIAGNOSTIC-DATA-TRANSFER-CLASS"; Init(); }
+		public DIAGNOSTIC_DATA_TRANSFER_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DATA_TRANSFER_CLASS newObj = new DIAGNOSTIC_DATA_TRANSFER_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DEM-PROVIDED-DATA-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING() { _elementName = "DIAGNOSTIC-DEM-PROVIDED-DATA-MAPPING"; Init(); }
+		public DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING newObj = new DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DOWNLOAD-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DOWNLOAD_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DOWNLOAD_INTERFACE() { _elementName = "DIAGNOSTIC-DOWNLOAD-INTERFACE"; Init(); }
+		public DIAGNOSTIC_DOWNLOAD_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DOWNLOAD_INTERFACE newObj = new DIAGNOSTIC_DOWNLOAD_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DOWNLOAD-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "DIAGNOSTIC-DOWNLOAD-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
+		public DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group newObj = new DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE"; Init(); }
+		public DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE newObj = new DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE"; Init(); }
+		public DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE newObj = new DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE"; Init(); }
+		public DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE newObj = new DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE"; Init(); }
+		public DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE newObj = new DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DTC-INFORMATION-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DTC_INFORMATION_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DTC_INFORMATION_INTERFACE() { _elementName = "DIAGNOSTIC-DTC-INFORMATION-INTERFACE"; Init(); }
+		public DIAGNOSTIC_DTC_INFORMATION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DTC_INFORMATION_INTERFACE newObj = new DIAGNOSTIC_DTC_INFORMATION_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER() { _elementName = "DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER newObj = new DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS"; Init(); }
+		public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS newObj = new DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-DYNAMIC-DATA-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER() { _elementName = "DIAGNOSTIC-DYNAMIC-DATA-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER newObj = new DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ECU-INSTANCE-PROPS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ECU_INSTANCE_PROPS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ECU_INSTANCE_PROPS() { _elementName = "DIAGNOSTIC-ECU-INSTANCE-PROPS"; Init(); }
+		public DIAGNOSTIC_ECU_INSTANCE_PROPS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ECU_INSTANCE_PROPS newObj = new DIAGNOSTIC_ECU_INSTANCE_PROPS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ECU-RESET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ECU_RESET : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ECU_RESET() { _elementName = "DIAGNOSTIC-ECU-RESET"; Init(); }
+		public DIAGNOSTIC_ECU_RESET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ECU_RESET newObj = new DIAGNOSTIC_ECU_RESET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ECU-RESET-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ECU_RESET_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ECU_RESET_CLASS() { _elementName = "DIAGNOSTIC-ECU-RESET-CLASS"; Init(); }
+		public DIAGNOSTIC_ECU_RESET_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ECU_RESET_CLASS newObj = new DIAGNOSTIC_ECU_RESET_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ECU-RESET-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ECU_RESET_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ECU_RESET_INTERFACE() { _elementName = "DIAGNOSTIC-ECU-RESET-INTERFACE"; Init(); }
+		public DIAGNOSTIC_ECU_RESET_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ECU_RESET_INTERFACE newObj = new DIAGNOSTIC_ECU_RESET_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ENABLE-CONDITION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ENABLE_CONDITION : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ENABLE_CONDITION() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION"; Init(); }
+		public DIAGNOSTIC_ENABLE_CONDITION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ENABLE_CONDITION newObj = new DIAGNOSTIC_ENABLE_CONDITION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ENABLE-CONDITION-GROUP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ENABLE_CONDITION_GROUP : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ENABLE_CONDITION_GROUP() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION-GROUP"; Init(); }
+		public DIAGNOSTIC_ENABLE_CONDITION_GROUP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ENABLE_CONDITION_GROUP newObj = new DIAGNOSTIC_ENABLE_CONDITION_GROUP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPING"; Init(); }
+		public DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING newObj = new DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ENABLE-CONDITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_ENABLE_CONDITION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_ENABLE_CONDITION_REF() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION-REF"; Init(); }
+		public DIAGNOSTIC_ENABLE_CONDITION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ENABLE_CONDITION_REF newObj = new DIAGNOSTIC_ENABLE_CONDITION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ENVIRONMENTAL-CONDITION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ENVIRONMENTAL_CONDITION : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ENVIRONMENTAL_CONDITION() { _elementName = "DIAGNOSTIC-ENVIRONMENTAL-CONDITION"; Init(); }
+		public DIAGNOSTIC_ENVIRONMENTAL_CONDITION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ENVIRONMENTAL_CONDITION newObj = new DIAGNOSTIC_ENVIRONMENTAL_CONDITION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_EVENT : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_EVENT() { _elementName = "DIAGNOSTIC-EVENT"; Init(); }
+		public DIAGNOSTIC_EVENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT newObj = new DIAGNOSTIC_EVENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_EVENT_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_EVENT_INTERFACE() { _elementName = "DIAGNOSTIC-EVENT-INTERFACE"; Init(); }
+		public DIAGNOSTIC_EVENT_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT_INTERFACE newObj = new DIAGNOSTIC_EVENT_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT-NEEDS-SeqD-DIAG-EVENT-DEBOUNCE-ALGORITHM-Group in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group() { _elementName = "DIAGNOSTIC-EVENT-NEEDS-SeqD-DIAG-EVENT-DEBOUNCE-ALGORITHM-Group"; Init(); }
+		public DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group newObj = new DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT-PORT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_EVENT_PORT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_EVENT_PORT_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-PORT-MAPPING"; Init(); }
+		public DIAGNOSTIC_EVENT_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT_PORT_MAPPING newObj = new DIAGNOSTIC_EVENT_PORT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_EVENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_EVENT_REF() { _elementName = "DIAGNOSTIC-EVENT-REF"; Init(); }
+		public DIAGNOSTIC_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT_REF newObj = new DIAGNOSTIC_EVENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT-REFH in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_EVENT_REFH : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_EVENT_REFH() { _elementName = "DIAGNOSTIC-EVENT-REFH"; Init(); }
+		public DIAGNOSTIC_EVENT_REFH(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT_REFH newObj = new DIAGNOSTIC_EVENT_REFH(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT-TO-DEBOUNCE-ALGORITHM-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-DEBOUNCE-ALGORITHM-MAPPING"; Init(); }
+		public DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING newObj = new DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT-TO-ENABLE-CONDITION-GROUP-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-ENABLE-CONDITION-GROUP-MAPPING"; Init(); }
+		public DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING newObj = new DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT-TO-STORAGE-CONDITION-GROUP-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-STORAGE-CONDITION-GROUP-MAPPING"; Init(); }
+		public DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING newObj = new DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-J-1939-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-J-1939-MAPPING"; Init(); }
+		public DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING newObj = new DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-UDS-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-UDS-MAPPING"; Init(); }
+		public DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING newObj = new DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EXTENDED-DATA-RECORD in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_EXTENDED_DATA_RECORD : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_EXTENDED_DATA_RECORD() { _elementName = "DIAGNOSTIC-EXTENDED-DATA-RECORD"; Init(); }
+		public DIAGNOSTIC_EXTENDED_DATA_RECORD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EXTENDED_DATA_RECORD newObj = new DIAGNOSTIC_EXTENDED_DATA_RECORD(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EXTENDED-DATA-RECORD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_EXTENDED_DATA_RECORD_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_EXTENDED_DATA_RECORD_REF() { _elementName = "DIAGNOSTIC-EXTENDED-DATA-RECORD-REF"; Init(); }
+		public DIAGNOSTIC_EXTENDED_DATA_RECORD_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EXTENDED_DATA_RECORD_REF newObj = new DIAGNOSTIC_EXTENDED_DATA_RECORD_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-EXTRACT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_EXTRACT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_EXTRACT_REF() { _elementName = "DIAGNOSTIC-EXTRACT-REF"; Init(); }
+		public DIAGNOSTIC_EXTRACT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_EXTRACT_REF newObj = new DIAGNOSTIC_EXTRACT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-FIM-ALIAS-EVENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_FIM_ALIAS_EVENT : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_FIM_ALIAS_EVENT() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT"; Init(); }
+		public DIAGNOSTIC_FIM_ALIAS_EVENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_FIM_ALIAS_EVENT newObj = new DIAGNOSTIC_FIM_ALIAS_EVENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP"; Init(); }
+		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP newObj = new DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP-MAPPING"; Init(); }
+		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING newObj = new DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-FIM-ALIAS-EVENT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT-MAPPING"; Init(); }
+		public DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING newObj = new DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-FIM-EVENT-GROUP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_FIM_EVENT_GROUP : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_FIM_EVENT_GROUP() { _elementName = "DIAGNOSTIC-FIM-EVENT-GROUP"; Init(); }
+		public DIAGNOSTIC_FIM_EVENT_GROUP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_FIM_EVENT_GROUP newObj = new DIAGNOSTIC_FIM_EVENT_GROUP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-FIM-FUNCTION-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_FIM_FUNCTION_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_FIM_FUNCTION_MAPPING() { _elementName = "DIAGNOSTIC-FIM-FUNCTION-MAPPING"; Init(); }
+		public DIAGNOSTIC_FIM_FUNCTION_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_FIM_FUNCTION_MAPPING newObj = new DIAGNOSTIC_FIM_FUNCTION_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-FREEZE-FRAME in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_FREEZE_FRAME : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-FREEZE-FRAME"; Init(); }
+		public DIAGNOSTIC_FREEZE_FRAME(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_FREEZE_FRAME newObj = new DIAGNOSTIC_FREEZE_FRAME(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-FREEZE-FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_FREEZE_FRAME_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_FREEZE_FRAME_REF() { _elementName = "DIAGNOSTIC-FREEZE-FRAME-REF"; Init(); }
+		public DIAGNOSTIC_FREEZE_FRAME_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_FREEZE_FRAME_REF newObj = new DIAGNOSTIC_FREEZE_FRAME_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-FUNCTION-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_FUNCTION_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_FUNCTION_IDENTIFIER() { _elementName = "DIAGNOSTIC-FUNCTION-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_FUNCTION_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_FUNCTION_IDENTIFIER newObj = new DIAGNOSTIC_FUNCTION_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-FUNCTION-IDENTIFIER-INHIBIT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT() { _elementName = "DIAGNOSTIC-FUNCTION-IDENTIFIER-INHIBIT"; Init(); }
+		public DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT newObj = new DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-GENERIC-UDS-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_GENERIC_UDS_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_GENERIC_UDS_INTERFACE() { _elementName = "DIAGNOSTIC-GENERIC-UDS-INTERFACE"; Init(); }
+		public DIAGNOSTIC_GENERIC_UDS_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_GENERIC_UDS_INTERFACE newObj = new DIAGNOSTIC_GENERIC_UDS_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-INDICATOR in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_INDICATOR : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_INDICATOR() { _elementName = "DIAGNOSTIC-INDICATOR"; Init(); }
+		public DIAGNOSTIC_INDICATOR(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_INDICATOR newObj = new DIAGNOSTIC_INDICATOR(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-INDICATOR-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_INDICATOR_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_INDICATOR_INTERFACE() { _elementName = "DIAGNOSTIC-INDICATOR-INTERFACE"; Init(); }
+		public DIAGNOSTIC_INDICATOR_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_INDICATOR_INTERFACE newObj = new DIAGNOSTIC_INDICATOR_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-INDICATOR-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "DIAGNOSTIC-INDICATOR-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
+		public DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group newObj = new DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-INDICATOR-PORT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_INDICATOR_PORT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_INDICATOR_PORT_MAPPING() { _elementName = "DIAGNOSTIC-INDICATOR-PORT-MAPPING"; Init(); }
+		public DIAGNOSTIC_INDICATOR_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_INDICATOR_PORT_MAPPING newObj = new DIAGNOSTIC_INDICATOR_PORT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-INFO-TYPE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_INFO_TYPE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_INFO_TYPE() { _elementName = "DIAGNOSTIC-INFO-TYPE"; Init(); }
+		public DIAGNOSTIC_INFO_TYPE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_INFO_TYPE newObj = new DIAGNOSTIC_INFO_TYPE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-INHIBIT-SOURCE-EVENT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING() { _elementName = "DIAGNOSTIC-INHIBIT-SOURCE-EVENT-MAPPING"; Init(); }
+		public DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING newObj = new DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-IO-CONTROL in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_IO_CONTROL : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_IO_CONTROL() { _elementName = "DIAGNOSTIC-IO-CONTROL"; Init(); }
+		public DIAGNOSTIC_IO_CONTROL(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_IO_CONTROL newObj = new DIAGNOSTIC_IO_CONTROL(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-IO-CONTROL-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_IO_CONTROL_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_IO_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-IO-CONTROL-CLASS"; Init(); }
+		public DIAGNOSTIC_IO_CONTROL_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_IO_CONTROL_CLASS newObj = new DIAGNOSTIC_IO_CONTROL_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-IUMPR in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_IUMPR : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_IUMPR() { _elementName = "DIAGNOSTIC-IUMPR"; Init(); }
+		public DIAGNOSTIC_IUMPR(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_IUMPR newObj = new DIAGNOSTIC_IUMPR(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-IUMPR-DENOMINATOR-GROUP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP() { _elementName = "DIAGNOSTIC-IUMPR-DENOMINATOR-GROUP"; Init(); }
+		public DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP newObj = new DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-J-1939-EXPANDED-FREEZE-FRAME in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-J-1939-EXPANDED-FREEZE-FRAME"; Init(); }
+		public DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME newObj = new DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-J-1939-FREEZE-FRAME in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_J_1939_FREEZE_FRAME : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_J_1939_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-J-1939-FREEZE-FRAME"; Init(); }
+		public DIAGNOSTIC_J_1939_FREEZE_FRAME(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_J_1939_FREEZE_FRAME newObj = new DIAGNOSTIC_J_1939_FREEZE_FRAME(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-J-1939-NODE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_J_1939_NODE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_J_1939_NODE() { _elementName = "DIAGNOSTIC-J-1939-NODE"; Init(); }
+		public DIAGNOSTIC_J_1939_NODE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_J_1939_NODE newObj = new DIAGNOSTIC_J_1939_NODE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-J-1939-SPN in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_J_1939_SPN : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_J_1939_SPN() { _elementName = "DIAGNOSTIC-J-1939-SPN"; Init(); }
+		public DIAGNOSTIC_J_1939_SPN(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_J_1939_SPN newObj = new DIAGNOSTIC_J_1939_SPN(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-J-1939-SPN-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_J_1939_SPN_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_J_1939_SPN_MAPPING() { _elementName = "DIAGNOSTIC-J-1939-SPN-MAPPING"; Init(); }
+		public DIAGNOSTIC_J_1939_SPN_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_J_1939_SPN_MAPPING newObj = new DIAGNOSTIC_J_1939_SPN_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-J-1939-SW-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_J_1939_SW_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_J_1939_SW_MAPPING() { _elementName = "DIAGNOSTIC-J-1939-SW-MAPPING"; Init(); }
+		public DIAGNOSTIC_J_1939_SW_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_J_1939_SW_MAPPING newObj = new DIAGNOSTIC_J_1939_SW_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING() { _elementName = "DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING"; Init(); }
+		public DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING newObj = new DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET() { _elementName = "DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING-SET"; Init(); }
+		public DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET newObj = new DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-MEASUREMENT-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_MEASUREMENT_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_MEASUREMENT_IDENTIFIER() { _elementName = "DIAGNOSTIC-MEASUREMENT-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_MEASUREMENT_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_MEASUREMENT_IDENTIFIER newObj = new DIAGNOSTIC_MEASUREMENT_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-MEMORY-DESTINATION-MIRROR in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_MEMORY_DESTINATION_MIRROR : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_MEMORY_DESTINATION_MIRROR() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-MIRROR"; Init(); }
+		public DIAGNOSTIC_MEMORY_DESTINATION_MIRROR(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_MEMORY_DESTINATION_MIRROR newObj = new DIAGNOSTIC_MEMORY_DESTINATION_MIRROR(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-MEMORY-DESTINATION-PORT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-PORT-MAPPING"; Init(); }
+		public DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING newObj = new DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-MEMORY-DESTINATION-PRIMARY in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-PRIMARY"; Init(); }
+		public DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY newObj = new DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-MEMORY-DESTINATION-USER-DEFINED in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-USER-DEFINED"; Init(); }
+		public DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED newObj = new DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-MEMORY-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_MEMORY_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_MEMORY_IDENTIFIER() { _elementName = "DIAGNOSTIC-MEMORY-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_MEMORY_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_MEMORY_IDENTIFIER newObj = new DIAGNOSTIC_MEMORY_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-MONITOR-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_MONITOR_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_MONITOR_INTERFACE() { _elementName = "DIAGNOSTIC-MONITOR-INTERFACE"; Init(); }
+		public DIAGNOSTIC_MONITOR_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_MONITOR_INTERFACE newObj = new DIAGNOSTIC_MONITOR_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-OPERATION-CYCLE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_OPERATION_CYCLE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_OPERATION_CYCLE() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE"; Init(); }
+		public DIAGNOSTIC_OPERATION_CYCLE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_OPERATION_CYCLE newObj = new DIAGNOSTIC_OPERATION_CYCLE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-OPERATION-CYCLE-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_OPERATION_CYCLE_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_OPERATION_CYCLE_INTERFACE() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE-INTERFACE"; Init(); }
+		public DIAGNOSTIC_OPERATION_CYCLE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_OPERATION_CYCLE_INTERFACE newObj = new DIAGNOSTIC_OPERATION_CYCLE_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-OPERATION-CYCLE-PORT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE-PORT-MAPPING"; Init(); }
+		public DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING newObj = new DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-OPERATION-CYCLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_OPERATION_CYCLE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_OPERATION_CYCLE_REF() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE-REF"; Init(); }
+		public DIAGNOSTIC_OPERATION_CYCLE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_OPERATION_CYCLE_REF newObj = new DIAGNOSTIC_OPERATION_CYCLE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-PARAMETER-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_PARAMETER_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_PARAMETER_IDENTIFIER() { _elementName = "DIAGNOSTIC-PARAMETER-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_PARAMETER_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_PARAMETER_IDENTIFIER newObj = new DIAGNOSTIC_PARAMETER_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-POWERTRAIN-FREEZE-FRAME in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-POWERTRAIN-FREEZE-FRAME"; Init(); }
+		public DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME newObj = new DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-PROTOCOL in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_PROTOCOL : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_PROTOCOL() { _elementName = "DIAGNOSTIC-PROTOCOL"; Init(); }
+		public DIAGNOSTIC_PROTOCOL(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_PROTOCOL newObj = new DIAGNOSTIC_PROTOCOL(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-PROVIDED-DATA-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_PROVIDED_DATA_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_PROVIDED_DATA_MAPPING() { _elementName = "DIAGNOSTIC-PROVIDED-DATA-MAPPING"; Init(); }
+		public DIAGNOSTIC_PROVIDED_DATA_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_PROVIDED_DATA_MAPPING newObj = new DIAGNOSTIC_PROVIDED_DATA_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-READ-DATA-BY-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_READ_DATA_BY_IDENTIFIER() { _elementName = "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_READ_DATA_BY_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_READ_DATA_BY_IDENTIFIER newObj = new DIAGNOSTIC_READ_DATA_BY_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-READ-DATA-BY-IDENTIFIER-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER-CLASS"; Init(); }
+		public DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS newObj = new DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID() { _elementName = "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID"; Init(); }
+		public DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID newObj = new DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS() { _elementName = "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS"; Init(); }
+		public DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS newObj = new DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-READ-DTC-INFORMATION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_READ_DTC_INFORMATION : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_READ_DTC_INFORMATION() { _elementName = "DIAGNOSTIC-READ-DTC-INFORMATION"; Init(); }
+		public DIAGNOSTIC_READ_DTC_INFORMATION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_READ_DTC_INFORMATION newObj = new DIAGNOSTIC_READ_DTC_INFORMATION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-READ-DTC-INFORMATION-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_READ_DTC_INFORMATION_CLASS() { _elementName = "DIAGNOSTIC-READ-DTC-INFORMATION-CLASS"; Init(); }
+		public DIAGNOSTIC_READ_DTC_INFORMATION_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_READ_DTC_INFORMATION_CLASS newObj = new DIAGNOSTIC_READ_DTC_INFORMATION_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-READ-MEMORY-BY-ADDRESS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_READ_MEMORY_BY_ADDRESS() { _elementName = "DIAGNOSTIC-READ-MEMORY-BY-ADDRESS"; Init(); }
+		public DIAGNOSTIC_READ_MEMORY_BY_ADDRESS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_READ_MEMORY_BY_ADDRESS newObj = new DIAGNOSTIC_READ_MEMORY_BY_ADDRESS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-READ-MEMORY-BY-ADDRESS-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS() { _elementName = "DIAGNOSTIC-READ-MEMORY-BY-ADDRESS-CLASS"; Init(); }
+		public DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS newObj = new DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER() { _elementName = "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER newObj = new DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS"; Init(); }
+		public DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS newObj = new DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE() { _elementName = "DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE"; Init(); }
+		public DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE newObj = new DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS"; Init(); }
+		public DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS newObj = new DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA() { _elementName = "DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA"; Init(); }
+		public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA newObj = new DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA-CLASS"; Init(); }
+		public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS newObj = new DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-DOWNLOAD in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_DOWNLOAD : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_DOWNLOAD() { _elementName = "DIAGNOSTIC-REQUEST-DOWNLOAD"; Init(); }
+		public DIAGNOSTIC_REQUEST_DOWNLOAD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_DOWNLOAD newObj = new DIAGNOSTIC_REQUEST_DOWNLOAD(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-DOWNLOAD-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-DOWNLOAD-CLASS"; Init(); }
+		public DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS newObj = new DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC"; Init(); }
+		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC newObj = new DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS"; Init(); }
+		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS newObj = new DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS"; Init(); }
+		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS newObj = new DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS-CLASS"; Init(); }
+		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS newObj = new DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-FILE-TRANSFER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_FILE_TRANSFER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_FILE_TRANSFER() { _elementName = "DIAGNOSTIC-REQUEST-FILE-TRANSFER"; Init(); }
+		public DIAGNOSTIC_REQUEST_FILE_TRANSFER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_FILE_TRANSFER newObj = new DIAGNOSTIC_REQUEST_FILE_TRANSFER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-FILE-TRANSFER-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-FILE-TRANSFER-CLASS"; Init(); }
+		public DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS newObj = new DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS() { _elementName = "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS"; Init(); }
+		public DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS newObj = new DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS"; Init(); }
+		public DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS newObj = new DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA() { _elementName = "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA"; Init(); }
+		public DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA newObj = new DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-CLASS"; Init(); }
+		public DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS newObj = new DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-UPLOAD in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_UPLOAD : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_UPLOAD() { _elementName = "DIAGNOSTIC-REQUEST-UPLOAD"; Init(); }
+		public DIAGNOSTIC_REQUEST_UPLOAD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_UPLOAD newObj = new DIAGNOSTIC_REQUEST_UPLOAD(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-UPLOAD-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_UPLOAD_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_UPLOAD_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-UPLOAD-CLASS"; Init(); }
+		public DIAGNOSTIC_REQUEST_UPLOAD_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_UPLOAD_CLASS newObj = new DIAGNOSTIC_REQUEST_UPLOAD_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-VEHICLE-INFO in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_VEHICLE_INFO() { _elementName = "DIAGNOSTIC-REQUEST-VEHICLE-INFO"; Init(); }
+		public DIAGNOSTIC_REQUEST_VEHICLE_INFO(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_VEHICLE_INFO newObj = new DIAGNOSTIC_REQUEST_VEHICLE_INFO(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-REQUEST-VEHICLE-INFO-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-VEHICLE-INFO-CLASS"; Init(); }
+		public DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS newObj = new DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-RESPONSE-ON-EVENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_RESPONSE_ON_EVENT : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_RESPONSE_ON_EVENT() { _elementName = "DIAGNOSTIC-RESPONSE-ON-EVENT"; Init(); }
+		public DIAGNOSTIC_RESPONSE_ON_EVENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_RESPONSE_ON_EVENT newObj = new DIAGNOSTIC_RESPONSE_ON_EVENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-RESPONSE-ON-EVENT-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS() { _elementName = "DIAGNOSTIC-RESPONSE-ON-EVENT-CLASS"; Init(); }
+		public DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS newObj = new DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ROUTINE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ROUTINE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ROUTINE() { _elementName = "DIAGNOSTIC-ROUTINE"; Init(); }
+		public DIAGNOSTIC_ROUTINE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ROUTINE newObj = new DIAGNOSTIC_ROUTINE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ROUTINE-CONTROL in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ROUTINE_CONTROL : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ROUTINE_CONTROL() { _elementName = "DIAGNOSTIC-ROUTINE-CONTROL"; Init(); }
+		public DIAGNOSTIC_ROUTINE_CONTROL(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ROUTINE_CONTROL newObj = new DIAGNOSTIC_ROUTINE_CONTROL(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ROUTINE-CONTROL-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ROUTINE_CONTROL_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ROUTINE_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-ROUTINE-CONTROL-CLASS"; Init(); }
+		public DIAGNOSTIC_ROUTINE_CONTROL_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ROUTINE_CONTROL_CLASS newObj = new DIAGNOSTIC_ROUTINE_CONTROL_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE() { _elementName = "DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE"; Init(); }
+		public DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE newObj = new DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-ROUTINE-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_ROUTINE_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_ROUTINE_INTERFACE() { _elementName = "DIAGNOSTIC-ROUTINE-INTERFACE"; Init(); }
+		public DIAGNOSTIC_ROUTINE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_ROUTINE_INTERFACE newObj = new DIAGNOSTIC_ROUTINE_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SECURITY-ACCESS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SECURITY_ACCESS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SECURITY_ACCESS() { _elementName = "DIAGNOSTIC-SECURITY-ACCESS"; Init(); }
+		public DIAGNOSTIC_SECURITY_ACCESS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SECURITY_ACCESS newObj = new DIAGNOSTIC_SECURITY_ACCESS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SECURITY-ACCESS-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SECURITY_ACCESS_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SECURITY_ACCESS_CLASS() { _elementName = "DIAGNOSTIC-SECURITY-ACCESS-CLASS"; Init(); }
+		public DIAGNOSTIC_SECURITY_ACCESS_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SECURITY_ACCESS_CLASS newObj = new DIAGNOSTIC_SECURITY_ACCESS_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SECURITY-EVENT-REPORTING-MODE-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING() { _elementName = "DIAGNOSTIC-SECURITY-EVENT-REPORTING-MODE-MAPPING"; Init(); }
+		public DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING newObj = new DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SECURITY-LEVEL in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SECURITY_LEVEL : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SECURITY_LEVEL() { _elementName = "DIAGNOSTIC-SECURITY-LEVEL"; Init(); }
+		public DIAGNOSTIC_SECURITY_LEVEL(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SECURITY_LEVEL newObj = new DIAGNOSTIC_SECURITY_LEVEL(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SECURITY-LEVEL-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SECURITY_LEVEL_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SECURITY_LEVEL_INTERFACE() { _elementName = "DIAGNOSTIC-SECURITY-LEVEL-INTERFACE"; Init(); }
+		public DIAGNOSTIC_SECURITY_LEVEL_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SECURITY_LEVEL_INTERFACE newObj = new DIAGNOSTIC_SECURITY_LEVEL_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SECURITY-LEVEL-PORT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING() { _elementName = "DIAGNOSTIC-SECURITY-LEVEL-PORT-MAPPING"; Init(); }
+		public DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING newObj = new DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING() { _elementName = "DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPING"; Init(); }
+		public DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING newObj = new DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SERVICE-DATA-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SERVICE_DATA_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SERVICE_DATA_MAPPING() { _elementName = "DIAGNOSTIC-SERVICE-DATA-MAPPING"; Init(); }
+		public DIAGNOSTIC_SERVICE_DATA_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SERVICE_DATA_MAPPING newObj = new DIAGNOSTIC_SERVICE_DATA_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SERVICE-SW-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SERVICE_SW_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SERVICE_SW_MAPPING() { _elementName = "DIAGNOSTIC-SERVICE-SW-MAPPING"; Init(); }
+		public DIAGNOSTIC_SERVICE_SW_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SERVICE_SW_MAPPING newObj = new DIAGNOSTIC_SERVICE_SW_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SERVICE-TABLE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SERVICE_TABLE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SERVICE_TABLE() { _elementName = "DIAGNOSTIC-SERVICE-TABLE"; Init(); }
+		public DIAGNOSTIC_SERVICE_TABLE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SERVICE_TABLE newObj = new DIAGNOSTIC_SERVICE_TABLE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SERVICE-TABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_SERVICE_TABLE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_SERVICE_TABLE_REF() { _elementName = "DIAGNOSTIC-SERVICE-TABLE-REF"; Init(); }
+		public DIAGNOSTIC_SERVICE_TABLE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SERVICE_TABLE_REF newObj = new DIAGNOSTIC_SERVICE_TABLE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE() { _elementName = "DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE"; Init(); }
+		public DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE newObj = new DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SESSION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SESSION : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SESSION() { _elementName = "DIAGNOSTIC-SESSION"; Init(); }
+		public DIAGNOSTIC_SESSION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SESSION newObj = new DIAGNOSTIC_SESSION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SESSION-CONTROL in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SESSION_CONTROL : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SESSION_CONTROL() { _elementName = "DIAGNOSTIC-SESSION-CONTROL"; Init(); }
+		public DIAGNOSTIC_SESSION_CONTROL(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SESSION_CONTROL newObj = new DIAGNOSTIC_SESSION_CONTROL(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SESSION-CONTROL-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SESSION_CONTROL_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SESSION_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-SESSION-CONTROL-CLASS"; Init(); }
+		public DIAGNOSTIC_SESSION_CONTROL_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SESSION_CONTROL_CLASS newObj = new DIAGNOSTIC_SESSION_CONTROL_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SESSION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_SESSION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_SESSION_REF() { _elementName = "DIAGNOSTIC-SESSION-REF"; Init(); }
+		public DIAGNOSTIC_SESSION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SESSION_REF newObj = new DIAGNOSTIC_SESSION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-SOFTWARE-CLUSTER-PROPS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS() { _elementName = "DIAGNOSTIC-SOFTWARE-CLUSTER-PROPS"; Init(); }
+		public DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS newObj = new DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-STORAGE-CONDITION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_STORAGE_CONDITION : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_STORAGE_CONDITION() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION"; Init(); }
+		public DIAGNOSTIC_STORAGE_CONDITION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_STORAGE_CONDITION newObj = new DIAGNOSTIC_STORAGE_CONDITION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-STORAGE-CONDITION-GROUP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_STORAGE_CONDITION_GROUP : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_STORAGE_CONDITION_GROUP() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION-GROUP"; Init(); }
+		public DIAGNOSTIC_STORAGE_CONDITION_GROUP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_STORAGE_CONDITION_GROUP newObj = new DIAGNOSTIC_STORAGE_CONDITION_GROUP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING"; Init(); }
+		public DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING newObj = new DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-STORAGE-CONDITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_STORAGE_CONDITION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_STORAGE_CONDITION_REF() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION-REF"; Init(); }
+		public DIAGNOSTIC_STORAGE_CONDITION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_STORAGE_CONDITION_REF newObj = new DIAGNOSTIC_STORAGE_CONDITION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TEST-RESULT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TEST_RESULT : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TEST_RESULT() { _elementName = "DIAGNOSTIC-TEST-RESULT"; Init(); }
+		public DIAGNOSTIC_TEST_RESULT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TEST_RESULT newObj = new DIAGNOSTIC_TEST_RESULT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TEST-RESULT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_TEST_RESULT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_TEST_RESULT_REF() { _elementName = "DIAGNOSTIC-TEST-RESULT-REF"; Init(); }
+		public DIAGNOSTIC_TEST_RESULT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TEST_RESULT_REF newObj = new DIAGNOSTIC_TEST_RESULT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TEST-ROUTINE-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER() { _elementName = "DIAGNOSTIC-TEST-ROUTINE-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER newObj = new DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TRANSFER-EXIT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TRANSFER_EXIT : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TRANSFER_EXIT() { _elementName = "DIAGNOSTIC-TRANSFER-EXIT"; Init(); }
+		public DIAGNOSTIC_TRANSFER_EXIT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TRANSFER_EXIT newObj = new DIAGNOSTIC_TRANSFER_EXIT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TRANSFER-EXIT-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TRANSFER_EXIT_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TRANSFER_EXIT_CLASS() { _elementName = "DIAGNOSTIC-TRANSFER-EXIT-CLASS"; Init(); }
+		public DIAGNOSTIC_TRANSFER_EXIT_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TRANSFER_EXIT_CLASS newObj = new DIAGNOSTIC_TRANSFER_EXIT_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-GROUP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TROUBLE_CODE_GROUP : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TROUBLE_CODE_GROUP() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-GROUP"; Init(); }
+		public DIAGNOSTIC_TROUBLE_CODE_GROUP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TROUBLE_CODE_GROUP newObj = new DIAGNOSTIC_TROUBLE_CODE_GROUP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-J-1939 in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TROUBLE_CODE_J_1939 : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TROUBLE_CODE_J_1939() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-J-1939"; Init(); }
+		public DIAGNOSTIC_TROUBLE_CODE_J_1939(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TROUBLE_CODE_J_1939 newObj = new DIAGNOSTIC_TROUBLE_CODE_J_1939(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-OBD in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TROUBLE_CODE_OBD : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TROUBLE_CODE_OBD() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-OBD"; Init(); }
+		public DIAGNOSTIC_TROUBLE_CODE_OBD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TROUBLE_CODE_OBD newObj = new DIAGNOSTIC_TROUBLE_CODE_OBD(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-PROPS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TROUBLE_CODE_PROPS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TROUBLE_CODE_PROPS() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-PROPS"; Init(); }
+		public DIAGNOSTIC_TROUBLE_CODE_PROPS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TROUBLE_CODE_PROPS newObj = new DIAGNOSTIC_TROUBLE_CODE_PROPS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIAGNOSTIC_TROUBLE_CODE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIAGNOSTIC_TROUBLE_CODE_REF() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-REF"; Init(); }
+		public DIAGNOSTIC_TROUBLE_CODE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TROUBLE_CODE_REF newObj = new DIAGNOSTIC_TROUBLE_CODE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-UDS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TROUBLE_CODE_UDS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TROUBLE_CODE_UDS() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-UDS"; Init(); }
+		public DIAGNOSTIC_TROUBLE_CODE_UDS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TROUBLE_CODE_UDS newObj = new DIAGNOSTIC_TROUBLE_CODE_UDS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-UDS-TO-CLEAR-CONDITION-GROUP-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-UDS-TO-CLEAR-CONDITION-GROUP-MAPPING"; Init(); }
+		public DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING newObj = new DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-UDS-TO-TROUBLE-CODE-OBD-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-UDS-TO-TROUBLE-CODE-OBD-MAPPING"; Init(); }
+		public DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING newObj = new DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-UPLOAD-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_UPLOAD_INTERFACE : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_UPLOAD_INTERFACE() { _elementName = "DIAGNOSTIC-UPLOAD-INTERFACE"; Init(); }
+		public DIAGNOSTIC_UPLOAD_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_UPLOAD_INTERFACE newObj = new DIAGNOSTIC_UPLOAD_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER() { _elementName = "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER"; Init(); }
+		public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER newObj = new DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS"; Init(); }
+		public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS newObj = new DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS() { _elementName = "DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS"; Init(); }
+		public DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS newObj = new DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS-CLASS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS : ARA.XmlCommonBase
+	{
+		public DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS() { _elementName = "DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS-CLASS"; Init(); }
+		public DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS newObj = new DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIRECT-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIRECT_PDU_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIRECT_PDU_REF() { _elementName = "DIRECT-PDU-REF"; Init(); }
+		public DIRECT_PDU_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIRECT_PDU_REF newObj = new DIRECT_PDU_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIRECT-SUCCESSOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIRECT_SUCCESSOR_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIRECT_SUCCESSOR_REF() { _elementName = "DIRECT-SUCCESSOR-REF"; Init(); }
+		public DIRECT_SUCCESSOR_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIRECT_SUCCESSOR_REF newObj = new DIRECT_SUCCESSOR_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DIRECT-TP-SDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DIRECT_TP_SDU_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DIRECT_TP_SDU_REF() { _elementName = "DIRECT-TP-SDU-REF"; Init(); }
+		public DIRECT_TP_SDU_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DIRECT_TP_SDU_REF newObj = new DIRECT_TP_SDU_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING : ARA.XmlCommonBase
+	{
+		public DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING() { _elementName = "DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING"; Init(); }
+		public DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING newObj = new DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DLT-LOG-CHANNEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DLT_LOG_CHANNEL_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DLT_LOG_CHANNEL_REF() { _elementName = "DLT-LOG-CHANNEL-REF"; Init(); }
+		public DLT_LOG_CHANNEL_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DLT_LOG_CHANNEL_REF newObj = new DLT_LOG_CHANNEL_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DLT-LOG-CHANNEL-TO-PROCESS-MAPPING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DLT_LOG_CHANNEL_TO_PROCESS_MAPPING : ARA.XmlCommonBase
+	{
+		public DLT_LOG_CHANNEL_TO_PROCESS_MAPPING() { _elementName = "DLT-LOG-CHANNEL-TO-PROCESS-MAPPING"; Init(); }
+		public DLT_LOG_CHANNEL_TO_PROCESS_MAPPING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DLT_LOG_CHANNEL_TO_PROCESS_MAPPING newObj = new DLT_LOG_CHANNEL_TO_PROCESS_MAPPING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DLT-MESSAGE-COLLECTION-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DLT_MESSAGE_COLLECTION_SET : ARA.XmlCommonBase
+	{
+		public DLT_MESSAGE_COLLECTION_SET() { _elementName = "DLT-MESSAGE-COLLECTION-SET"; Init(); }
+		public DLT_MESSAGE_COLLECTION_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DLT_MESSAGE_COLLECTION_SET newObj = new DLT_MESSAGE_COLLECTION_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DLT-MESSAGE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DLT_MESSAGE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DLT_MESSAGE_REF() { _elementName = "DLT-MESSAGE-REF"; Init(); }
+		public DLT_MESSAGE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DLT_MESSAGE_REF newObj = new DLT_MESSAGE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DLT-MESSAGE-REFS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DLT_MESSAGE_REFS : ARA.XmlCommonBase
+	{
+		public DLT_MESSAGE_REFS() { _elementName = "DLT-MESSAGE-REFS"; Init(); }
+		public DLT_MESSAGE_REFS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DLT_MESSAGE_REFS newObj = new DLT_MESSAGE_REFS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DLT-MESSAGE-REFSA in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DLT_MESSAGE_REFSA : ARA.XmlCommonBase
+	{
+		public DLT_MESSAGE_REFSA() { _elementName = "DLT-MESSAGE-REFSA"; Init(); }
+		public DLT_MESSAGE_REFSA(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DLT_MESSAGE_REFSA newObj = new DLT_MESSAGE_REFSA(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DNS-SERVER-ADDRESSES in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DNS_SERVER_ADDRESSES : ARA.XmlCommonBase
+	{
+		public DNS_SERVER_ADDRESSES() { _elementName = "DNS-SERVER-ADDRESSES"; Init(); }
+		public DNS_SERVER_ADDRESSES(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DNS_SERVER_ADDRESSES newObj = new DNS_SERVER_ADDRESSES(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DNS-SERVER-ADDRESSESA in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DNS_SERVER_ADDRESSESA : ARA.XmlCommonBase
+	{
+		public DNS_SERVER_ADDRESSESA() { _elementName = "DNS-SERVER-ADDRESSESA"; Init(); }
+		public DNS_SERVER_ADDRESSESA(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DNS_SERVER_ADDRESSESA newObj = new DNS_SERVER_ADDRESSESA(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DOCUMENTATION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DOCUMENTATION : ARA.XmlCommonBase
+	{
+		public DOCUMENTATION() { _elementName = "DOCUMENTATION"; Init(); }
+		public DOCUMENTATION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DOCUMENTATION newObj = new DOCUMENTATION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DOCUMENTATION-BLOCK in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DOCUMENTATION_BLOCK : ARA.XmlCommonBase
+	{
+		public DOCUMENTATION_BLOCK() { _elementName = "DOCUMENTATION-BLOCK"; Init(); }
+		public DOCUMENTATION_BLOCK(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DOCUMENTATION_BLOCK newObj = new DOCUMENTATION_BLOCK(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DOCUMENTATION-BLOCK_Group_Choice_Choice in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DOCUMENTATION_BLOCK_Group_Choice_Choice : ARA.XmlCommonBase
+	{
+		public DOCUMENTATION_BLOCK_Group_Choice_Choice() { _elementName = "DOCUMENTATION-BLOCK_Group_Choice_Choice"; Init(); }
+		public DOCUMENTATION_BLOCK_Group_Choice_Choice(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DOCUMENTATION_BLOCK_Group_Choice_Choice newObj = new DOCUMENTATION_BLOCK_Group_Choice_Choice(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DOIP-CHANNEL-COLLECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DOIP_CHANNEL_COLLECTION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DOIP_CHANNEL_COLLECTION_REF() { _elementName = "DOIP-CHANNEL-COLLECTION-REF"; Init(); }
+		public DOIP_CHANNEL_COLLECTION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DOIP_CHANNEL_COLLECTION_REF newObj = new DOIP_CHANNEL_COLLECTION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DOIP-CONNECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DOIP_CONNECTION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DOIP_CONNECTION_REF() { _elementName = "DOIP-CONNECTION-REF"; Init(); }
+		public DOIP_CONNECTION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DOIP_CONNECTION_REF newObj = new DOIP_CONNECTION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DO-IP-NETWORK-CONFIGURATION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DO_IP_NETWORK_CONFIGURATION : ARA.XmlCommonBase
+	{
+		public DO_IP_NETWORK_CONFIGURATION() { _elementName = "DO-IP-NETWORK-CONFIGURATION"; Init(); }
+		public DO_IP_NETWORK_CONFIGURATION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DO_IP_NETWORK_CONFIGURATION newObj = new DO_IP_NETWORK_CONFIGURATION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DO-IP-SOURCE-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DO_IP_SOURCE_ADDRESS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DO_IP_SOURCE_ADDRESS_REF() { _elementName = "DO-IP-SOURCE-ADDRESS-REF"; Init(); }
+		public DO_IP_SOURCE_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DO_IP_SOURCE_ADDRESS_REF newObj = new DO_IP_SOURCE_ADDRESS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DO-IP-TARGET-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DO_IP_TARGET_ADDRESS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DO_IP_TARGET_ADDRESS_REF() { _elementName = "DO-IP-TARGET-ADDRESS-REF"; Init(); }
+		public DO_IP_TARGET_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DO_IP_TARGET_ADDRESS_REF newObj = new DO_IP_TARGET_ADDRESS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DO-IP-TP-CONFIG in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class DO_IP_TP_CONFIG : ARA.XmlCommonBase
+	{
+		public DO_IP_TP_CONFIG() { _elementName = "DO-IP-TP-CONFIG"; Init(); }
+		public DO_IP_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			DO_IP_TP_CONFIG newObj = new DO_IP_TP_CONFIG(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DTC-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DTC_PROPS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DTC_PROPS_REF() { _elementName = "DTC-PROPS-REF"; Init(); }
+		public DTC_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DTC_PROPS_REF newObj = new DTC_PROPS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DTC-SETTING-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DTC_SETTING_CLASS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DTC_SETTING_CLASS_REF() { _elementName = "DTC-SETTING-CLASS-REF"; Init(); }
+		public DTC_SETTING_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DTC_SETTING_CLASS_REF newObj = new DTC_SETTING_CLASS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF() { _elementName = "DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF"; Init(); }
+		public DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF newObj = new DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DYNAMIC-ACTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DYNAMIC_ACTION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DYNAMIC_ACTION_REF() { _elementName = "DYNAMIC-ACTION-REF"; Init(); }
+		public DYNAMIC_ACTION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DYNAMIC_ACTION_REF newObj = new DYNAMIC_ACTION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element DYNAMIC-PNC-MAPPING-PDU-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class DYNAMIC_PNC_MAPPING_PDU_GROUP_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public DYNAMIC_PNC_MAPPING_PDU_GROUP_REF() { _elementName = "DYNAMIC-PNC-MAPPING-PDU-GROUP-REF"; Init(); }
+		public DYNAMIC_PNC_MAPPING_PDU_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			DYNAMIC_PNC_MAPPING_PDU_GROUP_REF newObj = new DYNAMIC_PNC_MAPPING_PDU_GROUP_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+}

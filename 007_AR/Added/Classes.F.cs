@@ -1,0 +1,1920 @@
+// Schema classes of namespace AR that the other files use but that were absent, written in the
+// generated style of their neighbours with only the members their callers use.
+namespace AR
+{
+	/// <summary>
+	/// A class representing element FAILURE-MONITORING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FAILURE_MONITORING_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FAILURE_MONITORING_REF() { _elementName = "FAILURE-MONITORING-REF"; Init(); }
+		public FAILURE_MONITORING_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FAILURE_MONITORING_REF newObj = new FAILURE_MONITORING_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FEATURE-MODEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FEATURE_MODEL_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FEATURE_MODEL_REF() { _elementName = "FEATURE-MODEL-REF"; Init(); }
+		public FEATURE_MODEL_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FEATURE_MODEL_REF newObj = new FEATURE_MODEL_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FEATURE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FEATURE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FEATURE_REF() { _elementName = "FEATURE-REF"; Init(); }
+		public FEATURE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FEATURE_REF newObj = new FEATURE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIBEX-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIBEX_ELEMENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIBEX_ELEMENT_REF() { _elementName = "FIBEX-ELEMENT-REF"; Init(); }
+		public FIBEX_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIBEX_ELEMENT_REF newObj = new FIBEX_ELEMENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIELD in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FIELD : ARA.XmlCommonBase
+	{
+		public FIELD() { _elementName = "FIELD"; Init(); }
+		public FIELD(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FIELD newObj = new FIELD(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIELD-ACCESS-ENUM in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FIELD_ACCESS_ENUM : ARA.XmlCommonBase
+	{
+		protected string _primitiveValue;
+
+		public FIELD_ACCESS_ENUM() { _elementName = "FIELD-ACCESS-ENUM"; Init(); }
+		public FIELD_ACCESS_ENUM(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIELD_ACCESS_ENUM newObj = new FIELD_ACCESS_ENUM(_elementName);
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIELD-DEPLOYMENTS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FIELD_DEPLOYMENTS : ARA.XmlCommonBase
+	{
+		public FIELD_DEPLOYMENTS() { _elementName = "FIELD-DEPLOYMENTS"; Init(); }
+		public FIELD_DEPLOYMENTS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FIELD_DEPLOYMENTS newObj = new FIELD_DEPLOYMENTS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIELD-NOTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIELD_NOTIFIER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIELD_NOTIFIER_REF() { _elementName = "FIELD-NOTIFIER-REF"; Init(); }
+		public FIELD_NOTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIELD_NOTIFIER_REF newObj = new FIELD_NOTIFIER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIELD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIELD_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIELD_REF() { _elementName = "FIELD-REF"; Init(); }
+		public FIELD_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIELD_REF newObj = new FIELD_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIRST-APPLICATION-ERROR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIRST_APPLICATION_ERROR_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIRST_APPLICATION_ERROR_REF() { _elementName = "FIRST-APPLICATION-ERROR-REF"; Init(); }
+		public FIRST_APPLICATION_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIRST_APPLICATION_ERROR_REF newObj = new FIRST_APPLICATION_ERROR_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIRST-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIRST_DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIRST_DATA_PROTOTYPE_REF() { _elementName = "FIRST-DATA-PROTOTYPE-REF"; Init(); }
+		public FIRST_DATA_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIRST_DATA_PROTOTYPE_REF newObj = new FIRST_DATA_PROTOTYPE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIRST-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIRST_ELEMENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIRST_ELEMENT_REF() { _elementName = "FIRST-ELEMENT-REF"; Init(); }
+		public FIRST_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIRST_ELEMENT_REF newObj = new FIRST_ELEMENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIRST-MODE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIRST_MODE_GROUP_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIRST_MODE_GROUP_REF() { _elementName = "FIRST-MODE-GROUP-REF"; Init(); }
+		public FIRST_MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIRST_MODE_GROUP_REF newObj = new FIRST_MODE_GROUP_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIRST-MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIRST_MODE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIRST_MODE_REF() { _elementName = "FIRST-MODE-REF"; Init(); }
+		public FIRST_MODE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIRST_MODE_REF newObj = new FIRST_MODE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIRST-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIRST_OPERATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIRST_OPERATION_REF() { _elementName = "FIRST-OPERATION-REF"; Init(); }
+		public FIRST_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIRST_OPERATION_REF newObj = new FIRST_OPERATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIRST-PHYSICAL-DIMENSION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIRST_PHYSICAL_DIMENSION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIRST_PHYSICAL_DIMENSION_REF() { _elementName = "FIRST-PHYSICAL-DIMENSION-REF"; Init(); }
+		public FIRST_PHYSICAL_DIMENSION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIRST_PHYSICAL_DIMENSION_REF newObj = new FIRST_PHYSICAL_DIMENSION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIRST-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIRST_PORT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIRST_PORT_REF() { _elementName = "FIRST-PORT-REF"; Init(); }
+		public FIRST_PORT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIRST_PORT_REF newObj = new FIRST_PORT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIRST-TO-SECOND-DATA-TRANSFORMATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIRST_TO_SECOND_DATA_TRANSFORMATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIRST_TO_SECOND_DATA_TRANSFORMATION_REF() { _elementName = "FIRST-TO-SECOND-DATA-TRANSFORMATION-REF"; Init(); }
+		public FIRST_TO_SECOND_DATA_TRANSFORMATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIRST_TO_SECOND_DATA_TRANSFORMATION_REF newObj = new FIRST_TO_SECOND_DATA_TRANSFORMATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FIRST-TRIGGER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FIRST_TRIGGER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FIRST_TRIGGER_REF() { _elementName = "FIRST-TRIGGER-REF"; Init(); }
+		public FIRST_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FIRST_TRIGGER_REF newObj = new FIRST_TRIGGER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLAT-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FLAT_INSTANCE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FLAT_INSTANCE_REF() { _elementName = "FLAT-INSTANCE-REF"; Init(); }
+		public FLAT_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FLAT_INSTANCE_REF newObj = new FLAT_INSTANCE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLAT-MAP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FLAT_MAP : ARA.XmlCommonBase
+	{
+		public FLAT_MAP() { _elementName = "FLAT-MAP"; Init(); }
+		public FLAT_MAP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FLAT_MAP newObj = new FLAT_MAP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLAT-MAP-ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FLAT_MAP_ENTRY_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FLAT_MAP_ENTRY_REF() { _elementName = "FLAT-MAP-ENTRY-REF"; Init(); }
+		public FLAT_MAP_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FLAT_MAP_ENTRY_REF newObj = new FLAT_MAP_ENTRY_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLAT-MAP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FLAT_MAP_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FLAT_MAP_REF() { _elementName = "FLAT-MAP-REF"; Init(); }
+		public FLAT_MAP_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FLAT_MAP_REF newObj = new FLAT_MAP_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING : ARA.XmlCommonBase
+	{
+		public FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING() { _elementName = "FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING"; Init(); }
+		public FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING newObj = new FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLEXRAY-AR-TP-CONFIG in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FLEXRAY_AR_TP_CONFIG : ARA.XmlCommonBase
+	{
+		public FLEXRAY_AR_TP_CONFIG() { _elementName = "FLEXRAY-AR-TP-CONFIG"; Init(); }
+		public FLEXRAY_AR_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FLEXRAY_AR_TP_CONFIG newObj = new FLEXRAY_AR_TP_CONFIG(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLEXRAY-CLUSTER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FLEXRAY_CLUSTER : ARA.XmlCommonBase
+	{
+		public FLEXRAY_CLUSTER() { _elementName = "FLEXRAY-CLUSTER"; Init(); }
+		public FLEXRAY_CLUSTER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FLEXRAY_CLUSTER newObj = new FLEXRAY_CLUSTER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLEXRAY-FRAME in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FLEXRAY_FRAME : ARA.XmlCommonBase
+	{
+		public FLEXRAY_FRAME() { _elementName = "FLEXRAY-FRAME"; Init(); }
+		public FLEXRAY_FRAME(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FLEXRAY_FRAME newObj = new FLEXRAY_FRAME(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLEXRAY-TP-CONFIG in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FLEXRAY_TP_CONFIG : ARA.XmlCommonBase
+	{
+		public FLEXRAY_TP_CONFIG() { _elementName = "FLEXRAY-TP-CONFIG"; Init(); }
+		public FLEXRAY_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FLEXRAY_TP_CONFIG newObj = new FLEXRAY_TP_CONFIG(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLOW-CONTROL-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FLOW_CONTROL_PDU_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FLOW_CONTROL_PDU_REF() { _elementName = "FLOW-CONTROL-PDU-REF"; Init(); }
+		public FLOW_CONTROL_PDU_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FLOW_CONTROL_PDU_REF newObj = new FLOW_CONTROL_PDU_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FLOW-CONTROL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FLOW_CONTROL_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FLOW_CONTROL_REF() { _elementName = "FLOW-CONTROL-REF"; Init(); }
+		public FLOW_CONTROL_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FLOW_CONTROL_REF newObj = new FLOW_CONTROL_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FM-FEATURE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FM_FEATURE : ARA.XmlCommonBase
+	{
+		public FM_FEATURE() { _elementName = "FM-FEATURE"; Init(); }
+		public FM_FEATURE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FM_FEATURE newObj = new FM_FEATURE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FM-FEATURE-MAP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FM_FEATURE_MAP : ARA.XmlCommonBase
+	{
+		public FM_FEATURE_MAP() { _elementName = "FM-FEATURE-MAP"; Init(); }
+		public FM_FEATURE_MAP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FM_FEATURE_MAP newObj = new FM_FEATURE_MAP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FM-FEATURE-MODEL in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FM_FEATURE_MODEL : ARA.XmlCommonBase
+	{
+		public FM_FEATURE_MODEL() { _elementName = "FM-FEATURE-MODEL"; Init(); }
+		public FM_FEATURE_MODEL(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FM_FEATURE_MODEL newObj = new FM_FEATURE_MODEL(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FM-FEATURE-SELECTION-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FM_FEATURE_SELECTION_SET : ARA.XmlCommonBase
+	{
+		public FM_FEATURE_SELECTION_SET() { _elementName = "FM-FEATURE-SELECTION-SET"; Init(); }
+		public FM_FEATURE_SELECTION_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FM_FEATURE_SELECTION_SET newObj = new FM_FEATURE_SELECTION_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FOLLOW-UP-ACTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FOLLOW_UP_ACTION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FOLLOW_UP_ACTION_REF() { _elementName = "FOLLOW-UP-ACTION-REF"; Init(); }
+		public FOLLOW_UP_ACTION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FOLLOW_UP_ACTION_REF newObj = new FOLLOW_UP_ACTION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FRAME-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FRAME_PORT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FRAME_PORT_REF() { _elementName = "FRAME-PORT-REF"; Init(); }
+		public FRAME_PORT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FRAME_PORT_REF newObj = new FRAME_PORT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FRAME_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FRAME_REF() { _elementName = "FRAME-REF"; Init(); }
+		public FRAME_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FRAME_REF newObj = new FRAME_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FRAME-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FRAME_TRIGGERING_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FRAME_TRIGGERING_REF() { _elementName = "FRAME-TRIGGERING-REF"; Init(); }
+		public FRAME_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FRAME_TRIGGERING_REF newObj = new FRAME_TRIGGERING_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FREEZE-FRAME-CONTENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FREEZE_FRAME_CONTENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FREEZE_FRAME_CONTENT_REF() { _elementName = "FREEZE-FRAME-CONTENT-REF"; Init(); }
+		public FREEZE_FRAME_CONTENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FREEZE_FRAME_CONTENT_REF newObj = new FREEZE_FRAME_CONTENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FREEZE-FRAME-CONTENT-WWH-OBD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FREEZE_FRAME_CONTENT_WWH_OBD_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FREEZE_FRAME_CONTENT_WWH_OBD_REF() { _elementName = "FREEZE-FRAME-CONTENT-WWH-OBD-REF"; Init(); }
+		public FREEZE_FRAME_CONTENT_WWH_OBD_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FREEZE_FRAME_CONTENT_WWH_OBD_REF newObj = new FREEZE_FRAME_CONTENT_WWH_OBD_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FREEZE-FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FREEZE_FRAME_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FREEZE_FRAME_REF() { _elementName = "FREEZE-FRAME-REF"; Init(); }
+		public FREEZE_FRAME_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FREEZE_FRAME_REF newObj = new FREEZE_FRAME_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FRESHNESS-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FRESHNESS_PROPS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FRESHNESS_PROPS_REF() { _elementName = "FRESHNESS-PROPS-REF"; Init(); }
+		public FRESHNESS_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FRESHNESS_PROPS_REF newObj = new FRESHNESS_PROPS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FROM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FROM_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FROM_REF() { _elementName = "FROM-REF"; Init(); }
+		public FROM_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FROM_REF newObj = new FROM_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FR-CLUSTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FR_CLUSTER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FR_CLUSTER_REF() { _elementName = "FR-CLUSTER-REF"; Init(); }
+		public FR_CLUSTER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FR_CLUSTER_REF newObj = new FR_CLUSTER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FUNCTIONAL-REQUEST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FUNCTIONAL_REQUEST_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FUNCTIONAL_REQUEST_REF() { _elementName = "FUNCTIONAL-REQUEST-REF"; Init(); }
+		public FUNCTIONAL_REQUEST_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FUNCTIONAL_REQUEST_REF newObj = new FUNCTIONAL_REQUEST_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FUNCTION-GROUP-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FUNCTION_GROUP_SET : ARA.XmlCommonBase
+	{
+		public FUNCTION_GROUP_SET() { _elementName = "FUNCTION-GROUP-SET"; Init(); }
+		public FUNCTION_GROUP_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FUNCTION_GROUP_SET newObj = new FUNCTION_GROUP_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element BLOCK-IF-STATE-ACTIVE-AP-IREF in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF : ARA.XmlCommonBase
+	{
+		public FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF() { _elementName = "BLOCK-IF-STATE-ACTIVE-AP-IREF"; Init(); }
+		public FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF newObj = new FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FUNCTION-IDENTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FUNCTION_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FUNCTION_IDENTIFIER_REF() { _elementName = "FUNCTION-IDENTIFIER-REF"; Init(); }
+		public FUNCTION_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FUNCTION_IDENTIFIER_REF newObj = new FUNCTION_IDENTIFIER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element FUNCTION-POINTER-SIGNATURE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class FUNCTION_POINTER_SIGNATURE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public FUNCTION_POINTER_SIGNATURE_REF() { _elementName = "FUNCTION-POINTER-SIGNATURE-REF"; Init(); }
+		public FUNCTION_POINTER_SIGNATURE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			FUNCTION_POINTER_SIGNATURE_REF newObj = new FUNCTION_POINTER_SIGNATURE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element float in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class float_ : ARA.XmlCommonBase
+	{
+		protected string _primitiveValue;
+
+		public float_() { _elementName = "float"; Init(); }
+		public float_(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			float_ newObj = new float_(_elementName);
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+}

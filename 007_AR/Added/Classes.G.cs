@@ -1,0 +1,776 @@
+// Schema classes of namespace AR that the other files use but that were absent, written in the
+// generated style of their neighbours with only the members their callers use.
+namespace AR
+{
+	/// <summary>
+	/// A class representing element GATEWAY in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class GATEWAY : ARA.XmlCommonBase
+	{
+		public GATEWAY() { _elementName = "GATEWAY"; Init(); }
+		public GATEWAY(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			GATEWAY newObj = new GATEWAY(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GENERAL-PURPOSE-CONNECTION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class GENERAL_PURPOSE_CONNECTION : ARA.XmlCommonBase
+	{
+		public GENERAL_PURPOSE_CONNECTION() { _elementName = "GENERAL-PURPOSE-CONNECTION"; Init(); }
+		public GENERAL_PURPOSE_CONNECTION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			GENERAL_PURPOSE_CONNECTION newObj = new GENERAL_PURPOSE_CONNECTION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GENERAL-PURPOSE-I-PDU in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class GENERAL_PURPOSE_I_PDU : ARA.XmlCommonBase
+	{
+		public GENERAL_PURPOSE_I_PDU() { _elementName = "GENERAL-PURPOSE-I-PDU"; Init(); }
+		public GENERAL_PURPOSE_I_PDU(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			GENERAL_PURPOSE_I_PDU newObj = new GENERAL_PURPOSE_I_PDU(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GENERAL-PURPOSE-PDU in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class GENERAL_PURPOSE_PDU : ARA.XmlCommonBase
+	{
+		public GENERAL_PURPOSE_PDU() { _elementName = "GENERAL-PURPOSE-PDU"; Init(); }
+		public GENERAL_PURPOSE_PDU(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			GENERAL_PURPOSE_PDU newObj = new GENERAL_PURPOSE_PDU(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GENERIC-ETHERNET-FRAME in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class GENERIC_ETHERNET_FRAME : ARA.XmlCommonBase
+	{
+		public GENERIC_ETHERNET_FRAME() { _elementName = "GENERIC-ETHERNET-FRAME"; Init(); }
+		public GENERIC_ETHERNET_FRAME(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			GENERIC_ETHERNET_FRAME newObj = new GENERIC_ETHERNET_FRAME(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GETTER-CALL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GETTER_CALL_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GETTER_CALL_REF() { _elementName = "GETTER-CALL-REF"; Init(); }
+		public GETTER_CALL_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GETTER_CALL_REF newObj = new GETTER_CALL_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GETTER-CALL-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GETTER_CALL_SIGNAL_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GETTER_CALL_SIGNAL_REF() { _elementName = "GETTER-CALL-SIGNAL-REF"; Init(); }
+		public GETTER_CALL_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GETTER_CALL_SIGNAL_REF newObj = new GETTER_CALL_SIGNAL_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GETTER-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GETTER_OPERATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GETTER_OPERATION_REF() { _elementName = "GETTER-OPERATION-REF"; Init(); }
+		public GETTER_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GETTER_OPERATION_REF newObj = new GETTER_OPERATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GETTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GETTER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GETTER_REF() { _elementName = "GETTER-REF"; Init(); }
+		public GETTER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GETTER_REF newObj = new GETTER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GETTER-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GETTER_REFA : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GETTER_REFA() { _elementName = "GETTER-REFA"; Init(); }
+		public GETTER_REFA(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GETTER_REFA newObj = new GETTER_REFA(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GETTER-RETURN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GETTER_RETURN_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GETTER_RETURN_REF() { _elementName = "GETTER-RETURN-REF"; Init(); }
+		public GETTER_RETURN_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GETTER_RETURN_REF newObj = new GETTER_RETURN_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GETTER-RETURN-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GETTER_RETURN_SIGNAL_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GETTER_RETURN_SIGNAL_REF() { _elementName = "GETTER-RETURN-SIGNAL-REF"; Init(); }
+		public GETTER_RETURN_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GETTER_RETURN_SIGNAL_REF newObj = new GETTER_RETURN_SIGNAL_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GLOBAL-IN-PACKAGE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GLOBAL_IN_PACKAGE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GLOBAL_IN_PACKAGE_REF() { _elementName = "GLOBAL-IN-PACKAGE-REF"; Init(); }
+		public GLOBAL_IN_PACKAGE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GLOBAL_IN_PACKAGE_REF newObj = new GLOBAL_IN_PACKAGE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GLOBAL-TIME-COUPLING-PORT-PROPS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class GLOBAL_TIME_COUPLING_PORT_PROPS : ARA.XmlCommonBase
+	{
+		public GLOBAL_TIME_COUPLING_PORT_PROPS() { _elementName = "GLOBAL-TIME-COUPLING-PORT-PROPS"; Init(); }
+		public GLOBAL_TIME_COUPLING_PORT_PROPS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			GLOBAL_TIME_COUPLING_PORT_PROPS newObj = new GLOBAL_TIME_COUPLING_PORT_PROPS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GLOBAL-TIME-DOMAIN in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class GLOBAL_TIME_DOMAIN : ARA.XmlCommonBase
+	{
+		public GLOBAL_TIME_DOMAIN() { _elementName = "GLOBAL-TIME-DOMAIN"; Init(); }
+		public GLOBAL_TIME_DOMAIN(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			GLOBAL_TIME_DOMAIN newObj = new GLOBAL_TIME_DOMAIN(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GLOBAL-TIME-DOMAIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GLOBAL_TIME_DOMAIN_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GLOBAL_TIME_DOMAIN_REF() { _elementName = "GLOBAL-TIME-DOMAIN-REF"; Init(); }
+		public GLOBAL_TIME_DOMAIN_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GLOBAL_TIME_DOMAIN_REF newObj = new GLOBAL_TIME_DOMAIN_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GLOBAL-TIME-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GLOBAL_TIME_PDU_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GLOBAL_TIME_PDU_REF() { _elementName = "GLOBAL-TIME-PDU-REF"; Init(); }
+		public GLOBAL_TIME_PDU_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GLOBAL_TIME_PDU_REF newObj = new GLOBAL_TIME_PDU_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GLOBAL-TIME-PDU-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GLOBAL_TIME_PDU_TRIGGERING_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GLOBAL_TIME_PDU_TRIGGERING_REF() { _elementName = "GLOBAL-TIME-PDU-TRIGGERING-REF"; Init(); }
+		public GLOBAL_TIME_PDU_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GLOBAL_TIME_PDU_TRIGGERING_REF newObj = new GLOBAL_TIME_PDU_TRIGGERING_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GRANT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GRANT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GRANT_REF() { _elementName = "GRANT-REF"; Init(); }
+		public GRANT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GRANT_REF newObj = new GRANT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GRANT-REFS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class GRANT_REFS : ARA.XmlCommonBase
+	{
+		public GRANT_REFS() { _elementName = "GRANT-REFS"; Init(); }
+		public GRANT_REFS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			GRANT_REFS newObj = new GRANT_REFS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element GROUPED-ALIAS-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class GROUPED_ALIAS_EVENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public GROUPED_ALIAS_EVENT_REF() { _elementName = "GROUPED-ALIAS-EVENT-REF"; Init(); }
+		public GROUPED_ALIAS_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			GROUPED_ALIAS_EVENT_REF newObj = new GROUPED_ALIAS_EVENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+}

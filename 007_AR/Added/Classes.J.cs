@@ -1,0 +1,217 @@
+// Schema classes of namespace AR that the other files use but that were absent, written in the
+// generated style of their neighbours with only the members their callers use.
+namespace AR
+{
+	/// <summary>
+	/// A class representing element J-1939-CLUSTER in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class J_1939_CLUSTER : ARA.XmlCommonBase
+	{
+		public J_1939_CLUSTER() { _elementName = "J-1939-CLUSTER"; Init(); }
+		public J_1939_CLUSTER(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			J_1939_CLUSTER newObj = new J_1939_CLUSTER(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element J-1939-CONTROLLER-APPLICATION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class J_1939_CONTROLLER_APPLICATION : ARA.XmlCommonBase
+	{
+		public J_1939_CONTROLLER_APPLICATION() { _elementName = "J-1939-CONTROLLER-APPLICATION"; Init(); }
+		public J_1939_CONTROLLER_APPLICATION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			J_1939_CONTROLLER_APPLICATION newObj = new J_1939_CONTROLLER_APPLICATION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element J-1939-CONTROLLER-APPLICATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class J_1939_CONTROLLER_APPLICATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public J_1939_CONTROLLER_APPLICATION_REF() { _elementName = "J-1939-CONTROLLER-APPLICATION-REF"; Init(); }
+		public J_1939_CONTROLLER_APPLICATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			J_1939_CONTROLLER_APPLICATION_REF newObj = new J_1939_CONTROLLER_APPLICATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element J-1939-CONTROLLER-APPLICATION-TO-J-1939-NM-NODE-MAPPINGS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS : ARA.XmlCommonBase
+	{
+		public J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS() { _elementName = "J-1939-CONTROLLER-APPLICATION-TO-J-1939-NM-NODE-MAPPINGS"; Init(); }
+		public J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS newObj = new J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element J-1939-DCM-I-PDU in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class J_1939_DCM_I_PDU : ARA.XmlCommonBase
+	{
+		public J_1939_DCM_I_PDU() { _elementName = "J-1939-DCM-I-PDU"; Init(); }
+		public J_1939_DCM_I_PDU(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			J_1939_DCM_I_PDU newObj = new J_1939_DCM_I_PDU(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element J-1939-NM-NODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class J_1939_NM_NODE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public J_1939_NM_NODE_REF() { _elementName = "J-1939-NM-NODE-REF"; Init(); }
+		public J_1939_NM_NODE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			J_1939_NM_NODE_REF newObj = new J_1939_NM_NODE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element J-1939-TP-CONFIG in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class J_1939_TP_CONFIG : ARA.XmlCommonBase
+	{
+		public J_1939_TP_CONFIG() { _elementName = "J-1939-TP-CONFIG"; Init(); }
+		public J_1939_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			J_1939_TP_CONFIG newObj = new J_1939_TP_CONFIG(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+}

@@ -1,0 +1,2088 @@
+// Schema classes of namespace AR that the other files use but that were absent, written in the
+// generated style of their neighbours with only the members their callers use.
+namespace AR
+{
+	/// <summary>
+	/// A class representing element MACHINE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MACHINE : ARA.XmlCommonBase
+	{
+		public MACHINE() { _elementName = "MACHINE"; Init(); }
+		public MACHINE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MACHINE newObj = new MACHINE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MACHINE-DESIGN in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MACHINE_DESIGN : ARA.XmlCommonBase
+	{
+		public MACHINE_DESIGN() { _elementName = "MACHINE-DESIGN"; Init(); }
+		public MACHINE_DESIGN(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MACHINE_DESIGN newObj = new MACHINE_DESIGN(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MACHINE-DESIGN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MACHINE_DESIGN_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MACHINE_DESIGN_REF() { _elementName = "MACHINE-DESIGN-REF"; Init(); }
+		public MACHINE_DESIGN_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MACHINE_DESIGN_REF newObj = new MACHINE_DESIGN_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MACHINE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MACHINE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MACHINE_REF() { _elementName = "MACHINE-REF"; Init(); }
+		public MACHINE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MACHINE_REF newObj = new MACHINE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MACHINE-REFF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MACHINE_REFF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MACHINE_REFF() { _elementName = "MACHINE-REFF"; Init(); }
+		public MACHINE_REFF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MACHINE_REFF newObj = new MACHINE_REFF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MACHINE-TIMING in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MACHINE_TIMING : ARA.XmlCommonBase
+	{
+		public MACHINE_TIMING() { _elementName = "MACHINE-TIMING"; Init(); }
+		public MACHINE_TIMING(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MACHINE_TIMING newObj = new MACHINE_TIMING(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MAC-MULTICAST-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MAC_MULTICAST_ADDRESS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MAC_MULTICAST_ADDRESS_REF() { _elementName = "MAC-MULTICAST-ADDRESS-REF"; Init(); }
+		public MAC_MULTICAST_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MAC_MULTICAST_ADDRESS_REF newObj = new MAC_MULTICAST_ADDRESS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MAC-MULTICAST-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MAC_MULTICAST_GROUP_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MAC_MULTICAST_GROUP_REF() { _elementName = "MAC-MULTICAST-GROUP-REF"; Init(); }
+		public MAC_MULTICAST_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MAC_MULTICAST_GROUP_REF newObj = new MAC_MULTICAST_GROUP_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MANAGED-PHYSICAL-CHANNEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MANAGED_PHYSICAL_CHANNEL_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MANAGED_PHYSICAL_CHANNEL_REF() { _elementName = "MANAGED-PHYSICAL-CHANNEL-REF"; Init(); }
+		public MANAGED_PHYSICAL_CHANNEL_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MANAGED_PHYSICAL_CHANNEL_REF newObj = new MANAGED_PHYSICAL_CHANNEL_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MAPPED-BSW-SERVICE-DEPENDENCY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MAPPED_BSW_SERVICE_DEPENDENCY_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MAPPED_BSW_SERVICE_DEPENDENCY_REF() { _elementName = "MAPPED-BSW-SERVICE-DEPENDENCY-REF"; Init(); }
+		public MAPPED_BSW_SERVICE_DEPENDENCY_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MAPPED_BSW_SERVICE_DEPENDENCY_REF newObj = new MAPPED_BSW_SERVICE_DEPENDENCY_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MAPPING-CONSTRAINTS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MAPPING_CONSTRAINTS : ARA.XmlCommonBase
+	{
+		public MAPPING_CONSTRAINTS() { _elementName = "MAPPING-CONSTRAINTS"; Init(); }
+		public MAPPING_CONSTRAINTS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MAPPING_CONSTRAINTS newObj = new MAPPING_CONSTRAINTS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MAPPING_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MAPPING_REF() { _elementName = "MAPPING-REF"; Init(); }
+		public MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MAPPING_REF newObj = new MAPPING_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MASTERED-TRIGGER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MASTERED_TRIGGER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MASTERED_TRIGGER_REF() { _elementName = "MASTERED-TRIGGER-REF"; Init(); }
+		public MASTERED_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MASTERED_TRIGGER_REF newObj = new MASTERED_TRIGGER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MASTER-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MASTER_EVENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MASTER_EVENT_REF() { _elementName = "MASTER-EVENT-REF"; Init(); }
+		public MASTER_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MASTER_EVENT_REF newObj = new MASTER_EVENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MASTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MASTER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MASTER_REF() { _elementName = "MASTER-REF"; Init(); }
+		public MASTER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MASTER_REF newObj = new MASTER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MATCHING-CRITERION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MATCHING_CRITERION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MATCHING_CRITERION_REF() { _elementName = "MATCHING-CRITERION-REF"; Init(); }
+		public MATCHING_CRITERION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MATCHING_CRITERION_REF newObj = new MATCHING_CRITERION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MC-DATA-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MC_DATA_INSTANCE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MC_DATA_INSTANCE_REF() { _elementName = "MC-DATA-INSTANCE-REF"; Init(); }
+		public MC_DATA_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MC_DATA_INSTANCE_REF newObj = new MC_DATA_INSTANCE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MC-DATA-INSTANCE-VAR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MC_DATA_INSTANCE_VAR_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MC_DATA_INSTANCE_VAR_REF() { _elementName = "MC-DATA-INSTANCE-VAR-REF"; Init(); }
+		public MC_DATA_INSTANCE_VAR_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MC_DATA_INSTANCE_VAR_REF newObj = new MC_DATA_INSTANCE_VAR_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MC-FUNCTION in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MC_FUNCTION : ARA.XmlCommonBase
+	{
+		public MC_FUNCTION() { _elementName = "MC-FUNCTION"; Init(); }
+		public MC_FUNCTION(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MC_FUNCTION newObj = new MC_FUNCTION(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MC-FUNCTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MC_FUNCTION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MC_FUNCTION_REF() { _elementName = "MC-FUNCTION-REF"; Init(); }
+		public MC_FUNCTION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MC_FUNCTION_REF newObj = new MC_FUNCTION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MC-GROUP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MC_GROUP : ARA.XmlCommonBase
+	{
+		public MC_GROUP() { _elementName = "MC-GROUP"; Init(); }
+		public MC_GROUP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MC_GROUP newObj = new MC_GROUP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MEASURABLE-SYSTEM-CONSTANT-VALUES-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MEASURABLE_SYSTEM_CONSTANT_VALUES_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MEASURABLE_SYSTEM_CONSTANT_VALUES_REF() { _elementName = "MEASURABLE-SYSTEM-CONSTANT-VALUES-REF"; Init(); }
+		public MEASURABLE_SYSTEM_CONSTANT_VALUES_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MEASURABLE_SYSTEM_CONSTANT_VALUES_REF newObj = new MEASURABLE_SYSTEM_CONSTANT_VALUES_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MEASURED-STACK-USAGE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MEASURED_STACK_USAGE : ARA.XmlCommonBase
+	{
+		public MEASURED_STACK_USAGE() { _elementName = "MEASURED-STACK-USAGE"; Init(); }
+		public MEASURED_STACK_USAGE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MEASURED_STACK_USAGE newObj = new MEASURED_STACK_USAGE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MEMORY-DESTINATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MEMORY_DESTINATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MEMORY_DESTINATION_REF() { _elementName = "MEMORY-DESTINATION-REF"; Init(); }
+		public MEMORY_DESTINATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MEMORY_DESTINATION_REF newObj = new MEMORY_DESTINATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MEMORY-RANGE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MEMORY_RANGE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MEMORY_RANGE_REF() { _elementName = "MEMORY-RANGE-REF"; Init(); }
+		public MEMORY_RANGE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MEMORY_RANGE_REF newObj = new MEMORY_RANGE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element META-DATA-FIELDS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class META_DATA_FIELDS : ARA.XmlCommonBase
+	{
+		public META_DATA_FIELDS() { _elementName = "META-DATA-FIELDS"; Init(); }
+		public META_DATA_FIELDS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			META_DATA_FIELDS newObj = new META_DATA_FIELDS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element METHOD-CALL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class METHOD_CALL_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public METHOD_CALL_REF() { _elementName = "METHOD-CALL-REF"; Init(); }
+		public METHOD_CALL_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			METHOD_CALL_REF newObj = new METHOD_CALL_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element METHOD-DEPLOYMENTS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class METHOD_DEPLOYMENTS : ARA.XmlCommonBase
+	{
+		public METHOD_DEPLOYMENTS() { _elementName = "METHOD-DEPLOYMENTS"; Init(); }
+		public METHOD_DEPLOYMENTS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			METHOD_DEPLOYMENTS newObj = new METHOD_DEPLOYMENTS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element METHOD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class METHOD_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public METHOD_REF() { _elementName = "METHOD-REF"; Init(); }
+		public METHOD_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			METHOD_REF newObj = new METHOD_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element METHOD-RETURN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class METHOD_RETURN_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public METHOD_RETURN_REF() { _elementName = "METHOD-RETURN-REF"; Init(); }
+		public METHOD_RETURN_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			METHOD_RETURN_REF newObj = new METHOD_RETURN_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-DECLARATION-GROUP in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MODE_DECLARATION_GROUP : ARA.XmlCommonBase
+	{
+		public MODE_DECLARATION_GROUP() { _elementName = "MODE-DECLARATION-GROUP"; Init(); }
+		public MODE_DECLARATION_GROUP(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MODE_DECLARATION_GROUP newObj = new MODE_DECLARATION_GROUP(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-DECLARATION-GROUP-PROTOTYPE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MODE_DECLARATION_GROUP_PROTOTYPE : ARA.XmlCommonBase
+	{
+		public MODE_DECLARATION_GROUP_PROTOTYPE() { _elementName = "MODE-DECLARATION-GROUP-PROTOTYPE"; Init(); }
+		public MODE_DECLARATION_GROUP_PROTOTYPE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MODE_DECLARATION_GROUP_PROTOTYPE newObj = new MODE_DECLARATION_GROUP_PROTOTYPE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-DECLARATION-GROUP-PROTOTYPE-IN-SYSTEM-INSTANCE-REF in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF : ARA.XmlCommonBase
+	{
+		public MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF() { _elementName = "MODE-DECLARATION-GROUP-PROTOTYPE-IN-SYSTEM-INSTANCE-REF"; Init(); }
+		public MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF newObj = new MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-DECLARATION-GROUP-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MODE_DECLARATION_GROUP_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MODE_DECLARATION_GROUP_PROTOTYPE_REF() { _elementName = "MODE-DECLARATION-GROUP-PROTOTYPE-REF"; Init(); }
+		public MODE_DECLARATION_GROUP_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MODE_DECLARATION_GROUP_PROTOTYPE_REF newObj = new MODE_DECLARATION_GROUP_PROTOTYPE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-DECLARATION-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MODE_DECLARATION_GROUP_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MODE_DECLARATION_GROUP_REF() { _elementName = "MODE-DECLARATION-GROUP-REF"; Init(); }
+		public MODE_DECLARATION_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MODE_DECLARATION_GROUP_REF newObj = new MODE_DECLARATION_GROUP_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-DECLARATION-MAPPING-SET in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MODE_DECLARATION_MAPPING_SET : ARA.XmlCommonBase
+	{
+		public MODE_DECLARATION_MAPPING_SET() { _elementName = "MODE-DECLARATION-MAPPING-SET"; Init(); }
+		public MODE_DECLARATION_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MODE_DECLARATION_MAPPING_SET newObj = new MODE_DECLARATION_MAPPING_SET(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-DECLARATION-MAPPING-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MODE_DECLARATION_MAPPING_SET_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MODE_DECLARATION_MAPPING_SET_REF() { _elementName = "MODE-DECLARATION-MAPPING-SET-REF"; Init(); }
+		public MODE_DECLARATION_MAPPING_SET_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MODE_DECLARATION_MAPPING_SET_REF newObj = new MODE_DECLARATION_MAPPING_SET_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-DECLARATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MODE_DECLARATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MODE_DECLARATION_REF() { _elementName = "MODE-DECLARATION-REF"; Init(); }
+		public MODE_DECLARATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MODE_DECLARATION_REF newObj = new MODE_DECLARATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-DRIVEN-FALSE-CONDITIONS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MODE_DRIVEN_FALSE_CONDITIONS : ARA.XmlCommonBase
+	{
+		public MODE_DRIVEN_FALSE_CONDITIONS() { _elementName = "MODE-DRIVEN-FALSE-CONDITIONS"; Init(); }
+		public MODE_DRIVEN_FALSE_CONDITIONS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MODE_DRIVEN_FALSE_CONDITIONS newObj = new MODE_DRIVEN_FALSE_CONDITIONS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-DRIVEN-TRUE-CONDITIONS in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MODE_DRIVEN_TRUE_CONDITIONS : ARA.XmlCommonBase
+	{
+		public MODE_DRIVEN_TRUE_CONDITIONS() { _elementName = "MODE-DRIVEN-TRUE-CONDITIONS"; Init(); }
+		public MODE_DRIVEN_TRUE_CONDITIONS(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MODE_DRIVEN_TRUE_CONDITIONS newObj = new MODE_DRIVEN_TRUE_CONDITIONS(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MODE_ELEMENT_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MODE_ELEMENT_REF() { _elementName = "MODE-ELEMENT-REF"; Init(); }
+		public MODE_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MODE_ELEMENT_REF newObj = new MODE_ELEMENT_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MODE_GROUP_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MODE_GROUP_REF() { _elementName = "MODE-GROUP-REF"; Init(); }
+		public MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MODE_GROUP_REF newObj = new MODE_GROUP_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MODE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MODE_REF() { _elementName = "MODE-REF"; Init(); }
+		public MODE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MODE_REF newObj = new MODE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-SWITCHED-ACK-EVENT in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MODE_SWITCHED_ACK_EVENT : ARA.XmlCommonBase
+	{
+		public MODE_SWITCHED_ACK_EVENT() { _elementName = "MODE-SWITCHED-ACK-EVENT"; Init(); }
+		public MODE_SWITCHED_ACK_EVENT(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MODE_SWITCHED_ACK_EVENT newObj = new MODE_SWITCHED_ACK_EVENT(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODE-SWITCH-INTERFACE in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MODE_SWITCH_INTERFACE : ARA.XmlCommonBase
+	{
+		public MODE_SWITCH_INTERFACE() { _elementName = "MODE-SWITCH-INTERFACE"; Init(); }
+		public MODE_SWITCH_INTERFACE(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MODE_SWITCH_INTERFACE newObj = new MODE_SWITCH_INTERFACE(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODULE-DESCRIPTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MODULE_DESCRIPTION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MODULE_DESCRIPTION_REF() { _elementName = "MODULE-DESCRIPTION-REF"; Init(); }
+		public MODULE_DESCRIPTION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MODULE_DESCRIPTION_REF newObj = new MODULE_DESCRIPTION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODULE-INSTANTIATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MODULE_INSTANTIATION_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MODULE_INSTANTIATION_REF() { _elementName = "MODULE-INSTANTIATION-REF"; Init(); }
+		public MODULE_INSTANTIATION_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MODULE_INSTANTIATION_REF newObj = new MODULE_INSTANTIATION_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MODULE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MODULE_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MODULE_REF() { _elementName = "MODULE-REF"; Init(); }
+		public MODULE_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MODULE_REF newObj = new MODULE_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MONITORED-IDENTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MONITORED_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MONITORED_IDENTIFIER_REF() { _elementName = "MONITORED-IDENTIFIER-REF"; Init(); }
+		public MONITORED_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MONITORED_IDENTIFIER_REF newObj = new MONITORED_IDENTIFIER_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MULTICAST-CONNECTOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MULTICAST_CONNECTOR_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MULTICAST_CONNECTOR_REF() { _elementName = "MULTICAST-CONNECTOR-REF"; Init(); }
+		public MULTICAST_CONNECTOR_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MULTICAST_CONNECTOR_REF newObj = new MULTICAST_CONNECTOR_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MULTICAST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MULTICAST_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MULTICAST_REF() { _elementName = "MULTICAST-REF"; Init(); }
+		public MULTICAST_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MULTICAST_REF newObj = new MULTICAST_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MULTICAST-SD-IP-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MULTICAST_SD_IP_ADDRESS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MULTICAST_SD_IP_ADDRESS_REF() { _elementName = "MULTICAST-SD-IP-ADDRESS-REF"; Init(); }
+		public MULTICAST_SD_IP_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MULTICAST_SD_IP_ADDRESS_REF newObj = new MULTICAST_SD_IP_ADDRESS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MULTICAST-SECURE-COM-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
+	/// </summary>
+	public class MULTICAST_SECURE_COM_PROPS_REF : ARA.XmlCommonBase, IREF
+	{
+		protected string m_DEST;
+		protected string _primitiveValue;
+
+		public MULTICAST_SECURE_COM_PROPS_REF() { _elementName = "MULTICAST-SECURE-COM-PROPS-REF"; Init(); }
+		public MULTICAST_SECURE_COM_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_DEST = null;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			MULTICAST_SECURE_COM_PROPS_REF newObj = new MULTICAST_SECURE_COM_PROPS_REF(_elementName);
+			newObj.m_DEST = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MULTILANGUAGE-LONG-NAME in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MULTILANGUAGE_LONG_NAME : ARA.XmlCommonBase
+	{
+		public MULTILANGUAGE_LONG_NAME() { _elementName = "MULTILANGUAGE-LONG-NAME"; Init(); }
+		public MULTILANGUAGE_LONG_NAME(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MULTILANGUAGE_LONG_NAME newObj = new MULTILANGUAGE_LONG_NAME(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MULTIPLEXED-I-PDU in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MULTIPLEXED_I_PDU : ARA.XmlCommonBase
+	{
+		public MULTIPLEXED_I_PDU() { _elementName = "MULTIPLEXED-I-PDU"; Init(); }
+		public MULTIPLEXED_I_PDU(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MULTIPLEXED_I_PDU newObj = new MULTIPLEXED_I_PDU(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element MULTI-LANGUAGE-OVERVIEW-PARAGRAPH in the AUTOSAR r4.0 schema.
+	/// </summary>
+	public class MULTI_LANGUAGE_OVERVIEW_PARAGRAPH : ARA.XmlCommonBase
+	{
+		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH() { _elementName = "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH"; Init(); }
+		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			MULTI_LANGUAGE_OVERVIEW_PARAGRAPH newObj = new MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(_elementName);
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+}
