@@ -9,12 +9,19 @@ namespace ARA
 	/// </summary>
 	public abstract class XmlCommonBase : LiquidTechnologies.Runtime.XmlObjectBase
 	{
+		/// <summary>The object that holds this one as a child, once a setter has linked it.</summary>
+		protected LiquidTechnologies.Runtime.XmlObjectBase _parent;
+
+		public void SetParent(LiquidTechnologies.Runtime.XmlObjectBase parent)
+		{
+			_parent = parent;
+		}
 	}
 
 	/// <summary>
 	/// Collection of child elements with the given element name, namespace and occurrence bounds.
 	/// </summary>
-	public class XmlObjectCollection<T> : LiquidTechnologies.Runtime.XmlObjectCollection<T> where T : LiquidTechnologies.Runtime.XmlObjectBase
+	public class XmlObjectCollection<T> : LiquidTechnologies.Runtime.XmlObjectCollection<T>
 	{
 		public XmlObjectCollection(string elementName, string namespaceUri, int minOccurs, int maxOccurs, bool isAbstract)
 			: base(elementName, namespaceUri, minOccurs, maxOccurs, isAbstract)

@@ -249,7 +249,7 @@ namespace LiquidTechnologies.Runtime
     }
 
     /// <summary>A compositor (sequence or choice group) held by its own class.</summary>
-    [AttributeUsage(AttributeTargets.Property)]
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
     public class ElementInfoCompositorAttribute : ElementInfoClsAttribute
     {
         public XmlObjectBase.XmlElementGroupType GroupType { get; set; }
