@@ -3139,22 +3139,88 @@ namespace AR
 	/// </summary>
 	public class AR_PACKAGE : ARA.XmlCommonBase
 	{
+		protected string m_UUID;
+		protected IDENTIFIER m_SHORT_NAME;
+		protected CATEGORY_STRING m_CATEGORY;
+		protected ELEMENTSC m_ELEMENTS;
+		protected AR_PACKAGES m_AR_PACKAGES;
+
 		public AR_PACKAGE() { _elementName = "AR-PACKAGE"; Init(); }
 		public AR_PACKAGE(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
+			m_UUID = null;
+			m_SHORT_NAME = null;
+			m_CATEGORY = null;
+			m_ELEMENTS = null;
+			m_AR_PACKAGES = null;
 		}
 
 		public override object Clone()
 		{
 			AR_PACKAGE newObj = new AR_PACKAGE(_elementName);
+			newObj.m_UUID = m_UUID;
+			if (m_SHORT_NAME != null) newObj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
+			if (m_CATEGORY != null) newObj.m_CATEGORY = (CATEGORY_STRING)m_CATEGORY.Clone();
+			if (m_ELEMENTS != null) newObj.m_ELEMENTS = (ELEMENTSC)m_ELEMENTS.Clone();
+			if (m_AR_PACKAGES != null) newObj.m_AR_PACKAGES = (AR_PACKAGES)m_AR_PACKAGES.Clone();
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public string UUID
+		{
+			get { return m_UUID; }
+			set { m_UUID = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
+		}
+
+		public IDENTIFIER SHORT_NAME
+		{
+			get { return m_SHORT_NAME; }
+			set
+			{
+				if (value != null)
+					SetElementName(value, "SHORT-NAME");
+				m_SHORT_NAME = value;
+			}
+		}
+
+		public CATEGORY_STRING CATEGORY
+		{
+			get { return m_CATEGORY; }
+			set
+			{
+				if (value != null)
+					SetElementName(value, "CATEGORY");
+				m_CATEGORY = value;
+			}
+		}
+
+		public ELEMENTSC ELEMENTS
+		{
+			get { return m_ELEMENTS; }
+			set
+			{
+				if (value != null)
+					SetElementName(value, "ELEMENTS");
+				m_ELEMENTS = value;
+			}
+		}
+
+		public AR_PACKAGES AR_PACKAGES
+		{
+			get { return m_AR_PACKAGES; }
+			set
+			{
+				if (value != null)
+					SetElementName(value, "AR-PACKAGES");
+				m_AR_PACKAGES = value;
+			}
+		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -3802,6 +3868,47 @@ namespace AR
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
+	}
+
+	/// <summary>
+	/// A class representing element AUTOSAR in the AUTOSAR r4.0 schema.
+	/// </summary>
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "AUTOSAR", "http://autosar.org/schema/r4.0", true, false, false)]
+	public class AUTOSAR : ARA.XmlCommonBase
+	{
+		protected AR_PACKAGES m_AR_PACKAGES;
+
+		public AUTOSAR() { _elementName = "AUTOSAR"; Init(); }
+		public AUTOSAR(string elementName) { _elementName = elementName; Init(); }
+
+		protected override void Init()
+		{
+			ARA.Registration.iRegistrationIndicator = 0;
+			m_AR_PACKAGES = null;
+		}
+
+		public override object Clone()
+		{
+			AUTOSAR newObj = new AUTOSAR(_elementName);
+			if (m_AR_PACKAGES != null) newObj.m_AR_PACKAGES = (AR_PACKAGES)m_AR_PACKAGES.Clone();
+			return newObj;
+		}
+
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		public AR_PACKAGES AR_PACKAGES
+		{
+			get { return m_AR_PACKAGES; }
+			set
+			{
+				if (value != null)
+					SetElementName(value, "AR-PACKAGES");
+				m_AR_PACKAGES = value;
+			}
+		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}

@@ -100,7 +100,7 @@ namespace LiquidTechnologies.Runtime
                 if (attribute is XmlPropertyInfoAttribute || attribute is PrimitiveValueInfoAttribute)
                     return (Attribute)attribute;
             }
-            return null;
+            return ImplicitPropertyInfo.Describe(property);
         }
 
         public static ObjectMetadata Get(Type type)
