@@ -192,6 +192,10 @@ namespace LiquidTechnologies.Runtime
             simpleContent = Element,
             xetElement = Element,
             xetObject = Element,
+            ClassCollection = Element,
+            SimpleValue = Element,
+            TGroup = PseudoElement,
+            XmlElementFree = Element,
         }
     }
 
@@ -203,6 +207,7 @@ namespace LiquidTechnologies.Runtime
             Preserve = 1,
             Replace = 2,
             Collapse = 3,
+            WhitespaceCollapse = Collapse,
             COLLAPSE = Collapse,
             CollapseAll = Collapse,
             CollapseOnlyWhitespaceAfterParse = Collapse,
@@ -262,6 +267,7 @@ namespace LiquidTechnologies.Runtime
             type_anyURI = 21,
             type_QName = 22,
             type_string = 23,
+            Object = type_string,
             BOOLEAN = type_boolean,
             BinaryData = type_hexBinary,
             Boolean = type_boolean,
@@ -367,6 +373,12 @@ namespace LiquidTechnologies.Runtime
             xsdID = type_string,
             xsdUnsignedInt = type_ui4,
             xsdstring = type_string,
+            Converter_NMTOKEN = type_string,
+            Converter_UINT64 = type_ui8,
+            TextFormat = type_string,
+            cSTRING = type_string,
+            ct_xsString = type_string,
+            ST_NCNAME_StringAllowEmpty = type_string,
         }
     }
 }
