@@ -7,7 +7,7 @@ namespace ARA
 	/// Base of every generated AR class. All reading, writing and checking is done by the runtime's
 	/// XmlObjectBase.
 	/// </summary>
-	public abstract class XmlCommonBase : LiquidTechnologies.Runtime.XmlObjectBase
+	public abstract class XmlCommonBase : LiquidTechnologies.Runtime.XmlCommonBase
 	{
 		/// <summary>The object that holds this one as a child, once a setter has linked it.</summary>
 		protected LiquidTechnologies.Runtime.XmlObjectBase _parent;

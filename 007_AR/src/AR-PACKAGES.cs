@@ -9,7 +9,7 @@ namespace AR
   /// Base class for the 'AR-PACKAGES' Object.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Object, "AR-PACKAGES", "http://autosar.org/schema/r4.0", true, false, false)]
-  public class AR_PACKAGES : XmlCommonBase
+  public class AR_PACKAGES : ARA.XmlCommonBase
   {
   
     /// <summary>
@@ -124,7 +124,7 @@ namespace AR
   /// Base class for the 'AR-PACKAGES' Object.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Object, "AR-PACKAGES", "http://autosar.org/schema/r4.0", true, false, false)]
-  public class AR_PACKAGESA : XmlCommonBase
+  public class AR_PACKAGESA : ARA.XmlCommonBase
   {
   
     /// <summary>

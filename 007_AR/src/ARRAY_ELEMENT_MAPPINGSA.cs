@@ -9,7 +9,7 @@ namespace AR
   /// Base class for the 'ARRAY-ELEMENT-MAPPINGS' Object.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Object, "ARRAY-ELEMENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
-  public class ARRAY_ELEMENT_MAPPINGSA : XmlCommonBase
+  public class ARRAY_ELEMENT_MAPPINGSA : ARA.XmlCommonBase
   {
   
     /// <summary>

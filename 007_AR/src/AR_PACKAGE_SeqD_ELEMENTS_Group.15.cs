@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   /// Base class for the 'AR-PACKAGE_SeqD_ELEMENTS_Group' GroupObject.
   /// </summary>
-  public partial class AR_PACKAGE_SeqD_ELEMENTS_Group : XmlCommonBase
+  public partial class AR_PACKAGE_SeqD_ELEMENTS_Group : ARA.XmlCommonBase
   {
 
     /// <summary>

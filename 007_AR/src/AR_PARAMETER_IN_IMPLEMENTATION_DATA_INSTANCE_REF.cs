@@ -9,7 +9,7 @@ namespace AR
   /// Base class for the 'AR-PARAMETER-IN-IMPLEMENTATION-DATA-INSTANCE-REF' Object.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Object, "AR-PARAMETER-IN-IMPLEMENTATION-DATA-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
-  public class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF : XmlCommonBase
+  public class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF : ARA.XmlCommonBase
   {
   
     /// <summary>

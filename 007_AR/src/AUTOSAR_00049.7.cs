@@ -8,7 +8,7 @@ namespace AR
 	/// of ANNOTATION children.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSNS : XmlCommonBase
+	public class ANNOTATIONSNS : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSNS()
@@ -89,7 +89,7 @@ namespace AR
 	/// with members that behave the same way.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSNT : XmlCommonBase
+	public class ANNOTATIONSNT : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSNT()
@@ -154,7 +154,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSNU : XmlCommonBase
+	public class ANNOTATIONSNU : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSNU()
@@ -217,7 +217,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSNV : XmlCommonBase
+	public class ANNOTATIONSNV : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSNV()
@@ -280,7 +280,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSNW : XmlCommonBase
+	public class ANNOTATIONSNW : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSNW()
@@ -342,7 +342,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSNX : XmlCommonBase
+	public class ANNOTATIONSNX : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSNX()
@@ -405,7 +405,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSNY : XmlCommonBase
+	public class ANNOTATIONSNY : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSNY()
@@ -467,7 +467,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSNZ : XmlCommonBase
+	public class ANNOTATIONSNZ : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSNZ()
@@ -529,7 +529,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSO : XmlCommonBase
+	public class ANNOTATIONSO : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSO()
@@ -591,7 +591,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSOA : XmlCommonBase
+	public class ANNOTATIONSOA : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSOA()
@@ -653,7 +653,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSOB : XmlCommonBase
+	public class ANNOTATIONSOB : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSOB()
@@ -715,7 +715,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSOC : XmlCommonBase
+	public class ANNOTATIONSOC : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSOC()
@@ -777,7 +777,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSOD : XmlCommonBase
+	public class ANNOTATIONSOD : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSOD()
@@ -840,7 +840,7 @@ namespace AR
 	/// An ANNOTATIONS element with a list of ANNOTATION children, laid out like ANNOTATIONSNS.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class ANNOTATIONSOE : XmlCommonBase
+	public class ANNOTATIONSOE : ARA.XmlCommonBase
 	{
 		protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
 		public ANNOTATIONSOE()

@@ -9,7 +9,7 @@ namespace AR {
 	/// written as an ordered sequence.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUTOSAR-VARIABLE-INSTANCE", "http://autosar.org/schema/r4.0"  , true, false, false)]
-	public class AUTOSAR_VARIABLE_INSTANCE : XmlCommonBase
+	public class AUTOSAR_VARIABLE_INSTANCE : ARA.XmlCommonBase
 	{
 
 #region Properties

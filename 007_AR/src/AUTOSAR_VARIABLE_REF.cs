@@ -9,7 +9,7 @@ namespace AR {
 	/// children; all three start unset.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUTOSAR-VARIABLE-REF", "http://autosar.org/schema/r4.0"  , true, false, false)]
-	public class AUTOSAR_VARIABLE_REF : XmlCommonBase
+	public class AUTOSAR_VARIABLE_REF : ARA.XmlCommonBase
 	{
 
 #region Properties

@@ -8,7 +8,7 @@ namespace AR {
 	/// Holds a list of BINARY-MANIFEST-ITEM children; the list may be empty.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUXILIARY-FIELDS", "http://autosar.org/schema/r4.0"  , true, false, false)]
-	public class AUXILIARY_FIELDS : XmlCommonBase
+	public class AUXILIARY_FIELDS : ARA.XmlCommonBase
 	{
 
 #region Properties

@@ -8,7 +8,7 @@ namespace AR {
 	/// Holds a list of BINARY-MANIFEST-ITEM-DEFINITION children; the list may be empty.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUXILIARY-FIELD-DEFINITIONS", "http://autosar.org/schema/r4.0"  , true, false, false)]
-	public class AUXILIARY_FIELD_DEFINITIONS : XmlCommonBase
+	public class AUXILIARY_FIELD_DEFINITIONS : ARA.XmlCommonBase
 	{
 
 #region Properties

@@ -9,7 +9,7 @@ namespace AR {
 	/// attributes.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AXIS-INDEX-TYPE", "http://autosar.org/schema/r4.0"  , true, false, false)]
-	public class AXIS_INDEX_TYPE : XmlCommonBase
+	public class AXIS_INDEX_TYPE : ARA.XmlCommonBase
 	{
 
 #region Properties

@@ -11,7 +11,7 @@ namespace AR
 	/// field below holds one attribute or child element.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlNone, XmlObjectBase.XmlElementType.XmlNone, "BINARY-MANIFEST-ITEM-DEFINITION", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class BINARY_MANIFEST_ITEM_DEFINITION : XmlCommonBase
+	public class BINARY_MANIFEST_ITEM_DEFINITION : ARA.XmlCommonBase
 	{
 		/// AttributeInfo
 		protected string m_S;

@@ -11,7 +11,7 @@ namespace AR
 	/// attributes and an optional VALUE child.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlNone, XmlObjectBase.XmlElementType.XmlNone, "BINARY-MANIFEST-ITEM-NUMERICAL-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class BINARY_MANIFEST_ITEM_NUMERICAL_VALUE : XmlCommonBase
+	public class BINARY_MANIFEST_ITEM_NUMERICAL_VALUE : ARA.XmlCommonBase
 	{
 		/// AttributeInfo
 		protected string m_S;

@@ -11,7 +11,7 @@ namespace AR
 	/// attributes and optional ADDRESS and SYMBOL children.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlNone, XmlObjectBase.XmlElementType.XmlNone, "BINARY-MANIFEST-ITEM-POINTER-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class BINARY_MANIFEST_ITEM_POINTER_VALUE : XmlCommonBase
+	public class BINARY_MANIFEST_ITEM_POINTER_VALUE : ARA.XmlCommonBase
 	{
 		/// AttributeInfo
 		protected string m_S;

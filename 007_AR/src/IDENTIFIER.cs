@@ -135,10 +135,10 @@ namespace AR
 			}
 		}
 		/// <summary>
-		/// No null branch, so null goes straight to Preserve and the restriction check; without
-		/// pattern metadata on this property, the restriction checked is whatever the base class
-		/// holds.
+		/// No null branch, so null goes straight to Preserve and the restriction check against the
+		/// identifier pattern below.
 		/// </summary>
+		[PrimitiveValueInfo((Conversions.ConversionType)(23), default(string), (WhitespaceUtils.WhitespaceRule)(1), @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

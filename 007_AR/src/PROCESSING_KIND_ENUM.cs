@@ -12,7 +12,7 @@ namespace AR
 	/// Source location: 'schemas/mapl.xsd'
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "PROCESSING-KIND-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class PROCESSING_KIND_ENUM : XmlCommonBase
+	public class PROCESSING_KIND_ENUM : ARA.XmlCommonBase
 	{
 
 		protected string m_S;

@@ -12,7 +12,7 @@ namespace AR
 	/// Source location: 'schemas/maplsp.xsd'
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING-SET", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
+	public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : ARA.XmlCommonBase
 	{
 
 		protected string m_S;

@@ -12,7 +12,7 @@ namespace AR
 	/// Source location: 'schemas/mapl.xsd'
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "PROCESS-EXECUTION-ERROR", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class PROCESS_EXECUTION_ERROR : XmlCommonBase
+	public class PROCESS_EXECUTION_ERROR : ARA.XmlCommonBase
 	{
 
 		protected string m_S;

@@ -29,7 +29,15 @@ namespace LiquidTechnologies.Runtime
         {
             if (Property.CanWrite && Property.GetSetMethod(true) != null)
             {
-                Property.SetValue(target, value, null);
+                try
+                {
+                    Property.SetValue(target, value, null);
+                }
+                catch (TargetInvocationException e) when (e.InnerException != null)
+                {
+                    // The setter refused the value: its own exception reaches the caller.
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                }
                 return;
             }
             SetRaw(target, value);
