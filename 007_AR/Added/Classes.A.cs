@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element ABSOLUTE-TOLERANCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ABSOLUTE-TOLERANCE of the AUTOSAR r4.0 schema.</summary>
 	public class ABSOLUTE_TOLERANCE : ARA.XmlCommonBase
 	{
 		public ABSOLUTE_TOLERANCE() { _elementName = "ABSOLUTE-TOLERANCE"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -71,9 +67,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACCEPTED-REMOTE-CERTIFICATE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ACCEPTED-REMOTE-CERTIFICATE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ACCEPTED_REMOTE_CERTIFICATE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -115,9 +109,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACCESSED-VARIABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ACCESSED-VARIABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ACCESSED_VARIABLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -159,9 +151,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACCESS-PERMISSION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ACCESS-PERMISSION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ACCESS_PERMISSION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -203,9 +193,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACCESS-POINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ACCESS-POINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ACCESS_POINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -247,9 +235,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACL-OBJECT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ACL-OBJECT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ACL_OBJECT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -291,9 +277,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACL-OBJECT-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ACL-OBJECT-SET of the AUTOSAR r4.0 schema.</summary>
 	public class ACL_OBJECT_SET : ARA.XmlCommonBase
 	{
 		public ACL_OBJECT_SET() { _elementName = "ACL-OBJECT-SET"; Init(); }
@@ -316,9 +300,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACL-OPERATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ACL-OPERATION of the AUTOSAR r4.0 schema.</summary>
 	public class ACL_OPERATION : ARA.XmlCommonBase
 	{
 		public ACL_OPERATION() { _elementName = "ACL-OPERATION"; Init(); }
@@ -341,9 +323,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACL-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ACL-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ACL_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -385,9 +365,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACL-PERMISSION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ACL-PERMISSION of the AUTOSAR r4.0 schema.</summary>
 	public class ACL_PERMISSION : ARA.XmlCommonBase
 	{
 		public ACL_PERMISSION() { _elementName = "ACL-PERMISSION"; Init(); }
@@ -410,9 +388,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACL-ROLE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ACL-ROLE of the AUTOSAR r4.0 schema.</summary>
 	public class ACL_ROLE : ARA.XmlCommonBase
 	{
 		public ACL_ROLE() { _elementName = "ACL-ROLE"; Init(); }
@@ -435,9 +411,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACL-ROLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ACL-ROLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ACL_ROLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -479,9 +453,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACTIVATION-REASON-REPRESENTATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ACTIVATION-REASON-REPRESENTATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ACTIVATION_REASON_REPRESENTATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -523,9 +495,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ACTUAL-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ACTUAL-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ACTUAL_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -567,9 +537,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE : ARA.XmlCommonBase
 	{
 		public ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE() { _elementName = "ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE"; Init(); }
@@ -592,9 +560,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ADDRESS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ADDRESS of the AUTOSAR r4.0 schema.</summary>
 	public class ADDRESS : ARA.XmlCommonBase
 	{
 		public ADDRESS() { _elementName = "ADDRESS"; Init(); }
@@ -617,9 +583,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ADMIN-DATA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ADMIN-DATA of the AUTOSAR r4.0 schema.</summary>
 	public class ADMIN_DATA : ARA.XmlCommonBase
 	{
 		public ADMIN_DATA() { _elementName = "ADMIN-DATA"; Init(); }
@@ -642,9 +606,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AFFECTED-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element AFFECTED-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class AFFECTED_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -686,9 +648,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AGGREGATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element AGGREGATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class AGGREGATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -730,9 +690,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AGING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element AGING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class AGING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -774,9 +732,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ALIAS-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ALIAS-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ALIAS_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -818,9 +774,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ALIAS-NAME-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ALIAS-NAME-SET of the AUTOSAR r4.0 schema.</summary>
 	public class ALIAS_NAME_SET : ARA.XmlCommonBase
 	{
 		public ALIAS_NAME_SET() { _elementName = "ALIAS-NAME-SET"; Init(); }
@@ -843,9 +797,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ALLOCATOR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ALLOCATOR of the AUTOSAR r4.0 schema.</summary>
 	public class ALLOCATOR : ARA.XmlCommonBase
 	{
 		public ALLOCATOR() { _elementName = "ALLOCATOR"; Init(); }
@@ -868,9 +820,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ALLOCATOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ALLOCATOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ALLOCATOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -912,9 +862,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ALLOWED-I-PV-6-EXT-HEADERS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ALLOWED-I-PV-6-EXT-HEADERS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ALLOWED_I_PV_6_EXT_HEADERS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -956,9 +904,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ALLOWED-TCP-OPTIONS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ALLOWED-TCP-OPTIONS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ALLOWED_TCP_OPTIONS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1000,9 +946,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ALL-CHANNELS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ALL-CHANNELS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ALL_CHANNELS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1044,9 +988,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATION of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATION : ARA.XmlCommonBase
 	{
 		public ANNOTATION() { _elementName = "ANNOTATION"; Init(); }
@@ -1069,9 +1011,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSBD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSBD of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSBD : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSBD() { _elementName = "ANNOTATIONSBD"; Init(); }
@@ -1094,9 +1034,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSBF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSBF of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSBF : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSBF() { _elementName = "ANNOTATIONSBF"; Init(); }
@@ -1119,9 +1057,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSB-D in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSB-D of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSB_D : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSB_D() { _elementName = "ANNOTATIONSB-D"; Init(); }
@@ -1144,9 +1080,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSB-I in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSB-I of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSB_I : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSB_I() { _elementName = "ANNOTATIONSB-I"; Init(); }
@@ -1169,9 +1103,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSB-Y in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSB-Y of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSB_Y : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSB_Y() { _elementName = "ANNOTATIONSB-Y"; Init(); }
@@ -1194,9 +1126,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSB-ZD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSB-ZD of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSB_ZD : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSB_ZD() { _elementName = "ANNOTATIONSB-ZD"; Init(); }
@@ -1219,9 +1149,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSBbA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSBbA of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSBbA : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSBbA() { _elementName = "ANNOTATIONSBbA"; Init(); }
@@ -1244,9 +1172,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSBbD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSBbD of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSBbD : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSBbD() { _elementName = "ANNOTATIONSBbD"; Init(); }
@@ -1269,9 +1195,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSBbU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSBbU of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSBbU : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSBbU() { _elementName = "ANNOTATIONSBbU"; Init(); }
@@ -1294,9 +1218,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSBcC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSBcC of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSBcC : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSBcC() { _elementName = "ANNOTATIONSBcC"; Init(); }
@@ -1319,9 +1241,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSBcT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSBcT of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSBcT : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSBcT() { _elementName = "ANNOTATIONSBcT"; Init(); }
@@ -1344,9 +1264,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSBcW in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSBcW of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSBcW : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSBcW() { _elementName = "ANNOTATIONSBcW"; Init(); }
@@ -1369,9 +1287,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSBfX in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSBfX of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSBfX : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSBfX() { _elementName = "ANNOTATIONSBfX"; Init(); }
@@ -1394,9 +1310,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSCU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSCU of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSCU : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSCU() { _elementName = "ANNOTATIONSCU"; Init(); }
@@ -1419,9 +1333,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSED in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSED of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSED : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSED() { _elementName = "ANNOTATIONSED"; Init(); }
@@ -1444,9 +1356,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSEI in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSEI of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSEI : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSEI() { _elementName = "ANNOTATIONSEI"; Init(); }
@@ -1469,9 +1379,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSEX in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSEX of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSEX : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSEX() { _elementName = "ANNOTATIONSEX"; Init(); }
@@ -1494,9 +1402,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSFB in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSFB of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSFB : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSFB() { _elementName = "ANNOTATIONSFB"; Init(); }
@@ -1519,9 +1425,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSFQ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSFQ of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSFQ : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSFQ() { _elementName = "ANNOTATIONSFQ"; Init(); }
@@ -1544,9 +1448,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSGG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSGG of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSGG : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSGG() { _elementName = "ANNOTATIONSGG"; Init(); }
@@ -1569,9 +1471,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSIQ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSIQ of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSIQ : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSIQ() { _elementName = "ANNOTATIONSIQ"; Init(); }
@@ -1594,9 +1494,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSIR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSIR of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSIR : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSIR() { _elementName = "ANNOTATIONSIR"; Init(); }
@@ -1619,9 +1517,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSIV in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSIV of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSIV : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSIV() { _elementName = "ANNOTATIONSIV"; Init(); }
@@ -1644,9 +1540,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSJC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSJC of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSJC : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSJC() { _elementName = "ANNOTATIONSJC"; Init(); }
@@ -1669,9 +1563,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSJG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSJG of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSJG : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSJG() { _elementName = "ANNOTATIONSJG"; Init(); }
@@ -1694,9 +1586,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSJJ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSJJ of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSJJ : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSJJ() { _elementName = "ANNOTATIONSJJ"; Init(); }
@@ -1719,9 +1609,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSLY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSLY of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSLY : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSLY() { _elementName = "ANNOTATIONSLY"; Init(); }
@@ -1744,9 +1632,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSMD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSMD of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSMD : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSMD() { _elementName = "ANNOTATIONSMD"; Init(); }
@@ -1769,9 +1655,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSMO in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSMO of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSMO : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSMO() { _elementName = "ANNOTATIONSMO"; Init(); }
@@ -1794,9 +1678,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSPR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSPR of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSPR : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSPR() { _elementName = "ANNOTATIONSPR"; Init(); }
@@ -1819,9 +1701,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSQC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSQC of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSQC : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSQC() { _elementName = "ANNOTATIONSQC"; Init(); }
@@ -1844,9 +1724,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSRH in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSRH of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSRH : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSRH() { _elementName = "ANNOTATIONSRH"; Init(); }
@@ -1869,9 +1747,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSSX in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSSX of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSSX : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSSX() { _elementName = "ANNOTATIONSSX"; Init(); }
@@ -1894,9 +1770,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSTK in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSTK of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSTK : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSTK() { _elementName = "ANNOTATIONSTK"; Init(); }
@@ -1919,9 +1793,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSTQ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSTQ of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSTQ : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSTQ() { _elementName = "ANNOTATIONSTQ"; Init(); }
@@ -1944,9 +1816,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSTW in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSTW of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSTW : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSTW() { _elementName = "ANNOTATIONSTW"; Init(); }
@@ -1969,9 +1839,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSUE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSUE of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSUE : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSUE() { _elementName = "ANNOTATIONSUE"; Init(); }
@@ -1994,9 +1862,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSUV in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSUV of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSUV : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSUV() { _elementName = "ANNOTATIONSUV"; Init(); }
@@ -2019,9 +1885,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSVG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSVG of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSVG : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSVG() { _elementName = "ANNOTATIONSVG"; Init(); }
@@ -2044,9 +1908,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSVN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSVN of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSVN : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSVN() { _elementName = "ANNOTATIONSVN"; Init(); }
@@ -2069,9 +1931,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSVU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSVU of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSVU : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSVU() { _elementName = "ANNOTATIONSVU"; Init(); }
@@ -2094,9 +1954,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSXT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSXT of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSXT : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSXT() { _elementName = "ANNOTATIONSXT"; Init(); }
@@ -2119,9 +1977,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSXY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSXY of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSXY : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSXY() { _elementName = "ANNOTATIONSXY"; Init(); }
@@ -2144,9 +2000,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSYS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSYS of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSYS : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSYS() { _elementName = "ANNOTATIONSYS"; Init(); }
@@ -2169,9 +2023,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSYV in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSYV of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSYV : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSYV() { _elementName = "ANNOTATIONSYV"; Init(); }
@@ -2194,9 +2046,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSYW in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSYW of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSYW : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSYW() { _elementName = "ANNOTATIONSYW"; Init(); }
@@ -2219,9 +2069,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSYX in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSYX of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSYX : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSYX() { _elementName = "ANNOTATIONSYX"; Init(); }
@@ -2244,9 +2092,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSYY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSYY of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSYY : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSYY() { _elementName = "ANNOTATIONSYY"; Init(); }
@@ -2269,9 +2115,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONSZG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONSZG of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONSZG : ARA.XmlCommonBase
 	{
 		public ANNOTATIONSZG() { _elementName = "ANNOTATIONSZG"; Init(); }
@@ -2294,9 +2138,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONS-P in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONS-P of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONS_P : ARA.XmlCommonBase
 	{
 		public ANNOTATIONS_P() { _elementName = "ANNOTATIONS-P"; Init(); }
@@ -2319,9 +2161,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ANNOTATIONS-W in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ANNOTATIONS-W of the AUTOSAR r4.0 schema.</summary>
 	public class ANNOTATIONS_W : ARA.XmlCommonBase
 	{
 		public ANNOTATIONS_W() { _elementName = "ANNOTATIONS-W"; Init(); }
@@ -2344,9 +2184,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-ARRAY-DATA-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element APPLICATION-ARRAY-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class APPLICATION_ARRAY_DATA_TYPE : ARA.XmlCommonBase
 	{
 		public APPLICATION_ARRAY_DATA_TYPE() { _elementName = "APPLICATION-ARRAY-DATA-TYPE"; Init(); }
@@ -2369,9 +2207,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-ARRAY-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element APPLICATION-ARRAY-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class APPLICATION_ARRAY_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2413,9 +2249,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-ASSOC-MAP-DATA-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element APPLICATION-ASSOC-MAP-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class APPLICATION_ASSOC_MAP_DATA_TYPE : ARA.XmlCommonBase
 	{
 		public APPLICATION_ASSOC_MAP_DATA_TYPE() { _elementName = "APPLICATION-ASSOC-MAP-DATA-TYPE"; Init(); }
@@ -2438,9 +2272,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element APPLICATION-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class APPLICATION_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2482,9 +2314,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-DEFERRED-DATA-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element APPLICATION-DEFERRED-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class APPLICATION_DEFERRED_DATA_TYPE : ARA.XmlCommonBase
 	{
 		public APPLICATION_DEFERRED_DATA_TYPE() { _elementName = "APPLICATION-DEFERRED-DATA-TYPE"; Init(); }
@@ -2507,9 +2337,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-ENDPOINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element APPLICATION-ENDPOINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class APPLICATION_ENDPOINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2551,9 +2379,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-ENDPOINT-REF-CONDITIONAL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element APPLICATION-ENDPOINT-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
 	public class APPLICATION_ENDPOINT_REF_CONDITIONAL : ARA.XmlCommonBase
 	{
 		public APPLICATION_ENDPOINT_REF_CONDITIONAL() { _elementName = "APPLICATION-ENDPOINT-REF-CONDITIONAL"; Init(); }
@@ -2576,9 +2402,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-PARTITION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element APPLICATION-PARTITION of the AUTOSAR r4.0 schema.</summary>
 	public class APPLICATION_PARTITION : ARA.XmlCommonBase
 	{
 		public APPLICATION_PARTITION() { _elementName = "APPLICATION-PARTITION"; Init(); }
@@ -2601,9 +2425,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-PARTITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element APPLICATION-PARTITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class APPLICATION_PARTITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2645,9 +2467,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS : ARA.XmlCommonBase
 	{
 		public APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS() { _elementName = "APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS"; Init(); }
@@ -2670,9 +2490,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-PRIMITIVE-DATA-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element APPLICATION-PRIMITIVE-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class APPLICATION_PRIMITIVE_DATA_TYPE : ARA.XmlCommonBase
 	{
 		public APPLICATION_PRIMITIVE_DATA_TYPE() { _elementName = "APPLICATION-PRIMITIVE-DATA-TYPE"; Init(); }
@@ -2695,9 +2513,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-RECORD-DATA-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element APPLICATION-RECORD-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class APPLICATION_RECORD_DATA_TYPE : ARA.XmlCommonBase
 	{
 		public APPLICATION_RECORD_DATA_TYPE() { _elementName = "APPLICATION-RECORD-DATA-TYPE"; Init(); }
@@ -2720,9 +2536,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-RECORD-ELEMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element APPLICATION-RECORD-ELEMENT of the AUTOSAR r4.0 schema.</summary>
 	public class APPLICATION_RECORD_ELEMENT : ARA.XmlCommonBase
 	{
 		public APPLICATION_RECORD_ELEMENT() { _elementName = "APPLICATION-RECORD-ELEMENT"; Init(); }
@@ -2745,9 +2559,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-RECORD-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element APPLICATION-RECORD-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class APPLICATION_RECORD_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2789,9 +2601,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element APPLICATION-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class APPLICATION_SW_COMPONENT_TYPE : ARA.XmlCommonBase
 	{
 		public APPLICATION_SW_COMPONENT_TYPE() { _elementName = "APPLICATION-SW-COMPONENT-TYPE"; Init(); }
@@ -2814,9 +2624,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element APPLICATION-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class APPLICATION_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2858,9 +2666,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPLICATION-TYPE-TREF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element APPLICATION-TYPE-TREF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class APPLICATION_TYPE_TREF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2902,9 +2708,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element APPL-CONSTANT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element APPL-CONSTANT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class APPL_CONSTANT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2946,9 +2750,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AP-APPLICATION-ERROR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element AP-APPLICATION-ERROR of the AUTOSAR r4.0 schema.</summary>
 	public class AP_APPLICATION_ERROR : ARA.XmlCommonBase
 	{
 		public AP_APPLICATION_ERROR() { _elementName = "AP-APPLICATION-ERROR"; Init(); }
@@ -2971,9 +2773,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AP-APPLICATION-ERROR-DOMAIN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element AP-APPLICATION-ERROR-DOMAIN of the AUTOSAR r4.0 schema.</summary>
 	public class AP_APPLICATION_ERROR_DOMAIN : ARA.XmlCommonBase
 	{
 		public AP_APPLICATION_ERROR_DOMAIN() { _elementName = "AP-APPLICATION-ERROR-DOMAIN"; Init(); }
@@ -2996,9 +2796,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AP-APPLICATION-ERROR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element AP-APPLICATION-ERROR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class AP_APPLICATION_ERROR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3040,9 +2838,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AP-APPLICATION-ERROR-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element AP-APPLICATION-ERROR-SET of the AUTOSAR r4.0 schema.</summary>
 	public class AP_APPLICATION_ERROR_SET : ARA.XmlCommonBase
 	{
 		public AP_APPLICATION_ERROR_SET() { _elementName = "AP-APPLICATION-ERROR-SET"; Init(); }
@@ -3065,9 +2861,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ARGUMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ARGUMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ARGUMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3109,9 +2903,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ARRAY-VALUE-SPECIFICATION_SeqA_ELEMENTS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ARRAY-VALUE-SPECIFICATION_SeqA_ELEMENTS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group : ARA.XmlCommonBase
 	{
 		public ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group() { _elementName = "ARRAY-VALUE-SPECIFICATION_SeqA_ELEMENTS_Group"; Init(); }
@@ -3134,9 +2926,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AR-PACKAGE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element AR-PACKAGE of the AUTOSAR r4.0 schema.</summary>
 	public class AR_PACKAGE : ARA.XmlCommonBase
 	{
 		protected string m_UUID;
@@ -3225,9 +3015,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AR-TYPED-PER-INSTANCE-MEMORY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element AR-TYPED-PER-INSTANCE-MEMORY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class AR_TYPED_PER_INSTANCE_MEMORY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3269,9 +3057,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AR-VARIABLE-IN-IMPLEMENTATION-DATA-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element AR-VARIABLE-IN-IMPLEMENTATION-DATA-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF() { _elementName = "AR-VARIABLE-IN-IMPLEMENTATION-DATA-INSTANCE-REF"; Init(); }
@@ -3294,9 +3080,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ASSIGNED-CONTROLLER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ASSIGNED-CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ASSIGNED_CONTROLLER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3338,9 +3122,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ASSIGNED-ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ASSIGNED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ASSIGNED_ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3382,9 +3164,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ASSIGNED-FRAME-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ASSIGNED-FRAME-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ASSIGNED_FRAME_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3426,9 +3206,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ASSIGNED-LIN-SLAVE-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ASSIGNED-LIN-SLAVE-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ASSIGNED_LIN_SLAVE_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3470,9 +3248,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ASSOCIATED-COM-I-PDU-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ASSOCIATED-COM-I-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ASSOCIATED_COM_I_PDU_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3514,9 +3290,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ASSOCIATED-CROSS-SW-CLUSTER-COM-RTE-PLUGIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ASSOCIATED-CROSS-SW-CLUSTER-COM-RTE-PLUGIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3558,9 +3332,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ASSOCIATED-PDUR-I-PDU-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ASSOCIATED-PDUR-I-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ASSOCIATED_PDUR_I_PDU_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3602,9 +3374,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ASSOCIATED-RTE-PLUGIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ASSOCIATED-RTE-PLUGIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ASSOCIATED_RTE_PLUGIN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3646,9 +3416,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ASYNCHRONOUS-SERVER-CALL-POINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ASYNCHRONOUS-SERVER-CALL-POINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ASYNCHRONOUS_SERVER_CALL_POINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3690,9 +3458,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT : ARA.XmlCommonBase
 	{
 		public ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT() { _elementName = "ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT"; Init(); }
@@ -3715,9 +3481,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ATTRIBUTE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ATTRIBUTE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ATTRIBUTE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3759,9 +3523,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AUTHENTICATION-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element AUTHENTICATION-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class AUTHENTICATION_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3803,9 +3565,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AUTHENTICATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element AUTHENTICATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class AUTHENTICATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3847,9 +3607,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AUTHENTIC-CONNECTION-PROPSS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element AUTHENTIC-CONNECTION-PROPSS of the AUTOSAR r4.0 schema.</summary>
 	public class AUTHENTIC_CONNECTION_PROPSS : ARA.XmlCommonBase
 	{
 		public AUTHENTIC_CONNECTION_PROPSS() { _elementName = "AUTHENTIC-CONNECTION-PROPSS"; Init(); }
@@ -3872,9 +3630,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AUTOSAR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element AUTOSAR of the AUTOSAR r4.0 schema.</summary>
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "AUTOSAR", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AUTOSAR : ARA.XmlCommonBase
 	{
@@ -3913,9 +3669,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element AUTOSAR-DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element AUTOSAR-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class AUTOSAR_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

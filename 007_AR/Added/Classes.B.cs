@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element BACKGROUND-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BACKGROUND-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class BACKGROUND_EVENT : ARA.XmlCommonBase
 	{
 		public BACKGROUND_EVENT() { _elementName = "BACKGROUND-EVENT"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BASE-COMPOSITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BASE-COMPOSITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BASE_COMPOSITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -71,9 +67,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BASE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BASE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BASE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -115,9 +109,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BASE-REFERENCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BASE-REFERENCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BASE_REFERENCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -159,9 +151,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BASE-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BASE-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BASE_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -203,9 +193,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BEHAVIOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BEHAVIOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BEHAVIOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -247,9 +235,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BLUEPRINT-FORMULA_Group_ChoiceA_Choice in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BLUEPRINT-FORMULA_Group_ChoiceA_Choice of the AUTOSAR r4.0 schema.</summary>
 	public class BLUEPRINT_FORMULA_Group_ChoiceA_Choice : ARA.XmlCommonBase
 	{
 		public BLUEPRINT_FORMULA_Group_ChoiceA_Choice() { _elementName = "BLUEPRINT-FORMULA_Group_ChoiceA_Choice"; Init(); }
@@ -272,9 +258,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BLUEPRINT-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BLUEPRINT-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class BLUEPRINT_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public BLUEPRINT_MAPPING_SET() { _elementName = "BLUEPRINT-MAPPING-SET"; Init(); }
@@ -297,9 +281,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BLUEPRINT-POLICYSD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BLUEPRINT-POLICYSD of the AUTOSAR r4.0 schema.</summary>
 	public class BLUEPRINT_POLICYSD : ARA.XmlCommonBase
 	{
 		public BLUEPRINT_POLICYSD() { _elementName = "BLUEPRINT-POLICYSD"; Init(); }
@@ -322,9 +304,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BLUEPRINT-POLICYSX in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BLUEPRINT-POLICYSX of the AUTOSAR r4.0 schema.</summary>
 	public class BLUEPRINT_POLICYSX : ARA.XmlCommonBase
 	{
 		public BLUEPRINT_POLICYSX() { _elementName = "BLUEPRINT-POLICYSX"; Init(); }
@@ -347,9 +327,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BLUEPRINT-POLICYSZ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BLUEPRINT-POLICYSZ of the AUTOSAR r4.0 schema.</summary>
 	public class BLUEPRINT_POLICYSZ : ARA.XmlCommonBase
 	{
 		public BLUEPRINT_POLICYSZ() { _elementName = "BLUEPRINT-POLICYSZ"; Init(); }
@@ -372,9 +350,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BLUEPRINT-POLICY-LIST in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BLUEPRINT-POLICY-LIST of the AUTOSAR r4.0 schema.</summary>
 	public class BLUEPRINT_POLICY_LIST : ARA.XmlCommonBase
 	{
 		public BLUEPRINT_POLICY_LIST() { _elementName = "BLUEPRINT-POLICY-LIST"; Init(); }
@@ -397,9 +373,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BLUEPRINT-POLICY-NOT-MODIFIABLE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BLUEPRINT-POLICY-NOT-MODIFIABLE of the AUTOSAR r4.0 schema.</summary>
 	public class BLUEPRINT_POLICY_NOT_MODIFIABLE : ARA.XmlCommonBase
 	{
 		public BLUEPRINT_POLICY_NOT_MODIFIABLE() { _elementName = "BLUEPRINT-POLICY-NOT-MODIFIABLE"; Init(); }
@@ -422,9 +396,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BLUEPRINT-POLICY-SINGLE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BLUEPRINT-POLICY-SINGLE of the AUTOSAR r4.0 schema.</summary>
 	public class BLUEPRINT_POLICY_SINGLE : ARA.XmlCommonBase
 	{
 		public BLUEPRINT_POLICY_SINGLE() { _elementName = "BLUEPRINT-POLICY-SINGLE"; Init(); }
@@ -447,9 +419,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BLUEPRINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BLUEPRINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BLUEPRINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -491,9 +461,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BOOLEAN-VALUE-VARIATION-POINT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BOOLEAN-VALUE-VARIATION-POINT of the AUTOSAR r4.0 schema.</summary>
 	public class BOOLEAN_VALUE_VARIATION_POINT : ARA.XmlCommonBase
 	{
 		public BOOLEAN_VALUE_VARIATION_POINT() { _elementName = "BOOLEAN-VALUE-VARIATION-POINT"; Init(); }
@@ -516,9 +484,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-BEHAVIOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BSW-BEHAVIOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BSW_BEHAVIOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -560,9 +526,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-COMPOSITION-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BSW-COMPOSITION-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class BSW_COMPOSITION_TIMING : ARA.XmlCommonBase
 	{
 		public BSW_COMPOSITION_TIMING() { _elementName = "BSW-COMPOSITION-TIMING"; Init(); }
@@ -585,9 +549,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-COMPOSITION-TIMING_SeqD_TIMING-DESCRIPTIONS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BSW-COMPOSITION-TIMING_SeqD_TIMING-DESCRIPTIONS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group : ARA.XmlCommonBase
 	{
 		public BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group() { _elementName = "BSW-COMPOSITION-TIMING_SeqD_TIMING-DESCRIPTIONS_Group"; Init(); }
@@ -610,9 +572,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-ENTITY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BSW-ENTITY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BSW_ENTITY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -654,9 +614,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-ENTRY-RELATIONSHIP-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BSW-ENTRY-RELATIONSHIP-SET of the AUTOSAR r4.0 schema.</summary>
 	public class BSW_ENTRY_RELATIONSHIP_SET : ARA.XmlCommonBase
 	{
 		public BSW_ENTRY_RELATIONSHIP_SET() { _elementName = "BSW-ENTRY-RELATIONSHIP-SET"; Init(); }
@@ -679,9 +637,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-IMPLEMENTATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BSW-IMPLEMENTATION of the AUTOSAR r4.0 schema.</summary>
 	public class BSW_IMPLEMENTATION : ARA.XmlCommonBase
 	{
 		public BSW_IMPLEMENTATION() { _elementName = "BSW-IMPLEMENTATION"; Init(); }
@@ -704,9 +660,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-INTERNAL-TRIGGERING-POINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BSW-INTERNAL-TRIGGERING-POINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BSW_INTERNAL_TRIGGERING_POINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -748,9 +702,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-MODE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BSW-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BSW_MODE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -792,9 +744,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-MODULE-DEPENDENCY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BSW-MODULE-DEPENDENCY of the AUTOSAR r4.0 schema.</summary>
 	public class BSW_MODULE_DEPENDENCY : ARA.XmlCommonBase
 	{
 		public BSW_MODULE_DEPENDENCY() { _elementName = "BSW-MODULE-DEPENDENCY"; Init(); }
@@ -817,9 +767,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-MODULE-DESCRIPTION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BSW-MODULE-DESCRIPTION of the AUTOSAR r4.0 schema.</summary>
 	public class BSW_MODULE_DESCRIPTION : ARA.XmlCommonBase
 	{
 		public BSW_MODULE_DESCRIPTION() { _elementName = "BSW-MODULE-DESCRIPTION"; Init(); }
@@ -842,9 +790,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-MODULE-DESCRIPTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BSW-MODULE-DESCRIPTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BSW_MODULE_DESCRIPTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -886,9 +832,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-MODULE-ENTITY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BSW-MODULE-ENTITY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BSW_MODULE_ENTITY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -930,9 +874,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-MODULE-ENTRY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BSW-MODULE-ENTRY of the AUTOSAR r4.0 schema.</summary>
 	public class BSW_MODULE_ENTRY : ARA.XmlCommonBase
 	{
 		public BSW_MODULE_ENTRY() { _elementName = "BSW-MODULE-ENTRY"; Init(); }
@@ -955,9 +897,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-MODULE-ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BSW-MODULE-ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BSW_MODULE_ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -999,9 +939,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-MODULE-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BSW-MODULE-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BSW_MODULE_INSTANCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1043,9 +981,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-MODULE-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BSW-MODULE-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class BSW_MODULE_TIMING : ARA.XmlCommonBase
 	{
 		public BSW_MODULE_TIMING() { _elementName = "BSW-MODULE-TIMING"; Init(); }
@@ -1068,9 +1004,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-MODULE-TIMING_SeqD_TIMING-DESCRIPTIONS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BSW-MODULE-TIMING_SeqD_TIMING-DESCRIPTIONS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group : ARA.XmlCommonBase
 	{
 		public BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group() { _elementName = "BSW-MODULE-TIMING_SeqD_TIMING-DESCRIPTIONS_Group"; Init(); }
@@ -1093,9 +1027,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-SERVICE-DEPENDENCY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BSW-SERVICE-DEPENDENCY of the AUTOSAR r4.0 schema.</summary>
 	public class BSW_SERVICE_DEPENDENCY : ARA.XmlCommonBase
 	{
 		public BSW_SERVICE_DEPENDENCY() { _elementName = "BSW-SERVICE-DEPENDENCY"; Init(); }
@@ -1118,9 +1050,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-SERVICE-DEPENDENCY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BSW-SERVICE-DEPENDENCY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BSW_SERVICE_DEPENDENCY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1162,9 +1092,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BSW-TRIGGER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BSW-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BSW_TRIGGER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1206,9 +1134,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BUILD-ACTION-IO-ELEMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BUILD-ACTION-IO-ELEMENT of the AUTOSAR r4.0 schema.</summary>
 	public class BUILD_ACTION_IO_ELEMENT : ARA.XmlCommonBase
 	{
 		public BUILD_ACTION_IO_ELEMENT() { _elementName = "BUILD-ACTION-IO-ELEMENT"; Init(); }
@@ -1231,9 +1157,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BUILD-ACTION-MANIFEST in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BUILD-ACTION-MANIFEST of the AUTOSAR r4.0 schema.</summary>
 	public class BUILD_ACTION_MANIFEST : ARA.XmlCommonBase
 	{
 		public BUILD_ACTION_MANIFEST() { _elementName = "BUILD-ACTION-MANIFEST"; Init(); }
@@ -1256,9 +1180,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BUILD-ACTION-MANIFEST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element BUILD-ACTION-MANIFEST-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class BUILD_ACTION_MANIFEST_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1300,9 +1222,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BUS-MIRROR-CHANNEL-MAPPING-CAN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BUS-MIRROR-CHANNEL-MAPPING-CAN of the AUTOSAR r4.0 schema.</summary>
 	public class BUS_MIRROR_CHANNEL_MAPPING_CAN : ARA.XmlCommonBase
 	{
 		public BUS_MIRROR_CHANNEL_MAPPING_CAN() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-CAN"; Init(); }
@@ -1325,9 +1245,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY of the AUTOSAR r4.0 schema.</summary>
 	public class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY : ARA.XmlCommonBase
 	{
 		public BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY"; Init(); }
@@ -1350,9 +1268,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BUS-MIRROR-CHANNEL-MAPPING-IP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BUS-MIRROR-CHANNEL-MAPPING-IP of the AUTOSAR r4.0 schema.</summary>
 	public class BUS_MIRROR_CHANNEL_MAPPING_IP : ARA.XmlCommonBase
 	{
 		public BUS_MIRROR_CHANNEL_MAPPING_IP() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-IP"; Init(); }
@@ -1375,9 +1291,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED of the AUTOSAR r4.0 schema.</summary>
 	public class BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED : ARA.XmlCommonBase
 	{
 		public BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED"; Init(); }
@@ -1400,9 +1314,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element boolean in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element boolean of the AUTOSAR r4.0 schema.</summary>
 	public class boolean_ : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element CALIBRATION-PARAMETER-VALUE-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CALIBRATION-PARAMETER-VALUE-SET of the AUTOSAR r4.0 schema.</summary>
 	public class CALIBRATION_PARAMETER_VALUE_SET : ARA.XmlCommonBase
 	{
 		public CALIBRATION_PARAMETER_VALUE_SET() { _elementName = "CALIBRATION-PARAMETER-VALUE-SET"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CALIBRATION-PARAMETER-VALUE-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CALIBRATION-PARAMETER-VALUE-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CALIBRATION_PARAMETER_VALUE_SET_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -71,9 +67,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CALLBACK-HEADER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CALLBACK-HEADER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CALLBACK_HEADER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -115,9 +109,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CALLED-ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CALLED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CALLED_ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -159,9 +151,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CALLED-FROM-WITHIN-EXCLUSIVE-AREA-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CALLED-FROM-WITHIN-EXCLUSIVE-AREA-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -203,9 +193,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CALL-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CALL-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CALL_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -247,9 +235,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CALL-SIGNAL-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CALL-SIGNAL-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CALL_SIGNAL_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -291,9 +277,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CAN-CLUSTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CAN-CLUSTER of the AUTOSAR r4.0 schema.</summary>
 	public class CAN_CLUSTER : ARA.XmlCommonBase
 	{
 		public CAN_CLUSTER() { _elementName = "CAN-CLUSTER"; Init(); }
@@ -316,9 +300,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CAN-ENTER-EXCLUSIVE-AREA-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CAN-ENTER-EXCLUSIVE-AREA-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CAN_ENTER_EXCLUSIVE_AREA_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -360,9 +342,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CAN-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CAN-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class CAN_FRAME : ARA.XmlCommonBase
 	{
 		public CAN_FRAME() { _elementName = "CAN-FRAME"; Init(); }
@@ -385,9 +365,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CAN-TP-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CAN-TP-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CAN_TP_ADDRESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -429,9 +407,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CAN-TP-CHANNEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CAN-TP-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CAN_TP_CHANNEL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -473,9 +449,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CAN-TP-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CAN-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class CAN_TP_CONFIG : ARA.XmlCommonBase
 	{
 		public CAN_TP_CONFIG() { _elementName = "CAN-TP-CONFIG"; Init(); }
@@ -498,9 +472,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CHECKPOINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CHECKPOINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CHECKPOINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -542,9 +514,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CHECKPOINT-TRANSITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CHECKPOINT-TRANSITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CHECKPOINT_TRANSITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -586,9 +556,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLAIMED-FUNCTION-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CLAIMED-FUNCTION-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CLAIMED_FUNCTION_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -630,9 +598,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLEAR-CONDITION-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CLEAR-CONDITION-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CLEAR_CONDITION_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -674,9 +640,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLEAR-CONDITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CLEAR-CONDITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CLEAR_CONDITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -718,9 +682,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLEAR-DIAGNOSTIC-INFORMATION-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CLEAR-DIAGNOSTIC-INFORMATION-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -762,9 +724,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLEAR-RESET-EMISSION-RELATED-DIAGNOSTIC-INFO-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CLEAR-RESET-EMISSION-RELATED-DIAGNOSTIC-INFO-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CLEAR_RESET_EMISSION_RELATED_DIAGNOSTIC_INFO_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -806,9 +766,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLIENT-ID-DEFINITION-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CLIENT-ID-DEFINITION-SET of the AUTOSAR r4.0 schema.</summary>
 	public class CLIENT_ID_DEFINITION_SET : ARA.XmlCommonBase
 	{
 		public CLIENT_ID_DEFINITION_SET() { _elementName = "CLIENT-ID-DEFINITION-SET"; Init(); }
@@ -831,9 +789,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLIENT-ID-DEFINITION-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CLIENT-ID-DEFINITION-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CLIENT_ID_DEFINITION_SET_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -875,9 +831,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLIENT-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CLIENT-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CLIENT_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -919,9 +873,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLIENT-SERVER-ARRAY-ELEMENT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CLIENT-SERVER-ARRAY-ELEMENT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class CLIENT_SERVER_ARRAY_ELEMENT_MAPPING : ARA.XmlCommonBase
 	{
 		public CLIENT_SERVER_ARRAY_ELEMENT_MAPPING() { _elementName = "CLIENT-SERVER-ARRAY-ELEMENT-MAPPING"; Init(); }
@@ -944,9 +896,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLIENT-SERVER-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CLIENT-SERVER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class CLIENT_SERVER_INTERFACE : ARA.XmlCommonBase
 	{
 		public CLIENT_SERVER_INTERFACE() { _elementName = "CLIENT-SERVER-INTERFACE"; Init(); }
@@ -969,9 +919,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLIENT-SERVER-INTERFACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CLIENT-SERVER-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CLIENT_SERVER_INTERFACE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1013,9 +961,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLIENT-SERVER-INTERFACE-TO-BSW-MODULE-ENTRY-BLUEPRINT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CLIENT-SERVER-INTERFACE-TO-BSW-MODULE-ENTRY-BLUEPRINT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING : ARA.XmlCommonBase
 	{
 		public CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING() { _elementName = "CLIENT-SERVER-INTERFACE-TO-BSW-MODULE-ENTRY-BLUEPRINT-MAPPING"; Init(); }
@@ -1038,9 +984,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CLIENT-SERVER-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CLIENT-SERVER-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CLIENT_SERVER_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1082,9 +1026,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COLLECTION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COLLECTION of the AUTOSAR r4.0 schema.</summary>
 	public class COLLECTION : ARA.XmlCommonBase
 	{
 		public COLLECTION() { _elementName = "COLLECTION"; Init(); }
@@ -1107,9 +1049,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COLLECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COLLECTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COLLECTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1151,9 +1091,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COLLISION-RESOLVING-SCHEDULE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COLLISION-RESOLVING-SCHEDULE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COLLISION_RESOLVING_SCHEDULE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1195,9 +1133,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMMUNICATION-CLUSTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMMUNICATION-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMMUNICATION_CLUSTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1239,9 +1175,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMMUNICATION-CLUSTER-REFF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMMUNICATION-CLUSTER-REFF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMMUNICATION_CLUSTER_REFF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1283,9 +1217,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMMUNICATION-CONNECTOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMMUNICATION-CONNECTOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMMUNICATION_CONNECTOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1327,9 +1259,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMMUNICATION-CONNECTOR-REFG in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMMUNICATION-CONNECTOR-REFG of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMMUNICATION_CONNECTOR_REFG : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1371,9 +1301,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMMUNICATION-CONTROLLER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMMUNICATION-CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMMUNICATION_CONTROLLER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1415,9 +1343,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMMUNICATION-DIRECTION-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMMUNICATION-DIRECTION-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class COMMUNICATION_DIRECTION_TYPE : ARA.XmlCommonBase
 	{
 		public COMMUNICATION_DIRECTION_TYPE() { _elementName = "COMMUNICATION-DIRECTION-TYPE"; Init(); }
@@ -1440,9 +1366,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMMUNICATION-RESOURCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMMUNICATION-RESOURCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMMUNICATION_RESOURCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1484,9 +1408,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMM-CONNECTORSD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMM-CONNECTORSD of the AUTOSAR r4.0 schema.</summary>
 	public class COMM_CONNECTORSD : ARA.XmlCommonBase
 	{
 		public COMM_CONNECTORSD() { _elementName = "COMM-CONNECTORSD"; Init(); }
@@ -1509,9 +1431,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMM-CONTROLLER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMM-CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMM_CONTROLLER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1553,9 +1473,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE : ARA.XmlCommonBase
 	{
 		public COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE() { _elementName = "COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE"; Init(); }
@@ -1578,9 +1496,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPLEX-TYPE-MAPPINGA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMPLEX-TYPE-MAPPINGA of the AUTOSAR r4.0 schema.</summary>
 	public class COMPLEX_TYPE_MAPPINGA : ARA.XmlCommonBase
 	{
 		public COMPLEX_TYPE_MAPPINGA() { _elementName = "COMPLEX-TYPE-MAPPINGA"; Init(); }
@@ -1603,9 +1519,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPONENT-IMPLEMENTATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMPONENT-IMPLEMENTATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMPONENT_IMPLEMENTATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1647,9 +1561,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPONENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMPONENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMPONENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1691,9 +1603,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPOSITE-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMPOSITE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class COMPOSITE_INTERFACE : ARA.XmlCommonBase
 	{
 		public COMPOSITE_INTERFACE() { _elementName = "COMPOSITE-INTERFACE"; Init(); }
@@ -1716,9 +1626,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPOSITE-NETWORK-REPRESENTATIONSA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMPOSITE-NETWORK-REPRESENTATIONSA of the AUTOSAR r4.0 schema.</summary>
 	public class COMPOSITE_NETWORK_REPRESENTATIONSA : ARA.XmlCommonBase
 	{
 		public COMPOSITE_NETWORK_REPRESENTATIONSA() { _elementName = "COMPOSITE-NETWORK-REPRESENTATIONSA"; Init(); }
@@ -1741,9 +1649,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPOSITE-NETWORK-REPRESENTATIONSB in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMPOSITE-NETWORK-REPRESENTATIONSB of the AUTOSAR r4.0 schema.</summary>
 	public class COMPOSITE_NETWORK_REPRESENTATIONSB : ARA.XmlCommonBase
 	{
 		public COMPOSITE_NETWORK_REPRESENTATIONSB() { _elementName = "COMPOSITE-NETWORK-REPRESENTATIONSB"; Init(); }
@@ -1766,9 +1672,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPOSITE-NETWORK-REPRESENTATIONSC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMPOSITE-NETWORK-REPRESENTATIONSC of the AUTOSAR r4.0 schema.</summary>
 	public class COMPOSITE_NETWORK_REPRESENTATIONSC : ARA.XmlCommonBase
 	{
 		public COMPOSITE_NETWORK_REPRESENTATIONSC() { _elementName = "COMPOSITE-NETWORK-REPRESENTATIONSC"; Init(); }
@@ -1791,9 +1695,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPOSITE-SERVICE-INTERFACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMPOSITE-SERVICE-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMPOSITE_SERVICE_INTERFACE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1835,9 +1737,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPOSITION-P-PORT-TO-EXECUTABLE-P-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMPOSITION-P-PORT-TO-EXECUTABLE-P-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING() { _elementName = "COMPOSITION-P-PORT-TO-EXECUTABLE-P-PORT-MAPPING"; Init(); }
@@ -1860,9 +1760,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPOSITION-R-PORT-TO-EXECUTABLE-R-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMPOSITION-R-PORT-TO-EXECUTABLE-R-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING() { _elementName = "COMPOSITION-R-PORT-TO-EXECUTABLE-R-PORT-MAPPING"; Init(); }
@@ -1885,9 +1783,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPOSITION-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMPOSITION-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class COMPOSITION_SW_COMPONENT_TYPE : ARA.XmlCommonBase
 	{
 		public COMPOSITION_SW_COMPONENT_TYPE() { _elementName = "COMPOSITION-SW-COMPONENT-TYPE"; Init(); }
@@ -1910,9 +1806,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPOSITION-SW-COMPONENT-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMPOSITION-SW-COMPONENT-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMPOSITION_SW_COMPONENT_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1954,9 +1848,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPU-METHOD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COMPU-METHOD of the AUTOSAR r4.0 schema.</summary>
 	public class COMPU_METHOD : ARA.XmlCommonBase
 	{
 		public COMPU_METHOD() { _elementName = "COMPU-METHOD"; Init(); }
@@ -1979,9 +1871,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COMPU-METHOD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COMPU-METHOD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COMPU_METHOD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2023,9 +1913,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-CERTIFICATE-TO-CRYPTO-CERTIFICATE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COM-CERTIFICATE-TO-CRYPTO-CERTIFICATE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING : ARA.XmlCommonBase
 	{
 		public COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING() { _elementName = "COM-CERTIFICATE-TO-CRYPTO-CERTIFICATE-MAPPING"; Init(); }
@@ -2048,9 +1936,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-CONTROL-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COM-CONTROL-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COM_CONTROL_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2092,9 +1978,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-EVENT-GRANT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COM-EVENT-GRANT of the AUTOSAR r4.0 schema.</summary>
 	public class COM_EVENT_GRANT : ARA.XmlCommonBase
 	{
 		public COM_EVENT_GRANT() { _elementName = "COM-EVENT-GRANT"; Init(); }
@@ -2117,9 +2001,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-FIELD-GRANT-DESIGN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COM-FIELD-GRANT-DESIGN of the AUTOSAR r4.0 schema.</summary>
 	public class COM_FIELD_GRANT_DESIGN : ARA.XmlCommonBase
 	{
 		public COM_FIELD_GRANT_DESIGN() { _elementName = "COM-FIELD-GRANT-DESIGN"; Init(); }
@@ -2142,9 +2024,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-FIND-SERVICE-GRANT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COM-FIND-SERVICE-GRANT of the AUTOSAR r4.0 schema.</summary>
 	public class COM_FIND_SERVICE_GRANT : ARA.XmlCommonBase
 	{
 		public COM_FIND_SERVICE_GRANT() { _elementName = "COM-FIND-SERVICE-GRANT"; Init(); }
@@ -2167,9 +2047,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-MANAGEMENT-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COM-MANAGEMENT-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COM_MANAGEMENT_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2211,9 +2089,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-MANAGEMENT-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COM-MANAGEMENT-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class COM_MANAGEMENT_MAPPINGS : ARA.XmlCommonBase
 	{
 		public COM_MANAGEMENT_MAPPINGS() { _elementName = "COM-MANAGEMENT-MAPPINGS"; Init(); }
@@ -2236,9 +2112,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-METHOD-GRANT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COM-METHOD-GRANT of the AUTOSAR r4.0 schema.</summary>
 	public class COM_METHOD_GRANT : ARA.XmlCommonBase
 	{
 		public COM_METHOD_GRANT() { _elementName = "COM-METHOD-GRANT"; Init(); }
@@ -2261,9 +2135,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-METHOD-GRANT-DESIGN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COM-METHOD-GRANT-DESIGN of the AUTOSAR r4.0 schema.</summary>
 	public class COM_METHOD_GRANT_DESIGN : ARA.XmlCommonBase
 	{
 		public COM_METHOD_GRANT_DESIGN() { _elementName = "COM-METHOD-GRANT-DESIGN"; Init(); }
@@ -2286,9 +2158,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-OFFER-SERVICE-GRANT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COM-OFFER-SERVICE-GRANT of the AUTOSAR r4.0 schema.</summary>
 	public class COM_OFFER_SERVICE_GRANT : ARA.XmlCommonBase
 	{
 		public COM_OFFER_SERVICE_GRANT() { _elementName = "COM-OFFER-SERVICE-GRANT"; Init(); }
@@ -2311,9 +2181,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COM-OFFER-SERVICE-GRANT-DESIGN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COM-OFFER-SERVICE-GRANT-DESIGN of the AUTOSAR r4.0 schema.</summary>
 	public class COM_OFFER_SERVICE_GRANT_DESIGN : ARA.XmlCommonBase
 	{
 		public COM_OFFER_SERVICE_GRANT_DESIGN() { _elementName = "COM-OFFER-SERVICE-GRANT-DESIGN"; Init(); }
@@ -2336,9 +2204,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONFIG-ELEMENT-DEF-GLOBAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONFIG-ELEMENT-DEF-GLOBAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONFIG_ELEMENT_DEF_GLOBAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2380,9 +2246,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONFIG-ELEMENT-DEF-LOCAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONFIG-ELEMENT-DEF-LOCAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONFIG_ELEMENT_DEF_LOCAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2424,9 +2288,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONNECTOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONNECTOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONNECTOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2468,9 +2330,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSISTENCY-NEEDS-BLUEPRINT-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CONSISTENCY-NEEDS-BLUEPRINT-SET of the AUTOSAR r4.0 schema.</summary>
 	public class CONSISTENCY_NEEDS_BLUEPRINT_SET : ARA.XmlCommonBase
 	{
 		public CONSISTENCY_NEEDS_BLUEPRINT_SET() { _elementName = "CONSISTENCY-NEEDS-BLUEPRINT-SET"; Init(); }
@@ -2493,9 +2353,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSTANT-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONSTANT-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONSTANT_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2537,9 +2395,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSTANT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONSTANT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONSTANT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2581,9 +2437,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSTANT-SPECIFICATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CONSTANT-SPECIFICATION of the AUTOSAR r4.0 schema.</summary>
 	public class CONSTANT_SPECIFICATION : ARA.XmlCommonBase
 	{
 		public CONSTANT_SPECIFICATION() { _elementName = "CONSTANT-SPECIFICATION"; Init(); }
@@ -2606,9 +2460,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSTANT-SPECIFICATION-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CONSTANT-SPECIFICATION-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class CONSTANT_SPECIFICATION_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public CONSTANT_SPECIFICATION_MAPPING_SET() { _elementName = "CONSTANT-SPECIFICATION-MAPPING-SET"; Init(); }
@@ -2631,9 +2483,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSTANT-VALUE-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONSTANT-VALUE-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONSTANT_VALUE_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2675,9 +2525,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSTRAINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONSTRAINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONSTRAINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2719,9 +2567,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSUMED-EVENT-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONSUMED-EVENT-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONSUMED_EVENT_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2763,9 +2609,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP : ARA.XmlCommonBase
 	{
 		public CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP() { _elementName = "CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP"; Init(); }
@@ -2788,9 +2632,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2832,9 +2674,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONSUMED-SERVICE-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONSUMED-SERVICE-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONSUMED_SERVICE_INSTANCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2876,9 +2716,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTAINED-AR-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTAINED-AR-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTAINED_AR_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2920,9 +2758,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTAINED-FIBEX-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTAINED-FIBEX-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTAINED_FIBEX_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2964,9 +2800,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTAINED-I-SIGNAL-I-PDU-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTAINED-I-SIGNAL-I-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTAINED_I_SIGNAL_I_PDU_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3008,9 +2842,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTAINED-PACKAGE-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTAINED-PACKAGE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTAINED_PACKAGE_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3052,9 +2884,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTAINED-PDU-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTAINED-PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTAINED_PDU_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3096,9 +2926,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTAINED-PROCESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTAINED-PROCESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTAINED_PROCESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3140,9 +2968,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTAINER-I-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CONTAINER-I-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class CONTAINER_I_PDU : ARA.XmlCommonBase
 	{
 		public CONTAINER_I_PDU() { _elementName = "CONTAINER-I-PDU"; Init(); }
@@ -3165,9 +2991,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-ATOMIC-COMPONENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-ATOMIC-COMPONENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_ATOMIC_COMPONENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3209,9 +3033,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-BSW-IMPLEMENTATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-BSW-IMPLEMENTATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_BSW_IMPLEMENTATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3253,9 +3075,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-COMPONENT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-COMPONENT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_COMPONENT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3297,9 +3117,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-COMPONENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-COMPONENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_COMPONENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3341,9 +3159,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-COMPOSITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-COMPOSITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_COMPOSITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3385,9 +3201,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-DATA-PROTOTYPE-IN-CS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-DATA-PROTOTYPE-IN-CS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_DATA_PROTOTYPE_IN_CS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3429,9 +3243,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-DATA-PROTOTYPE-IN-SR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-DATA-PROTOTYPE-IN-SR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_DATA_PROTOTYPE_IN_SR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3473,9 +3285,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3517,9 +3327,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_DATA_PROTOTYPE_REFI : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3561,9 +3369,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_DATA_PROTOTYPE_REFJ : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3605,9 +3411,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_DATA_PROTOTYPE_REFK : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3649,9 +3453,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3693,9 +3495,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3737,9 +3537,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFD : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3781,9 +3579,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFE : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3825,9 +3621,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3869,9 +3663,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFG : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3913,9 +3705,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFH : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3957,9 +3747,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFI : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4001,9 +3789,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFJ : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4045,9 +3831,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFK : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4089,9 +3873,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFL : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4133,9 +3915,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFM : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4177,9 +3957,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFN : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4221,9 +3999,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-LIMITATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_LIMITATION_REFO : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4265,9 +4041,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4309,9 +4083,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-MODE-DECLARATION-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-MODE-DECLARATION-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_MODE_DECLARATION_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4353,9 +4125,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4397,9 +4167,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-PORT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_PORT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4441,9 +4209,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4485,9 +4251,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-P-PORT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-P-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_P_PORT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4529,9 +4293,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-P-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-P-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_P_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4573,9 +4335,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4617,9 +4377,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-ROOT-COMPONENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-ROOT-COMPONENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_ROOT_COMPONENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4661,9 +4419,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-ROOT-COMPOSITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-ROOT-COMPOSITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_ROOT_COMPOSITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4705,9 +4461,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4749,9 +4503,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4793,9 +4545,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-ROOT-SW-COMPOSITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-ROOT-SW-COMPOSITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_ROOT_SW_COMPOSITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4837,9 +4587,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-R-PORT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-R-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_R_PORT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4881,9 +4629,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-R-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-R-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_R_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4925,9 +4671,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-SWC-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-SWC-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_SWC_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4969,9 +4713,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTEXT-SW-COMPONENT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTEXT-SW-COMPONENT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5013,9 +4755,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTROLLED-DATA-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTROLLED-DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTROLLED_DATA_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5057,9 +4797,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTROLLED-FID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTROLLED-FID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTROLLED_FID_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5101,9 +4839,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTROLLED-HW-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTROLLED-HW-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTROLLED_HW_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5145,9 +4881,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTROLLER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTROLLER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5189,9 +4923,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTROLLER-REFC in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTROLLER-REFC of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTROLLER_REFC : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5233,9 +4965,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTROL-CONSUMED-EVENT-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTROL-CONSUMED-EVENT-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTROL_CONSUMED_EVENT_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5277,9 +5007,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTROL-PNC-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTROL-PNC-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTROL_PNC_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5321,9 +5049,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CONTROL-PROVIDED-EVENT-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CONTROL-PROVIDED-EVENT-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CONTROL_PROVIDED_EVENT_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5365,9 +5091,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COUPLED-CLUSTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COUPLED-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COUPLED_CLUSTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5409,9 +5133,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COUPLING-ELEMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COUPLING-ELEMENT of the AUTOSAR r4.0 schema.</summary>
 	public class COUPLING_ELEMENT : ARA.XmlCommonBase
 	{
 		public COUPLING_ELEMENT() { _elementName = "COUPLING-ELEMENT"; Init(); }
@@ -5434,9 +5156,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COUPLING-PORT-FIFO in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COUPLING-PORT-FIFO of the AUTOSAR r4.0 schema.</summary>
 	public class COUPLING_PORT_FIFO : ARA.XmlCommonBase
 	{
 		public COUPLING_PORT_FIFO() { _elementName = "COUPLING-PORT-FIFO"; Init(); }
@@ -5459,9 +5179,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COUPLING-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element COUPLING-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class COUPLING_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5503,9 +5221,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COUPLING-PORT-SCHEDULER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COUPLING-PORT-SCHEDULER of the AUTOSAR r4.0 schema.</summary>
 	public class COUPLING_PORT_SCHEDULER : ARA.XmlCommonBase
 	{
 		public COUPLING_PORT_SCHEDULER() { _elementName = "COUPLING-PORT-SCHEDULER"; Init(); }
@@ -5528,9 +5244,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COUPLING-PORT-SHAPER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COUPLING-PORT-SHAPER of the AUTOSAR r4.0 schema.</summary>
 	public class COUPLING_PORT_SHAPER : ARA.XmlCommonBase
 	{
 		public COUPLING_PORT_SHAPER() { _elementName = "COUPLING-PORT-SHAPER"; Init(); }
@@ -5553,9 +5267,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COUPLING-PORT-STRUCTURAL-ELEMENTS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COUPLING-PORT-STRUCTURAL-ELEMENTS of the AUTOSAR r4.0 schema.</summary>
 	public class COUPLING_PORT_STRUCTURAL_ELEMENTS : ARA.XmlCommonBase
 	{
 		public COUPLING_PORT_STRUCTURAL_ELEMENTS() { _elementName = "COUPLING-PORT-STRUCTURAL-ELEMENTS"; Init(); }
@@ -5578,9 +5290,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element COUPLING-PORT-TRAFFIC-CLASS-ASSIGNMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element COUPLING-PORT-TRAFFIC-CLASS-ASSIGNMENT of the AUTOSAR r4.0 schema.</summary>
 	public class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT : ARA.XmlCommonBase
 	{
 		public COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT() { _elementName = "COUPLING-PORT-TRAFFIC-CLASS-ASSIGNMENT"; Init(); }
@@ -5603,9 +5313,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CP-SOFTWARE-CLUSTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CP-SOFTWARE-CLUSTER of the AUTOSAR r4.0 schema.</summary>
 	public class CP_SOFTWARE_CLUSTER : ARA.XmlCommonBase
 	{
 		public CP_SOFTWARE_CLUSTER() { _elementName = "CP-SOFTWARE-CLUSTER"; Init(); }
@@ -5628,9 +5336,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-CERTIFICATE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CRYPTO-CERTIFICATE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CRYPTO_CERTIFICATE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5672,9 +5378,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-PROVIDERS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CRYPTO-PROVIDERS of the AUTOSAR r4.0 schema.</summary>
 	public class CRYPTO_PROVIDERS : ARA.XmlCommonBase
 	{
 		public CRYPTO_PROVIDERS() { _elementName = "CRYPTO-PROVIDERS"; Init(); }
@@ -5697,9 +5401,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-PROVIDER-DOCUMENTATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CRYPTO-PROVIDER-DOCUMENTATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CRYPTO_PROVIDER_DOCUMENTATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5741,9 +5443,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-PROVIDER-TO-PORT-PROTOTYPE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CRYPTO-PROVIDER-TO-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPING : ARA.XmlCommonBase
 	{
 		public CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPING() { _elementName = "CRYPTO-PROVIDER-TO-PORT-PROTOTYPE-MAPPING"; Init(); }
@@ -5766,9 +5466,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-SERVICE-CERTIFICATE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CRYPTO-SERVICE-CERTIFICATE of the AUTOSAR r4.0 schema.</summary>
 	public class CRYPTO_SERVICE_CERTIFICATE : ARA.XmlCommonBase
 	{
 		public CRYPTO_SERVICE_CERTIFICATE() { _elementName = "CRYPTO-SERVICE-CERTIFICATE"; Init(); }
@@ -5791,9 +5489,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-SERVICE-CERTIFICATE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CRYPTO-SERVICE-CERTIFICATE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CRYPTO_SERVICE_CERTIFICATE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5835,9 +5531,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-SERVICE-KEY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CRYPTO-SERVICE-KEY of the AUTOSAR r4.0 schema.</summary>
 	public class CRYPTO_SERVICE_KEY : ARA.XmlCommonBase
 	{
 		public CRYPTO_SERVICE_KEY() { _elementName = "CRYPTO-SERVICE-KEY"; Init(); }
@@ -5860,9 +5554,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-SERVICE-KEY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CRYPTO-SERVICE-KEY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CRYPTO_SERVICE_KEY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5904,9 +5596,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-SERVICE-KEY-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CRYPTO-SERVICE-KEY-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CRYPTO_SERVICE_KEY_REFA : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5948,9 +5638,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-SERVICE-KEY-SeqD-DEVELOPMENT-VALUE-Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CRYPTO-SERVICE-KEY-SeqD-DEVELOPMENT-VALUE-Group of the AUTOSAR r4.0 schema.</summary>
 	public class CRYPTO_SERVICE_KEY_SeqD_DEVELOPMENT_VALUE_Group : ARA.XmlCommonBase
 	{
 		public CRYPTO_SERVICE_KEY_SeqD_DEVELOPMENT_VALUE_Group() { _elementName = "CRYPTO-SERVICE-KEY-SeqD-DEVELOPMENT-VALUE-Group"; Init(); }
@@ -5973,9 +5661,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-SERVICE-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CRYPTO-SERVICE-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class CRYPTO_SERVICE_MAPPINGS : ARA.XmlCommonBase
 	{
 		public CRYPTO_SERVICE_MAPPINGS() { _elementName = "CRYPTO-SERVICE-MAPPINGS"; Init(); }
@@ -5998,9 +5684,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-SERVICE-PRIMITIVE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CRYPTO-SERVICE-PRIMITIVE of the AUTOSAR r4.0 schema.</summary>
 	public class CRYPTO_SERVICE_PRIMITIVE : ARA.XmlCommonBase
 	{
 		public CRYPTO_SERVICE_PRIMITIVE() { _elementName = "CRYPTO-SERVICE-PRIMITIVE"; Init(); }
@@ -6023,9 +5707,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-SERVICE-QUEUE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CRYPTO-SERVICE-QUEUE of the AUTOSAR r4.0 schema.</summary>
 	public class CRYPTO_SERVICE_QUEUE : ARA.XmlCommonBase
 	{
 		public CRYPTO_SERVICE_QUEUE() { _elementName = "CRYPTO-SERVICE-QUEUE"; Init(); }
@@ -6048,9 +5730,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-SERVICE-QUEUE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CRYPTO-SERVICE-QUEUE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CRYPTO_SERVICE_QUEUE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6092,9 +5772,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CRYPTO-TRUST-MASTER-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CRYPTO-TRUST-MASTER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class CRYPTO_TRUST_MASTER_INTERFACE : ARA.XmlCommonBase
 	{
 		public CRYPTO_TRUST_MASTER_INTERFACE() { _elementName = "CRYPTO-TRUST-MASTER-INTERFACE"; Init(); }
@@ -6117,9 +5795,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CS-TRANSFORMER-ERROR-REACTION-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CS-TRANSFORMER-ERROR-REACTION-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class CS_TRANSFORMER_ERROR_REACTION_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -6152,9 +5828,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CURRENT-VALUE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CURRENT-VALUE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CURRENT_VALUE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6196,9 +5870,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE : ARA.XmlCommonBase
 	{
 		public CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE() { _elementName = "CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE"; Init(); }
@@ -6221,9 +5893,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group : ARA.XmlCommonBase
 	{
 		public CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group() { _elementName = "CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group"; Init(); }
@@ -6246,9 +5916,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CUSTOM-DOCUMENTATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CUSTOM-DOCUMENTATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CUSTOM_DOCUMENTATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6290,9 +5958,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CUSTOM-DOCUMENT-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CUSTOM-DOCUMENT-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CUSTOM_DOCUMENT_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6334,9 +6000,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CUSTOM-SDG-DEF-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CUSTOM-SDG-DEF-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CUSTOM_SDG_DEF_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6378,9 +6042,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CUSTOM-SERVICE-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CUSTOM-SERVICE-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CUSTOM_SERVICE_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6422,9 +6084,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CUSTOM-SPECIFICATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element CUSTOM-SPECIFICATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class CUSTOM_SPECIFICATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6466,9 +6126,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element CYCLIC-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element CYCLIC-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class CYCLIC_TIMING : ARA.XmlCommonBase
 	{
 		public CYCLIC_TIMING() { _elementName = "CYCLIC-TIMING"; Init(); }

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element DATA-COM-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-COM-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_COM_PROPS : ARA.XmlCommonBase
 	{
 		public DATA_COM_PROPS() { _elementName = "DATA-COM-PROPS"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-CONSTR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-CONSTR of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_CONSTR : ARA.XmlCommonBase
 	{
 		public DATA_CONSTR() { _elementName = "DATA-CONSTR"; Init(); }
@@ -52,9 +48,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-CONSTR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-CONSTR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_CONSTR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -96,9 +90,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -140,9 +132,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-ELEMENT-REFH in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-ELEMENT-REFH of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_ELEMENT_REFH : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -184,9 +174,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-ELEMENT-REFI in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-ELEMENT-REFI of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_ELEMENT_REFI : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -228,9 +216,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-ELEMENT-REFK in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-ELEMENT-REFK of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_ELEMENT_REFK : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -272,9 +258,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-EXCHANGE-POINT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-EXCHANGE-POINT of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_EXCHANGE_POINT : ARA.XmlCommonBase
 	{
 		public DATA_EXCHANGE_POINT() { _elementName = "DATA-EXCHANGE-POINT"; Init(); }
@@ -297,9 +281,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-FILTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-FILTER of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_FILTER : ARA.XmlCommonBase
 	{
 		public DATA_FILTER() { _elementName = "DATA-FILTER"; Init(); }
@@ -322,9 +304,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-IDENTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -366,9 +346,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-LIMIT-KIND-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-LIMIT-KIND-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_LIMIT_KIND_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -401,9 +379,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_MAPPINGS : ARA.XmlCommonBase
 	{
 		public DATA_MAPPINGS() { _elementName = "DATA-MAPPINGS"; Init(); }
@@ -426,9 +402,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -470,9 +444,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -514,9 +486,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-PROTOTYPE-TRANSFORMATION-PROPSS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-PROTOTYPE-TRANSFORMATION-PROPSS of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_PROTOTYPE_TRANSFORMATION_PROPSS : ARA.XmlCommonBase
 	{
 		public DATA_PROTOTYPE_TRANSFORMATION_PROPSS() { _elementName = "DATA-PROTOTYPE-TRANSFORMATION-PROPSS"; Init(); }
@@ -539,9 +509,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-RECEIVED-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-RECEIVED-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_RECEIVED_EVENT : ARA.XmlCommonBase
 	{
 		public DATA_RECEIVED_EVENT() { _elementName = "DATA-RECEIVED-EVENT"; Init(); }
@@ -564,9 +532,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-RECEIVE-ERROR-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-RECEIVE-ERROR-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_RECEIVE_ERROR_EVENT : ARA.XmlCommonBase
 	{
 		public DATA_RECEIVE_ERROR_EVENT() { _elementName = "DATA-RECEIVE-ERROR-EVENT"; Init(); }
@@ -589,9 +555,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -633,9 +597,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-SEND-COMPLETED-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-SEND-COMPLETED-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_SEND_COMPLETED_EVENT : ARA.XmlCommonBase
 	{
 		public DATA_SEND_COMPLETED_EVENT() { _elementName = "DATA-SEND-COMPLETED-EVENT"; Init(); }
@@ -658,9 +620,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-TRANSFER-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-TRANSFER-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_TRANSFER_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -702,9 +662,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-TRANSFORMATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-TRANSFORMATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_TRANSFORMATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -746,9 +704,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-TRANSFORMATION-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-TRANSFORMATION-SET of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_TRANSFORMATION_SET : ARA.XmlCommonBase
 	{
 		public DATA_TRANSFORMATION_SET() { _elementName = "DATA-TRANSFORMATION-SET"; Init(); }
@@ -771,9 +727,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-TYPE-FOR-SERIALIZATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-TYPE-FOR-SERIALIZATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_TYPE_FOR_SERIALIZATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -815,9 +769,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-TYPE-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-TYPE-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_TYPE_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -859,9 +811,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-TYPE-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-TYPE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_TYPE_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public DATA_TYPE_MAPPING_SET() { _elementName = "DATA-TYPE-MAPPING-SET"; Init(); }
@@ -884,9 +834,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-TYPE-MAPPING-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-TYPE-MAPPING-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_TYPE_MAPPING_SET_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -928,9 +876,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -972,9 +918,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DATA-WRITE-COMPLETED-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DATA-WRITE-COMPLETED-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class DATA_WRITE_COMPLETED_EVENT : ARA.XmlCommonBase
 	{
 		public DATA_WRITE_COMPLETED_EVENT() { _elementName = "DATA-WRITE-COMPLETED-EVENT"; Init(); }
@@ -997,9 +941,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DCM-I-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DCM-I-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class DCM_I_PDU : ARA.XmlCommonBase
 	{
 		public DCM_I_PDU() { _elementName = "DCM-I-PDU"; Init(); }
@@ -1022,9 +964,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DDS-EVENT-DEPLOYMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DDS-EVENT-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
 	public class DDS_EVENT_DEPLOYMENT : ARA.XmlCommonBase
 	{
 		public DDS_EVENT_DEPLOYMENT() { _elementName = "DDS-EVENT-DEPLOYMENT"; Init(); }
@@ -1047,9 +987,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DDS-PROVIDED-SERVICE-INSTANCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DDS-PROVIDED-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
 	public class DDS_PROVIDED_SERVICE_INSTANCE : ARA.XmlCommonBase
 	{
 		public DDS_PROVIDED_SERVICE_INSTANCE() { _elementName = "DDS-PROVIDED-SERVICE-INSTANCE"; Init(); }
@@ -1072,9 +1010,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DDS-REQUIRED-SERVICE-INSTANCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DDS-REQUIRED-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
 	public class DDS_REQUIRED_SERVICE_INSTANCE : ARA.XmlCommonBase
 	{
 		public DDS_REQUIRED_SERVICE_INSTANCE() { _elementName = "DDS-REQUIRED-SERVICE-INSTANCE"; Init(); }
@@ -1097,9 +1033,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DDS-SERVICE-INSTANCE-TO-MACHINE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DDS-SERVICE-INSTANCE-TO-MACHINE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING : ARA.XmlCommonBase
 	{
 		public DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING() { _elementName = "DDS-SERVICE-INSTANCE-TO-MACHINE-MAPPING"; Init(); }
@@ -1122,9 +1056,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DDS-SERVICE-VERSION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DDS-SERVICE-VERSION of the AUTOSAR r4.0 schema.</summary>
 	public class DDS_SERVICE_VERSION : ARA.XmlCommonBase
 	{
 		public DDS_SERVICE_VERSION() { _elementName = "DDS-SERVICE-VERSION"; Init(); }
@@ -1147,9 +1079,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEBOUNCE-ALGORITHM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DEBOUNCE-ALGORITHM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DEBOUNCE_ALGORITHM_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1191,9 +1121,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEFAULT-LC-STATE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DEFAULT-LC-STATE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DEFAULT_LC_STATE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1235,9 +1163,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEFAULT-MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DEFAULT-MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DEFAULT_MODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1279,9 +1205,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEFAULT-VALUE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DEFAULT-VALUE of the AUTOSAR r4.0 schema.</summary>
 	public class DEFAULT_VALUE : ARA.XmlCommonBase
 	{
 		public DEFAULT_VALUE() { _elementName = "DEFAULT-VALUE"; Init(); }
@@ -1304,9 +1228,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEFAULT-VLAN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DEFAULT-VLAN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DEFAULT_VLAN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1348,9 +1270,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEFERRING-FID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DEFERRING-FID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DEFERRING_FID_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1392,9 +1312,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEFINITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DEFINITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DEFINITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1436,9 +1354,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEPENDENT-RESOURCES in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DEPENDENT-RESOURCES of the AUTOSAR r4.0 schema.</summary>
 	public class DEPENDENT_RESOURCES : ARA.XmlCommonBase
 	{
 		public DEPENDENT_RESOURCES() { _elementName = "DEPENDENT-RESOURCES"; Init(); }
@@ -1461,9 +1377,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEPENDENT-RESOURCESA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DEPENDENT-RESOURCESA of the AUTOSAR r4.0 schema.</summary>
 	public class DEPENDENT_RESOURCESA : ARA.XmlCommonBase
 	{
 		public DEPENDENT_RESOURCESA() { _elementName = "DEPENDENT-RESOURCESA"; Init(); }
@@ -1486,9 +1400,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEPENDS-ON-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DEPENDS-ON-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DEPENDS_ON_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1530,9 +1442,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEPLOYMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DEPLOYMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DEPLOYMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1574,9 +1484,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DERIVED-FROM-BLUEPRINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DERIVED-FROM-BLUEPRINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DERIVED_FROM_BLUEPRINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1618,9 +1526,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DERIVED-OBJECT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DERIVED-OBJECT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DERIVED_OBJECT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1662,9 +1568,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DERIVED-PORT-INTERFACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DERIVED-PORT-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DERIVED_PORT_INTERFACE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1706,9 +1610,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DERIVED-PORT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DERIVED-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DERIVED_PORT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1750,9 +1652,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DESIGN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DESIGN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DESIGN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1794,9 +1694,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DESIGN-REFD in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DESIGN-REFD of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DESIGN_REFD : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1838,9 +1736,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DESTINATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DESTINATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DESTINATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1882,9 +1778,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DESTINATION-URI-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DESTINATION-URI-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DESTINATION_URI_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1926,9 +1820,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DEST-SDG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DEST-SDG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DEST_SDG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1970,9 +1862,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DETERMINISTIC-CLIENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DETERMINISTIC-CLIENT of the AUTOSAR r4.0 schema.</summary>
 	public class DETERMINISTIC_CLIENT : ARA.XmlCommonBase
 	{
 		public DETERMINISTIC_CLIENT() { _elementName = "DETERMINISTIC-CLIENT"; Init(); }
@@ -1995,9 +1885,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DETERMINISTIC-CLIENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DETERMINISTIC-CLIENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DETERMINISTIC_CLIENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2039,9 +1927,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ACCESS-PERMISSION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ACCESS-PERMISSION of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ACCESS_PERMISSION : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ACCESS_PERMISSION() { _elementName = "DIAGNOSTIC-ACCESS-PERMISSION"; Init(); }
@@ -2064,9 +1950,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-AGING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-AGING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_AGING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_AGING() { _elementName = "DIAGNOSTIC-AGING"; Init(); }
@@ -2089,9 +1973,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CLEAR-CONDITION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CLEAR-CONDITION of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CLEAR_CONDITION : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CLEAR_CONDITION() { _elementName = "DIAGNOSTIC-CLEAR-CONDITION"; Init(); }
@@ -2114,9 +1996,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CLEAR-CONDITION-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CLEAR-CONDITION-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CLEAR_CONDITION_GROUP : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CLEAR_CONDITION_GROUP() { _elementName = "DIAGNOSTIC-CLEAR-CONDITION-GROUP"; Init(); }
@@ -2139,9 +2019,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING"; Init(); }
@@ -2164,9 +2042,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION() { _elementName = "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION"; Init(); }
@@ -2189,9 +2065,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS() { _elementName = "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION-CLASS"; Init(); }
@@ -2214,9 +2088,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO() { _elementName = "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO"; Init(); }
@@ -2239,9 +2111,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS() { _elementName = "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS"; Init(); }
@@ -2264,9 +2134,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-COMMON-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-COMMON-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_COMMON_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2308,9 +2176,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-COMMON-ELEMENT-REF-CONDITIONAL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-COMMON-ELEMENT-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL() { _elementName = "DIAGNOSTIC-COMMON-ELEMENT-REF-CONDITIONAL"; Init(); }
@@ -2333,9 +2199,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-COM-CONTROL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-COM-CONTROL of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_COM_CONTROL : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_COM_CONTROL() { _elementName = "DIAGNOSTIC-COM-CONTROL"; Init(); }
@@ -2358,9 +2222,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-COM-CONTROL-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-COM-CONTROL-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_COM_CONTROL_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_COM_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-COM-CONTROL-CLASS"; Init(); }
@@ -2383,9 +2245,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CONDITION-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CONDITION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CONDITION_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CONDITION_INTERFACE() { _elementName = "DIAGNOSTIC-CONDITION-INTERFACE"; Init(); }
@@ -2408,9 +2268,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CONNECTION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CONNECTION of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CONNECTION : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CONNECTION() { _elementName = "DIAGNOSTIC-CONNECTION"; Init(); }
@@ -2433,9 +2291,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CONNECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CONNECTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_CONNECTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2477,9 +2333,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CONTRIBUTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CONTRIBUTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_CONTRIBUTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2521,9 +2375,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CONTRIBUTION-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CONTRIBUTION-SET of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CONTRIBUTION_SET : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CONTRIBUTION_SET() { _elementName = "DIAGNOSTIC-CONTRIBUTION-SET"; Init(); }
@@ -2546,9 +2398,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CONTROL-DTC-SETTING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CONTROL-DTC-SETTING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CONTROL_DTC_SETTING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CONTROL_DTC_SETTING() { _elementName = "DIAGNOSTIC-CONTROL-DTC-SETTING"; Init(); }
@@ -2571,9 +2421,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS() { _elementName = "DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS"; Init(); }
@@ -2596,9 +2444,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CUSTOM-SERVICE-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CUSTOM-SERVICE-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CUSTOM_SERVICE_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CUSTOM_SERVICE_CLASS() { _elementName = "DIAGNOSTIC-CUSTOM-SERVICE-CLASS"; Init(); }
@@ -2621,9 +2467,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-CUSTOM-SERVICE-INSTANCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-CUSTOM-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE() { _elementName = "DIAGNOSTIC-CUSTOM-SERVICE-INSTANCE"; Init(); }
@@ -2646,9 +2490,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DATA-ELEMENT-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DATA-ELEMENT-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DATA_ELEMENT_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DATA_ELEMENT_INTERFACE() { _elementName = "DIAGNOSTIC-DATA-ELEMENT-INTERFACE"; Init(); }
@@ -2671,9 +2513,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DATA-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_DATA_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2715,9 +2555,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DATA_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DATA_IDENTIFIER() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER"; Init(); }
@@ -2740,9 +2578,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE"; Init(); }
@@ -2765,9 +2601,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE"; Init(); }
@@ -2790,9 +2624,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_DATA_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2834,9 +2666,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER-SET of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DATA_IDENTIFIER_SET : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DATA_IDENTIFIER_SET() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-SET"; Init(); }
@@ -2859,9 +2689,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DATA-IDENTIFIER-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_DATA_IDENTIFIER_SET_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2903,9 +2731,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DATA-TRANSFER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DATA-TRANSFER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DATA_TRANSFER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DATA_TRANSFER() { _elementName = "DIAGNOSTIC-DATA-TRANSFER"; Init(); }
@@ -2928,9 +2754,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DATA-TRANSFER-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DATA-TRANSFER-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DATA_TRANSFER_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DATA_TRANSFER_CLASS() { _elementName = "DIAGNOSTIC-DATA-TRANSFER-CLASS"; Init(); }
@@ -2953,9 +2777,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DEM-PROVIDED-DATA-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DEM-PROVIDED-DATA-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING() { _elementName = "DIAGNOSTIC-DEM-PROVIDED-DATA-MAPPING"; Init(); }
@@ -2978,9 +2800,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DOWNLOAD-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DOWNLOAD-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DOWNLOAD_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DOWNLOAD_INTERFACE() { _elementName = "DIAGNOSTIC-DOWNLOAD-INTERFACE"; Init(); }
@@ -3003,9 +2823,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DOWNLOAD-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DOWNLOAD-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "DIAGNOSTIC-DOWNLOAD-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
@@ -3028,9 +2846,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE"; Init(); }
@@ -3053,9 +2869,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE"; Init(); }
@@ -3078,9 +2892,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE"; Init(); }
@@ -3103,9 +2915,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE"; Init(); }
@@ -3128,9 +2938,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DTC-INFORMATION-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DTC-INFORMATION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DTC_INFORMATION_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DTC_INFORMATION_INTERFACE() { _elementName = "DIAGNOSTIC-DTC-INFORMATION-INTERFACE"; Init(); }
@@ -3153,9 +2961,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER() { _elementName = "DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER"; Init(); }
@@ -3178,9 +2984,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS"; Init(); }
@@ -3203,9 +3007,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-DYNAMIC-DATA-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-DYNAMIC-DATA-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER() { _elementName = "DIAGNOSTIC-DYNAMIC-DATA-IDENTIFIER"; Init(); }
@@ -3228,9 +3030,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ECU-INSTANCE-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ECU-INSTANCE-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ECU_INSTANCE_PROPS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ECU_INSTANCE_PROPS() { _elementName = "DIAGNOSTIC-ECU-INSTANCE-PROPS"; Init(); }
@@ -3253,9 +3053,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ECU-RESET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ECU-RESET of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ECU_RESET : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ECU_RESET() { _elementName = "DIAGNOSTIC-ECU-RESET"; Init(); }
@@ -3278,9 +3076,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ECU-RESET-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ECU-RESET-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ECU_RESET_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ECU_RESET_CLASS() { _elementName = "DIAGNOSTIC-ECU-RESET-CLASS"; Init(); }
@@ -3303,9 +3099,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ECU-RESET-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ECU-RESET-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ECU_RESET_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ECU_RESET_INTERFACE() { _elementName = "DIAGNOSTIC-ECU-RESET-INTERFACE"; Init(); }
@@ -3328,9 +3122,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ENABLE-CONDITION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ENABLE-CONDITION of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ENABLE_CONDITION : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ENABLE_CONDITION() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION"; Init(); }
@@ -3353,9 +3145,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ENABLE-CONDITION-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ENABLE-CONDITION-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ENABLE_CONDITION_GROUP : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ENABLE_CONDITION_GROUP() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION-GROUP"; Init(); }
@@ -3378,9 +3168,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPING"; Init(); }
@@ -3403,9 +3191,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ENABLE-CONDITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ENABLE-CONDITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_ENABLE_CONDITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3447,9 +3233,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ENVIRONMENTAL-CONDITION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ENVIRONMENTAL-CONDITION of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ENVIRONMENTAL_CONDITION : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ENVIRONMENTAL_CONDITION() { _elementName = "DIAGNOSTIC-ENVIRONMENTAL-CONDITION"; Init(); }
@@ -3472,9 +3256,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_EVENT : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_EVENT() { _elementName = "DIAGNOSTIC-EVENT"; Init(); }
@@ -3497,9 +3279,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_EVENT_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_EVENT_INTERFACE() { _elementName = "DIAGNOSTIC-EVENT-INTERFACE"; Init(); }
@@ -3522,9 +3302,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT-NEEDS-SeqD-DIAG-EVENT-DEBOUNCE-ALGORITHM-Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT-NEEDS-SeqD-DIAG-EVENT-DEBOUNCE-ALGORITHM-Group of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group() { _elementName = "DIAGNOSTIC-EVENT-NEEDS-SeqD-DIAG-EVENT-DEBOUNCE-ALGORITHM-Group"; Init(); }
@@ -3547,9 +3325,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_EVENT_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_EVENT_PORT_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-PORT-MAPPING"; Init(); }
@@ -3572,9 +3348,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3616,9 +3390,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT-REFH in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT-REFH of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_EVENT_REFH : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3660,9 +3432,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT-TO-DEBOUNCE-ALGORITHM-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT-TO-DEBOUNCE-ALGORITHM-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-DEBOUNCE-ALGORITHM-MAPPING"; Init(); }
@@ -3685,9 +3455,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT-TO-ENABLE-CONDITION-GROUP-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT-TO-ENABLE-CONDITION-GROUP-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-ENABLE-CONDITION-GROUP-MAPPING"; Init(); }
@@ -3710,9 +3478,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT-TO-STORAGE-CONDITION-GROUP-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT-TO-STORAGE-CONDITION-GROUP-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-STORAGE-CONDITION-GROUP-MAPPING"; Init(); }
@@ -3735,9 +3501,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-J-1939-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-J-1939-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-J-1939-MAPPING"; Init(); }
@@ -3760,9 +3524,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-UDS-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-UDS-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-UDS-MAPPING"; Init(); }
@@ -3785,9 +3547,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EXTENDED-DATA-RECORD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EXTENDED-DATA-RECORD of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_EXTENDED_DATA_RECORD : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_EXTENDED_DATA_RECORD() { _elementName = "DIAGNOSTIC-EXTENDED-DATA-RECORD"; Init(); }
@@ -3810,9 +3570,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EXTENDED-DATA-RECORD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EXTENDED-DATA-RECORD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_EXTENDED_DATA_RECORD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3854,9 +3612,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-EXTRACT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-EXTRACT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_EXTRACT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3898,9 +3654,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-FIM-ALIAS-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-FIM-ALIAS-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_FIM_ALIAS_EVENT : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_FIM_ALIAS_EVENT() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT"; Init(); }
@@ -3923,9 +3677,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP"; Init(); }
@@ -3948,9 +3700,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP-MAPPING"; Init(); }
@@ -3973,9 +3723,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-FIM-ALIAS-EVENT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-FIM-ALIAS-EVENT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT-MAPPING"; Init(); }
@@ -3998,9 +3746,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-FIM-EVENT-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-FIM-EVENT-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_FIM_EVENT_GROUP : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_FIM_EVENT_GROUP() { _elementName = "DIAGNOSTIC-FIM-EVENT-GROUP"; Init(); }
@@ -4023,9 +3769,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-FIM-FUNCTION-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-FIM-FUNCTION-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_FIM_FUNCTION_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_FIM_FUNCTION_MAPPING() { _elementName = "DIAGNOSTIC-FIM-FUNCTION-MAPPING"; Init(); }
@@ -4048,9 +3792,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-FREEZE-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-FREEZE-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_FREEZE_FRAME : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-FREEZE-FRAME"; Init(); }
@@ -4073,9 +3815,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-FREEZE-FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-FREEZE-FRAME-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_FREEZE_FRAME_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4117,9 +3857,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-FUNCTION-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-FUNCTION-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_FUNCTION_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_FUNCTION_IDENTIFIER() { _elementName = "DIAGNOSTIC-FUNCTION-IDENTIFIER"; Init(); }
@@ -4142,9 +3880,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-FUNCTION-IDENTIFIER-INHIBIT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-FUNCTION-IDENTIFIER-INHIBIT of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT() { _elementName = "DIAGNOSTIC-FUNCTION-IDENTIFIER-INHIBIT"; Init(); }
@@ -4167,9 +3903,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-GENERIC-UDS-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-GENERIC-UDS-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_GENERIC_UDS_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_GENERIC_UDS_INTERFACE() { _elementName = "DIAGNOSTIC-GENERIC-UDS-INTERFACE"; Init(); }
@@ -4192,9 +3926,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-INDICATOR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-INDICATOR of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_INDICATOR : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_INDICATOR() { _elementName = "DIAGNOSTIC-INDICATOR"; Init(); }
@@ -4217,9 +3949,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-INDICATOR-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-INDICATOR-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_INDICATOR_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_INDICATOR_INTERFACE() { _elementName = "DIAGNOSTIC-INDICATOR-INTERFACE"; Init(); }
@@ -4242,9 +3972,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-INDICATOR-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-INDICATOR-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "DIAGNOSTIC-INDICATOR-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
@@ -4267,9 +3995,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-INDICATOR-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-INDICATOR-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_INDICATOR_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_INDICATOR_PORT_MAPPING() { _elementName = "DIAGNOSTIC-INDICATOR-PORT-MAPPING"; Init(); }
@@ -4292,9 +4018,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-INFO-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-INFO-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_INFO_TYPE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_INFO_TYPE() { _elementName = "DIAGNOSTIC-INFO-TYPE"; Init(); }
@@ -4317,9 +4041,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-INHIBIT-SOURCE-EVENT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-INHIBIT-SOURCE-EVENT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING() { _elementName = "DIAGNOSTIC-INHIBIT-SOURCE-EVENT-MAPPING"; Init(); }
@@ -4342,9 +4064,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-IO-CONTROL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-IO-CONTROL of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_IO_CONTROL : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_IO_CONTROL() { _elementName = "DIAGNOSTIC-IO-CONTROL"; Init(); }
@@ -4367,9 +4087,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-IO-CONTROL-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-IO-CONTROL-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_IO_CONTROL_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_IO_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-IO-CONTROL-CLASS"; Init(); }
@@ -4392,9 +4110,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-IUMPR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-IUMPR of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_IUMPR : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_IUMPR() { _elementName = "DIAGNOSTIC-IUMPR"; Init(); }
@@ -4417,9 +4133,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-IUMPR-DENOMINATOR-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-IUMPR-DENOMINATOR-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP() { _elementName = "DIAGNOSTIC-IUMPR-DENOMINATOR-GROUP"; Init(); }
@@ -4442,9 +4156,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-J-1939-EXPANDED-FREEZE-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-J-1939-EXPANDED-FREEZE-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-J-1939-EXPANDED-FREEZE-FRAME"; Init(); }
@@ -4467,9 +4179,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-J-1939-FREEZE-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-J-1939-FREEZE-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_J_1939_FREEZE_FRAME : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_J_1939_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-J-1939-FREEZE-FRAME"; Init(); }
@@ -4492,9 +4202,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-J-1939-NODE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-J-1939-NODE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_J_1939_NODE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_J_1939_NODE() { _elementName = "DIAGNOSTIC-J-1939-NODE"; Init(); }
@@ -4517,9 +4225,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-J-1939-SPN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-J-1939-SPN of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_J_1939_SPN : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_J_1939_SPN() { _elementName = "DIAGNOSTIC-J-1939-SPN"; Init(); }
@@ -4542,9 +4248,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-J-1939-SPN-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-J-1939-SPN-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_J_1939_SPN_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_J_1939_SPN_MAPPING() { _elementName = "DIAGNOSTIC-J-1939-SPN-MAPPING"; Init(); }
@@ -4567,9 +4271,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-J-1939-SW-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-J-1939-SW-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_J_1939_SW_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_J_1939_SW_MAPPING() { _elementName = "DIAGNOSTIC-J-1939-SW-MAPPING"; Init(); }
@@ -4592,9 +4294,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING() { _elementName = "DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING"; Init(); }
@@ -4617,9 +4317,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET() { _elementName = "DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING-SET"; Init(); }
@@ -4642,9 +4340,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-MEASUREMENT-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-MEASUREMENT-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_MEASUREMENT_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_MEASUREMENT_IDENTIFIER() { _elementName = "DIAGNOSTIC-MEASUREMENT-IDENTIFIER"; Init(); }
@@ -4667,9 +4363,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-MEMORY-DESTINATION-MIRROR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-MEMORY-DESTINATION-MIRROR of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_MEMORY_DESTINATION_MIRROR : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_MEMORY_DESTINATION_MIRROR() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-MIRROR"; Init(); }
@@ -4692,9 +4386,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-MEMORY-DESTINATION-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-MEMORY-DESTINATION-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-PORT-MAPPING"; Init(); }
@@ -4717,9 +4409,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-MEMORY-DESTINATION-PRIMARY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-MEMORY-DESTINATION-PRIMARY of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-PRIMARY"; Init(); }
@@ -4742,9 +4432,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-MEMORY-DESTINATION-USER-DEFINED in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-MEMORY-DESTINATION-USER-DEFINED of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-USER-DEFINED"; Init(); }
@@ -4767,9 +4455,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-MEMORY-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-MEMORY-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_MEMORY_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_MEMORY_IDENTIFIER() { _elementName = "DIAGNOSTIC-MEMORY-IDENTIFIER"; Init(); }
@@ -4792,9 +4478,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-MONITOR-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-MONITOR-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_MONITOR_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_MONITOR_INTERFACE() { _elementName = "DIAGNOSTIC-MONITOR-INTERFACE"; Init(); }
@@ -4817,9 +4501,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-OPERATION-CYCLE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-OPERATION-CYCLE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_OPERATION_CYCLE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_OPERATION_CYCLE() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE"; Init(); }
@@ -4842,9 +4524,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-OPERATION-CYCLE-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-OPERATION-CYCLE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_OPERATION_CYCLE_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_OPERATION_CYCLE_INTERFACE() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE-INTERFACE"; Init(); }
@@ -4867,9 +4547,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-OPERATION-CYCLE-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-OPERATION-CYCLE-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE-PORT-MAPPING"; Init(); }
@@ -4892,9 +4570,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-OPERATION-CYCLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-OPERATION-CYCLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_OPERATION_CYCLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4936,9 +4612,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-PARAMETER-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-PARAMETER-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_PARAMETER_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_PARAMETER_IDENTIFIER() { _elementName = "DIAGNOSTIC-PARAMETER-IDENTIFIER"; Init(); }
@@ -4961,9 +4635,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-POWERTRAIN-FREEZE-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-POWERTRAIN-FREEZE-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-POWERTRAIN-FREEZE-FRAME"; Init(); }
@@ -4986,9 +4658,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-PROTOCOL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-PROTOCOL of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_PROTOCOL : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_PROTOCOL() { _elementName = "DIAGNOSTIC-PROTOCOL"; Init(); }
@@ -5011,9 +4681,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-PROVIDED-DATA-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-PROVIDED-DATA-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_PROVIDED_DATA_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_PROVIDED_DATA_MAPPING() { _elementName = "DIAGNOSTIC-PROVIDED-DATA-MAPPING"; Init(); }
@@ -5036,9 +4704,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-READ-DATA-BY-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-READ-DATA-BY-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_READ_DATA_BY_IDENTIFIER() { _elementName = "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER"; Init(); }
@@ -5061,9 +4727,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-READ-DATA-BY-IDENTIFIER-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-READ-DATA-BY-IDENTIFIER-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER-CLASS"; Init(); }
@@ -5086,9 +4750,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID() { _elementName = "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID"; Init(); }
@@ -5111,9 +4773,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS() { _elementName = "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS"; Init(); }
@@ -5136,9 +4796,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-READ-DTC-INFORMATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-READ-DTC-INFORMATION of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_READ_DTC_INFORMATION : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_READ_DTC_INFORMATION() { _elementName = "DIAGNOSTIC-READ-DTC-INFORMATION"; Init(); }
@@ -5161,9 +4819,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-READ-DTC-INFORMATION-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-READ-DTC-INFORMATION-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_READ_DTC_INFORMATION_CLASS() { _elementName = "DIAGNOSTIC-READ-DTC-INFORMATION-CLASS"; Init(); }
@@ -5186,9 +4842,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-READ-MEMORY-BY-ADDRESS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-READ-MEMORY-BY-ADDRESS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_READ_MEMORY_BY_ADDRESS() { _elementName = "DIAGNOSTIC-READ-MEMORY-BY-ADDRESS"; Init(); }
@@ -5211,9 +4865,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-READ-MEMORY-BY-ADDRESS-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-READ-MEMORY-BY-ADDRESS-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS() { _elementName = "DIAGNOSTIC-READ-MEMORY-BY-ADDRESS-CLASS"; Init(); }
@@ -5236,9 +4888,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER() { _elementName = "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER"; Init(); }
@@ -5261,9 +4911,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS"; Init(); }
@@ -5286,9 +4934,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE() { _elementName = "DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE"; Init(); }
@@ -5311,9 +4957,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS"; Init(); }
@@ -5336,9 +4980,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA() { _elementName = "DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA"; Init(); }
@@ -5361,9 +5003,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA-CLASS"; Init(); }
@@ -5386,9 +5026,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-DOWNLOAD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-DOWNLOAD of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_DOWNLOAD : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_DOWNLOAD() { _elementName = "DIAGNOSTIC-REQUEST-DOWNLOAD"; Init(); }
@@ -5411,9 +5049,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-DOWNLOAD-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-DOWNLOAD-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-DOWNLOAD-CLASS"; Init(); }
@@ -5436,9 +5072,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC"; Init(); }
@@ -5461,9 +5095,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS"; Init(); }
@@ -5486,9 +5118,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS"; Init(); }
@@ -5511,9 +5141,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS-CLASS"; Init(); }
@@ -5536,9 +5164,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-FILE-TRANSFER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-FILE-TRANSFER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_FILE_TRANSFER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_FILE_TRANSFER() { _elementName = "DIAGNOSTIC-REQUEST-FILE-TRANSFER"; Init(); }
@@ -5561,9 +5187,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-FILE-TRANSFER-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-FILE-TRANSFER-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-FILE-TRANSFER-CLASS"; Init(); }
@@ -5586,9 +5210,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS() { _elementName = "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS"; Init(); }
@@ -5611,9 +5233,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS"; Init(); }
@@ -5636,9 +5256,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA() { _elementName = "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA"; Init(); }
@@ -5661,9 +5279,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-CLASS"; Init(); }
@@ -5686,9 +5302,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-UPLOAD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-UPLOAD of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_UPLOAD : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_UPLOAD() { _elementName = "DIAGNOSTIC-REQUEST-UPLOAD"; Init(); }
@@ -5711,9 +5325,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-UPLOAD-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-UPLOAD-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_UPLOAD_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_UPLOAD_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-UPLOAD-CLASS"; Init(); }
@@ -5736,9 +5348,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-VEHICLE-INFO in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-VEHICLE-INFO of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_VEHICLE_INFO() { _elementName = "DIAGNOSTIC-REQUEST-VEHICLE-INFO"; Init(); }
@@ -5761,9 +5371,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-REQUEST-VEHICLE-INFO-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-REQUEST-VEHICLE-INFO-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-VEHICLE-INFO-CLASS"; Init(); }
@@ -5786,9 +5394,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-RESPONSE-ON-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-RESPONSE-ON-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_RESPONSE_ON_EVENT : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_RESPONSE_ON_EVENT() { _elementName = "DIAGNOSTIC-RESPONSE-ON-EVENT"; Init(); }
@@ -5811,9 +5417,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-RESPONSE-ON-EVENT-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-RESPONSE-ON-EVENT-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS() { _elementName = "DIAGNOSTIC-RESPONSE-ON-EVENT-CLASS"; Init(); }
@@ -5836,9 +5440,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ROUTINE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ROUTINE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ROUTINE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ROUTINE() { _elementName = "DIAGNOSTIC-ROUTINE"; Init(); }
@@ -5861,9 +5463,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ROUTINE-CONTROL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ROUTINE-CONTROL of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ROUTINE_CONTROL : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ROUTINE_CONTROL() { _elementName = "DIAGNOSTIC-ROUTINE-CONTROL"; Init(); }
@@ -5886,9 +5486,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ROUTINE-CONTROL-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ROUTINE-CONTROL-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ROUTINE_CONTROL_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ROUTINE_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-ROUTINE-CONTROL-CLASS"; Init(); }
@@ -5911,9 +5509,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE() { _elementName = "DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE"; Init(); }
@@ -5936,9 +5532,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-ROUTINE-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-ROUTINE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_ROUTINE_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_ROUTINE_INTERFACE() { _elementName = "DIAGNOSTIC-ROUTINE-INTERFACE"; Init(); }
@@ -5961,9 +5555,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SECURITY-ACCESS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SECURITY-ACCESS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SECURITY_ACCESS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SECURITY_ACCESS() { _elementName = "DIAGNOSTIC-SECURITY-ACCESS"; Init(); }
@@ -5986,9 +5578,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SECURITY-ACCESS-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SECURITY-ACCESS-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SECURITY_ACCESS_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SECURITY_ACCESS_CLASS() { _elementName = "DIAGNOSTIC-SECURITY-ACCESS-CLASS"; Init(); }
@@ -6011,9 +5601,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SECURITY-EVENT-REPORTING-MODE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SECURITY-EVENT-REPORTING-MODE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING() { _elementName = "DIAGNOSTIC-SECURITY-EVENT-REPORTING-MODE-MAPPING"; Init(); }
@@ -6036,9 +5624,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SECURITY-LEVEL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SECURITY-LEVEL of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SECURITY_LEVEL : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SECURITY_LEVEL() { _elementName = "DIAGNOSTIC-SECURITY-LEVEL"; Init(); }
@@ -6061,9 +5647,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SECURITY-LEVEL-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SECURITY-LEVEL-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SECURITY_LEVEL_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SECURITY_LEVEL_INTERFACE() { _elementName = "DIAGNOSTIC-SECURITY-LEVEL-INTERFACE"; Init(); }
@@ -6086,9 +5670,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SECURITY-LEVEL-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SECURITY-LEVEL-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING() { _elementName = "DIAGNOSTIC-SECURITY-LEVEL-PORT-MAPPING"; Init(); }
@@ -6111,9 +5693,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING() { _elementName = "DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPING"; Init(); }
@@ -6136,9 +5716,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SERVICE-DATA-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SERVICE-DATA-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SERVICE_DATA_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SERVICE_DATA_MAPPING() { _elementName = "DIAGNOSTIC-SERVICE-DATA-MAPPING"; Init(); }
@@ -6161,9 +5739,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SERVICE-SW-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SERVICE-SW-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SERVICE_SW_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SERVICE_SW_MAPPING() { _elementName = "DIAGNOSTIC-SERVICE-SW-MAPPING"; Init(); }
@@ -6186,9 +5762,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SERVICE-TABLE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SERVICE-TABLE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SERVICE_TABLE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SERVICE_TABLE() { _elementName = "DIAGNOSTIC-SERVICE-TABLE"; Init(); }
@@ -6211,9 +5785,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SERVICE-TABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SERVICE-TABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_SERVICE_TABLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6255,9 +5827,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE() { _elementName = "DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE"; Init(); }
@@ -6280,9 +5850,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SESSION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SESSION of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SESSION : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SESSION() { _elementName = "DIAGNOSTIC-SESSION"; Init(); }
@@ -6305,9 +5873,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SESSION-CONTROL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SESSION-CONTROL of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SESSION_CONTROL : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SESSION_CONTROL() { _elementName = "DIAGNOSTIC-SESSION-CONTROL"; Init(); }
@@ -6330,9 +5896,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SESSION-CONTROL-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SESSION-CONTROL-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SESSION_CONTROL_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SESSION_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-SESSION-CONTROL-CLASS"; Init(); }
@@ -6355,9 +5919,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SESSION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SESSION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_SESSION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6399,9 +5961,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-SOFTWARE-CLUSTER-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-SOFTWARE-CLUSTER-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS() { _elementName = "DIAGNOSTIC-SOFTWARE-CLUSTER-PROPS"; Init(); }
@@ -6424,9 +5984,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-STORAGE-CONDITION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-STORAGE-CONDITION of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_STORAGE_CONDITION : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_STORAGE_CONDITION() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION"; Init(); }
@@ -6449,9 +6007,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-STORAGE-CONDITION-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-STORAGE-CONDITION-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_STORAGE_CONDITION_GROUP : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_STORAGE_CONDITION_GROUP() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION-GROUP"; Init(); }
@@ -6474,9 +6030,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING"; Init(); }
@@ -6499,9 +6053,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-STORAGE-CONDITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-STORAGE-CONDITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_STORAGE_CONDITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6543,9 +6095,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TEST-RESULT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TEST-RESULT of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TEST_RESULT : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TEST_RESULT() { _elementName = "DIAGNOSTIC-TEST-RESULT"; Init(); }
@@ -6568,9 +6118,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TEST-RESULT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TEST-RESULT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_TEST_RESULT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6612,9 +6160,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TEST-ROUTINE-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TEST-ROUTINE-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER() { _elementName = "DIAGNOSTIC-TEST-ROUTINE-IDENTIFIER"; Init(); }
@@ -6637,9 +6183,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TRANSFER-EXIT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TRANSFER-EXIT of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TRANSFER_EXIT : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TRANSFER_EXIT() { _elementName = "DIAGNOSTIC-TRANSFER-EXIT"; Init(); }
@@ -6662,9 +6206,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TRANSFER-EXIT-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TRANSFER-EXIT-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TRANSFER_EXIT_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TRANSFER_EXIT_CLASS() { _elementName = "DIAGNOSTIC-TRANSFER-EXIT-CLASS"; Init(); }
@@ -6687,9 +6229,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TROUBLE_CODE_GROUP : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TROUBLE_CODE_GROUP() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-GROUP"; Init(); }
@@ -6712,9 +6252,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-J-1939 in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-J-1939 of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TROUBLE_CODE_J_1939 : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TROUBLE_CODE_J_1939() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-J-1939"; Init(); }
@@ -6737,9 +6275,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-OBD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-OBD of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TROUBLE_CODE_OBD : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TROUBLE_CODE_OBD() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-OBD"; Init(); }
@@ -6762,9 +6298,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TROUBLE_CODE_PROPS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TROUBLE_CODE_PROPS() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-PROPS"; Init(); }
@@ -6787,9 +6321,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIAGNOSTIC_TROUBLE_CODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6831,9 +6363,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-UDS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-UDS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TROUBLE_CODE_UDS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TROUBLE_CODE_UDS() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-UDS"; Init(); }
@@ -6856,9 +6386,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-UDS-TO-CLEAR-CONDITION-GROUP-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-UDS-TO-CLEAR-CONDITION-GROUP-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-UDS-TO-CLEAR-CONDITION-GROUP-MAPPING"; Init(); }
@@ -6881,9 +6409,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-TROUBLE-CODE-UDS-TO-TROUBLE-CODE-OBD-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-UDS-TO-TROUBLE-CODE-OBD-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-UDS-TO-TROUBLE-CODE-OBD-MAPPING"; Init(); }
@@ -6906,9 +6432,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-UPLOAD-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-UPLOAD-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_UPLOAD_INTERFACE : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_UPLOAD_INTERFACE() { _elementName = "DIAGNOSTIC-UPLOAD-INTERFACE"; Init(); }
@@ -6931,9 +6455,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER() { _elementName = "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER"; Init(); }
@@ -6956,9 +6478,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS"; Init(); }
@@ -6981,9 +6501,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS() { _elementName = "DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS"; Init(); }
@@ -7006,9 +6524,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS : ARA.XmlCommonBase
 	{
 		public DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS() { _elementName = "DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS-CLASS"; Init(); }
@@ -7031,9 +6547,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIRECT-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIRECT-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIRECT_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7075,9 +6589,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIRECT-SUCCESSOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIRECT-SUCCESSOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIRECT_SUCCESSOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7119,9 +6631,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DIRECT-TP-SDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DIRECT-TP-SDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DIRECT_TP_SDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7163,9 +6673,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING : ARA.XmlCommonBase
 	{
 		public DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING() { _elementName = "DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING"; Init(); }
@@ -7188,9 +6696,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DLT-LOG-CHANNEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DLT-LOG-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DLT_LOG_CHANNEL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7232,9 +6738,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DLT-LOG-CHANNEL-TO-PROCESS-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DLT-LOG-CHANNEL-TO-PROCESS-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class DLT_LOG_CHANNEL_TO_PROCESS_MAPPING : ARA.XmlCommonBase
 	{
 		public DLT_LOG_CHANNEL_TO_PROCESS_MAPPING() { _elementName = "DLT-LOG-CHANNEL-TO-PROCESS-MAPPING"; Init(); }
@@ -7257,9 +6761,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DLT-MESSAGE-COLLECTION-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DLT-MESSAGE-COLLECTION-SET of the AUTOSAR r4.0 schema.</summary>
 	public class DLT_MESSAGE_COLLECTION_SET : ARA.XmlCommonBase
 	{
 		public DLT_MESSAGE_COLLECTION_SET() { _elementName = "DLT-MESSAGE-COLLECTION-SET"; Init(); }
@@ -7282,9 +6784,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DLT-MESSAGE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DLT-MESSAGE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DLT_MESSAGE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7326,9 +6826,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DLT-MESSAGE-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DLT-MESSAGE-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class DLT_MESSAGE_REFS : ARA.XmlCommonBase
 	{
 		public DLT_MESSAGE_REFS() { _elementName = "DLT-MESSAGE-REFS"; Init(); }
@@ -7351,9 +6849,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DLT-MESSAGE-REFSA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DLT-MESSAGE-REFSA of the AUTOSAR r4.0 schema.</summary>
 	public class DLT_MESSAGE_REFSA : ARA.XmlCommonBase
 	{
 		public DLT_MESSAGE_REFSA() { _elementName = "DLT-MESSAGE-REFSA"; Init(); }
@@ -7376,9 +6872,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DNS-SERVER-ADDRESSES in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DNS-SERVER-ADDRESSES of the AUTOSAR r4.0 schema.</summary>
 	public class DNS_SERVER_ADDRESSES : ARA.XmlCommonBase
 	{
 		public DNS_SERVER_ADDRESSES() { _elementName = "DNS-SERVER-ADDRESSES"; Init(); }
@@ -7401,9 +6895,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DNS-SERVER-ADDRESSESA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DNS-SERVER-ADDRESSESA of the AUTOSAR r4.0 schema.</summary>
 	public class DNS_SERVER_ADDRESSESA : ARA.XmlCommonBase
 	{
 		public DNS_SERVER_ADDRESSESA() { _elementName = "DNS-SERVER-ADDRESSESA"; Init(); }
@@ -7426,9 +6918,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DOCUMENTATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DOCUMENTATION of the AUTOSAR r4.0 schema.</summary>
 	public class DOCUMENTATION : ARA.XmlCommonBase
 	{
 		public DOCUMENTATION() { _elementName = "DOCUMENTATION"; Init(); }
@@ -7451,9 +6941,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DOCUMENTATION-BLOCK in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DOCUMENTATION-BLOCK of the AUTOSAR r4.0 schema.</summary>
 	public class DOCUMENTATION_BLOCK : ARA.XmlCommonBase
 	{
 		public DOCUMENTATION_BLOCK() { _elementName = "DOCUMENTATION-BLOCK"; Init(); }
@@ -7476,9 +6964,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DOCUMENTATION-BLOCK_Group_Choice_Choice in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DOCUMENTATION-BLOCK_Group_Choice_Choice of the AUTOSAR r4.0 schema.</summary>
 	public class DOCUMENTATION_BLOCK_Group_Choice_Choice : ARA.XmlCommonBase
 	{
 		public DOCUMENTATION_BLOCK_Group_Choice_Choice() { _elementName = "DOCUMENTATION-BLOCK_Group_Choice_Choice"; Init(); }
@@ -7501,9 +6987,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DOIP-CHANNEL-COLLECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DOIP-CHANNEL-COLLECTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DOIP_CHANNEL_COLLECTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7545,9 +7029,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DOIP-CONNECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DOIP-CONNECTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DOIP_CONNECTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7589,9 +7071,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DO-IP-NETWORK-CONFIGURATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DO-IP-NETWORK-CONFIGURATION of the AUTOSAR r4.0 schema.</summary>
 	public class DO_IP_NETWORK_CONFIGURATION : ARA.XmlCommonBase
 	{
 		public DO_IP_NETWORK_CONFIGURATION() { _elementName = "DO-IP-NETWORK-CONFIGURATION"; Init(); }
@@ -7614,9 +7094,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DO-IP-SOURCE-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DO-IP-SOURCE-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DO_IP_SOURCE_ADDRESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7658,9 +7136,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DO-IP-TARGET-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DO-IP-TARGET-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DO_IP_TARGET_ADDRESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7702,9 +7178,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DO-IP-TP-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element DO-IP-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class DO_IP_TP_CONFIG : ARA.XmlCommonBase
 	{
 		public DO_IP_TP_CONFIG() { _elementName = "DO-IP-TP-CONFIG"; Init(); }
@@ -7727,9 +7201,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DTC-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DTC-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DTC_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7771,9 +7243,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DTC-SETTING-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DTC-SETTING-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DTC_SETTING_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7815,9 +7285,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7859,9 +7327,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DYNAMIC-ACTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DYNAMIC-ACTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DYNAMIC_ACTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7903,9 +7369,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element DYNAMIC-PNC-MAPPING-PDU-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element DYNAMIC-PNC-MAPPING-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class DYNAMIC_PNC_MAPPING_PDU_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element ECUC-DEFINITION-COLLECTION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECUC-DEFINITION-COLLECTION of the AUTOSAR r4.0 schema.</summary>
 	public class ECUC_DEFINITION_COLLECTION : ARA.XmlCommonBase
 	{
 		public ECUC_DEFINITION_COLLECTION() { _elementName = "ECUC-DEFINITION-COLLECTION"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-DEFINITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECUC-DEFINITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECUC_DEFINITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -71,9 +67,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-DESTINATION-URI-DEF-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECUC-DESTINATION-URI-DEF-SET of the AUTOSAR r4.0 schema.</summary>
 	public class ECUC_DESTINATION_URI_DEF_SET : ARA.XmlCommonBase
 	{
 		public ECUC_DESTINATION_URI_DEF_SET() { _elementName = "ECUC-DESTINATION-URI-DEF-SET"; Init(); }
@@ -96,9 +90,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-IMPLEMENTATION-CONFIGURATION-CLASS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECUC-IMPLEMENTATION-CONFIGURATION-CLASS of the AUTOSAR r4.0 schema.</summary>
 	public class ECUC_IMPLEMENTATION_CONFIGURATION_CLASS : ARA.XmlCommonBase
 	{
 		public ECUC_IMPLEMENTATION_CONFIGURATION_CLASS() { _elementName = "ECUC-IMPLEMENTATION-CONFIGURATION-CLASS"; Init(); }
@@ -121,9 +113,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-MODULE-CONFIGURATION-VALUES in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECUC-MODULE-CONFIGURATION-VALUES of the AUTOSAR r4.0 schema.</summary>
 	public class ECUC_MODULE_CONFIGURATION_VALUES : ARA.XmlCommonBase
 	{
 		public ECUC_MODULE_CONFIGURATION_VALUES() { _elementName = "ECUC-MODULE-CONFIGURATION-VALUES"; Init(); }
@@ -146,9 +136,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-MODULE-CONFIGURATION-VALUES-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECUC-MODULE-CONFIGURATION-VALUES-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECUC_MODULE_CONFIGURATION_VALUES_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -190,9 +178,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-MODULE-DEF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECUC-MODULE-DEF of the AUTOSAR r4.0 schema.</summary>
 	public class ECUC_MODULE_DEF : ARA.XmlCommonBase
 	{
 		public ECUC_MODULE_DEF() { _elementName = "ECUC-MODULE-DEF"; Init(); }
@@ -215,9 +201,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-QUERY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECUC-QUERY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECUC_QUERY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -259,9 +243,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-QUERY-STRING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECUC-QUERY-STRING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECUC_QUERY_STRING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -303,9 +285,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECUC-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECUC_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -347,9 +327,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-VALIDATION-CONDITION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECUC-VALIDATION-CONDITION of the AUTOSAR r4.0 schema.</summary>
 	public class ECUC_VALIDATION_CONDITION : ARA.XmlCommonBase
 	{
 		public ECUC_VALIDATION_CONDITION() { _elementName = "ECUC-VALIDATION-CONDITION"; Init(); }
@@ -372,9 +350,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECUC-VALUE-COLLECTION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECUC-VALUE-COLLECTION of the AUTOSAR r4.0 schema.</summary>
 	public class ECUC_VALUE_COLLECTION : ARA.XmlCommonBase
 	{
 		public ECUC_VALUE_COLLECTION() { _elementName = "ECUC-VALUE-COLLECTION"; Init(); }
@@ -397,9 +373,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-ABSTRACTION-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECU-ABSTRACTION-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class ECU_ABSTRACTION_SW_COMPONENT_TYPE : ARA.XmlCommonBase
 	{
 		public ECU_ABSTRACTION_SW_COMPONENT_TYPE() { _elementName = "ECU-ABSTRACTION-SW-COMPONENT-TYPE"; Init(); }
@@ -422,9 +396,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-CONFIGURATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECU-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECU_CONFIGURATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -466,9 +438,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-EXTRACT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECU-EXTRACT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECU_EXTRACT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -510,9 +480,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-INSTANCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECU-INSTANCE of the AUTOSAR r4.0 schema.</summary>
 	public class ECU_INSTANCE : ARA.XmlCommonBase
 	{
 		public ECU_INSTANCE() { _elementName = "ECU-INSTANCE"; Init(); }
@@ -535,9 +503,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-INSTANCES in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECU-INSTANCES of the AUTOSAR r4.0 schema.</summary>
 	public class ECU_INSTANCES : ARA.XmlCommonBase
 	{
 		public ECU_INSTANCES() { _elementName = "ECU-INSTANCES"; Init(); }
@@ -560,9 +526,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECU-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECU_INSTANCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -604,9 +568,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-PARTITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECU-PARTITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECU_PARTITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -648,9 +610,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -692,9 +652,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-RESET-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECU-RESET-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECU_RESET_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -736,9 +694,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-RESOURCE-ESTIMATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECU-RESOURCE-ESTIMATION of the AUTOSAR r4.0 schema.</summary>
 	public class ECU_RESOURCE_ESTIMATION : ARA.XmlCommonBase
 	{
 		public ECU_RESOURCE_ESTIMATION() { _elementName = "ECU-RESOURCE-ESTIMATION"; Init(); }
@@ -761,9 +717,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-RESOURCE-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECU-RESOURCE-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class ECU_RESOURCE_MAPPINGS : ARA.XmlCommonBase
 	{
 		public ECU_RESOURCE_MAPPINGS() { _elementName = "ECU-RESOURCE-MAPPINGS"; Init(); }
@@ -786,9 +740,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-SCOPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ECU-SCOPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ECU_SCOPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -830,9 +782,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-SCOPE-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECU-SCOPE-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class ECU_SCOPE_REFS : ARA.XmlCommonBase
 	{
 		public ECU_SCOPE_REFS() { _elementName = "ECU-SCOPE-REFS"; Init(); }
@@ -855,9 +805,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECU-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class ECU_TIMING : ARA.XmlCommonBase
 	{
 		public ECU_TIMING() { _elementName = "ECU-TIMING"; Init(); }
@@ -880,9 +828,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ECU-TIMING_SeqD_TIMING-DESCRIPTIONS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ECU-TIMING_SeqD_TIMING-DESCRIPTIONS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class ECU_TIMING_SeqD_TIMING_DESCRIPTIONS_Group : ARA.XmlCommonBase
 	{
 		public ECU_TIMING_SeqD_TIMING_DESCRIPTIONS_Group() { _elementName = "ECU-TIMING_SeqD_TIMING-DESCRIPTIONS_Group"; Init(); }
@@ -905,9 +851,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENABLE-CONDITION-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ENABLE-CONDITION-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ENABLE_CONDITION_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -949,9 +893,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENABLE-CONDITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ENABLE-CONDITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ENABLE_CONDITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -993,9 +935,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENCAPSULATED-ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ENCAPSULATED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ENCAPSULATED_ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1037,9 +977,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENCRYPTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ENCRYPTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ENCRYPTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1081,9 +1019,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENDPOINT-CONFIGURATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ENDPOINT-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ENDPOINT_CONFIGURATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1125,9 +1061,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENDPOINT-CONFIGURATION-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ENDPOINT-CONFIGURATION-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ENDPOINT_CONFIGURATION_REFA : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1169,9 +1103,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element END-2-END-EVENT-PROTECTION-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element END-2-END-EVENT-PROTECTION-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class END_2_END_EVENT_PROTECTION_PROPS : ARA.XmlCommonBase
 	{
 		public END_2_END_EVENT_PROTECTION_PROPS() { _elementName = "END-2-END-EVENT-PROTECTION-PROPS"; Init(); }
@@ -1194,9 +1126,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element END-2-END-METHOD-PROTECTION-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element END-2-END-METHOD-PROTECTION-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class END_2_END_METHOD_PROTECTION_PROPS : ARA.XmlCommonBase
 	{
 		public END_2_END_METHOD_PROTECTION_PROPS() { _elementName = "END-2-END-METHOD-PROTECTION-PROPS"; Init(); }
@@ -1219,9 +1149,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element END-TO-END-PROTECTION-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element END-TO-END-PROTECTION-SET of the AUTOSAR r4.0 schema.</summary>
 	public class END_TO_END_PROTECTION_SET : ARA.XmlCommonBase
 	{
 		public END_TO_END_PROTECTION_SET() { _elementName = "END-TO-END-PROTECTION-SET"; Init(); }
@@ -1244,9 +1172,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element END-TO-END-TRANSFORMATION-COM-SPEC-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element END-TO-END-TRANSFORMATION-COM-SPEC-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class END_TO_END_TRANSFORMATION_COM_SPEC_PROPS : ARA.XmlCommonBase
 	{
 		public END_TO_END_TRANSFORMATION_COM_SPEC_PROPS() { _elementName = "END-TO-END-TRANSFORMATION-COM-SPEC-PROPS"; Init(); }
@@ -1269,9 +1195,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENTERED-MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ENTERED-MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ENTERED_MODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1313,9 +1237,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENTRY-MODE-DECLARATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ENTRY-MODE-DECLARATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ENTRY_MODE_DECLARATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1357,9 +1279,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1401,9 +1321,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENUMERATION-MAPPING-TABLE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ENUMERATION-MAPPING-TABLE of the AUTOSAR r4.0 schema.</summary>
 	public class ENUMERATION_MAPPING_TABLE : ARA.XmlCommonBase
 	{
 		public ENUMERATION_MAPPING_TABLE() { _elementName = "ENUMERATION-MAPPING-TABLE"; Init(); }
@@ -1426,9 +1344,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ENVIRONMENTAL-CONDITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ENVIRONMENTAL-CONDITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ENVIRONMENTAL_CONDITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1470,9 +1386,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ERROR-DOMAIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ERROR-DOMAIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ERROR_DOMAIN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1514,9 +1428,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ETHERNET-CLUSTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ETHERNET-CLUSTER of the AUTOSAR r4.0 schema.</summary>
 	public class ETHERNET_CLUSTER : ARA.XmlCommonBase
 	{
 		public ETHERNET_CLUSTER() { _elementName = "ETHERNET-CLUSTER"; Init(); }
@@ -1539,9 +1451,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ETHERNET-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ETHERNET-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class ETHERNET_FRAME : ARA.XmlCommonBase
 	{
 		public ETHERNET_FRAME() { _elementName = "ETHERNET-FRAME"; Init(); }
@@ -1564,9 +1474,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ETHERNET-PRIORITY-REGENERATIONS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ETHERNET-PRIORITY-REGENERATIONS of the AUTOSAR r4.0 schema.</summary>
 	public class ETHERNET_PRIORITY_REGENERATIONS : ARA.XmlCommonBase
 	{
 		public ETHERNET_PRIORITY_REGENERATIONS() { _elementName = "ETHERNET-PRIORITY-REGENERATIONS"; Init(); }
@@ -1589,9 +1497,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ETHERNET-RAW-DATA-STREAM-GRANT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ETHERNET-RAW-DATA-STREAM-GRANT of the AUTOSAR r4.0 schema.</summary>
 	public class ETHERNET_RAW_DATA_STREAM_GRANT : ARA.XmlCommonBase
 	{
 		public ETHERNET_RAW_DATA_STREAM_GRANT() { _elementName = "ETHERNET-RAW-DATA-STREAM-GRANT"; Init(); }
@@ -1614,9 +1520,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ETHERNET-RAW-DATA-STREAM-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ETHERNET-RAW-DATA-STREAM-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class ETHERNET_RAW_DATA_STREAM_MAPPING : ARA.XmlCommonBase
 	{
 		public ETHERNET_RAW_DATA_STREAM_MAPPING() { _elementName = "ETHERNET-RAW-DATA-STREAM-MAPPING"; Init(); }
@@ -1639,9 +1543,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ETHERNET-RAW-DATA-STREAM-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ETHERNET-RAW-DATA-STREAM-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ETHERNET_RAW_DATA_STREAM_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1683,9 +1585,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ETHERNET-WAKEUP-SLEEP-ON-DATALINE-CONFIG-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ETHERNET-WAKEUP-SLEEP-ON-DATALINE-CONFIG-SET of the AUTOSAR r4.0 schema.</summary>
 	public class ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET : ARA.XmlCommonBase
 	{
 		public ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET() { _elementName = "ETHERNET-WAKEUP-SLEEP-ON-DATALINE-CONFIG-SET"; Init(); }
@@ -1708,9 +1608,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ETH-IP-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ETH-IP-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class ETH_IP_PROPS : ARA.XmlCommonBase
 	{
 		public ETH_IP_PROPS() { _elementName = "ETH-IP-PROPS"; Init(); }
@@ -1733,9 +1631,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ETH-IP-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ETH-IP-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ETH_IP_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1777,9 +1673,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ETH-TCP-IP-ICMP-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ETH-TCP-IP-ICMP-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class ETH_TCP_IP_ICMP_PROPS : ARA.XmlCommonBase
 	{
 		public ETH_TCP_IP_ICMP_PROPS() { _elementName = "ETH-TCP-IP-ICMP-PROPS"; Init(); }
@@ -1802,9 +1696,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVALUATED-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EVALUATED-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EVALUATED_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1846,9 +1738,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVALUATED-VARIANT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EVALUATED-VARIANT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EVALUATED_VARIANT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1890,9 +1780,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVALUATED-VARIANT-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EVALUATED-VARIANT-SET of the AUTOSAR r4.0 schema.</summary>
 	public class EVALUATED_VARIANT_SET : ARA.XmlCommonBase
 	{
 		public EVALUATED_VARIANT_SET() { _elementName = "EVALUATED-VARIANT-SET"; Init(); }
@@ -1915,9 +1803,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-CONTROLLED-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EVENT-CONTROLLED-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class EVENT_CONTROLLED_TIMING : ARA.XmlCommonBase
 	{
 		public EVENT_CONTROLLED_TIMING() { _elementName = "EVENT-CONTROLLED-TIMING"; Init(); }
@@ -1940,9 +1826,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-DEPLOYMENTS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EVENT-DEPLOYMENTS of the AUTOSAR r4.0 schema.</summary>
 	public class EVENT_DEPLOYMENTS : ARA.XmlCommonBase
 	{
 		public EVENT_DEPLOYMENTS() { _elementName = "EVENT-DEPLOYMENTS"; Init(); }
@@ -1965,9 +1849,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EVENT-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EVENT_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2009,9 +1891,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-GROUP-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EVENT-GROUP-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class EVENT_GROUP_REFS : ARA.XmlCommonBase
 	{
 		public EVENT_GROUP_REFS() { _elementName = "EVENT-GROUP-REFS"; Init(); }
@@ -2034,9 +1914,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-GROUP-REFSC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EVENT-GROUP-REFSC of the AUTOSAR r4.0 schema.</summary>
 	public class EVENT_GROUP_REFSC : ARA.XmlCommonBase
 	{
 		public EVENT_GROUP_REFSC() { _elementName = "EVENT-GROUP-REFSC"; Init(); }
@@ -2059,9 +1937,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-HANDLER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EVENT-HANDLER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EVENT_HANDLER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2103,9 +1979,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-HANDLER-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EVENT-HANDLER-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class EVENT_HANDLER_REFS : ARA.XmlCommonBase
 	{
 		public EVENT_HANDLER_REFS() { _elementName = "EVENT-HANDLER-REFS"; Init(); }
@@ -2128,9 +2002,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-HANDLER-REFSC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EVENT-HANDLER-REFSC of the AUTOSAR r4.0 schema.</summary>
 	public class EVENT_HANDLER_REFSC : ARA.XmlCommonBase
 	{
 		public EVENT_HANDLER_REFSC() { _elementName = "EVENT-HANDLER-REFSC"; Init(); }
@@ -2153,9 +2025,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-IN-EXECUTABLE-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EVENT-IN-EXECUTABLE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class EVENT_IN_EXECUTABLE_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public EVENT_IN_EXECUTABLE_INSTANCE_REF() { _elementName = "EVENT-IN-EXECUTABLE-INSTANCE-REF"; Init(); }
@@ -2178,9 +2048,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-NEEDS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EVENT-NEEDS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EVENT_NEEDS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2222,9 +2090,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2266,9 +2132,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EVENT-SOURCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EVENT-SOURCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EVENT_SOURCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2310,9 +2174,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXCLUSIVE-AREA-NESTING-ORDER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EXCLUSIVE-AREA-NESTING-ORDER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EXCLUSIVE_AREA_NESTING_ORDER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2354,9 +2216,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXCLUSIVE-AREA-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EXCLUSIVE-AREA-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EXCLUSIVE_AREA_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2398,9 +2258,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXECUTABLE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EXECUTABLE of the AUTOSAR r4.0 schema.</summary>
 	public class EXECUTABLE : ARA.XmlCommonBase
 	{
 		public EXECUTABLE() { _elementName = "EXECUTABLE"; Init(); }
@@ -2423,9 +2281,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXECUTABLE-ENTITY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EXECUTABLE-ENTITY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EXECUTABLE_ENTITY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2467,9 +2323,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXECUTABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EXECUTABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EXECUTABLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2511,9 +2365,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXECUTABLE-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EXECUTABLE-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class EXECUTABLE_TIMING : ARA.XmlCommonBase
 	{
 		public EXECUTABLE_TIMING() { _elementName = "EXECUTABLE-TIMING"; Init(); }
@@ -2536,9 +2388,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXECUTION-CONTEXT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EXECUTION-CONTEXT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EXECUTION_CONTEXT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2580,9 +2430,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXECUTION-ERROR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EXECUTION-ERROR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EXECUTION_ERROR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2624,9 +2472,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXITED-MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EXITED-MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EXITED_MODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2668,9 +2514,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXIT-MODE-DECLARATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EXIT-MODE-DECLARATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EXIT_MODE_DECLARATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2712,9 +2556,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXPLICIT-RPT-PROFILE-SELECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EXPLICIT-RPT-PROFILE-SELECTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EXPLICIT_RPT_PROFILE_SELECTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2756,9 +2598,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXTERNAL-REPLACEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element EXTERNAL-REPLACEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class EXTERNAL_REPLACEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2800,9 +2640,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element EXTERNAL-TRIGGER-OCCURRED-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element EXTERNAL-TRIGGER-OCCURRED-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class EXTERNAL_TRIGGER_OCCURRED_EVENT : ARA.XmlCommonBase
 	{
 		public EXTERNAL_TRIGGER_OCCURRED_EVENT() { _elementName = "EXTERNAL-TRIGGER-OCCURRED-EVENT"; Init(); }
@@ -2825,9 +2663,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element E-2-E-METHOD-PROTECTION-PROPSSD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element E-2-E-METHOD-PROTECTION-PROPSSD of the AUTOSAR r4.0 schema.</summary>
 	public class E_2_E_METHOD_PROTECTION_PROPSSD : ARA.XmlCommonBase
 	{
 		public E_2_E_METHOD_PROTECTION_PROPSSD() { _elementName = "E-2-E-METHOD-PROTECTION-PROPSSD"; Init(); }
@@ -2850,9 +2686,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element E-2-E-PROFILE-COMPATIBILITY-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element E-2-E-PROFILE-COMPATIBILITY-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class E_2_E_PROFILE_COMPATIBILITY_PROPS : ARA.XmlCommonBase
 	{
 		public E_2_E_PROFILE_COMPATIBILITY_PROPS() { _elementName = "E-2-E-PROFILE-COMPATIBILITY-PROPS"; Init(); }
@@ -2875,9 +2709,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element E-2-E-PROFILE-COMPATIBILITY-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element E-2-E-PROFILE-COMPATIBILITY-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class E_2_E_PROFILE_COMPATIBILITY_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2919,9 +2751,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element E-2-E-PROFILE-CONFIGURATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element E-2-E-PROFILE-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class E_2_E_PROFILE_CONFIGURATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2963,9 +2793,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element E-2-E-PROFILE-CONFIGURATION-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element E-2-E-PROFILE-CONFIGURATION-SET of the AUTOSAR r4.0 schema.</summary>
 	public class E_2_E_PROFILE_CONFIGURATION_SET : ARA.XmlCommonBase
 	{
 		public E_2_E_PROFILE_CONFIGURATION_SET() { _elementName = "E-2-E-PROFILE-CONFIGURATION-SET"; Init(); }

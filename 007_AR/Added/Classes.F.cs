@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element FAILURE-MONITORING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FAILURE-MONITORING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FAILURE_MONITORING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -46,9 +44,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FEATURE-MODEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FEATURE-MODEL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FEATURE_MODEL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -90,9 +86,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FEATURE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FEATURE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FEATURE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -134,9 +128,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIBEX-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIBEX-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIBEX_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -178,9 +170,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIELD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FIELD of the AUTOSAR r4.0 schema.</summary>
 	public class FIELD : ARA.XmlCommonBase
 	{
 		public FIELD() { _elementName = "FIELD"; Init(); }
@@ -203,9 +193,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIELD-ACCESS-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FIELD-ACCESS-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class FIELD_ACCESS_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -238,9 +226,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIELD-DEPLOYMENTS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FIELD-DEPLOYMENTS of the AUTOSAR r4.0 schema.</summary>
 	public class FIELD_DEPLOYMENTS : ARA.XmlCommonBase
 	{
 		public FIELD_DEPLOYMENTS() { _elementName = "FIELD-DEPLOYMENTS"; Init(); }
@@ -263,9 +249,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIELD-NOTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIELD-NOTIFIER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIELD_NOTIFIER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -307,9 +291,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIELD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIELD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIELD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -351,9 +333,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIRST-APPLICATION-ERROR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIRST-APPLICATION-ERROR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIRST_APPLICATION_ERROR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -395,9 +375,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIRST-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIRST-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIRST_DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -439,9 +417,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIRST-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIRST-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIRST_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -483,9 +459,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIRST-MODE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIRST-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIRST_MODE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -527,9 +501,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIRST-MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIRST-MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIRST_MODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -571,9 +543,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIRST-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIRST-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIRST_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -615,9 +585,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIRST-PHYSICAL-DIMENSION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIRST-PHYSICAL-DIMENSION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIRST_PHYSICAL_DIMENSION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -659,9 +627,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIRST-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIRST-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIRST_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -703,9 +669,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIRST-TO-SECOND-DATA-TRANSFORMATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIRST-TO-SECOND-DATA-TRANSFORMATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIRST_TO_SECOND_DATA_TRANSFORMATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -747,9 +711,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FIRST-TRIGGER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FIRST-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FIRST_TRIGGER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -791,9 +753,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLAT-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FLAT-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FLAT_INSTANCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -835,9 +795,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLAT-MAP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FLAT-MAP of the AUTOSAR r4.0 schema.</summary>
 	public class FLAT_MAP : ARA.XmlCommonBase
 	{
 		public FLAT_MAP() { _elementName = "FLAT-MAP"; Init(); }
@@ -860,9 +818,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLAT-MAP-ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FLAT-MAP-ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FLAT_MAP_ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -904,9 +860,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLAT-MAP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FLAT-MAP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FLAT_MAP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -948,9 +902,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING : ARA.XmlCommonBase
 	{
 		public FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING() { _elementName = "FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING"; Init(); }
@@ -973,9 +925,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLEXRAY-AR-TP-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FLEXRAY-AR-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class FLEXRAY_AR_TP_CONFIG : ARA.XmlCommonBase
 	{
 		public FLEXRAY_AR_TP_CONFIG() { _elementName = "FLEXRAY-AR-TP-CONFIG"; Init(); }
@@ -998,9 +948,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLEXRAY-CLUSTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FLEXRAY-CLUSTER of the AUTOSAR r4.0 schema.</summary>
 	public class FLEXRAY_CLUSTER : ARA.XmlCommonBase
 	{
 		public FLEXRAY_CLUSTER() { _elementName = "FLEXRAY-CLUSTER"; Init(); }
@@ -1023,9 +971,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLEXRAY-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FLEXRAY-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class FLEXRAY_FRAME : ARA.XmlCommonBase
 	{
 		public FLEXRAY_FRAME() { _elementName = "FLEXRAY-FRAME"; Init(); }
@@ -1048,9 +994,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLEXRAY-TP-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FLEXRAY-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class FLEXRAY_TP_CONFIG : ARA.XmlCommonBase
 	{
 		public FLEXRAY_TP_CONFIG() { _elementName = "FLEXRAY-TP-CONFIG"; Init(); }
@@ -1073,9 +1017,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLOW-CONTROL-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FLOW-CONTROL-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FLOW_CONTROL_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1117,9 +1059,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FLOW-CONTROL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FLOW-CONTROL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FLOW_CONTROL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1161,9 +1101,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FM-FEATURE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FM-FEATURE of the AUTOSAR r4.0 schema.</summary>
 	public class FM_FEATURE : ARA.XmlCommonBase
 	{
 		public FM_FEATURE() { _elementName = "FM-FEATURE"; Init(); }
@@ -1186,9 +1124,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FM-FEATURE-MAP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FM-FEATURE-MAP of the AUTOSAR r4.0 schema.</summary>
 	public class FM_FEATURE_MAP : ARA.XmlCommonBase
 	{
 		public FM_FEATURE_MAP() { _elementName = "FM-FEATURE-MAP"; Init(); }
@@ -1211,9 +1147,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FM-FEATURE-MODEL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FM-FEATURE-MODEL of the AUTOSAR r4.0 schema.</summary>
 	public class FM_FEATURE_MODEL : ARA.XmlCommonBase
 	{
 		public FM_FEATURE_MODEL() { _elementName = "FM-FEATURE-MODEL"; Init(); }
@@ -1236,9 +1170,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FM-FEATURE-SELECTION-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FM-FEATURE-SELECTION-SET of the AUTOSAR r4.0 schema.</summary>
 	public class FM_FEATURE_SELECTION_SET : ARA.XmlCommonBase
 	{
 		public FM_FEATURE_SELECTION_SET() { _elementName = "FM-FEATURE-SELECTION-SET"; Init(); }
@@ -1261,9 +1193,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FOLLOW-UP-ACTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FOLLOW-UP-ACTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FOLLOW_UP_ACTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1305,9 +1235,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FRAME-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FRAME-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FRAME_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1349,9 +1277,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FRAME-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FRAME_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1393,9 +1319,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FRAME-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FRAME-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FRAME_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1437,9 +1361,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FREEZE-FRAME-CONTENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FREEZE-FRAME-CONTENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FREEZE_FRAME_CONTENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1481,9 +1403,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FREEZE-FRAME-CONTENT-WWH-OBD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FREEZE-FRAME-CONTENT-WWH-OBD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FREEZE_FRAME_CONTENT_WWH_OBD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1525,9 +1445,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FREEZE-FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FREEZE-FRAME-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FREEZE_FRAME_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1569,9 +1487,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FRESHNESS-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FRESHNESS-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FRESHNESS_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1613,9 +1529,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FROM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FROM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FROM_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1657,9 +1571,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FR-CLUSTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FR-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FR_CLUSTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1701,9 +1613,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FUNCTIONAL-REQUEST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FUNCTIONAL-REQUEST-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FUNCTIONAL_REQUEST_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1745,9 +1655,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FUNCTION-GROUP-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element FUNCTION-GROUP-SET of the AUTOSAR r4.0 schema.</summary>
 	public class FUNCTION_GROUP_SET : ARA.XmlCommonBase
 	{
 		public FUNCTION_GROUP_SET() { _elementName = "FUNCTION-GROUP-SET"; Init(); }
@@ -1770,9 +1678,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element BLOCK-IF-STATE-ACTIVE-AP-IREF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element BLOCK-IF-STATE-ACTIVE-AP-IREF of the AUTOSAR r4.0 schema.</summary>
 	public class FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF() { _elementName = "BLOCK-IF-STATE-ACTIVE-AP-IREF"; Init(); }
@@ -1795,9 +1701,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FUNCTION-IDENTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FUNCTION-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FUNCTION_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1839,9 +1743,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element FUNCTION-POINTER-SIGNATURE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element FUNCTION-POINTER-SIGNATURE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class FUNCTION_POINTER_SIGNATURE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1883,9 +1785,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element float in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element float of the AUTOSAR r4.0 schema.</summary>
 	public class float_ : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;

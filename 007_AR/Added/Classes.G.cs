@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element GATEWAY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element GATEWAY of the AUTOSAR r4.0 schema.</summary>
 	public class GATEWAY : ARA.XmlCommonBase
 	{
 		public GATEWAY() { _elementName = "GATEWAY"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GENERAL-PURPOSE-CONNECTION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element GENERAL-PURPOSE-CONNECTION of the AUTOSAR r4.0 schema.</summary>
 	public class GENERAL_PURPOSE_CONNECTION : ARA.XmlCommonBase
 	{
 		public GENERAL_PURPOSE_CONNECTION() { _elementName = "GENERAL-PURPOSE-CONNECTION"; Init(); }
@@ -52,9 +48,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GENERAL-PURPOSE-I-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element GENERAL-PURPOSE-I-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class GENERAL_PURPOSE_I_PDU : ARA.XmlCommonBase
 	{
 		public GENERAL_PURPOSE_I_PDU() { _elementName = "GENERAL-PURPOSE-I-PDU"; Init(); }
@@ -77,9 +71,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GENERAL-PURPOSE-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element GENERAL-PURPOSE-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class GENERAL_PURPOSE_PDU : ARA.XmlCommonBase
 	{
 		public GENERAL_PURPOSE_PDU() { _elementName = "GENERAL-PURPOSE-PDU"; Init(); }
@@ -102,9 +94,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GENERIC-ETHERNET-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element GENERIC-ETHERNET-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class GENERIC_ETHERNET_FRAME : ARA.XmlCommonBase
 	{
 		public GENERIC_ETHERNET_FRAME() { _elementName = "GENERIC-ETHERNET-FRAME"; Init(); }
@@ -127,9 +117,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GETTER-CALL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GETTER-CALL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GETTER_CALL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -171,9 +159,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GETTER-CALL-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GETTER-CALL-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GETTER_CALL_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -215,9 +201,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GETTER-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GETTER-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GETTER_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -259,9 +243,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GETTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GETTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GETTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -303,9 +285,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GETTER-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GETTER-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GETTER_REFA : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -347,9 +327,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GETTER-RETURN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GETTER-RETURN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GETTER_RETURN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -391,9 +369,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GETTER-RETURN-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GETTER-RETURN-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GETTER_RETURN_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -435,9 +411,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GLOBAL-IN-PACKAGE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GLOBAL-IN-PACKAGE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GLOBAL_IN_PACKAGE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -479,9 +453,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GLOBAL-TIME-COUPLING-PORT-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element GLOBAL-TIME-COUPLING-PORT-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class GLOBAL_TIME_COUPLING_PORT_PROPS : ARA.XmlCommonBase
 	{
 		public GLOBAL_TIME_COUPLING_PORT_PROPS() { _elementName = "GLOBAL-TIME-COUPLING-PORT-PROPS"; Init(); }
@@ -504,9 +476,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GLOBAL-TIME-DOMAIN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element GLOBAL-TIME-DOMAIN of the AUTOSAR r4.0 schema.</summary>
 	public class GLOBAL_TIME_DOMAIN : ARA.XmlCommonBase
 	{
 		public GLOBAL_TIME_DOMAIN() { _elementName = "GLOBAL-TIME-DOMAIN"; Init(); }
@@ -529,9 +499,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GLOBAL-TIME-DOMAIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GLOBAL-TIME-DOMAIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GLOBAL_TIME_DOMAIN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -573,9 +541,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GLOBAL-TIME-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GLOBAL-TIME-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GLOBAL_TIME_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -617,9 +583,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GLOBAL-TIME-PDU-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GLOBAL-TIME-PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GLOBAL_TIME_PDU_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -661,9 +625,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GRANT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GRANT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GRANT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -705,9 +667,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GRANT-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element GRANT-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class GRANT_REFS : ARA.XmlCommonBase
 	{
 		public GRANT_REFS() { _elementName = "GRANT-REFS"; Init(); }
@@ -730,9 +690,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element GROUPED-ALIAS-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element GROUPED-ALIAS-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class GROUPED_ALIAS_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

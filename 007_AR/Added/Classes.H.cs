@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element HANDLE-OUT-OF-RANGE-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element HANDLE-OUT-OF-RANGE-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class HANDLE_OUT_OF_RANGE_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -37,9 +35,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HARDWARE-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HARDWARE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HARDWARE_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -81,9 +77,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HEALING-CYCLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HEALING-CYCLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HEALING_CYCLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -125,9 +119,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HOST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HOST-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HOST_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -169,9 +161,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HOST-SYSTEM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HOST-SYSTEM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HOST_SYSTEM_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -213,9 +203,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-ATTRIBUTE-DEF-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HW-ATTRIBUTE-DEF-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HW_ATTRIBUTE_DEF_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -257,9 +245,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-CATEGORY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element HW-CATEGORY of the AUTOSAR r4.0 schema.</summary>
 	public class HW_CATEGORY : ARA.XmlCommonBase
 	{
 		public HW_CATEGORY() { _elementName = "HW-CATEGORY"; Init(); }
@@ -282,9 +268,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-CATEGORY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HW-CATEGORY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HW_CATEGORY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -326,9 +310,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-COMMUNICATION-CONTROLLER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HW-COMMUNICATION-CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HW_COMMUNICATION_CONTROLLER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -370,9 +352,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-COMMUNICATION-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HW-COMMUNICATION-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HW_COMMUNICATION_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -414,9 +394,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-ELEMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element HW-ELEMENT of the AUTOSAR r4.0 schema.</summary>
 	public class HW_ELEMENT : ARA.XmlCommonBase
 	{
 		public HW_ELEMENT() { _elementName = "HW-ELEMENT"; Init(); }
@@ -439,9 +417,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HW-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HW_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -483,9 +459,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-PIN-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HW-PIN-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HW_PIN_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -527,9 +501,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-PIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HW-PIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HW_PIN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -571,9 +543,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element HW-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class HW_TYPE : ARA.XmlCommonBase
 	{
 		public HW_TYPE() { _elementName = "HW-TYPE"; Init(); }
@@ -596,9 +566,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element HW-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element HW-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class HW_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element IDSM-MODULE-INSTANTIATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IDSM-MODULE-INSTANTIATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IDSM_MODULE_INSTANTIATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -46,9 +44,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IDSM-PROPERTIES in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IDSM-PROPERTIES of the AUTOSAR r4.0 schema.</summary>
 	public class IDSM_PROPERTIES : ARA.XmlCommonBase
 	{
 		public IDSM_PROPERTIES() { _elementName = "IDSM-PROPERTIES"; Init(); }
@@ -71,9 +67,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IDS-DESIGN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IDS-DESIGN of the AUTOSAR r4.0 schema.</summary>
 	public class IDS_DESIGN : ARA.XmlCommonBase
 	{
 		public IDS_DESIGN() { _elementName = "IDS-DESIGN"; Init(); }
@@ -96,9 +90,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IEEE-1722-TP-ETHERNET-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IEEE-1722-TP-ETHERNET-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class IEEE_1722_TP_ETHERNET_FRAME : ARA.XmlCommonBase
 	{
 		public IEEE_1722_TP_ETHERNET_FRAME() { _elementName = "IEEE-1722-TP-ETHERNET-FRAME"; Init(); }
@@ -121,9 +113,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IKE-AUTHENTICATION-METHOD-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IKE-AUTHENTICATION-METHOD-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class IKE_AUTHENTICATION_METHOD_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -156,9 +146,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IMPLEMENTATION-ARRAY-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IMPLEMENTATION-ARRAY-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IMPLEMENTATION_ARRAY_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -200,9 +188,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IMPLEMENTATION-DATA-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IMPLEMENTATION-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class IMPLEMENTATION_DATA_TYPE : ARA.XmlCommonBase
 	{
 		public IMPLEMENTATION_DATA_TYPE() { _elementName = "IMPLEMENTATION-DATA-TYPE"; Init(); }
@@ -225,9 +211,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IMPLEMENTATION-DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IMPLEMENTATION-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IMPLEMENTATION_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -269,9 +253,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IMPLEMENTATION-RECORD-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IMPLEMENTATION-RECORD-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IMPLEMENTATION_RECORD_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -313,9 +295,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IMPLEMENTATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IMPLEMENTATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IMPLEMENTATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -357,9 +337,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IMPLEMENTED-ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IMPLEMENTED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IMPLEMENTED_ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -401,9 +379,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IMPLEMENTED-IN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IMPLEMENTED-IN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IMPLEMENTED_IN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -445,9 +421,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IMPLIED-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IMPLIED-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IMPLIED_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -489,9 +463,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IMPL-CONSTANT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IMPL-CONSTANT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IMPL_CONSTANT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -533,9 +505,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INCLUDED-LIBRARY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INCLUDED-LIBRARY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INCLUDED_LIBRARY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -577,9 +547,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INCLUDED-VARIANT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INCLUDED-VARIANT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INCLUDED_VARIANT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -621,9 +589,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INCLUDE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INCLUDE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INCLUDE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -665,9 +631,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INDEXED-ARRAY-ELEMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element INDEXED-ARRAY-ELEMENT of the AUTOSAR r4.0 schema.</summary>
 	public class INDEXED_ARRAY_ELEMENT : ARA.XmlCommonBase
 	{
 		public INDEXED_ARRAY_ELEMENT() { _elementName = "INDEXED-ARRAY-ELEMENT"; Init(); }
@@ -690,9 +654,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INDEX-DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INDEX-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INDEX_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -734,9 +696,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INDICATOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INDICATOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INDICATOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -778,9 +738,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INFO-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INFO-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INFO_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -822,9 +780,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INHIBITING-FID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INHIBITING-FID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INHIBITING_FID_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -866,9 +822,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INHIBITING-SECONDARY-FID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INHIBITING-SECONDARY-FID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INHIBITING_SECONDARY_FID_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -910,9 +864,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INHIBITION-SOURCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INHIBITION-SOURCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INHIBITION_SOURCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -954,9 +906,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INITIALIZED-PARAMETER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INITIALIZED-PARAMETER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INITIALIZED_PARAMETER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -998,9 +948,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INITIAL-CHECKPOINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INITIAL-CHECKPOINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INITIAL_CHECKPOINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1042,9 +990,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INITIAL-MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INITIAL-MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INITIAL_MODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1086,9 +1032,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INIT-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element INIT-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class INIT_EVENT : ARA.XmlCommonBase
 	{
 		public INIT_EVENT() { _elementName = "INIT-EVENT"; Init(); }
@@ -1111,9 +1055,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INIT-VALUEA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element INIT-VALUEA of the AUTOSAR r4.0 schema.</summary>
 	public class INIT_VALUEA : ARA.XmlCommonBase
 	{
 		public INIT_VALUEA() { _elementName = "INIT-VALUEA"; Init(); }
@@ -1136,9 +1078,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INIT-VALUED in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element INIT-VALUED of the AUTOSAR r4.0 schema.</summary>
 	public class INIT_VALUED : ARA.XmlCommonBase
 	{
 		public INIT_VALUED() { _elementName = "INIT-VALUED"; Init(); }
@@ -1161,9 +1101,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INIT-VALUEH in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element INIT-VALUEH of the AUTOSAR r4.0 schema.</summary>
 	public class INIT_VALUEH : ARA.XmlCommonBase
 	{
 		public INIT_VALUEH() { _elementName = "INIT-VALUEH"; Init(); }
@@ -1186,9 +1124,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INPUT-VARIABLE-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INPUT-VARIABLE-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INPUT_VARIABLE_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1230,9 +1166,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INTEGER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element INTEGER of the AUTOSAR r4.0 schema.</summary>
 	public class INTEGER : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -1265,9 +1199,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INTENDED-TARGET-MACHINE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INTENDED-TARGET-MACHINE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INTENDED_TARGET_MACHINE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1309,9 +1241,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INTERFACE-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element INTERFACE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class INTERFACE_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public INTERFACE_MAPPING_SET() { _elementName = "INTERFACE-MAPPING-SET"; Init(); }
@@ -1334,9 +1264,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INTERFACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INTERFACE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1378,9 +1306,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INTERNAL-TRIGGER-OCCURRED-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element INTERNAL-TRIGGER-OCCURRED-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class INTERNAL_TRIGGER_OCCURRED_EVENT : ARA.XmlCommonBase
 	{
 		public INTERNAL_TRIGGER_OCCURRED_EVENT() { _elementName = "INTERNAL-TRIGGER-OCCURRED-EVENT"; Init(); }
@@ -1403,9 +1329,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INTERPOLATION-ROUTINE-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element INTERPOLATION-ROUTINE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class INTERPOLATION_ROUTINE_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public INTERPOLATION_ROUTINE_MAPPING_SET() { _elementName = "INTERPOLATION-ROUTINE-MAPPING-SET"; Init(); }
@@ -1428,9 +1352,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INTERPOLATION-ROUTINE-MAPPING-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INTERPOLATION-ROUTINE-MAPPING-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INTERPOLATION_ROUTINE_MAPPING_SET_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1472,9 +1394,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element INTERPOLATION-ROUTINE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element INTERPOLATION-ROUTINE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class INTERPOLATION_ROUTINE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1516,9 +1436,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IO-CONTROL-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IO-CONTROL-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IO_CONTROL_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1560,9 +1478,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IP4-ADDRESS-STRING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IP4-ADDRESS-STRING of the AUTOSAR r4.0 schema.</summary>
 	public class IP4_ADDRESS_STRING : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -1595,9 +1511,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IPV-6-DHCP-SERVER-CONFIGURATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IPV-6-DHCP-SERVER-CONFIGURATION of the AUTOSAR r4.0 schema.</summary>
 	public class IPV_6_DHCP_SERVER_CONFIGURATION : ARA.XmlCommonBase
 	{
 		public IPV_6_DHCP_SERVER_CONFIGURATION() { _elementName = "IPV-6-DHCP-SERVER-CONFIGURATION"; Init(); }
@@ -1620,9 +1534,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IP-ADDRESS-KEEP-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IP-ADDRESS-KEEP-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class IP_ADDRESS_KEEP_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -1655,9 +1567,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IP-SEC-CONFIG-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IP-SEC-CONFIG-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class IP_SEC_CONFIG_PROPS : ARA.XmlCommonBase
 	{
 		public IP_SEC_CONFIG_PROPS() { _elementName = "IP-SEC-CONFIG-PROPS"; Init(); }
@@ -1680,9 +1590,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IP-SEC-CONFIG-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IP-SEC-CONFIG-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IP_SEC_CONFIG_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1724,9 +1632,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IP-SEC-IAM-REMOTE-SUBJECT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IP-SEC-IAM-REMOTE-SUBJECT of the AUTOSAR r4.0 schema.</summary>
 	public class IP_SEC_IAM_REMOTE_SUBJECT : ARA.XmlCommonBase
 	{
 		public IP_SEC_IAM_REMOTE_SUBJECT() { _elementName = "IP-SEC-IAM-REMOTE-SUBJECT"; Init(); }
@@ -1749,9 +1655,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IUMPR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element IUMPR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class IUMPR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1793,9 +1697,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element IUMPR-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element IUMPR-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class IUMPR_REFS : ARA.XmlCommonBase
 	{
 		public IUMPR_REFS() { _elementName = "IUMPR-REFS"; Init(); }
@@ -1818,9 +1720,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-PDU-IDENTIFIER-TCP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element I-PDU-IDENTIFIER-TCP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class I_PDU_IDENTIFIER_TCP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1862,9 +1762,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-PDU-IDENTIFIER-UDP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element I-PDU-IDENTIFIER-UDP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class I_PDU_IDENTIFIER_UDP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1906,9 +1804,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-PDU-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element I-PDU-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class I_PDU_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1950,9 +1846,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element I-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class I_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1994,9 +1888,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-PSEC-HEADER-TYPE-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element I-PSEC-HEADER-TYPE-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class I_PSEC_HEADER_TYPE_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -2029,9 +1921,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-PSEC-IP-PROTOCOL-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element I-PSEC-IP-PROTOCOL-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class I_PSEC_IP_PROTOCOL_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -2064,9 +1954,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-PSEC-MODE-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element I-PSEC-MODE-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class I_PSEC_MODE_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -2099,9 +1987,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-PSEC-POLICY-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element I-PSEC-POLICY-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class I_PSEC_POLICY_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -2134,9 +2020,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-PV-6-EXT-HEADER-FILTER-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element I-PV-6-EXT-HEADER-FILTER-SET of the AUTOSAR r4.0 schema.</summary>
 	public class I_PV_6_EXT_HEADER_FILTER_SET : ARA.XmlCommonBase
 	{
 		public I_PV_6_EXT_HEADER_FILTER_SET() { _elementName = "I-PV-6-EXT-HEADER-FILTER-SET"; Init(); }
@@ -2159,9 +2043,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element I-SIGNAL of the AUTOSAR r4.0 schema.</summary>
 	public class I_SIGNAL : ARA.XmlCommonBase
 	{
 		public I_SIGNAL() { _elementName = "I-SIGNAL"; Init(); }
@@ -2184,9 +2066,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element I-SIGNAL-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class I_SIGNAL_GROUP : ARA.XmlCommonBase
 	{
 		public I_SIGNAL_GROUP() { _elementName = "I-SIGNAL-GROUP"; Init(); }
@@ -2209,9 +2089,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element I-SIGNAL-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class I_SIGNAL_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2253,9 +2131,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL-IN-I-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element I-SIGNAL-IN-I-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class I_SIGNAL_IN_I_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2297,9 +2173,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL-I-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element I-SIGNAL-I-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class I_SIGNAL_I_PDU : ARA.XmlCommonBase
 	{
 		public I_SIGNAL_I_PDU() { _elementName = "I-SIGNAL-I-PDU"; Init(); }
@@ -2322,9 +2196,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL-I-PDU-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element I-SIGNAL-I-PDU-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class I_SIGNAL_I_PDU_GROUP : ARA.XmlCommonBase
 	{
 		public I_SIGNAL_I_PDU_GROUP() { _elementName = "I-SIGNAL-I-PDU-GROUP"; Init(); }
@@ -2347,9 +2219,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL-I-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element I-SIGNAL-I-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class I_SIGNAL_I_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2391,9 +2261,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element I-SIGNAL-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class I_SIGNAL_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2435,9 +2303,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element I-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class I_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2479,9 +2345,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL-SeqD-TIMEOUT-SUBSTITUTION-VALUE-Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element I-SIGNAL-SeqD-TIMEOUT-SUBSTITUTION-VALUE-Group of the AUTOSAR r4.0 schema.</summary>
 	public class I_SIGNAL_SeqD_TIMEOUT_SUBSTITUTION_VALUE_Group : ARA.XmlCommonBase
 	{
 		public I_SIGNAL_SeqD_TIMEOUT_SUBSTITUTION_VALUE_Group() { _elementName = "I-SIGNAL-SeqD-TIMEOUT-SUBSTITUTION-VALUE-Group"; Init(); }
@@ -2504,9 +2368,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element I-SIGNAL-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element I-SIGNAL-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class I_SIGNAL_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element J-1939-CLUSTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element J-1939-CLUSTER of the AUTOSAR r4.0 schema.</summary>
 	public class J_1939_CLUSTER : ARA.XmlCommonBase
 	{
 		public J_1939_CLUSTER() { _elementName = "J-1939-CLUSTER"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element J-1939-CONTROLLER-APPLICATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element J-1939-CONTROLLER-APPLICATION of the AUTOSAR r4.0 schema.</summary>
 	public class J_1939_CONTROLLER_APPLICATION : ARA.XmlCommonBase
 	{
 		public J_1939_CONTROLLER_APPLICATION() { _elementName = "J-1939-CONTROLLER-APPLICATION"; Init(); }
@@ -52,9 +48,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element J-1939-CONTROLLER-APPLICATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element J-1939-CONTROLLER-APPLICATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class J_1939_CONTROLLER_APPLICATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -96,9 +90,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element J-1939-CONTROLLER-APPLICATION-TO-J-1939-NM-NODE-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element J-1939-CONTROLLER-APPLICATION-TO-J-1939-NM-NODE-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS : ARA.XmlCommonBase
 	{
 		public J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS() { _elementName = "J-1939-CONTROLLER-APPLICATION-TO-J-1939-NM-NODE-MAPPINGS"; Init(); }
@@ -121,9 +113,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element J-1939-DCM-I-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element J-1939-DCM-I-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class J_1939_DCM_I_PDU : ARA.XmlCommonBase
 	{
 		public J_1939_DCM_I_PDU() { _elementName = "J-1939-DCM-I-PDU"; Init(); }
@@ -146,9 +136,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element J-1939-NM-NODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element J-1939-NM-NODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class J_1939_NM_NODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -190,9 +178,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element J-1939-TP-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element J-1939-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class J_1939_TP_CONFIG : ARA.XmlCommonBase
 	{
 		public J_1939_TP_CONFIG() { _elementName = "J-1939-TP-CONFIG"; Init(); }

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element KEYWORD-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element KEYWORD-SET of the AUTOSAR r4.0 schema.</summary>
 	public class KEYWORD_SET : ARA.XmlCommonBase
 	{
 		public KEYWORD_SET() { _elementName = "KEYWORD-SET"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element KEY-VALUE-STORAGE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element KEY-VALUE-STORAGE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class KEY_VALUE_STORAGE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

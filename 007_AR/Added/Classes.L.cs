@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element LAST-EGRESS-SCHEDULER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LAST-EGRESS-SCHEDULER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LAST_EGRESS_SCHEDULER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -46,9 +44,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LC-OBJECT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LC-OBJECT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LC_OBJECT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -90,9 +86,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LC-STATE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LC-STATE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LC_STATE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -134,9 +128,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LET-INTERVAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LET-INTERVAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LET_INTERVAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -178,9 +170,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LICENSE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LICENSE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LICENSE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -222,9 +212,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LIFE-CYCLE-INFO-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element LIFE-CYCLE-INFO-SET of the AUTOSAR r4.0 schema.</summary>
 	public class LIFE_CYCLE_INFO_SET : ARA.XmlCommonBase
 	{
 		public LIFE_CYCLE_INFO_SET() { _elementName = "LIFE-CYCLE-INFO-SET"; Init(); }
@@ -247,9 +235,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LIFE-CYCLE-STATE-DEFINITION-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element LIFE-CYCLE-STATE-DEFINITION-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class LIFE_CYCLE_STATE_DEFINITION_GROUP : ARA.XmlCommonBase
 	{
 		public LIFE_CYCLE_STATE_DEFINITION_GROUP() { _elementName = "LIFE-CYCLE-STATE-DEFINITION-GROUP"; Init(); }
@@ -272,9 +258,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LIN-CLUSTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element LIN-CLUSTER of the AUTOSAR r4.0 schema.</summary>
 	public class LIN_CLUSTER : ARA.XmlCommonBase
 	{
 		public LIN_CLUSTER() { _elementName = "LIN-CLUSTER"; Init(); }
@@ -297,9 +281,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LIN-EVENT-TRIGGERED-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element LIN-EVENT-TRIGGERED-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class LIN_EVENT_TRIGGERED_FRAME : ARA.XmlCommonBase
 	{
 		public LIN_EVENT_TRIGGERED_FRAME() { _elementName = "LIN-EVENT-TRIGGERED-FRAME"; Init(); }
@@ -322,9 +304,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LIN-SLAVE-ECU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LIN-SLAVE-ECU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LIN_SLAVE_ECU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -366,9 +346,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LIN-SPORADIC-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element LIN-SPORADIC-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class LIN_SPORADIC_FRAME : ARA.XmlCommonBase
 	{
 		public LIN_SPORADIC_FRAME() { _elementName = "LIN-SPORADIC-FRAME"; Init(); }
@@ -391,9 +369,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LIN-TP-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element LIN-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class LIN_TP_CONFIG : ARA.XmlCommonBase
 	{
 		public LIN_TP_CONFIG() { _elementName = "LIN-TP-CONFIG"; Init(); }
@@ -416,9 +392,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LIN-TP-N-SDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LIN-TP-N-SDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LIN_TP_N_SDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -460,9 +434,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LIN-UNCONDITIONAL-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element LIN-UNCONDITIONAL-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class LIN_UNCONDITIONAL_FRAME : ARA.XmlCommonBase
 	{
 		public LIN_UNCONDITIONAL_FRAME() { _elementName = "LIN-UNCONDITIONAL-FRAME"; Init(); }
@@ -485,9 +457,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LIN-UNCONDITIONAL-FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LIN-UNCONDITIONAL-FRAME-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LIN_UNCONDITIONAL_FRAME_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -529,9 +499,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LOCAL-CERTIFICATE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LOCAL-CERTIFICATE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LOCAL_CERTIFICATE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -573,9 +541,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LOCAL-CERTIFICATE-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element LOCAL-CERTIFICATE-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class LOCAL_CERTIFICATE_REFS : ARA.XmlCommonBase
 	{
 		public LOCAL_CERTIFICATE_REFS() { _elementName = "LOCAL-CERTIFICATE-REFS"; Init(); }
@@ -598,9 +564,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LOCAL-SUPERVISION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LOCAL-SUPERVISION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LOCAL_SUPERVISION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -642,9 +606,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LOCAL-VARIABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element LOCAL-VARIABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class LOCAL_VARIABLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -686,9 +648,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LOG-TRACE-DEFAULT-LOG-LEVEL-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element LOG-TRACE-DEFAULT-LOG-LEVEL-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class LOG_TRACE_DEFAULT_LOG_LEVEL_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -721,9 +681,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element LOG-TRACE-LOG-MODES in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element LOG-TRACE-LOG-MODES of the AUTOSAR r4.0 schema.</summary>
 	public class LOG_TRACE_LOG_MODES : ARA.XmlCommonBase
 	{
 		public LOG_TRACE_LOG_MODES() { _elementName = "LOG-TRACE-LOG-MODES"; Init(); }

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element MACHINE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MACHINE of the AUTOSAR r4.0 schema.</summary>
 	public class MACHINE : ARA.XmlCommonBase
 	{
 		public MACHINE() { _elementName = "MACHINE"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MACHINE-DESIGN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MACHINE-DESIGN of the AUTOSAR r4.0 schema.</summary>
 	public class MACHINE_DESIGN : ARA.XmlCommonBase
 	{
 		public MACHINE_DESIGN() { _elementName = "MACHINE-DESIGN"; Init(); }
@@ -52,9 +48,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MACHINE-DESIGN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MACHINE-DESIGN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MACHINE_DESIGN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -96,9 +90,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MACHINE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MACHINE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MACHINE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -140,9 +132,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MACHINE-REFF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MACHINE-REFF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MACHINE_REFF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -184,9 +174,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MACHINE-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MACHINE-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class MACHINE_TIMING : ARA.XmlCommonBase
 	{
 		public MACHINE_TIMING() { _elementName = "MACHINE-TIMING"; Init(); }
@@ -209,9 +197,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MAC-MULTICAST-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MAC-MULTICAST-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MAC_MULTICAST_ADDRESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -253,9 +239,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MAC-MULTICAST-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MAC-MULTICAST-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MAC_MULTICAST_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -297,9 +281,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MANAGED-PHYSICAL-CHANNEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MANAGED-PHYSICAL-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MANAGED_PHYSICAL_CHANNEL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -341,9 +323,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MAPPED-BSW-SERVICE-DEPENDENCY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MAPPED-BSW-SERVICE-DEPENDENCY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MAPPED_BSW_SERVICE_DEPENDENCY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -385,9 +365,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MAPPING-CONSTRAINTS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MAPPING-CONSTRAINTS of the AUTOSAR r4.0 schema.</summary>
 	public class MAPPING_CONSTRAINTS : ARA.XmlCommonBase
 	{
 		public MAPPING_CONSTRAINTS() { _elementName = "MAPPING-CONSTRAINTS"; Init(); }
@@ -410,9 +388,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -454,9 +430,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MASTERED-TRIGGER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MASTERED-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MASTERED_TRIGGER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -498,9 +472,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MASTER-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MASTER-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MASTER_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -542,9 +514,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MASTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MASTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MASTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -586,9 +556,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MATCHING-CRITERION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MATCHING-CRITERION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MATCHING_CRITERION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -630,9 +598,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MC-DATA-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MC-DATA-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MC_DATA_INSTANCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -674,9 +640,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MC-DATA-INSTANCE-VAR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MC-DATA-INSTANCE-VAR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MC_DATA_INSTANCE_VAR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -718,9 +682,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MC-FUNCTION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MC-FUNCTION of the AUTOSAR r4.0 schema.</summary>
 	public class MC_FUNCTION : ARA.XmlCommonBase
 	{
 		public MC_FUNCTION() { _elementName = "MC-FUNCTION"; Init(); }
@@ -743,9 +705,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MC-FUNCTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MC-FUNCTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MC_FUNCTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -787,9 +747,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MC-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MC-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class MC_GROUP : ARA.XmlCommonBase
 	{
 		public MC_GROUP() { _elementName = "MC-GROUP"; Init(); }
@@ -812,9 +770,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MEASURABLE-SYSTEM-CONSTANT-VALUES-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MEASURABLE-SYSTEM-CONSTANT-VALUES-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MEASURABLE_SYSTEM_CONSTANT_VALUES_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -856,9 +812,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MEASURED-STACK-USAGE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MEASURED-STACK-USAGE of the AUTOSAR r4.0 schema.</summary>
 	public class MEASURED_STACK_USAGE : ARA.XmlCommonBase
 	{
 		public MEASURED_STACK_USAGE() { _elementName = "MEASURED-STACK-USAGE"; Init(); }
@@ -881,9 +835,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MEMORY-DESTINATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MEMORY-DESTINATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MEMORY_DESTINATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -925,9 +877,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MEMORY-RANGE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MEMORY-RANGE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MEMORY_RANGE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -969,9 +919,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element META-DATA-FIELDS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element META-DATA-FIELDS of the AUTOSAR r4.0 schema.</summary>
 	public class META_DATA_FIELDS : ARA.XmlCommonBase
 	{
 		public META_DATA_FIELDS() { _elementName = "META-DATA-FIELDS"; Init(); }
@@ -994,9 +942,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element METHOD-CALL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element METHOD-CALL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class METHOD_CALL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1038,9 +984,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element METHOD-DEPLOYMENTS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element METHOD-DEPLOYMENTS of the AUTOSAR r4.0 schema.</summary>
 	public class METHOD_DEPLOYMENTS : ARA.XmlCommonBase
 	{
 		public METHOD_DEPLOYMENTS() { _elementName = "METHOD-DEPLOYMENTS"; Init(); }
@@ -1063,9 +1007,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element METHOD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element METHOD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class METHOD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1107,9 +1049,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element METHOD-RETURN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element METHOD-RETURN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class METHOD_RETURN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1151,9 +1091,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-DECLARATION-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MODE-DECLARATION-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class MODE_DECLARATION_GROUP : ARA.XmlCommonBase
 	{
 		public MODE_DECLARATION_GROUP() { _elementName = "MODE-DECLARATION-GROUP"; Init(); }
@@ -1176,9 +1114,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-DECLARATION-GROUP-PROTOTYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MODE-DECLARATION-GROUP-PROTOTYPE of the AUTOSAR r4.0 schema.</summary>
 	public class MODE_DECLARATION_GROUP_PROTOTYPE : ARA.XmlCommonBase
 	{
 		public MODE_DECLARATION_GROUP_PROTOTYPE() { _elementName = "MODE-DECLARATION-GROUP-PROTOTYPE"; Init(); }
@@ -1201,9 +1137,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-DECLARATION-GROUP-PROTOTYPE-IN-SYSTEM-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MODE-DECLARATION-GROUP-PROTOTYPE-IN-SYSTEM-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF() { _elementName = "MODE-DECLARATION-GROUP-PROTOTYPE-IN-SYSTEM-INSTANCE-REF"; Init(); }
@@ -1226,9 +1160,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-DECLARATION-GROUP-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MODE-DECLARATION-GROUP-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MODE_DECLARATION_GROUP_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1270,9 +1202,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-DECLARATION-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MODE-DECLARATION-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MODE_DECLARATION_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1314,9 +1244,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-DECLARATION-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MODE-DECLARATION-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class MODE_DECLARATION_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public MODE_DECLARATION_MAPPING_SET() { _elementName = "MODE-DECLARATION-MAPPING-SET"; Init(); }
@@ -1339,9 +1267,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-DECLARATION-MAPPING-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MODE-DECLARATION-MAPPING-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MODE_DECLARATION_MAPPING_SET_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1383,9 +1309,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-DECLARATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MODE-DECLARATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MODE_DECLARATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1427,9 +1351,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-DRIVEN-FALSE-CONDITIONS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MODE-DRIVEN-FALSE-CONDITIONS of the AUTOSAR r4.0 schema.</summary>
 	public class MODE_DRIVEN_FALSE_CONDITIONS : ARA.XmlCommonBase
 	{
 		public MODE_DRIVEN_FALSE_CONDITIONS() { _elementName = "MODE-DRIVEN-FALSE-CONDITIONS"; Init(); }
@@ -1452,9 +1374,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-DRIVEN-TRUE-CONDITIONS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MODE-DRIVEN-TRUE-CONDITIONS of the AUTOSAR r4.0 schema.</summary>
 	public class MODE_DRIVEN_TRUE_CONDITIONS : ARA.XmlCommonBase
 	{
 		public MODE_DRIVEN_TRUE_CONDITIONS() { _elementName = "MODE-DRIVEN-TRUE-CONDITIONS"; Init(); }
@@ -1477,9 +1397,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MODE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MODE_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1521,9 +1439,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MODE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1565,9 +1481,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1609,9 +1523,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-SWITCHED-ACK-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MODE-SWITCHED-ACK-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class MODE_SWITCHED_ACK_EVENT : ARA.XmlCommonBase
 	{
 		public MODE_SWITCHED_ACK_EVENT() { _elementName = "MODE-SWITCHED-ACK-EVENT"; Init(); }
@@ -1634,9 +1546,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODE-SWITCH-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MODE-SWITCH-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class MODE_SWITCH_INTERFACE : ARA.XmlCommonBase
 	{
 		public MODE_SWITCH_INTERFACE() { _elementName = "MODE-SWITCH-INTERFACE"; Init(); }
@@ -1659,9 +1569,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODULE-DESCRIPTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MODULE-DESCRIPTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MODULE_DESCRIPTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1703,9 +1611,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODULE-INSTANTIATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MODULE-INSTANTIATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MODULE_INSTANTIATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1747,9 +1653,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MODULE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MODULE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MODULE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1791,9 +1695,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MONITORED-IDENTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MONITORED-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MONITORED_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1835,9 +1737,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MULTICAST-CONNECTOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MULTICAST-CONNECTOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MULTICAST_CONNECTOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1879,9 +1779,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MULTICAST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MULTICAST-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MULTICAST_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1923,9 +1821,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MULTICAST-SD-IP-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MULTICAST-SD-IP-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MULTICAST_SD_IP_ADDRESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1967,9 +1863,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MULTICAST-SECURE-COM-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element MULTICAST-SECURE-COM-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class MULTICAST_SECURE_COM_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2011,9 +1905,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MULTILANGUAGE-LONG-NAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MULTILANGUAGE-LONG-NAME of the AUTOSAR r4.0 schema.</summary>
 	public class MULTILANGUAGE_LONG_NAME : ARA.XmlCommonBase
 	{
 		public MULTILANGUAGE_LONG_NAME() { _elementName = "MULTILANGUAGE-LONG-NAME"; Init(); }
@@ -2036,9 +1928,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MULTIPLEXED-I-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MULTIPLEXED-I-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class MULTIPLEXED_I_PDU : ARA.XmlCommonBase
 	{
 		public MULTIPLEXED_I_PDU() { _elementName = "MULTIPLEXED-I-PDU"; Init(); }
@@ -2061,9 +1951,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element MULTI-LANGUAGE-OVERVIEW-PARAGRAPH in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element MULTI-LANGUAGE-OVERVIEW-PARAGRAPH of the AUTOSAR r4.0 schema.</summary>
 	public class MULTI_LANGUAGE_OVERVIEW_PARAGRAPH : ARA.XmlCommonBase
 	{
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH() { _elementName = "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH"; Init(); }

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element NAME-TOKEN-VALUE-VARIATION-POINT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NAME-TOKEN-VALUE-VARIATION-POINT of the AUTOSAR r4.0 schema.</summary>
 	public class NAME_TOKEN_VALUE_VARIATION_POINT : ARA.XmlCommonBase
 	{
 		public NAME_TOKEN_VALUE_VARIATION_POINT() { _elementName = "NAME-TOKEN-VALUE-VARIATION-POINT"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NESTED-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NESTED-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NESTED_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -71,9 +67,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NETWORK-CONFIGURATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NETWORK-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NETWORK_CONFIGURATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -115,9 +109,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NETWORK-ENDPOINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NETWORK-ENDPOINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NETWORK_ENDPOINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -159,9 +151,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NETWORK-INTERFACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NETWORK-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NETWORK_INTERFACE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -203,9 +193,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NMTOKEN-STRING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NMTOKEN-STRING of the AUTOSAR r4.0 schema.</summary>
 	public class NMTOKEN_STRING : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -238,9 +226,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NM-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NM-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class NM_CONFIG : ARA.XmlCommonBase
 	{
 		public NM_CONFIG() { _elementName = "NM-CONFIG"; Init(); }
@@ -263,9 +249,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NM-COORDINATOR-ROLE-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NM-COORDINATOR-ROLE-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class NM_COORDINATOR_ROLE_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -298,9 +282,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NM-IF-ECU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NM-IF-ECU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NM_IF_ECU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -342,9 +324,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NM-IF-ECU-REFC in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NM-IF-ECU-REFC of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NM_IF_ECU_REFC : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -386,9 +366,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NM-NODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NM-NODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NM_NODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -430,9 +408,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NM-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NM-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class NM_PDU : ARA.XmlCommonBase
 	{
 		public NM_PDU() { _elementName = "NM-PDU"; Init(); }
@@ -455,9 +431,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NM-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NM-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NM_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -499,9 +473,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NODE-PORTS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NODE-PORTS of the AUTOSAR r4.0 schema.</summary>
 	public class NODE_PORTS : ARA.XmlCommonBase
 	{
 		public NODE_PORTS() { _elementName = "NODE-PORTS"; Init(); }
@@ -524,9 +496,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -568,9 +538,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NONQUEUED-RECEIVER-COM-SPEC-SeqA-TIMEOUT-SUBSTITUTION-VALUE-Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NONQUEUED-RECEIVER-COM-SPEC-SeqA-TIMEOUT-SUBSTITUTION-VALUE-Group of the AUTOSAR r4.0 schema.</summary>
 	public class NONQUEUED_RECEIVER_COM_SPEC_SeqA_TIMEOUT_SUBSTITUTION_VALUE_Group : ARA.XmlCommonBase
 	{
 		public NONQUEUED_RECEIVER_COM_SPEC_SeqA_TIMEOUT_SUBSTITUTION_VALUE_Group() { _elementName = "NONQUEUED-RECEIVER-COM-SPEC-SeqA-TIMEOUT-SUBSTITUTION-VALUE-Group"; Init(); }
@@ -593,9 +561,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NON-OS-MODULE-INSTANTIATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NON-OS-MODULE-INSTANTIATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NON_OS_MODULE_INSTANTIATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -637,9 +603,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NOTIFIED-STATUSS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NOTIFIED-STATUSS of the AUTOSAR r4.0 schema.</summary>
 	public class NOTIFIED_STATUSS : ARA.XmlCommonBase
 	{
 		public NOTIFIED_STATUSS() { _elementName = "NOTIFIED-STATUSS"; Init(); }
@@ -662,9 +626,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NOTIFIER-DATA-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NOTIFIER-DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NOTIFIER_DATA_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -706,9 +668,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NOTIFIER-SIGNAL-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element NOTIFIER-SIGNAL-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class NOTIFIER_SIGNAL_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -750,9 +710,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NUMERICAL-VALUE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NUMERICAL-VALUE of the AUTOSAR r4.0 schema.</summary>
 	public class NUMERICAL_VALUE : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -785,9 +743,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice of the AUTOSAR r4.0 schema.</summary>
 	public class NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice : ARA.XmlCommonBase
 	{
 		public NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice() { _elementName = "NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice"; Init(); }
@@ -810,9 +766,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NV-BLOCK-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NV-BLOCK-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class NV_BLOCK_SW_COMPONENT_TYPE : ARA.XmlCommonBase
 	{
 		public NV_BLOCK_SW_COMPONENT_TYPE() { _elementName = "NV-BLOCK-SW-COMPONENT-TYPE"; Init(); }
@@ -835,9 +789,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NV-DATA-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NV-DATA-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class NV_DATA_INTERFACE : ARA.XmlCommonBase
 	{
 		public NV_DATA_INTERFACE() { _elementName = "NV-DATA-INTERFACE"; Init(); }
@@ -860,9 +812,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NV-PROVIDE-COM-SPEC-Seq-RAM-BLOCK-INIT-VALUE-Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NV-PROVIDE-COM-SPEC-Seq-RAM-BLOCK-INIT-VALUE-Group of the AUTOSAR r4.0 schema.</summary>
 	public class NV_PROVIDE_COM_SPEC_Seq_RAM_BLOCK_INIT_VALUE_Group : ARA.XmlCommonBase
 	{
 		public NV_PROVIDE_COM_SPEC_Seq_RAM_BLOCK_INIT_VALUE_Group() { _elementName = "NV-PROVIDE-COM-SPEC-Seq-RAM-BLOCK-INIT-VALUE-Group"; Init(); }
@@ -885,9 +835,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element NV-PROVIDE-COM-SPEC-Seq-ROM-BLOCK-INIT-VALUE-Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element NV-PROVIDE-COM-SPEC-Seq-ROM-BLOCK-INIT-VALUE-Group of the AUTOSAR r4.0 schema.</summary>
 	public class NV_PROVIDE_COM_SPEC_Seq_ROM_BLOCK_INIT_VALUE_Group : ARA.XmlCommonBase
 	{
 		public NV_PROVIDE_COM_SPEC_Seq_ROM_BLOCK_INIT_VALUE_Group() { _elementName = "NV-PROVIDE-COM-SPEC-Seq-ROM-BLOCK-INIT-VALUE-Group"; Init(); }
@@ -910,9 +858,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element N-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element N-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class N_PDU : ARA.XmlCommonBase
 	{
 		public N_PDU() { _elementName = "N-PDU"; Init(); }
@@ -935,9 +881,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element N-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element N-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class N_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element OBJECT-DEFINITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element OBJECT-DEFINITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class OBJECT_DEFINITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -46,9 +44,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element OBJECT-DEFINTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element OBJECT-DEFINTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class OBJECT_DEFINTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -90,9 +86,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element OBJECT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element OBJECT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class OBJECT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -134,9 +128,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element OFFSET-TIME-DOMAIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element OFFSET-TIME-DOMAIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class OFFSET_TIME_DOMAIN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -178,9 +170,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element OPERATION-CYCLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element OPERATION-CYCLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class OPERATION_CYCLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -222,9 +212,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element OPERATION-INVOKED-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element OPERATION-INVOKED-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class OPERATION_INVOKED_EVENT : ARA.XmlCommonBase
 	{
 		public OPERATION_INVOKED_EVENT() { _elementName = "OPERATION-INVOKED-EVENT"; Init(); }
@@ -247,9 +235,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element OPERATION-IN-SYSTEM-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element OPERATION-IN-SYSTEM-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class OPERATION_IN_SYSTEM_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public OPERATION_IN_SYSTEM_INSTANCE_REF() { _elementName = "OPERATION-IN-SYSTEM-INSTANCE-REF"; Init(); }
@@ -272,9 +258,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -316,9 +300,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element OPERATION-REFB in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element OPERATION-REFB of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class OPERATION_REFB : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -360,9 +342,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ORDERED-MASTER-LIST in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ORDERED-MASTER-LIST of the AUTOSAR r4.0 schema.</summary>
 	public class ORDERED_MASTER_LIST : ARA.XmlCommonBase
 	{
 		public ORDERED_MASTER_LIST() { _elementName = "ORDERED-MASTER-LIST"; Init(); }
@@ -385,9 +365,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element OS-TASK-EXECUTION-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element OS-TASK-EXECUTION-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class OS_TASK_EXECUTION_EVENT : ARA.XmlCommonBase
 	{
 		public OS_TASK_EXECUTION_EVENT() { _elementName = "OS-TASK-EXECUTION-EVENT"; Init(); }
@@ -410,9 +388,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element OUTER-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element OUTER-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class OUTER_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element PACKAGER-SIGNATURE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PACKAGER-SIGNATURE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PACKAGER_SIGNATURE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -46,9 +44,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PACKAGE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PACKAGE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PACKAGE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -90,9 +86,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PARAMETER-ACCESSED-FOR-DEBUG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PARAMETER-ACCESSED-FOR-DEBUG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PARAMETER_ACCESSED_FOR_DEBUG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -134,9 +128,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PARAMETER-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PARAMETER-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF() { _elementName = "PARAMETER-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF"; Init(); }
@@ -159,9 +151,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PARAMETER-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PARAMETER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class PARAMETER_INTERFACE : ARA.XmlCommonBase
 	{
 		public PARAMETER_INTERFACE() { _elementName = "PARAMETER-INTERFACE"; Init(); }
@@ -184,9 +174,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PARAMETER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PARAMETER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PARAMETER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -228,9 +216,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PARAMETER-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PARAMETER-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class PARAMETER_SW_COMPONENT_TYPE : ARA.XmlCommonBase
 	{
 		public PARAMETER_SW_COMPONENT_TYPE() { _elementName = "PARAMETER-SW-COMPONENT-TYPE"; Init(); }
@@ -253,9 +239,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PARTIAL-NETWORK-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PARTIAL-NETWORK-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PARTIAL_NETWORK_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -297,9 +281,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PARTICIPATING-J-1939-CLUSTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PARTICIPATING-J-1939-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PARTICIPATING_J_1939_CLUSTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -341,9 +323,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PARTITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PARTITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PARTITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -385,9 +365,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PARTS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PARTS of the AUTOSAR r4.0 schema.</summary>
 	public class PARTS : ARA.XmlCommonBase
 	{
 		public PARTS() { _elementName = "PARTS"; Init(); }
@@ -410,9 +388,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PAYLOAD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PAYLOAD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PAYLOAD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -454,9 +430,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PDUR-I-PDU-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PDUR-I-PDU-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class PDUR_I_PDU_GROUP : ARA.XmlCommonBase
 	{
 		public PDUR_I_PDU_GROUP() { _elementName = "PDUR-I-PDU-GROUP"; Init(); }
@@ -479,9 +453,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PDU-MAPPING-DEFAULT-VALUE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PDU-MAPPING-DEFAULT-VALUE of the AUTOSAR r4.0 schema.</summary>
 	public class PDU_MAPPING_DEFAULT_VALUE : ARA.XmlCommonBase
 	{
 		public PDU_MAPPING_DEFAULT_VALUE() { _elementName = "PDU-MAPPING-DEFAULT-VALUE"; Init(); }
@@ -504,9 +476,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -548,9 +518,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PDU-TRIGGERING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PDU-TRIGGERING of the AUTOSAR r4.0 schema.</summary>
 	public class PDU_TRIGGERING : ARA.XmlCommonBase
 	{
 		public PDU_TRIGGERING() { _elementName = "PDU-TRIGGERING"; Init(); }
@@ -573,9 +541,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PDU-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PDU_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -617,9 +583,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PDU-TRIGGERING-REF-CONDITIONAL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PDU-TRIGGERING-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
 	public class PDU_TRIGGERING_REF_CONDITIONAL : ARA.XmlCommonBase
 	{
 		public PDU_TRIGGERING_REF_CONDITIONAL() { _elementName = "PDU-TRIGGERING-REF-CONDITIONAL"; Init(); }
@@ -642,9 +606,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERIODIC-RESPONSE-UUDT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PERIODIC-RESPONSE-UUDT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PERIODIC_RESPONSE_UUDT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -686,9 +648,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-DEPLOYMENT-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PERSISTENCY-DEPLOYMENT-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PERSISTENCY_DEPLOYMENT_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -730,9 +690,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-DEPLOYMENT-TO-DLT-LOG-CHANNEL-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-DEPLOYMENT-TO-DLT-LOG-CHANNEL-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING : ARA.XmlCommonBase
 	{
 		public PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING() { _elementName = "PERSISTENCY-DEPLOYMENT-TO-DLT-LOG-CHANNEL-MAPPING"; Init(); }
@@ -755,9 +713,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-ELEMENT-LEVEL-UPDATE-STRATEGY-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-ELEMENT-LEVEL-UPDATE-STRATEGY-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -790,9 +746,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-FILE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-FILE of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_FILE : ARA.XmlCommonBase
 	{
 		public PERSISTENCY_FILE() { _elementName = "PERSISTENCY-FILE"; Init(); }
@@ -815,9 +769,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-FILE-STORAGE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-FILE-STORAGE of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_FILE_STORAGE : ARA.XmlCommonBase
 	{
 		public PERSISTENCY_FILE_STORAGE() { _elementName = "PERSISTENCY-FILE-STORAGE"; Init(); }
@@ -840,9 +792,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-FILE-STORAGE-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-FILE-STORAGE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_FILE_STORAGE_INTERFACE : ARA.XmlCommonBase
 	{
 		public PERSISTENCY_FILE_STORAGE_INTERFACE() { _elementName = "PERSISTENCY-FILE-STORAGE-INTERFACE"; Init(); }
@@ -865,9 +815,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-KEY-VALUE-STORAGE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-KEY-VALUE-STORAGE of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_KEY_VALUE_STORAGE : ARA.XmlCommonBase
 	{
 		public PERSISTENCY_KEY_VALUE_STORAGE() { _elementName = "PERSISTENCY-KEY-VALUE-STORAGE"; Init(); }
@@ -890,9 +838,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-KEY-VALUE-STORAGE-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-KEY-VALUE-STORAGE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACE : ARA.XmlCommonBase
 	{
 		public PERSISTENCY_KEY_VALUE_STORAGE_INTERFACE() { _elementName = "PERSISTENCY-KEY-VALUE-STORAGE-INTERFACE"; Init(); }
@@ -915,9 +861,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-PORT-PROTOTYPE-TO-KEY-VALUE-STORAGE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-PORT-PROTOTYPE-TO-KEY-VALUE-STORAGE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPING : ARA.XmlCommonBase
 	{
 		public PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPING() { _elementName = "PERSISTENCY-PORT-PROTOTYPE-TO-KEY-VALUE-STORAGE-MAPPING"; Init(); }
@@ -940,9 +884,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-REDUNDANCY-CRC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-REDUNDANCY-CRC of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_REDUNDANCY_CRC : ARA.XmlCommonBase
 	{
 		public PERSISTENCY_REDUNDANCY_CRC() { _elementName = "PERSISTENCY-REDUNDANCY-CRC"; Init(); }
@@ -965,9 +907,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-REDUNDANCY-HASH in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-REDUNDANCY-HASH of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_REDUNDANCY_HASH : ARA.XmlCommonBase
 	{
 		public PERSISTENCY_REDUNDANCY_HASH() { _elementName = "PERSISTENCY-REDUNDANCY-HASH"; Init(); }
@@ -990,9 +930,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PERSISTENCY-REDUNDANCY-M-OUT-OF-N in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PERSISTENCY-REDUNDANCY-M-OUT-OF-N of the AUTOSAR r4.0 schema.</summary>
 	public class PERSISTENCY_REDUNDANCY_M_OUT_OF_N : ARA.XmlCommonBase
 	{
 		public PERSISTENCY_REDUNDANCY_M_OUT_OF_N() { _elementName = "PERSISTENCY-REDUNDANCY-M-OUT-OF-N"; Init(); }
@@ -1015,9 +953,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PER-INSTANCE-MEMORY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PER-INSTANCE-MEMORY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PER_INSTANCE_MEMORY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1059,9 +995,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PER-INSTANCE-PARAMETER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PER-INSTANCE-PARAMETER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PER_INSTANCE_PARAMETER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1103,9 +1037,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHM-CONTRIBUTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PHM-CONTRIBUTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PHM_CONTRIBUTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1147,9 +1079,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHM-CONTRIBUTION-TO-MACHINE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHM-CONTRIBUTION-TO-MACHINE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class PHM_CONTRIBUTION_TO_MACHINE_MAPPING : ARA.XmlCommonBase
 	{
 		public PHM_CONTRIBUTION_TO_MACHINE_MAPPING() { _elementName = "PHM-CONTRIBUTION-TO-MACHINE-MAPPING"; Init(); }
@@ -1172,9 +1102,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHM-HEALTH-CHANNEL-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHM-HEALTH-CHANNEL-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class PHM_HEALTH_CHANNEL_INTERFACE : ARA.XmlCommonBase
 	{
 		public PHM_HEALTH_CHANNEL_INTERFACE() { _elementName = "PHM-HEALTH-CHANNEL-INTERFACE"; Init(); }
@@ -1197,9 +1125,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHM-HEALTH-CHANNEL-IN-EXECUTABLE-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHM-HEALTH-CHANNEL-IN-EXECUTABLE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF() { _elementName = "PHM-HEALTH-CHANNEL-IN-EXECUTABLE-INSTANCE-REF"; Init(); }
@@ -1222,9 +1148,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHM-HEALTH-CHANNEL-RECOVERY-NOTIFICATION-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHM-HEALTH-CHANNEL-RECOVERY-NOTIFICATION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACE : ARA.XmlCommonBase
 	{
 		public PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACE() { _elementName = "PHM-HEALTH-CHANNEL-RECOVERY-NOTIFICATION-INTERFACE"; Init(); }
@@ -1247,9 +1171,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHM-RECOVERY-ACTION-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHM-RECOVERY-ACTION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class PHM_RECOVERY_ACTION_INTERFACE : ARA.XmlCommonBase
 	{
 		public PHM_RECOVERY_ACTION_INTERFACE() { _elementName = "PHM-RECOVERY-ACTION-INTERFACE"; Init(); }
@@ -1272,9 +1194,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHM-RECOVERY-ACTION-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHM-RECOVERY-ACTION-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class PHM_RECOVERY_ACTION_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : ARA.XmlCommonBase
 	{
 		public PHM_RECOVERY_ACTION_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "PHM-RECOVERY-ACTION-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
@@ -1297,9 +1217,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHM-SUPERVISED-ENTITY-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHM-SUPERVISED-ENTITY-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class PHM_SUPERVISED_ENTITY_INTERFACE : ARA.XmlCommonBase
 	{
 		public PHM_SUPERVISED_ENTITY_INTERFACE() { _elementName = "PHM-SUPERVISED-ENTITY-INTERFACE"; Init(); }
@@ -1322,9 +1240,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHM-SUPERVISION-RECOVERY-NOTIFICATION-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHM-SUPERVISION-RECOVERY-NOTIFICATION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACE : ARA.XmlCommonBase
 	{
 		public PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACE() { _elementName = "PHM-SUPERVISION-RECOVERY-NOTIFICATION-INTERFACE"; Init(); }
@@ -1347,9 +1263,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHYSICAL-CHANNEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PHYSICAL-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PHYSICAL_CHANNEL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1391,9 +1305,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHYSICAL-CHANNEL-REF-CONDITIONAL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHYSICAL-CHANNEL-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
 	public class PHYSICAL_CHANNEL_REF_CONDITIONAL : ARA.XmlCommonBase
 	{
 		public PHYSICAL_CHANNEL_REF_CONDITIONAL() { _elementName = "PHYSICAL-CHANNEL-REF-CONDITIONAL"; Init(); }
@@ -1416,9 +1328,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHYSICAL-DIMENSION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHYSICAL-DIMENSION of the AUTOSAR r4.0 schema.</summary>
 	public class PHYSICAL_DIMENSION : ARA.XmlCommonBase
 	{
 		public PHYSICAL_DIMENSION() { _elementName = "PHYSICAL-DIMENSION"; Init(); }
@@ -1441,9 +1351,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHYSICAL-DIMENSION-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PHYSICAL-DIMENSION-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class PHYSICAL_DIMENSION_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public PHYSICAL_DIMENSION_MAPPING_SET() { _elementName = "PHYSICAL-DIMENSION-MAPPING-SET"; Init(); }
@@ -1466,9 +1374,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHYSICAL-DIMENSION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PHYSICAL-DIMENSION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PHYSICAL_DIMENSION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1510,9 +1416,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PHYSICAL-REQUEST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PHYSICAL-REQUEST-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PHYSICAL_REQUEST_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1554,9 +1458,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PID_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1598,9 +1500,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION of the AUTOSAR r4.0 schema.</summary>
 	public class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION : ARA.XmlCommonBase
 	{
 		public PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION() { _elementName = "PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION"; Init(); }
@@ -1623,9 +1523,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION_SeqD_HEALTH-CHANNELS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION_SeqD_HEALTH-CHANNELS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_HEALTH_CHANNELS_Group : ARA.XmlCommonBase
 	{
 		public PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_HEALTH_CHANNELS_Group() { _elementName = "PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION_SeqD_HEALTH-CHANNELS_Group"; Init(); }
@@ -1648,9 +1546,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PLATFORM-MODULE-ETHERNET-ENDPOINT-CONFIGURATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PLATFORM-MODULE-ETHERNET-ENDPOINT-CONFIGURATION of the AUTOSAR r4.0 schema.</summary>
 	public class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION : ARA.XmlCommonBase
 	{
 		public PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION() { _elementName = "PLATFORM-MODULE-ETHERNET-ENDPOINT-CONFIGURATION"; Init(); }
@@ -1673,9 +1569,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PNC-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PNC-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PNC_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1717,9 +1611,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PNC-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PNC-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class PNC_MAPPINGS : ARA.XmlCommonBase
 	{
 		public PNC_MAPPINGS() { _elementName = "PNC-MAPPINGS"; Init(); }
@@ -1742,9 +1634,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PNC-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PNC-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PNC_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1786,9 +1676,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PNC-PDUR-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PNC-PDUR-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PNC_PDUR_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1830,9 +1718,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-INTERFACE-BLUEPRINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PORT-INTERFACE-BLUEPRINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PORT_INTERFACE_BLUEPRINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1874,9 +1760,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-INTERFACE-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PORT-INTERFACE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class PORT_INTERFACE_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public PORT_INTERFACE_MAPPING_SET() { _elementName = "PORT-INTERFACE-MAPPING-SET"; Init(); }
@@ -1899,9 +1783,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-INTERFACE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PORT-INTERFACE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class PORT_INTERFACE_MAPPING_SET_SeqD_BLUEPRINT_POLICYS_Group : ARA.XmlCommonBase
 	{
 		public PORT_INTERFACE_MAPPING_SET_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "PORT-INTERFACE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
@@ -1924,9 +1806,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-INTERFACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PORT-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PORT_INTERFACE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1968,9 +1848,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-INTERFACE-TO-DATA-TYPE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PORT-INTERFACE-TO-DATA-TYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class PORT_INTERFACE_TO_DATA_TYPE_MAPPING : ARA.XmlCommonBase
 	{
 		public PORT_INTERFACE_TO_DATA_TYPE_MAPPING() { _elementName = "PORT-INTERFACE-TO-DATA-TYPE-MAPPING"; Init(); }
@@ -1993,9 +1871,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-PROTOTYPE-BLUEPRINT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PORT-PROTOTYPE-BLUEPRINT of the AUTOSAR r4.0 schema.</summary>
 	public class PORT_PROTOTYPE_BLUEPRINT : ARA.XmlCommonBase
 	{
 		public PORT_PROTOTYPE_BLUEPRINT() { _elementName = "PORT-PROTOTYPE-BLUEPRINT"; Init(); }
@@ -2018,9 +1894,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-PROTOTYPE-BLUEPRINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PORT-PROTOTYPE-BLUEPRINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PORT_PROTOTYPE_BLUEPRINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2062,9 +1936,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF() { _elementName = "PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF"; Init(); }
@@ -2087,9 +1959,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PORT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2131,9 +2001,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-PROTOTYPE-REFC in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PORT-PROTOTYPE-REFC of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PORT_PROTOTYPE_REFC : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2175,9 +2043,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-PROTOTYPE-REFF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PORT-PROTOTYPE-REFF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PORT_PROTOTYPE_REFF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2219,9 +2085,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2263,9 +2127,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element POSITIVE-INTEGER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element POSITIVE-INTEGER of the AUTOSAR r4.0 schema.</summary>
 	public class POSITIVE_INTEGER : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -2298,9 +2160,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element POSSIBLE-AP-ERROR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element POSSIBLE-AP-ERROR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class POSSIBLE_AP_ERROR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2342,9 +2202,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element POSSIBLE-AP-ERROR-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element POSSIBLE-AP-ERROR-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class POSSIBLE_AP_ERROR_SET_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2386,9 +2244,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element POSSIBLE-ERROR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element POSSIBLE-ERROR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class POSSIBLE_ERROR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2430,9 +2286,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element POST-BUILD-VALUE-ACCESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element POST-BUILD-VALUE-ACCESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class POST_BUILD_VALUE_ACCESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2474,9 +2328,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element POST-BUILD-VARIANT-CRITERION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element POST-BUILD-VARIANT-CRITERION of the AUTOSAR r4.0 schema.</summary>
 	public class POST_BUILD_VARIANT_CRITERION : ARA.XmlCommonBase
 	{
 		public POST_BUILD_VARIANT_CRITERION() { _elementName = "POST-BUILD-VARIANT-CRITERION"; Init(); }
@@ -2499,9 +2351,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element POST-BUILD-VARIANT-CRITERION-VALUE-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element POST-BUILD-VARIANT-CRITERION-VALUE-SET of the AUTOSAR r4.0 schema.</summary>
 	public class POST_BUILD_VARIANT_CRITERION_VALUE_SET : ARA.XmlCommonBase
 	{
 		public POST_BUILD_VARIANT_CRITERION_VALUE_SET() { _elementName = "POST-BUILD-VARIANT-CRITERION-VALUE-SET"; Init(); }
@@ -2524,9 +2374,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class POST_BUILD_VARIANT_CRITERION_VALUE_SET_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2568,9 +2416,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PRECONFIGURED-CONFIGURATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PRECONFIGURED-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PRECONFIGURED_CONFIGURATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2612,9 +2458,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PREDECESSOR-ACTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PREDECESSOR-ACTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PREDECESSOR_ACTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2656,9 +2500,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PREDECESSOR-FIFO-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PREDECESSOR-FIFO-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PREDECESSOR_FIFO_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2700,9 +2542,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PREDECESSOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PREDECESSOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PREDECESSOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2744,9 +2584,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PREDEFINED-VARIANT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PREDEFINED-VARIANT of the AUTOSAR r4.0 schema.</summary>
 	public class PREDEFINED_VARIANT : ARA.XmlCommonBase
 	{
 		public PREDEFINED_VARIANT() { _elementName = "PREDEFINED-VARIANT"; Init(); }
@@ -2769,9 +2607,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PREFIX-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PREFIX-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PREFIX_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2813,9 +2649,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PRE-ACTIVATE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PRE-ACTIVATE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PRE_ACTIVATE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2857,9 +2691,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PRE-SHARED-KEY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PRE-SHARED-KEY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PRE_SHARED_KEY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2901,9 +2733,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESSING-UNIT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROCESSING-UNIT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROCESSING_UNIT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2945,9 +2775,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-DESIGN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PROCESS-DESIGN of the AUTOSAR r4.0 schema.</summary>
 	public class PROCESS_DESIGN : ARA.XmlCommonBase
 	{
 		public PROCESS_DESIGN() { _elementName = "PROCESS-DESIGN"; Init(); }
@@ -2970,9 +2798,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-DESIGN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROCESS-DESIGN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROCESS_DESIGN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3014,9 +2840,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-DESIGN-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROCESS-DESIGN-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROCESS_DESIGN_REFA : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3058,9 +2882,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-DESIGN-REFC in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROCESS-DESIGN-REFC of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROCESS_DESIGN_REFC : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3102,9 +2924,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS : ARA.XmlCommonBase
 	{
 		public PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS() { _elementName = "PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPINGS"; Init(); }
@@ -3127,9 +2947,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROCESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROCESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3171,9 +2989,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROCESS-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROCESS_REFA : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3215,9 +3031,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-REFE in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROCESS-REFE of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROCESS_REFE : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3259,9 +3073,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-REFI in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROCESS-REFI of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROCESS_REFI : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3303,9 +3115,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-REFU in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROCESS-REFU of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROCESS_REFU : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3347,9 +3157,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-REFV in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROCESS-REFV of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROCESS_REFV : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3391,9 +3199,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROCESS-TO-MACHINE-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PROCESS-TO-MACHINE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class PROCESS_TO_MACHINE_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public PROCESS_TO_MACHINE_MAPPING_SET() { _elementName = "PROCESS-TO-MACHINE-MAPPING-SET"; Init(); }
@@ -3416,9 +3222,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIDED-DATA-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROVIDED-DATA-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROVIDED_DATA_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3460,9 +3264,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIDED-INTERFACE-TREF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROVIDED-INTERFACE-TREF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROVIDED_INTERFACE_TREF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3504,9 +3306,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIDED-MEMORY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROVIDED-MEMORY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROVIDED_MEMORY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3548,9 +3348,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIDED-MODE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROVIDED-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROVIDED_MODE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3592,9 +3390,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIDED-OUTER-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROVIDED-OUTER-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROVIDED_OUTER_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3636,9 +3432,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIDED-REQUIRED-INTERFACE-TREF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROVIDED-REQUIRED-INTERFACE-TREF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROVIDED_REQUIRED_INTERFACE_TREF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3680,9 +3474,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIDED-SERVICE-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROVIDED-SERVICE-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROVIDED_SERVICE_INSTANCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3724,9 +3516,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIDED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-P-PORT-PROTOTYPE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PROVIDED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-P-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPING : ARA.XmlCommonBase
 	{
 		public PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPING() { _elementName = "PROVIDED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-P-PORT-PROTOTYPE-MAPPING"; Init(); }
@@ -3749,9 +3539,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIDED-SOMEIP-SERVICE-INSTANCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PROVIDED-SOMEIP-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
 	public class PROVIDED_SOMEIP_SERVICE_INSTANCE : ARA.XmlCommonBase
 	{
 		public PROVIDED_SOMEIP_SERVICE_INSTANCE() { _elementName = "PROVIDED-SOMEIP-SERVICE-INSTANCE"; Init(); }
@@ -3774,9 +3562,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIDER-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROVIDER-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROVIDER_REFA : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3818,9 +3604,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PROVIEDE-DATA-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element PROVIEDE-DATA-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class PROVIEDE_DATA_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3862,9 +3646,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element PR-PORT-PROTOTYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element PR-PORT-PROTOTYPE of the AUTOSAR r4.0 schema.</summary>
 	public class PR_PORT_PROTOTYPE : ARA.XmlCommonBase
 	{
 		public PR_PORT_PROTOTYPE() { _elementName = "PR-PORT-PROTOTYPE"; Init(); }
@@ -3887,9 +3669,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element P-PORT-PROTOTYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element P-PORT-PROTOTYPE of the AUTOSAR r4.0 schema.</summary>
 	public class P_PORT_PROTOTYPE : ARA.XmlCommonBase
 	{
 		public P_PORT_PROTOTYPE() { _elementName = "P-PORT-PROTOTYPE"; Init(); }

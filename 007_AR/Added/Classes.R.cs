@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element RAPID-PROTOTYPING-SCENARIO in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RAPID-PROTOTYPING-SCENARIO of the AUTOSAR r4.0 schema.</summary>
 	public class RAPID_PROTOTYPING_SCENARIO : ARA.XmlCommonBase
 	{
 		public RAPID_PROTOTYPING_SCENARIO() { _elementName = "RAPID-PROTOTYPING-SCENARIO"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RATE-BASED-MONITORED-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RATE-BASED-MONITORED-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RATE_BASED_MONITORED_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -71,9 +67,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RATE-LIMITATION-FILTERS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RATE-LIMITATION-FILTERS of the AUTOSAR r4.0 schema.</summary>
 	public class RATE_LIMITATION_FILTERS : ARA.XmlCommonBase
 	{
 		public RATE_LIMITATION_FILTERS() { _elementName = "RATE-LIMITATION-FILTERS"; Init(); }
@@ -96,9 +90,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RATE-POLICYS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RATE-POLICYS of the AUTOSAR r4.0 schema.</summary>
 	public class RATE_POLICYS : ARA.XmlCommonBase
 	{
 		public RATE_POLICYS() { _elementName = "RATE-POLICYS"; Init(); }
@@ -121,9 +113,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RAW-DATA-STREAM-DEPLOYMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RAW-DATA-STREAM-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
 	public class RAW_DATA_STREAM_DEPLOYMENT : ARA.XmlCommonBase
 	{
 		public RAW_DATA_STREAM_DEPLOYMENT() { _elementName = "RAW-DATA-STREAM-DEPLOYMENT"; Init(); }
@@ -146,9 +136,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RAW-DATA-STREAM-GRANT-DESIGN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RAW-DATA-STREAM-GRANT-DESIGN of the AUTOSAR r4.0 schema.</summary>
 	public class RAW_DATA_STREAM_GRANT_DESIGN : ARA.XmlCommonBase
 	{
 		public RAW_DATA_STREAM_GRANT_DESIGN() { _elementName = "RAW-DATA-STREAM-GRANT-DESIGN"; Init(); }
@@ -171,9 +159,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RAW-DATA-STREAM-INTERFACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RAW-DATA-STREAM-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RAW_DATA_STREAM_INTERFACE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -215,9 +201,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RAW-DATA-STREAM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RAW-DATA-STREAM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RAW_DATA_STREAM_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -259,9 +243,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RAW-DATA-STREAM-SERVER-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RAW-DATA-STREAM-SERVER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class RAW_DATA_STREAM_SERVER_INTERFACE : ARA.XmlCommonBase
 	{
 		public RAW_DATA_STREAM_SERVER_INTERFACE() { _elementName = "RAW-DATA-STREAM-SERVER-INTERFACE"; Init(); }
@@ -284,9 +266,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RAW-DATA-STREAM-SERVER-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RAW-DATA-STREAM-SERVER-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class RAW_DATA_STREAM_SERVER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : ARA.XmlCommonBase
 	{
 		public RAW_DATA_STREAM_SERVER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "RAW-DATA-STREAM-SERVER-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
@@ -309,9 +289,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element READ-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element READ-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class READ_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -353,9 +331,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element READ-DATA-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element READ-DATA-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class READ_DATA_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -397,9 +373,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element READ-DTC-INFORMATION-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element READ-DTC-INFORMATION-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class READ_DTC_INFORMATION_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -441,9 +415,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element READ-SCALING-DATA-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element READ-SCALING-DATA-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class READ_SCALING_DATA_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -485,9 +457,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RECEIVED-DATA-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RECEIVED-DATA-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RECEIVED_DATA_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -529,9 +499,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RECEIVER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RECEIVER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RECEIVER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -573,9 +541,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RECOMMENDED-CONFIGURATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RECOMMENDED-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RECOMMENDED_CONFIGURATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -617,9 +583,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RECOVERY-NOTIFICATION-TO-P-PORT-PROTOTYPE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RECOVERY-NOTIFICATION-TO-P-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPING : ARA.XmlCommonBase
 	{
 		public RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPING() { _elementName = "RECOVERY-NOTIFICATION-TO-P-PORT-PROTOTYPE-MAPPING"; Init(); }
@@ -642,9 +606,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REFERENCED-TD-EVENT-SWC-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REFERENCED-TD-EVENT-SWC-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REFERENCED_TD_EVENT_SWC_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -686,9 +648,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REFERENCED-TD-EVENT-VFB-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REFERENCED-TD-EVENT-VFB-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REFERENCED_TD_EVENT_VFB_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -730,9 +690,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REFERENCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REFERENCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REFERENCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -774,9 +732,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REFERENCE-TABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REFERENCE-TABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REFERENCE_TABLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -818,9 +774,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REFERENCE-VALUE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REFERENCE-VALUE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REFERENCE_VALUE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -862,9 +816,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REFERRABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REFERRABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REFERRABLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -906,9 +858,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REFINED-MODULE-DEF-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REFINED-MODULE-DEF-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REFINED_MODULE_DEF_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -950,9 +900,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RELATED-TRACE-ITEM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RELATED-TRACE-ITEM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RELATED_TRACE_ITEM_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -994,9 +942,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RELATIVE-TOLERANCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RELATIVE-TOLERANCE of the AUTOSAR r4.0 schema.</summary>
 	public class RELATIVE_TOLERANCE : ARA.XmlCommonBase
 	{
 		public RELATIVE_TOLERANCE() { _elementName = "RELATIVE-TOLERANCE"; Init(); }
@@ -1019,9 +965,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RELEASED-TRIGGER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RELEASED-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RELEASED_TRIGGER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1063,9 +1007,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REPORTABLE-SECURITY-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REPORTABLE-SECURITY-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REPORTABLE_SECURITY_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1107,9 +1049,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REPORTABLE-SECURITY-EVENT-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element REPORTABLE-SECURITY-EVENT-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class REPORTABLE_SECURITY_EVENT_REFS : ARA.XmlCommonBase
 	{
 		public REPORTABLE_SECURITY_EVENT_REFS() { _elementName = "REPORTABLE-SECURITY-EVENT-REFS"; Init(); }
@@ -1132,9 +1072,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REPRESENTED-PORT-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REPRESENTED-PORT-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REPRESENTED_PORT_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1176,9 +1114,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUESTOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUESTOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUESTOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1220,9 +1156,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUESTOR-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element REQUESTOR-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class REQUESTOR_REFS : ARA.XmlCommonBase
 	{
 		public REQUESTOR_REFS() { _elementName = "REQUESTOR-REFS"; Init(); }
@@ -1245,9 +1179,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1289,9 +1221,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUEST-CURRENT-POWERTRAIN-DIAGNOSTIC-DATA-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUEST-CURRENT-POWERTRAIN-DIAGNOSTIC-DATA-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1333,9 +1263,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUEST-DOWNLOAD-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUEST-DOWNLOAD-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUEST_DOWNLOAD_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1377,9 +1305,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUEST-EMISSION-RELATED-DTC-CLASS-PERMANENT-STATUS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUEST-EMISSION-RELATED-DTC-CLASS-PERMANENT-STATUS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1421,9 +1347,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUEST-EMISSION-RELATED-DTC-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUEST-EMISSION-RELATED-DTC-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUEST_EMISSION_RELATED_DTC_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1465,9 +1389,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1509,9 +1431,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1553,9 +1473,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUEST-UPLOAD-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUEST-UPLOAD-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUEST_UPLOAD_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1597,9 +1515,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUEST-VEHICLE-INFORMATION-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUEST-VEHICLE-INFORMATION-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUEST_VEHICLE_INFORMATION_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1641,9 +1557,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-AR-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUIRED-AR-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUIRED_AR_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1685,9 +1599,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-CLIENT-SERVER-ENTRY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUIRED-CLIENT-SERVER-ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUIRED_CLIENT_SERVER_ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1729,9 +1641,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-ENVIRONMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUIRED-ENVIRONMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUIRED_ENVIRONMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1773,9 +1683,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-FIBEX-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUIRED-FIBEX-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUIRED_FIBEX_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1817,9 +1725,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-INTERFACE-TREF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUIRED-INTERFACE-TREF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUIRED_INTERFACE_TREF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1861,9 +1767,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-MODE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUIRED-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUIRED_MODE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1905,9 +1809,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-OUTER-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUIRED-OUTER-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUIRED_OUTER_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1949,9 +1851,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-PACKAGE-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUIRED-PACKAGE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUIRED_PACKAGE_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1993,9 +1893,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-SERVICE-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REQUIRED-SERVICE-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REQUIRED_SERVICE_INSTANCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2037,9 +1935,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-R-PORT-PROTOTYPE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element REQUIRED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-R-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPING : ARA.XmlCommonBase
 	{
 		public REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPING() { _elementName = "REQUIRED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-R-PORT-PROTOTYPE-MAPPING"; Init(); }
@@ -2062,9 +1958,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-SOMEIP-SERVICE-INSTANCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element REQUIRED-SOMEIP-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
 	public class REQUIRED_SOMEIP_SERVICE_INSTANCE : ARA.XmlCommonBase
 	{
 		public REQUIRED_SOMEIP_SERVICE_INSTANCE() { _elementName = "REQUIRED-SOMEIP-SERVICE-INSTANCE"; Init(); }
@@ -2087,9 +1981,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRED-USER-DEFINED-SERVICE-INSTANCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element REQUIRED-USER-DEFINED-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
 	public class REQUIRED_USER_DEFINED_SERVICE_INSTANCE : ARA.XmlCommonBase
 	{
 		public REQUIRED_USER_DEFINED_SERVICE_INSTANCE() { _elementName = "REQUIRED-USER-DEFINED-SERVICE-INSTANCE"; Init(); }
@@ -2112,9 +2004,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REQUIRE-RESOURCES in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element REQUIRE-RESOURCES of the AUTOSAR r4.0 schema.</summary>
 	public class REQUIRE_RESOURCES : ARA.XmlCommonBase
 	{
 		public REQUIRE_RESOURCES() { _elementName = "REQUIRE-RESOURCES"; Init(); }
@@ -2137,9 +2027,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESOURCESA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RESOURCESA of the AUTOSAR r4.0 schema.</summary>
 	public class RESOURCESA : ARA.XmlCommonBase
 	{
 		public RESOURCESA() { _elementName = "RESOURCESA"; Init(); }
@@ -2162,9 +2050,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESOURCE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RESOURCE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RESOURCE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2206,9 +2092,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESOURCE-NEEDS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RESOURCE-NEEDS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RESOURCE_NEEDS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2250,9 +2134,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESOURCE-NEEDS-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RESOURCE-NEEDS-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class RESOURCE_NEEDS_REFS : ARA.XmlCommonBase
 	{
 		public RESOURCE_NEEDS_REFS() { _elementName = "RESOURCE-NEEDS-REFS"; Init(); }
@@ -2275,9 +2157,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESOURCE-REFD in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RESOURCE-REFD of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RESOURCE_REFD : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2319,9 +2199,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESOURCE-TO-APPLICATION-PARTITION-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RESOURCE-TO-APPLICATION-PARTITION-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class RESOURCE_TO_APPLICATION_PARTITION_MAPPINGS : ARA.XmlCommonBase
 	{
 		public RESOURCE_TO_APPLICATION_PARTITION_MAPPINGS() { _elementName = "RESOURCE-TO-APPLICATION-PARTITION-MAPPINGS"; Init(); }
@@ -2344,9 +2222,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESOURCE-TO-APPLICATION-PARTITION-MAPPINGSA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RESOURCE-TO-APPLICATION-PARTITION-MAPPINGSA of the AUTOSAR r4.0 schema.</summary>
 	public class RESOURCE_TO_APPLICATION_PARTITION_MAPPINGSA : ARA.XmlCommonBase
 	{
 		public RESOURCE_TO_APPLICATION_PARTITION_MAPPINGSA() { _elementName = "RESOURCE-TO-APPLICATION-PARTITION-MAPPINGSA"; Init(); }
@@ -2369,9 +2245,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESPONSE-ERROR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RESPONSE-ERROR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RESPONSE_ERROR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2413,9 +2287,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESPONSE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RESPONSE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RESPONSE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2457,9 +2329,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESPONSE-ON-EVENT-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RESPONSE-ON-EVENT-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RESPONSE_ON_EVENT_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2501,9 +2371,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESPONSE-ON-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RESPONSE-ON-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RESPONSE_ON_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2545,9 +2413,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RESPONSE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RESPONSE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RESPONSE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2589,9 +2455,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REST-ELEMENT-DEF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element REST-ELEMENT-DEF of the AUTOSAR r4.0 schema.</summary>
 	public class REST_ELEMENT_DEF : ARA.XmlCommonBase
 	{
 		public REST_ELEMENT_DEF() { _elementName = "REST-ELEMENT-DEF"; Init(); }
@@ -2614,9 +2478,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REST-HTTP-PORT-PROTOTYPE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element REST-HTTP-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class REST_HTTP_PORT_PROTOTYPE_MAPPING : ARA.XmlCommonBase
 	{
 		public REST_HTTP_PORT_PROTOTYPE_MAPPING() { _elementName = "REST-HTTP-PORT-PROTOTYPE-MAPPING"; Init(); }
@@ -2639,9 +2501,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REST-SERVICE-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element REST-SERVICE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class REST_SERVICE_INTERFACE : ARA.XmlCommonBase
 	{
 		public REST_SERVICE_INTERFACE() { _elementName = "REST-SERVICE-INTERFACE"; Init(); }
@@ -2664,9 +2524,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RETURN-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RETURN-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RETURN_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2708,9 +2566,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RETURN-SIGNAL-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RETURN-SIGNAL-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RETURN_SIGNAL_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2752,9 +2608,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REVERSED-TP-SDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REVERSED-TP-SDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class REVERSED_TP_SDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2796,9 +2650,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROOT-DATA-PROTOTYPE-IN-CS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ROOT-DATA-PROTOTYPE-IN-CS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ROOT_DATA_PROTOTYPE_IN_CS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2840,9 +2692,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROOT-DATA-PROTOTYPE-IN-SR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ROOT-DATA-PROTOTYPE-IN-SR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ROOT_DATA_PROTOTYPE_IN_SR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2884,9 +2734,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROOT-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ROOT-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ROOT_DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2928,9 +2776,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROOT-PARAMETER-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ROOT-PARAMETER-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ROOT_PARAMETER_DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2972,9 +2818,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROOT-PARAMETER-DATA-PROTOTYPE-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ROOT-PARAMETER-DATA-PROTOTYPE-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ROOT_PARAMETER_DATA_PROTOTYPE_REFA : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3016,9 +2860,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROOT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ROOT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ROOT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3060,9 +2902,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROOT-VARIABLE-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ROOT-VARIABLE-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ROOT_VARIABLE_DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3104,9 +2944,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROUGH-ESTIMATE-STACK-USAGE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ROUGH-ESTIMATE-STACK-USAGE of the AUTOSAR r4.0 schema.</summary>
 	public class ROUGH_ESTIMATE_STACK_USAGE : ARA.XmlCommonBase
 	{
 		public ROUGH_ESTIMATE_STACK_USAGE() { _elementName = "ROUGH-ESTIMATE-STACK-USAGE"; Init(); }
@@ -3129,9 +2967,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROUTINE-CONTROL-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ROUTINE-CONTROL-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ROUTINE_CONTROL_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3173,9 +3009,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROUTINE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ROUTINE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ROUTINE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3217,9 +3051,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROUTING-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element ROUTING-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ROUTING_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3261,9 +3093,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element ROW in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element ROW of the AUTOSAR r4.0 schema.</summary>
 	public class ROW : ARA.XmlCommonBase
 	{
 		public ROW() { _elementName = "ROW"; Init(); }
@@ -3286,9 +3116,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RPT-SERVICE-POINT-POST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RPT-SERVICE-POINT-POST-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RPT_SERVICE_POINT_POST_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3330,9 +3158,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RPT-SERVICE-POINT-PRE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RPT-SERVICE-POINT-PRE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RPT_SERVICE_POINT_PRE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3374,9 +3200,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RPT-SYSTEM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RPT-SYSTEM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RPT_SYSTEM_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3418,9 +3242,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RTP-TP-Seq-TCP-UDP-CONFIG-Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RTP-TP-Seq-TCP-UDP-CONFIG-Group of the AUTOSAR r4.0 schema.</summary>
 	public class RTP_TP_Seq_TCP_UDP_CONFIG_Group : ARA.XmlCommonBase
 	{
 		public RTP_TP_Seq_TCP_UDP_CONFIG_Group() { _elementName = "RTP-TP-Seq-TCP-UDP-CONFIG-Group"; Init(); }
@@ -3443,9 +3265,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RUNNABLE-ENTITY_SeqD_SERVER-CALL-POINTS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RUNNABLE-ENTITY_SeqD_SERVER-CALL-POINTS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group : ARA.XmlCommonBase
 	{
 		public RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group() { _elementName = "RUNNABLE-ENTITY_SeqD_SERVER-CALL-POINTS_Group"; Init(); }
@@ -3468,9 +3288,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RUNNABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RUNNABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RUNNABLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3512,9 +3330,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RUNS-INSIDE-EXCLUSIVE-AREA-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RUNS-INSIDE-EXCLUSIVE-AREA-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RUNS_INSIDE_EXCLUSIVE_AREA_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3556,9 +3372,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RX-NM-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RX-NM-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RX_NM_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3600,9 +3414,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RX-NM-PDU-REFSC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element RX-NM-PDU-REFSC of the AUTOSAR r4.0 schema.</summary>
 	public class RX_NM_PDU_REFSC : ARA.XmlCommonBase
 	{
 		public RX_NM_PDU_REFSC() { _elementName = "RX-NM-PDU-REFSC"; Init(); }
@@ -3625,9 +3437,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RX-PDU-POOL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RX-PDU-POOL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RX_PDU_POOL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3669,9 +3479,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element RX-PDU-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element RX-PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class RX_PDU_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3713,9 +3521,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element R-PORT-IN-COMPOSITION-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element R-PORT-IN-COMPOSITION-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class R_PORT_IN_COMPOSITION_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public R_PORT_IN_COMPOSITION_INSTANCE_REF() { _elementName = "R-PORT-IN-COMPOSITION-INSTANCE-REF"; Init(); }
@@ -3738,9 +3544,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element R-PORT-PROTOTYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element R-PORT-PROTOTYPE of the AUTOSAR r4.0 schema.</summary>
 	public class R_PORT_PROTOTYPE : ARA.XmlCommonBase
 	{
 		public R_PORT_PROTOTYPE() { _elementName = "R-PORT-PROTOTYPE"; Init(); }
@@ -3763,9 +3567,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element R-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element R-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF() { _elementName = "R-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF"; Init(); }
@@ -3788,9 +3590,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element R-PORT-PROTOTYPE_SeqC_SENDER-RECEIVER-ANNOTATIONS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element R-PORT-PROTOTYPE_SeqC_SENDER-RECEIVER-ANNOTATIONS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class R_PORT_PROTOTYPE_SeqC_SENDER_RECEIVER_ANNOTATIONS_Group : ARA.XmlCommonBase
 	{
 		public R_PORT_PROTOTYPE_SeqC_SENDER_RECEIVER_ANNOTATIONS_Group() { _elementName = "R-PORT-PROTOTYPE_SeqC_SENDER-RECEIVER-ANNOTATIONS_Group"; Init(); }
@@ -3813,9 +3613,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class ref_ : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

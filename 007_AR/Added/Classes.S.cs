@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element SCHEDULER-NAME-PREFIX-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SCHEDULER-NAME-PREFIX-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SCHEDULER_NAME_PREFIX_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -46,9 +44,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SCOPE-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SCOPE-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SCOPE_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -90,9 +86,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SCOPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SCOPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SCOPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -134,9 +128,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SDG-CAPTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SDG-CAPTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SDG_CAPTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -178,9 +170,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SDG-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SDG-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SDG_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -222,9 +212,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SDG-CONSTRAINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SDG-CONSTRAINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SDG_CONSTRAINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -266,9 +254,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SDG-DEF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SDG-DEF of the AUTOSAR r4.0 schema.</summary>
 	public class SDG_DEF : ARA.XmlCommonBase
 	{
 		public SDG_DEF() { _elementName = "SDG-DEF"; Init(); }
@@ -291,9 +277,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -335,9 +319,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SDX-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SDX-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SDX_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -379,9 +361,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SD-CLIENT-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SD-CLIENT-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SD_CLIENT_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -423,9 +403,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -467,9 +445,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SD-SERVER-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SD-SERVER-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SD_SERVER_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -511,9 +487,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -555,9 +529,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECOND-APPLICATION-ERROR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECOND-APPLICATION-ERROR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECOND_APPLICATION_ERROR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -599,9 +571,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECOND-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECOND-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECOND_DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -643,9 +613,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECOND-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECOND-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECOND_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -687,9 +655,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECOND-MODE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECOND-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECOND_MODE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -731,9 +697,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECOND-MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECOND-MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECOND_MODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -775,9 +739,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECOND-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECOND-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECOND_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -819,9 +781,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECOND-PHYSICAL-DIMENSION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECOND-PHYSICAL-DIMENSION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECOND_PHYSICAL_DIMENSION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -863,9 +823,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECOND-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECOND-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECOND_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -907,9 +865,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECOND-TO-FIRST-DATA-TRANSFORMATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECOND-TO-FIRST-DATA-TRANSFORMATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECOND_TO_FIRST_DATA_TRANSFORMATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -951,9 +907,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECOND-TRIGGER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECOND-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECOND_TRIGGER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -995,9 +949,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECURED-I-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SECURED-I-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class SECURED_I_PDU : ARA.XmlCommonBase
 	{
 		public SECURED_I_PDU() { _elementName = "SECURED-I-PDU"; Init(); }
@@ -1020,9 +972,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECURE-COMMUNICATION-PROPS-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SECURE-COMMUNICATION-PROPS-SET of the AUTOSAR r4.0 schema.</summary>
 	public class SECURE_COMMUNICATION_PROPS_SET : ARA.XmlCommonBase
 	{
 		public SECURE_COMMUNICATION_PROPS_SET() { _elementName = "SECURE-COMMUNICATION-PROPS-SET"; Init(); }
@@ -1045,9 +995,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECURE-COM-CONFIGSD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SECURE-COM-CONFIGSD of the AUTOSAR r4.0 schema.</summary>
 	public class SECURE_COM_CONFIGSD : ARA.XmlCommonBase
 	{
 		public SECURE_COM_CONFIGSD() { _elementName = "SECURE-COM-CONFIGSD"; Init(); }
@@ -1070,9 +1018,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECURE-COM-PROPS-FOR-TCP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECURE-COM-PROPS-FOR-TCP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECURE_COM_PROPS_FOR_TCP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1114,9 +1060,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECURE-COM-PROPS-FOR-UDP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SECURE-COM-PROPS-FOR-UDP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SECURE_COM_PROPS_FOR_UDP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1158,9 +1102,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECURE-COM-PROPS-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SECURE-COM-PROPS-SET of the AUTOSAR r4.0 schema.</summary>
 	public class SECURE_COM_PROPS_SET : ARA.XmlCommonBase
 	{
 		public SECURE_COM_PROPS_SET() { _elementName = "SECURE-COM-PROPS-SET"; Init(); }
@@ -1183,9 +1125,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECURITY-EVENT-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SECURITY-EVENT-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class SECURITY_EVENT_MAPPING : ARA.XmlCommonBase
 	{
 		public SECURITY_EVENT_MAPPING() { _elementName = "SECURITY-EVENT-MAPPING"; Init(); }
@@ -1208,9 +1148,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECURITY-EVENT-ONE-EVERY-N-FILTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SECURITY-EVENT-ONE-EVERY-N-FILTER of the AUTOSAR r4.0 schema.</summary>
 	public class SECURITY_EVENT_ONE_EVERY_N_FILTER : ARA.XmlCommonBase
 	{
 		public SECURITY_EVENT_ONE_EVERY_N_FILTER() { _elementName = "SECURITY-EVENT-ONE-EVERY-N-FILTER"; Init(); }
@@ -1233,9 +1171,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECURITY-EVENT-REPORT-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SECURITY-EVENT-REPORT-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class SECURITY_EVENT_REPORT_INTERFACE : ARA.XmlCommonBase
 	{
 		public SECURITY_EVENT_REPORT_INTERFACE() { _elementName = "SECURITY-EVENT-REPORT-INTERFACE"; Init(); }
@@ -1258,9 +1194,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SECURITY-EVENT-REPORT-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SECURITY-EVENT-REPORT-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class SECURITY_EVENT_REPORT_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : ARA.XmlCommonBase
 	{
 		public SECURITY_EVENT_REPORT_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "SECURITY-EVENT-REPORT-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
@@ -1283,9 +1217,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SEC-OC-COM-PROPS-FOR-MULTICAST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SEC-OC-COM-PROPS-FOR-MULTICAST-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SEC_OC_COM_PROPS_FOR_MULTICAST_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1327,9 +1259,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SEC-OC-CRYPTO-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SEC-OC-CRYPTO-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SEC_OC_CRYPTO_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1371,9 +1301,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SEC-OC-JOB-REQUIREMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SEC-OC-JOB-REQUIREMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SEC_OC_JOB_REQUIREMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1415,9 +1343,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SEGMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SEGMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SEGMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1459,9 +1385,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SENDER-RECEIVER-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SENDER-RECEIVER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class SENDER_RECEIVER_INTERFACE : ARA.XmlCommonBase
 	{
 		public SENDER_RECEIVER_INTERFACE() { _elementName = "SENDER-RECEIVER-INTERFACE"; Init(); }
@@ -1484,9 +1408,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SENDER-REC-RECORD-TYPE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SENDER-REC-RECORD-TYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class SENDER_REC_RECORD_TYPE_MAPPING : ARA.XmlCommonBase
 	{
 		public SENDER_REC_RECORD_TYPE_MAPPING() { _elementName = "SENDER-REC-RECORD-TYPE-MAPPING"; Init(); }
@@ -1509,9 +1431,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SENDING-NODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SENDING-NODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SENDING_NODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1553,9 +1473,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SENSOR-ACTUATOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SENSOR-ACTUATOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SENSOR_ACTUATOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1597,9 +1515,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SENSOR-ACTUATOR-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SENSOR-ACTUATOR-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class SENSOR_ACTUATOR_SW_COMPONENT_TYPE : ARA.XmlCommonBase
 	{
 		public SENSOR_ACTUATOR_SW_COMPONENT_TYPE() { _elementName = "SENSOR-ACTUATOR-SW-COMPONENT-TYPE"; Init(); }
@@ -1622,9 +1538,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SENSOR-ACTUATOR-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SENSOR-ACTUATOR-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class SENSOR_ACTUATOR_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group : ARA.XmlCommonBase
 	{
 		public SENSOR_ACTUATOR_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "SENSOR-ACTUATOR-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
@@ -1647,9 +1561,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERIALIZATION-TECHNOLOGY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERIALIZATION-TECHNOLOGY of the AUTOSAR r4.0 schema.</summary>
 	public class SERIALIZATION_TECHNOLOGY : ARA.XmlCommonBase
 	{
 		public SERIALIZATION_TECHNOLOGY() { _elementName = "SERIALIZATION-TECHNOLOGY"; Init(); }
@@ -1672,9 +1584,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERIALIZATION-TECHNOLOGY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERIALIZATION-TECHNOLOGY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERIALIZATION_TECHNOLOGY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1716,9 +1626,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERIALIZER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERIALIZER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERIALIZER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1760,9 +1668,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-DEPLOYMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERVICE-DEPLOYMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERVICE_DEPLOYMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1804,9 +1710,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-ELEMENT-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERVICE-ELEMENT-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERVICE_ELEMENT_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1848,9 +1752,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-ELEMENT-SECURE-COM-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERVICE-ELEMENT-SECURE-COM-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERVICE_ELEMENT_SECURE_COM_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1892,9 +1794,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INSTANCE-COLLECTION-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-INSTANCE-COLLECTION-SET of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_INSTANCE_COLLECTION_SET : ARA.XmlCommonBase
 	{
 		public SERVICE_INSTANCE_COLLECTION_SET() { _elementName = "SERVICE-INSTANCE-COLLECTION-SET"; Init(); }
@@ -1917,9 +1817,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INSTANCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERVICE-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERVICE_INSTANCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1961,9 +1859,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INSTANCE-REFD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-INSTANCE-REFD of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_INSTANCE_REFD : ARA.XmlCommonBase
 	{
 		public SERVICE_INSTANCE_REFD() { _elementName = "SERVICE-INSTANCE-REFD"; Init(); }
@@ -1986,9 +1882,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INSTANCE-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-INSTANCE-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_INSTANCE_REFS : ARA.XmlCommonBase
 	{
 		public SERVICE_INSTANCE_REFS() { _elementName = "SERVICE-INSTANCE-REFS"; Init(); }
@@ -2011,9 +1905,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INSTANCE-REFSG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-INSTANCE-REFSG of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_INSTANCE_REFSG : ARA.XmlCommonBase
 	{
 		public SERVICE_INSTANCE_REFSG() { _elementName = "SERVICE-INSTANCE-REFSG"; Init(); }
@@ -2036,9 +1928,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING : ARA.XmlCommonBase
 	{
 		public SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING() { _elementName = "SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING"; Init(); }
@@ -2061,9 +1951,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2105,9 +1993,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REFB in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REFB of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REFB : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2149,9 +2035,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INSTANCE-TO-SIGNAL-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-INSTANCE-TO-SIGNAL-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET() { _elementName = "SERVICE-INSTANCE-TO-SIGNAL-MAPPING-SET"; Init(); }
@@ -2174,9 +2058,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_INTERFACE : ARA.XmlCommonBase
 	{
 		public SERVICE_INTERFACE() { _elementName = "SERVICE-INTERFACE"; Init(); }
@@ -2199,9 +2081,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INTERFACE-DEPLOYMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERVICE-INTERFACE-DEPLOYMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERVICE_INTERFACE_DEPLOYMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2243,9 +2123,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INTERFACE-DEPLOYMENT-REFD in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERVICE-INTERFACE-DEPLOYMENT-REFD of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERVICE_INTERFACE_DEPLOYMENT_REFD : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2287,9 +2165,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INTERFACE-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-INTERFACE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_INTERFACE_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public SERVICE_INTERFACE_MAPPING_SET() { _elementName = "SERVICE-INTERFACE-MAPPING-SET"; Init(); }
@@ -2312,9 +2188,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INTERFACE-PEDIGREE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-INTERFACE-PEDIGREE of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_INTERFACE_PEDIGREE : ARA.XmlCommonBase
 	{
 		public SERVICE_INTERFACE_PEDIGREE() { _elementName = "SERVICE-INTERFACE-PEDIGREE"; Init(); }
@@ -2337,9 +2211,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-INTERFACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SERVICE-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SERVICE_INTERFACE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2381,9 +2253,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-PROVIDER-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-PROVIDER-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_PROVIDER_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -2416,9 +2286,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-PROXY-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-PROXY-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_PROXY_SW_COMPONENT_TYPE : ARA.XmlCommonBase
 	{
 		public SERVICE_PROXY_SW_COMPONENT_TYPE() { _elementName = "SERVICE-PROXY-SW-COMPONENT-TYPE"; Init(); }
@@ -2441,9 +2309,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-SW-COMPONENT-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_SW_COMPONENT_TYPE : ARA.XmlCommonBase
 	{
 		public SERVICE_SW_COMPONENT_TYPE() { _elementName = "SERVICE-SW-COMPONENT-TYPE"; Init(); }
@@ -2466,9 +2332,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SERVICE-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SERVICE-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class SERVICE_TIMING : ARA.XmlCommonBase
 	{
 		public SERVICE_TIMING() { _elementName = "SERVICE-TIMING"; Init(); }
@@ -2491,9 +2355,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SESSION-CONTROL-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SESSION-CONTROL-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SESSION_CONTROL_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2535,9 +2397,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SETTER-CALL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SETTER-CALL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SETTER_CALL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2579,9 +2439,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SETTER-CALL-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SETTER-CALL-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SETTER_CALL_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2623,9 +2481,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SETTER-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SETTER-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SETTER_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2667,9 +2523,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SETTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SETTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SETTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2711,9 +2565,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SETTER-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SETTER-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SETTER_REFA : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2755,9 +2607,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SETTER-RETURN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SETTER-RETURN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SETTER_RETURN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2799,9 +2649,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SETTER-RETURN-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SETTER-RETURN-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SETTER_RETURN_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2843,9 +2691,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHALL-NOT-RUN-ON-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SHALL-NOT-RUN-ON-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SHALL_NOT_RUN_ON_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2887,9 +2733,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHALL-RUN-ON-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SHALL-RUN-ON-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SHALL_RUN_ON_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2931,9 +2775,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHARED-AXIS-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SHARED-AXIS-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SHARED_AXIS_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2975,9 +2817,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENT of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENT : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENT() { _elementName = "SHORT-NAME-FRAGMENT"; Init(); }
@@ -3000,9 +2840,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSBF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSBF of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSBF : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSBF() { _elementName = "SHORT-NAME-FRAGMENTSBF"; Init(); }
@@ -3025,9 +2863,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSBJ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSBJ of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSBJ : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSBJ() { _elementName = "SHORT-NAME-FRAGMENTSBJ"; Init(); }
@@ -3050,9 +2886,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSB-DA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSB-DA of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSB_DA : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSB_DA() { _elementName = "SHORT-NAME-FRAGMENTSB-DA"; Init(); }
@@ -3075,9 +2909,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSB-DD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSB-DD of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSB_DD : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSB_DD() { _elementName = "SHORT-NAME-FRAGMENTSB-DD"; Init(); }
@@ -3100,9 +2932,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSB-G in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSB-G of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSB_G : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSB_G() { _elementName = "SHORT-NAME-FRAGMENTSB-G"; Init(); }
@@ -3125,9 +2955,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSB-IA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSB-IA of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSB_IA : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSB_IA() { _elementName = "SHORT-NAME-FRAGMENTSB-IA"; Init(); }
@@ -3150,9 +2978,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSB-O in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSB-O of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSB_O : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSB_O() { _elementName = "SHORT-NAME-FRAGMENTSB-O"; Init(); }
@@ -3175,9 +3001,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSB-SB in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSB-SB of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSB_SB : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSB_SB() { _elementName = "SHORT-NAME-FRAGMENTSB-SB"; Init(); }
@@ -3200,9 +3024,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSB-VC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSB-VC of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSB_VC : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSB_VC() { _elementName = "SHORT-NAME-FRAGMENTSB-VC"; Init(); }
@@ -3225,9 +3047,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSBaC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSBaC of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSBaC : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSBaC() { _elementName = "SHORT-NAME-FRAGMENTSBaC"; Init(); }
@@ -3250,9 +3070,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSBaG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSBaG of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSBaG : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSBaG() { _elementName = "SHORT-NAME-FRAGMENTSBaG"; Init(); }
@@ -3275,9 +3093,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSBcD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSBcD of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSBcD : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSBcD() { _elementName = "SHORT-NAME-FRAGMENTSBcD"; Init(); }
@@ -3300,9 +3116,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSBcT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSBcT of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSBcT : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSBcT() { _elementName = "SHORT-NAME-FRAGMENTSBcT"; Init(); }
@@ -3325,9 +3139,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSBeS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSBeS of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSBeS : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSBeS() { _elementName = "SHORT-NAME-FRAGMENTSBeS"; Init(); }
@@ -3350,9 +3162,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSCP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSCP of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSCP : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSCP() { _elementName = "SHORT-NAME-FRAGMENTSCP"; Init(); }
@@ -3375,9 +3185,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSCW in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSCW of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSCW : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSCW() { _elementName = "SHORT-NAME-FRAGMENTSCW"; Init(); }
@@ -3400,9 +3208,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSCiA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSCiA of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSCiA : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSCiA() { _elementName = "SHORT-NAME-FRAGMENTSCiA"; Init(); }
@@ -3425,9 +3231,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSDJ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSDJ of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSDJ : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSDJ() { _elementName = "SHORT-NAME-FRAGMENTSDJ"; Init(); }
@@ -3450,9 +3254,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSED in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSED of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSED : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSED() { _elementName = "SHORT-NAME-FRAGMENTSED"; Init(); }
@@ -3475,9 +3277,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSEJ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSEJ of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSEJ : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSEJ() { _elementName = "SHORT-NAME-FRAGMENTSEJ"; Init(); }
@@ -3500,9 +3300,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSGM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSGM of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSGM : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSGM() { _elementName = "SHORT-NAME-FRAGMENTSGM"; Init(); }
@@ -3525,9 +3323,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSI in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSI of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSI : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSI() { _elementName = "SHORT-NAME-FRAGMENTSI"; Init(); }
@@ -3550,9 +3346,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSIE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSIE of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSIE : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSIE() { _elementName = "SHORT-NAME-FRAGMENTSIE"; Init(); }
@@ -3575,9 +3369,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSJK in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSJK of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSJK : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSJK() { _elementName = "SHORT-NAME-FRAGMENTSJK"; Init(); }
@@ -3600,9 +3392,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSJN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSJN of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSJN : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSJN() { _elementName = "SHORT-NAME-FRAGMENTSJN"; Init(); }
@@ -3625,9 +3415,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSKP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSKP of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSKP : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSKP() { _elementName = "SHORT-NAME-FRAGMENTSKP"; Init(); }
@@ -3650,9 +3438,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSKS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSKS of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSKS : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSKS() { _elementName = "SHORT-NAME-FRAGMENTSKS"; Init(); }
@@ -3675,9 +3461,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSLJ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSLJ of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSLJ : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSLJ() { _elementName = "SHORT-NAME-FRAGMENTSLJ"; Init(); }
@@ -3700,9 +3484,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSM of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSM : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSM() { _elementName = "SHORT-NAME-FRAGMENTSM"; Init(); }
@@ -3725,9 +3507,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSMC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSMC of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSMC : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSMC() { _elementName = "SHORT-NAME-FRAGMENTSMC"; Init(); }
@@ -3750,9 +3530,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSMF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSMF of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSMF : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSMF() { _elementName = "SHORT-NAME-FRAGMENTSMF"; Init(); }
@@ -3775,9 +3553,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSMZ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSMZ of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSMZ : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSMZ() { _elementName = "SHORT-NAME-FRAGMENTSMZ"; Init(); }
@@ -3800,9 +3576,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSNF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSNF of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSNF : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSNF() { _elementName = "SHORT-NAME-FRAGMENTSNF"; Init(); }
@@ -3825,9 +3599,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSNJ in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSNJ of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSNJ : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSNJ() { _elementName = "SHORT-NAME-FRAGMENTSNJ"; Init(); }
@@ -3850,9 +3622,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSNO in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSNO of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSNO : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSNO() { _elementName = "SHORT-NAME-FRAGMENTSNO"; Init(); }
@@ -3875,9 +3645,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSOB in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSOB of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSOB : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSOB() { _elementName = "SHORT-NAME-FRAGMENTSOB"; Init(); }
@@ -3900,9 +3668,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSOC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSOC of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSOC : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSOC() { _elementName = "SHORT-NAME-FRAGMENTSOC"; Init(); }
@@ -3925,9 +3691,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSOX in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSOX of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSOX : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSOX() { _elementName = "SHORT-NAME-FRAGMENTSOX"; Init(); }
@@ -3950,9 +3714,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSPD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSPD of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSPD : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSPD() { _elementName = "SHORT-NAME-FRAGMENTSPD"; Init(); }
@@ -3975,9 +3737,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSRS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSRS of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSRS : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSRS() { _elementName = "SHORT-NAME-FRAGMENTSRS"; Init(); }
@@ -4000,9 +3760,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSSA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSSA of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSSA : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSSA() { _elementName = "SHORT-NAME-FRAGMENTSSA"; Init(); }
@@ -4025,9 +3783,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSTP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSTP of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSTP : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSTP() { _elementName = "SHORT-NAME-FRAGMENTSTP"; Init(); }
@@ -4050,9 +3806,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSUD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSUD of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSUD : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSUD() { _elementName = "SHORT-NAME-FRAGMENTSUD"; Init(); }
@@ -4075,9 +3829,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSVG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSVG of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSVG : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSVG() { _elementName = "SHORT-NAME-FRAGMENTSVG"; Init(); }
@@ -4100,9 +3852,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSVO in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSVO of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSVO : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSVO() { _elementName = "SHORT-NAME-FRAGMENTSVO"; Init(); }
@@ -4125,9 +3875,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSVX in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSVX of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSVX : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSVX() { _elementName = "SHORT-NAME-FRAGMENTSVX"; Init(); }
@@ -4150,9 +3898,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSWD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSWD of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSWD : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSWD() { _elementName = "SHORT-NAME-FRAGMENTSWD"; Init(); }
@@ -4175,9 +3921,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSWP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSWP of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSWP : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSWP() { _elementName = "SHORT-NAME-FRAGMENTSWP"; Init(); }
@@ -4200,9 +3944,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSYB in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSYB of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSYB : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSYB() { _elementName = "SHORT-NAME-FRAGMENTSYB"; Init(); }
@@ -4225,9 +3967,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSZP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSZP of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSZP : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSZP() { _elementName = "SHORT-NAME-FRAGMENTSZP"; Init(); }
@@ -4250,9 +3990,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSZS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSZS of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSZS : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSZS() { _elementName = "SHORT-NAME-FRAGMENTSZS"; Init(); }
@@ -4275,9 +4013,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSZT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSZT of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSZT : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSZT() { _elementName = "SHORT-NAME-FRAGMENTSZT"; Init(); }
@@ -4300,9 +4036,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSZU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSZU of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSZU : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSZU() { _elementName = "SHORT-NAME-FRAGMENTSZU"; Init(); }
@@ -4325,9 +4059,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SHORT-NAME-FRAGMENTSZV in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SHORT-NAME-FRAGMENTSZV of the AUTOSAR r4.0 schema.</summary>
 	public class SHORT_NAME_FRAGMENTSZV : ARA.XmlCommonBase
 	{
 		public SHORT_NAME_FRAGMENTSZV() { _elementName = "SHORT-NAME-FRAGMENTSZV"; Init(); }
@@ -4350,9 +4082,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SIGNAL-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SIGNAL-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SIGNAL_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4394,9 +4124,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SIGNAL-PATH-CONSTRAINTS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SIGNAL-PATH-CONSTRAINTS of the AUTOSAR r4.0 schema.</summary>
 	public class SIGNAL_PATH_CONSTRAINTS : ARA.XmlCommonBase
 	{
 		public SIGNAL_PATH_CONSTRAINTS() { _elementName = "SIGNAL-PATH-CONSTRAINTS"; Init(); }
@@ -4419,9 +4147,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SIGNAL-SERVICE-TRANSLATION-PROPS-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SIGNAL-SERVICE-TRANSLATION-PROPS-SET of the AUTOSAR r4.0 schema.</summary>
 	public class SIGNAL_SERVICE_TRANSLATION_PROPS_SET : ARA.XmlCommonBase
 	{
 		public SIGNAL_SERVICE_TRANSLATION_PROPS_SET() { _elementName = "SIGNAL-SERVICE-TRANSLATION-PROPS-SET"; Init(); }
@@ -4444,9 +4170,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SLAVE-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SLAVE-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SLAVE_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4488,9 +4212,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SLAVE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SLAVE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SLAVE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4532,9 +4254,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOCKET-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOCKET-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOCKET_ADDRESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4576,9 +4296,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOCKET-ADDRESS-REF-CONDITIONAL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOCKET-ADDRESS-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
 	public class SOCKET_ADDRESS_REF_CONDITIONAL : ARA.XmlCommonBase
 	{
 		public SOCKET_ADDRESS_REF_CONDITIONAL() { _elementName = "SOCKET-ADDRESS-REF-CONDITIONAL"; Init(); }
@@ -4601,9 +4319,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOCKET-CONNECTION-BUNDLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOCKET-CONNECTION-BUNDLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOCKET_CONNECTION_BUNDLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4645,9 +4361,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOCKET-CONNECTION-IPDU-IDENTIFIER-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOCKET-CONNECTION-IPDU-IDENTIFIER-SET of the AUTOSAR r4.0 schema.</summary>
 	public class SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : ARA.XmlCommonBase
 	{
 		public SOCKET_CONNECTION_IPDU_IDENTIFIER_SET() { _elementName = "SOCKET-CONNECTION-IPDU-IDENTIFIER-SET"; Init(); }
@@ -4670,9 +4384,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOCKET-CONNECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOCKET-CONNECTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOCKET_CONNECTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4714,9 +4426,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOFTWARE-CLUSTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOFTWARE-CLUSTER of the AUTOSAR r4.0 schema.</summary>
 	public class SOFTWARE_CLUSTER : ARA.XmlCommonBase
 	{
 		public SOFTWARE_CLUSTER() { _elementName = "SOFTWARE-CLUSTER"; Init(); }
@@ -4739,9 +4449,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOFTWARE-CLUSTER-DESIGN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOFTWARE-CLUSTER-DESIGN of the AUTOSAR r4.0 schema.</summary>
 	public class SOFTWARE_CLUSTER_DESIGN : ARA.XmlCommonBase
 	{
 		public SOFTWARE_CLUSTER_DESIGN() { _elementName = "SOFTWARE-CLUSTER-DESIGN"; Init(); }
@@ -4764,9 +4472,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOFTWARE-CLUSTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOFTWARE-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOFTWARE_CLUSTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4808,9 +4514,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOFTWARE-CLUSTER-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOFTWARE-CLUSTER-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOFTWARE_CLUSTER_REFA : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4852,9 +4556,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS : ARA.XmlCommonBase
 	{
 		public SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS() { _elementName = "SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGS"; Init(); }
@@ -4877,9 +4579,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGSA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGSA of the AUTOSAR r4.0 schema.</summary>
 	public class SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSA : ARA.XmlCommonBase
 	{
 		public SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSA() { _elementName = "SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGSA"; Init(); }
@@ -4902,9 +4602,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOFTWARE-COMPOSITION-TREF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOFTWARE-COMPOSITION-TREF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOFTWARE_COMPOSITION_TREF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4946,9 +4644,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOFTWARE-MEMORY-SECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOFTWARE-MEMORY-SECTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOFTWARE_MEMORY_SECTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4990,9 +4686,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOFTWARE-PACKAGE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOFTWARE-PACKAGE of the AUTOSAR r4.0 schema.</summary>
 	public class SOFTWARE_PACKAGE : ARA.XmlCommonBase
 	{
 		public SOFTWARE_PACKAGE() { _elementName = "SOFTWARE-PACKAGE"; Init(); }
@@ -5015,9 +4709,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-DATA-PROTOTYPE-TRANSFORMATION-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-DATA-PROTOTYPE-TRANSFORMATION-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPS : ARA.XmlCommonBase
 	{
 		public SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPS() { _elementName = "SOMEIP-DATA-PROTOTYPE-TRANSFORMATION-PROPS"; Init(); }
@@ -5040,9 +4732,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-EVENT-DEPLOYMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-EVENT-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_EVENT_DEPLOYMENT : ARA.XmlCommonBase
 	{
 		public SOMEIP_EVENT_DEPLOYMENT() { _elementName = "SOMEIP-EVENT-DEPLOYMENT"; Init(); }
@@ -5065,9 +4755,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-MESSAGE-TYPE-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-MESSAGE-TYPE-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_MESSAGE_TYPE_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -5100,9 +4788,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG : ARA.XmlCommonBase
 	{
 		public SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG() { _elementName = "SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG"; Init(); }
@@ -5125,9 +4811,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5169,9 +4853,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG : ARA.XmlCommonBase
 	{
 		public SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG() { _elementName = "SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG"; Init(); }
@@ -5194,9 +4876,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5238,9 +4918,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG : ARA.XmlCommonBase
 	{
 		public SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG() { _elementName = "SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG"; Init(); }
@@ -5263,9 +4941,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5307,9 +4983,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG : ARA.XmlCommonBase
 	{
 		public SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG() { _elementName = "SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG"; Init(); }
@@ -5332,9 +5006,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5376,9 +5048,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING : ARA.XmlCommonBase
 	{
 		public SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING() { _elementName = "SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING"; Init(); }
@@ -5401,9 +5071,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SERVICE-INTERFACE-DEPLOYMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-SERVICE-INTERFACE-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_SERVICE_INTERFACE_DEPLOYMENT : ARA.XmlCommonBase
 	{
 		public SOMEIP_SERVICE_INTERFACE_DEPLOYMENT() { _elementName = "SOMEIP-SERVICE-INTERFACE-DEPLOYMENT"; Init(); }
@@ -5426,9 +5094,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-SERVICE-VERSION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-SERVICE-VERSION of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_SERVICE_VERSION : ARA.XmlCommonBase
 	{
 		public SOMEIP_SERVICE_VERSION() { _elementName = "SOMEIP-SERVICE-VERSION"; Init(); }
@@ -5451,9 +5117,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-TP-CONFIG in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_TP_CONFIG : ARA.XmlCommonBase
 	{
 		public SOMEIP_TP_CONFIG() { _elementName = "SOMEIP-TP-CONFIG"; Init(); }
@@ -5476,9 +5140,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS-VARIANTS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS-VARIANTS of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS : ARA.XmlCommonBase
 	{
 		public SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS() { _elementName = "SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS-VARIANTS"; Init(); }
@@ -5501,9 +5163,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-TRANSFORMATION-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOMEIP-TRANSFORMATION-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOMEIP_TRANSFORMATION_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5545,9 +5205,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOMEIP-TRANSFORMER-SESSION-HANDLING-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SOMEIP-TRANSFORMER-SESSION-HANDLING-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -5580,9 +5238,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOUCE-CAN-ID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOUCE-CAN-ID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOUCE_CAN_ID_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5624,9 +5280,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-EEC-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-EEC-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_EEC_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5668,9 +5322,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5712,9 +5364,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5756,9 +5406,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-FIELD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-FIELD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_FIELD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5800,9 +5448,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-FRAME-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_FRAME_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5844,9 +5490,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-I-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-I-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_I_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5888,9 +5532,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-LIN-PID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-LIN-PID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_LIN_PID_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5932,9 +5574,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-METHOD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-METHOD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_METHOD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5976,9 +5616,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6020,9 +5658,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-SERVICE-INTERFACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-SERVICE-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_SERVICE_INTERFACE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6064,9 +5700,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SOURCE-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SOURCE-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SOURCE_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6108,9 +5742,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SO-AD-ROUTING-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SO-AD-ROUTING-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class SO_AD_ROUTING_GROUP : ARA.XmlCommonBase
 	{
 		public SO_AD_ROUTING_GROUP() { _elementName = "SO-AD-ROUTING-GROUP"; Init(); }
@@ -6133,9 +5765,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SO-CON-I-PDU-IDENTIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SO-CON-I-PDU-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SO_CON_I_PDU_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6177,9 +5807,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SPECIFIC-CHANNEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SPECIFIC-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SPECIFIC_CHANNEL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6221,9 +5849,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SPN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SPN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SPN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6265,9 +5891,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element STARTS-ON-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element STARTS-ON-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class STARTS_ON_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6309,9 +5933,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element STARTUP-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element STARTUP-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class STARTUP_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6353,9 +5975,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element STARTUP-CONFIG-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element STARTUP-CONFIG-SET of the AUTOSAR r4.0 schema.</summary>
 	public class STARTUP_CONFIG_SET : ARA.XmlCommonBase
 	{
 		public STARTUP_CONFIG_SET() { _elementName = "STARTUP-CONFIG-SET"; Init(); }
@@ -6378,9 +5998,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element START-ACTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element START-ACTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class START_ACTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6422,9 +6040,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element START-ON-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element START-ON-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class START_ON_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6466,9 +6082,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element STATE-DEPENDENT-STARTUP-CONFIGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element STATE-DEPENDENT-STARTUP-CONFIGS of the AUTOSAR r4.0 schema.</summary>
 	public class STATE_DEPENDENT_STARTUP_CONFIGS : ARA.XmlCommonBase
 	{
 		public STATE_DEPENDENT_STARTUP_CONFIGS() { _elementName = "STATE-DEPENDENT-STARTUP-CONFIGS"; Init(); }
@@ -6491,9 +6105,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element STATIC-SOCKET-CONNECTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element STATIC-SOCKET-CONNECTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class STATIC_SOCKET_CONNECTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6535,9 +6147,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element STATUS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element STATUS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class STATUS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6579,9 +6189,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element STD-CPP-IMPLEMENTATION-DATA-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element STD-CPP-IMPLEMENTATION-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class STD_CPP_IMPLEMENTATION_DATA_TYPE : ARA.XmlCommonBase
 	{
 		public STD_CPP_IMPLEMENTATION_DATA_TYPE() { _elementName = "STD-CPP-IMPLEMENTATION-DATA-TYPE"; Init(); }
@@ -6604,9 +6212,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element STIMULUS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element STIMULUS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class STIMULUS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6648,9 +6254,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element STORAGE-CONDITION-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element STORAGE-CONDITION-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class STORAGE_CONDITION_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6692,9 +6296,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element STRONG-REVISION-LABEL-STRING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element STRONG-REVISION-LABEL-STRING of the AUTOSAR r4.0 schema.</summary>
 	public class STRONG_REVISION_LABEL_STRING : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -6727,9 +6329,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SUBSTITUTED-FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SUBSTITUTED-FRAME-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SUBSTITUTED_FRAME_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6771,9 +6371,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SUB-DOMAIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SUB-DOMAIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SUB_DOMAIN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6815,9 +6413,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SUB-FUNCTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SUB-FUNCTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SUB_FUNCTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6859,9 +6455,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SUB-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SUB-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SUB_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6903,9 +6497,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SUB-NODE-CHANNEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SUB-NODE-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SUB_NODE_CHANNEL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6947,9 +6539,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SUB-SDG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SUB-SDG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SUB_SDG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -6991,9 +6581,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SUB-SOFTWARE-CLUSTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SUB-SOFTWARE-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SUB_SOFTWARE_CLUSTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7035,9 +6623,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SUCCESSOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SUCCESSOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SUCCESSOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7079,9 +6665,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7123,9 +6707,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SUPERVISION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SUPERVISION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SUPERVISION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7167,9 +6749,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-BEHAVIOR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SWC-BEHAVIOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SWC_BEHAVIOR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7211,9 +6791,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-BSW-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SWC-BSW-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class SWC_BSW_MAPPING : ARA.XmlCommonBase
 	{
 		public SWC_BSW_MAPPING() { _elementName = "SWC-BSW-MAPPING"; Init(); }
@@ -7236,9 +6814,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-BSW-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SWC-BSW-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SWC_BSW_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7280,9 +6856,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-FLAT-SERVICE-DEPENDENCY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SWC-FLAT-SERVICE-DEPENDENCY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SWC_FLAT_SERVICE_DEPENDENCY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7324,9 +6898,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-IMPLEMENTATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SWC-IMPLEMENTATION of the AUTOSAR r4.0 schema.</summary>
 	public class SWC_IMPLEMENTATION : ARA.XmlCommonBase
 	{
 		public SWC_IMPLEMENTATION() { _elementName = "SWC-IMPLEMENTATION"; Init(); }
@@ -7349,9 +6921,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-MODE-MANAGER-ERROR-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SWC-MODE-MANAGER-ERROR-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class SWC_MODE_MANAGER_ERROR_EVENT : ARA.XmlCommonBase
 	{
 		public SWC_MODE_MANAGER_ERROR_EVENT() { _elementName = "SWC-MODE-MANAGER-ERROR-EVENT"; Init(); }
@@ -7374,9 +6944,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-MODE-SWITCH-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SWC-MODE-SWITCH-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class SWC_MODE_SWITCH_EVENT : ARA.XmlCommonBase
 	{
 		public SWC_MODE_SWITCH_EVENT() { _elementName = "SWC-MODE-SWITCH-EVENT"; Init(); }
@@ -7399,9 +6967,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-MODE-SWITCH-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SWC-MODE-SWITCH-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SWC_MODE_SWITCH_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7443,9 +7009,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-RUNNABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SWC-RUNNABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SWC_RUNNABLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7487,9 +7051,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-SERVICE-DEPENDENCY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SWC-SERVICE-DEPENDENCY of the AUTOSAR r4.0 schema.</summary>
 	public class SWC_SERVICE_DEPENDENCY : ARA.XmlCommonBase
 	{
 		public SWC_SERVICE_DEPENDENCY() { _elementName = "SWC-SERVICE-DEPENDENCY"; Init(); }
@@ -7512,9 +7074,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-SERVICE-DEPENDENCY-IN-EXECUTABLE-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SWC-SERVICE-DEPENDENCY-IN-EXECUTABLE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF() { _elementName = "SWC-SERVICE-DEPENDENCY-IN-EXECUTABLE-INSTANCE-REF"; Init(); }
@@ -7537,9 +7097,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SWC-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class SWC_TIMING : ARA.XmlCommonBase
 	{
 		public SWC_TIMING() { _elementName = "SWC-TIMING"; Init(); }
@@ -7562,9 +7120,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-TO-APPLICATION-PARTITION-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SWC-TO-APPLICATION-PARTITION-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class SWC_TO_APPLICATION_PARTITION_MAPPINGS : ARA.XmlCommonBase
 	{
 		public SWC_TO_APPLICATION_PARTITION_MAPPINGS() { _elementName = "SWC-TO-APPLICATION-PARTITION-MAPPINGS"; Init(); }
@@ -7587,9 +7143,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SWC-TO-APPLICATION-PARTITION-MAPPINGSA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SWC-TO-APPLICATION-PARTITION-MAPPINGSA of the AUTOSAR r4.0 schema.</summary>
 	public class SWC_TO_APPLICATION_PARTITION_MAPPINGSA : ARA.XmlCommonBase
 	{
 		public SWC_TO_APPLICATION_PARTITION_MAPPINGSA() { _elementName = "SWC-TO-APPLICATION-PARTITION-MAPPINGSA"; Init(); }
@@ -7612,9 +7166,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-ADDRMETHOD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SW-ADDRMETHOD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SW_ADDRMETHOD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7656,9 +7208,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-ADDR-METHOD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SW-ADDR-METHOD of the AUTOSAR r4.0 schema.</summary>
 	public class SW_ADDR_METHOD : ARA.XmlCommonBase
 	{
 		public SW_ADDR_METHOD() { _elementName = "SW-ADDR-METHOD"; Init(); }
@@ -7681,9 +7231,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-ADDR-METHOD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SW-ADDR-METHOD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SW_ADDR_METHOD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7725,9 +7273,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-AXIS-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SW-AXIS-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class SW_AXIS_TYPE : ARA.XmlCommonBase
 	{
 		public SW_AXIS_TYPE() { _elementName = "SW-AXIS-TYPE"; Init(); }
@@ -7750,9 +7296,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-AXIS-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SW-AXIS-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SW_AXIS_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7794,9 +7338,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-BASE-TYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SW-BASE-TYPE of the AUTOSAR r4.0 schema.</summary>
 	public class SW_BASE_TYPE : ARA.XmlCommonBase
 	{
 		public SW_BASE_TYPE() { _elementName = "SW-BASE-TYPE"; Init(); }
@@ -7819,9 +7361,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-CLUSTER-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SW-CLUSTER-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class SW_CLUSTER_REFS : ARA.XmlCommonBase
 	{
 		public SW_CLUSTER_REFS() { _elementName = "SW-CLUSTER-REFS"; Init(); }
@@ -7844,9 +7384,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-COMP-TO-ECU-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SW-COMP-TO-ECU-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SW_COMP_TO_ECU_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7888,9 +7426,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-DATA-DEF-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SW-DATA-DEF-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class SW_DATA_DEF_PROPS : ARA.XmlCommonBase
 	{
 		public SW_DATA_DEF_PROPS() { _elementName = "SW-DATA-DEF-PROPS"; Init(); }
@@ -7913,9 +7449,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-GENERIC-AXIS-PARAM-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SW-GENERIC-AXIS-PARAM-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SW_GENERIC_AXIS_PARAM_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -7957,9 +7491,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-IMPL-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SW-IMPL-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class SW_IMPL_MAPPINGS : ARA.XmlCommonBase
 	{
 		public SW_IMPL_MAPPINGS() { _elementName = "SW-IMPL-MAPPINGS"; Init(); }
@@ -7982,9 +7514,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SW-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class SW_MAPPINGS : ARA.XmlCommonBase
 	{
 		public SW_MAPPINGS() { _elementName = "SW-MAPPINGS"; Init(); }
@@ -8007,9 +7537,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-RECORD-LAYOUT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SW-RECORD-LAYOUT of the AUTOSAR r4.0 schema.</summary>
 	public class SW_RECORD_LAYOUT : ARA.XmlCommonBase
 	{
 		public SW_RECORD_LAYOUT() { _elementName = "SW-RECORD-LAYOUT"; Init(); }
@@ -8032,9 +7560,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-RECORD-LAYOUT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SW-RECORD-LAYOUT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SW_RECORD_LAYOUT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -8076,9 +7602,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-SYSTEMCONST in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SW-SYSTEMCONST of the AUTOSAR r4.0 schema.</summary>
 	public class SW_SYSTEMCONST : ARA.XmlCommonBase
 	{
 		public SW_SYSTEMCONST() { _elementName = "SW-SYSTEMCONST"; Init(); }
@@ -8101,9 +7625,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-SYSTEMCONSTANT-VALUE-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SW-SYSTEMCONSTANT-VALUE-SET of the AUTOSAR r4.0 schema.</summary>
 	public class SW_SYSTEMCONSTANT_VALUE_SET : ARA.XmlCommonBase
 	{
 		public SW_SYSTEMCONSTANT_VALUE_SET() { _elementName = "SW-SYSTEMCONSTANT-VALUE-SET"; Init(); }
@@ -8126,9 +7648,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-SYSTEMCONSTANT-VALUE-SET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SW-SYSTEMCONSTANT-VALUE-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SW_SYSTEMCONSTANT_VALUE_SET_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -8170,9 +7690,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SW-SYSTEMCONST-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SW-SYSTEMCONST-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SW_SYSTEMCONST_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -8214,9 +7732,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYMBOL-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SYMBOL-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class SYMBOL_PROPS : ARA.XmlCommonBase
 	{
 		public SYMBOL_PROPS() { _elementName = "SYMBOL-PROPS"; Init(); }
@@ -8239,9 +7755,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYMBOL-STRING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SYMBOL-STRING of the AUTOSAR r4.0 schema.</summary>
 	public class SYMBOL_STRING : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -8274,9 +7788,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYNCHRONIZED-TIME-BASE-CONSUMER-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SYNCHRONIZED-TIME-BASE-CONSUMER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACE : ARA.XmlCommonBase
 	{
 		public SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACE() { _elementName = "SYNCHRONIZED-TIME-BASE-CONSUMER-INTERFACE"; Init(); }
@@ -8299,9 +7811,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYNCHRONIZED-TIME-BASE-PROVIDER-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SYNCHRONIZED-TIME-BASE-PROVIDER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACE : ARA.XmlCommonBase
 	{
 		public SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACE() { _elementName = "SYNCHRONIZED-TIME-BASE-PROVIDER-INTERFACE"; Init(); }
@@ -8324,9 +7834,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSC-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SYSC-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SYSC_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -8368,9 +7876,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSC-STRING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SYSC-STRING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SYSC_STRING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -8412,9 +7918,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSTEM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SYSTEM of the AUTOSAR r4.0 schema.</summary>
 	public class SYSTEM : ARA.XmlCommonBase
 	{
 		public SYSTEM() { _elementName = "SYSTEM"; Init(); }
@@ -8437,9 +7941,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSTEM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SYSTEM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SYSTEM_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -8481,9 +7983,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSTEM-SIGNAL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SYSTEM-SIGNAL of the AUTOSAR r4.0 schema.</summary>
 	public class SYSTEM_SIGNAL : ARA.XmlCommonBase
 	{
 		public SYSTEM_SIGNAL() { _elementName = "SYSTEM-SIGNAL"; Init(); }
@@ -8506,9 +8006,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSTEM-SIGNAL-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SYSTEM-SIGNAL-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class SYSTEM_SIGNAL_GROUP : ARA.XmlCommonBase
 	{
 		public SYSTEM_SIGNAL_GROUP() { _elementName = "SYSTEM-SIGNAL-GROUP"; Init(); }
@@ -8531,9 +8029,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSTEM-SIGNAL-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SYSTEM-SIGNAL-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SYSTEM_SIGNAL_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -8575,9 +8071,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSTEM-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SYSTEM-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SYSTEM_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -8619,9 +8113,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSTEM-SIGNAL-REFB in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SYSTEM-SIGNAL-REFB of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SYSTEM_SIGNAL_REFB : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -8663,9 +8155,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSTEM-SIGNAL-REFK in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element SYSTEM-SIGNAL-REFK of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class SYSTEM_SIGNAL_REFK : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -8707,9 +8197,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element SYSTEM-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element SYSTEM-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class SYSTEM_TIMING : ARA.XmlCommonBase
 	{
 		public SYSTEM_TIMING() { _elementName = "SYSTEM-TIMING"; Init(); }
@@ -8732,9 +8220,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element string in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element string of the AUTOSAR r4.0 schema.</summary>
 	public class string_ : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;

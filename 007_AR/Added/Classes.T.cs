@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element TAILORING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TAILORING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TAILORING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -46,9 +44,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-COMPONENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-COMPONENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_COMPONENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -90,9 +86,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-DATA-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_DATA_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -134,9 +128,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-DATA-PROTOTYPE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-DATA-PROTOTYPE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_DATA_PROTOTYPE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -178,9 +170,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-DATA-PROTOTYPE-IN-CS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-DATA-PROTOTYPE-IN-CS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_DATA_PROTOTYPE_IN_CS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -222,9 +212,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-DATA-PROTOTYPE-IN-SR-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-DATA-PROTOTYPE-IN-SR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_DATA_PROTOTYPE_IN_SR_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -266,9 +254,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -310,9 +296,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-DATA-PROTOTYPE-REFE in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-DATA-PROTOTYPE-REFE of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_DATA_PROTOTYPE_REFE : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -354,9 +338,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-DATA-PROTOYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-DATA-PROTOYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_DATA_PROTOYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -398,9 +380,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-EEC-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-EEC-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_EEC_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -442,9 +422,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -486,9 +464,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-FIELD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-FIELD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_FIELD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -530,9 +506,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-FRAME-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_FRAME_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -574,9 +548,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-METHOD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-METHOD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_METHOD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -618,9 +590,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-MODE-DECLARATION-GROUP-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-MODE-DECLARATION-GROUP-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -662,9 +632,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-MODE-DECLARATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-MODE-DECLARATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_MODE_DECLARATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -706,9 +674,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-MODE-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_MODE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -750,9 +716,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_MODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -794,9 +758,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -838,9 +800,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-PARAMETER-DATA-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-PARAMETER-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_PARAMETER_DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -882,9 +842,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-PHM-CHECKPOINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-PHM-CHECKPOINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_PHM_CHECKPOINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -926,9 +884,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-PORT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_PORT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -970,9 +926,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-PROVIDED-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-PROVIDED-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_PROVIDED_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1014,9 +968,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-P-PORT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-P-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_P_PORT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1058,9 +1010,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-P-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-P-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_P_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1102,9 +1052,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1146,9 +1094,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-REQUIRED-OPERATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-REQUIRED-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_REQUIRED_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1190,9 +1136,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-RTE-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-RTE-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_RTE_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1234,9 +1178,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-RUNNABLE-ENTITY-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-RUNNABLE-ENTITY-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_RUNNABLE_ENTITY_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1278,9 +1220,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-RUNNABLE-ENTITY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-RUNNABLE-ENTITY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_RUNNABLE_ENTITY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1322,9 +1262,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-R-PORT-PROTOTYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-R-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_R_PORT_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1366,9 +1304,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-R-PORT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-R-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_R_PORT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1410,9 +1346,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1454,9 +1388,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-SWC-SERVICE-DEPENDENCY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-SWC-SERVICE-DEPENDENCY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_SWC_SERVICE_DEPENDENCY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1498,9 +1430,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-TRIGGER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_TRIGGER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1542,9 +1472,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TARGET-VARIABLE-ACCESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TARGET-VARIABLE-ACCESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TARGET_VARIABLE_ACCESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -1586,9 +1514,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TCP-OPTION-FILTER-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TCP-OPTION-FILTER-SET of the AUTOSAR r4.0 schema.</summary>
 	public class TCP_OPTION_FILTER_SET : ARA.XmlCommonBase
 	{
 		public TCP_OPTION_FILTER_SET() { _elementName = "TCP-OPTION-FILTER-SET"; Init(); }
@@ -1611,9 +1537,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-CP-SOFTWARE-CLUSTER-RESOURCE-TO-TD-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-CP-SOFTWARE-CLUSTER-RESOURCE-TO-TD-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class TD_CP_SOFTWARE_CLUSTER_RESOURCE_TO_TD_MAPPINGS : ARA.XmlCommonBase
 	{
 		public TD_CP_SOFTWARE_CLUSTER_RESOURCE_TO_TD_MAPPINGS() { _elementName = "TD-CP-SOFTWARE-CLUSTER-RESOURCE-TO-TD-MAPPINGS"; Init(); }
@@ -1636,9 +1560,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-CP-SOFTWARE-CLUSTER-TO-TD-MAPPINGS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-CP-SOFTWARE-CLUSTER-TO-TD-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
 	public class TD_CP_SOFTWARE_CLUSTER_TO_TD_MAPPINGS : ARA.XmlCommonBase
 	{
 		public TD_CP_SOFTWARE_CLUSTER_TO_TD_MAPPINGS() { _elementName = "TD-CP-SOFTWARE-CLUSTER-TO-TD-MAPPINGS"; Init(); }
@@ -1661,9 +1583,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-BSW-INTERNAL-BEHAVIOR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-BSW-INTERNAL-BEHAVIOR of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_BSW_INTERNAL_BEHAVIOR : ARA.XmlCommonBase
 	{
 		public TD_EVENT_BSW_INTERNAL_BEHAVIOR() { _elementName = "TD-EVENT-BSW-INTERNAL-BEHAVIOR"; Init(); }
@@ -1686,9 +1606,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-BSW-MODE-DECLARATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-BSW-MODE-DECLARATION of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_BSW_MODE_DECLARATION : ARA.XmlCommonBase
 	{
 		public TD_EVENT_BSW_MODE_DECLARATION() { _elementName = "TD-EVENT-BSW-MODE-DECLARATION"; Init(); }
@@ -1711,9 +1629,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-BSW-MODULE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-BSW-MODULE of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_BSW_MODULE : ARA.XmlCommonBase
 	{
 		public TD_EVENT_BSW_MODULE() { _elementName = "TD-EVENT-BSW-MODULE"; Init(); }
@@ -1736,9 +1652,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-COMPLEX in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-COMPLEX of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_COMPLEX : ARA.XmlCommonBase
 	{
 		public TD_EVENT_COMPLEX() { _elementName = "TD-EVENT-COMPLEX"; Init(); }
@@ -1761,9 +1675,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_FRAME : ARA.XmlCommonBase
 	{
 		public TD_EVENT_FRAME() { _elementName = "TD-EVENT-FRAME"; Init(); }
@@ -1786,9 +1698,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-FRAME-ETHERNET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-FRAME-ETHERNET of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_FRAME_ETHERNET : ARA.XmlCommonBase
 	{
 		public TD_EVENT_FRAME_ETHERNET() { _elementName = "TD-EVENT-FRAME-ETHERNET"; Init(); }
@@ -1811,9 +1721,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-FR-CLUSTER-CYCLE-START in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-FR-CLUSTER-CYCLE-START of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_FR_CLUSTER_CYCLE_START : ARA.XmlCommonBase
 	{
 		public TD_EVENT_FR_CLUSTER_CYCLE_START() { _elementName = "TD-EVENT-FR-CLUSTER-CYCLE-START"; Init(); }
@@ -1836,9 +1744,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-I-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-I-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_I_PDU : ARA.XmlCommonBase
 	{
 		public TD_EVENT_I_PDU() { _elementName = "TD-EVENT-I-PDU"; Init(); }
@@ -1861,9 +1767,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-I-SIGNAL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-I-SIGNAL of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_I_SIGNAL : ARA.XmlCommonBase
 	{
 		public TD_EVENT_I_SIGNAL() { _elementName = "TD-EVENT-I-SIGNAL"; Init(); }
@@ -1886,9 +1790,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-MODE-DECLARATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-MODE-DECLARATION of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_MODE_DECLARATION : ARA.XmlCommonBase
 	{
 		public TD_EVENT_MODE_DECLARATION() { _elementName = "TD-EVENT-MODE-DECLARATION"; Init(); }
@@ -1911,9 +1813,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-OPERATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-OPERATION of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_OPERATION : ARA.XmlCommonBase
 	{
 		public TD_EVENT_OPERATION() { _elementName = "TD-EVENT-OPERATION"; Init(); }
@@ -1936,9 +1836,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-SERVICE-INSTANCE-DISCOVERY in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-SERVICE-INSTANCE-DISCOVERY of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_SERVICE_INSTANCE_DISCOVERY : ARA.XmlCommonBase
 	{
 		public TD_EVENT_SERVICE_INSTANCE_DISCOVERY() { _elementName = "TD-EVENT-SERVICE-INSTANCE-DISCOVERY"; Init(); }
@@ -1961,9 +1859,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-SERVICE-INSTANCE-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-SERVICE-INSTANCE-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_SERVICE_INSTANCE_EVENT : ARA.XmlCommonBase
 	{
 		public TD_EVENT_SERVICE_INSTANCE_EVENT() { _elementName = "TD-EVENT-SERVICE-INSTANCE-EVENT"; Init(); }
@@ -1986,9 +1882,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-SERVICE-INSTANCE-FIELD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-SERVICE-INSTANCE-FIELD of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_SERVICE_INSTANCE_FIELD : ARA.XmlCommonBase
 	{
 		public TD_EVENT_SERVICE_INSTANCE_FIELD() { _elementName = "TD-EVENT-SERVICE-INSTANCE-FIELD"; Init(); }
@@ -2011,9 +1905,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-SERVICE-INSTANCE-METHOD in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-SERVICE-INSTANCE-METHOD of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_SERVICE_INSTANCE_METHOD : ARA.XmlCommonBase
 	{
 		public TD_EVENT_SERVICE_INSTANCE_METHOD() { _elementName = "TD-EVENT-SERVICE-INSTANCE-METHOD"; Init(); }
@@ -2036,9 +1928,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-SWC-INTERNAL-BEHAVIOR in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-SWC-INTERNAL-BEHAVIOR of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_SWC_INTERNAL_BEHAVIOR : ARA.XmlCommonBase
 	{
 		public TD_EVENT_SWC_INTERNAL_BEHAVIOR() { _elementName = "TD-EVENT-SWC-INTERNAL-BEHAVIOR"; Init(); }
@@ -2061,9 +1951,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE : ARA.XmlCommonBase
 	{
 		public TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE() { _elementName = "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE"; Init(); }
@@ -2086,9 +1974,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-TRIGGER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-TRIGGER of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_TRIGGER : ARA.XmlCommonBase
 	{
 		public TD_EVENT_TRIGGER() { _elementName = "TD-EVENT-TRIGGER"; Init(); }
@@ -2111,9 +1997,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-TT-CAN-CYCLE-START in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-TT-CAN-CYCLE-START of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_TT_CAN_CYCLE_START : ARA.XmlCommonBase
 	{
 		public TD_EVENT_TT_CAN_CYCLE_START() { _elementName = "TD-EVENT-TT-CAN-CYCLE-START"; Init(); }
@@ -2136,9 +2020,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-VARIABLE-DATA-PROTOTYPE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-VARIABLE-DATA-PROTOTYPE of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_VARIABLE_DATA_PROTOTYPE : ARA.XmlCommonBase
 	{
 		public TD_EVENT_VARIABLE_DATA_PROTOTYPE() { _elementName = "TD-EVENT-VARIABLE-DATA-PROTOTYPE"; Init(); }
@@ -2161,9 +2043,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-EVENT-VFB-REFERENCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TD-EVENT-VFB-REFERENCE of the AUTOSAR r4.0 schema.</summary>
 	public class TD_EVENT_VFB_REFERENCE : ARA.XmlCommonBase
 	{
 		public TD_EVENT_VFB_REFERENCE() { _elementName = "TD-EVENT-VFB-REFERENCE"; Init(); }
@@ -2186,9 +2066,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TD-PDU-TRIGGERING-FILTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TD-PDU-TRIGGERING-FILTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TD_PDU_TRIGGERING_FILTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2230,9 +2108,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TEAR-DOWN-ACTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TEAR-DOWN-ACTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TEAR_DOWN_ACTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2274,9 +2150,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TEMPLATE-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TEMPLATE-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TEMPLATE_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2318,9 +2192,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TESTED-ITEM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TESTED-ITEM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TESTED_ITEM_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2362,9 +2234,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TEST-ID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TEST-ID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TEST_ID_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2406,9 +2276,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TEST-RESULT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TEST-RESULT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TEST_RESULT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2450,9 +2318,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TEXT-TABLE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TEXT-TABLE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class TEXT_TABLE_MAPPING : ARA.XmlCommonBase
 	{
 		public TEXT_TABLE_MAPPING() { _elementName = "TEXT-TABLE-MAPPING"; Init(); }
@@ -2475,9 +2341,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIME-BASE-PROVIDER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TIME-BASE-PROVIDER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TIME_BASE_PROVIDER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2519,9 +2383,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIME-BASE-PROVIDER-TO-PERSISTENCY-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TIME-BASE-PROVIDER-TO-PERSISTENCY-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPING : ARA.XmlCommonBase
 	{
 		public TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPING() { _elementName = "TIME-BASE-PROVIDER-TO-PERSISTENCY-MAPPING"; Init(); }
@@ -2544,9 +2406,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIME-BASE-RESOURCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TIME-BASE-RESOURCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TIME_BASE_RESOURCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2588,9 +2448,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIME-BASE-RESOURCE-REFA in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TIME-BASE-RESOURCE-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TIME_BASE_RESOURCE_REFA : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2632,9 +2490,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIME-SYNC-MODULE-INSTANTIATION_SeqC_TIME-BASES_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TIME-SYNC-MODULE-INSTANTIATION_SeqC_TIME-BASES_Group of the AUTOSAR r4.0 schema.</summary>
 	public class TIME_SYNC_MODULE_INSTANTIATION_SeqC_TIME_BASES_Group : ARA.XmlCommonBase
 	{
 		public TIME_SYNC_MODULE_INSTANTIATION_SeqC_TIME_BASES_Group() { _elementName = "TIME-SYNC-MODULE-INSTANTIATION_SeqC_TIME-BASES_Group"; Init(); }
@@ -2657,9 +2513,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING : ARA.XmlCommonBase
 	{
 		public TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING() { _elementName = "TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPING"; Init(); }
@@ -2682,9 +2536,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIME-SYNC-SERVER-CONFIGURATION in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TIME-SYNC-SERVER-CONFIGURATION of the AUTOSAR r4.0 schema.</summary>
 	public class TIME_SYNC_SERVER_CONFIGURATION : ARA.XmlCommonBase
 	{
 		public TIME_SYNC_SERVER_CONFIGURATION() { _elementName = "TIME-SYNC-SERVER-CONFIGURATION"; Init(); }
@@ -2707,9 +2559,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIME-SYNC-SERVER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TIME-SYNC-SERVER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TIME_SYNC_SERVER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2751,9 +2601,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIME-SYNC-TECHNOLOGY-ENUM in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TIME-SYNC-TECHNOLOGY-ENUM of the AUTOSAR r4.0 schema.</summary>
 	public class TIME_SYNC_TECHNOLOGY_ENUM : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -2786,9 +2634,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIME-VALUE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TIME-VALUE of the AUTOSAR r4.0 schema.</summary>
 	public class TIME_VALUE : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -2821,9 +2667,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIMING-ARGUMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TIMING-ARGUMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TIMING_ARGUMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2865,9 +2709,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIMING-CONDITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TIMING-CONDITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TIMING_CONDITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2909,9 +2751,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIMING-DESCRIPTION-EVENT-CHAIN in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TIMING-DESCRIPTION-EVENT-CHAIN of the AUTOSAR r4.0 schema.</summary>
 	public class TIMING_DESCRIPTION_EVENT_CHAIN : ARA.XmlCommonBase
 	{
 		public TIMING_DESCRIPTION_EVENT_CHAIN() { _elementName = "TIMING-DESCRIPTION-EVENT-CHAIN"; Init(); }
@@ -2934,9 +2774,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIMING-DESCRIPTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TIMING-DESCRIPTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TIMING_DESCRIPTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -2978,9 +2816,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIMING-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TIMING-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class TIMING_EVENT : ARA.XmlCommonBase
 	{
 		public TIMING_EVENT() { _elementName = "TIMING-EVENT"; Init(); }
@@ -3003,9 +2839,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIMING-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TIMING-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TIMING_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3047,9 +2881,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIMING-MODE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TIMING-MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TIMING_MODE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3091,9 +2923,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TIMING-VARIABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TIMING-VARIABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TIMING_VARIABLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3135,9 +2965,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLS-CRYPTO-MAPPING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TLS-CRYPTO-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TLS_CRYPTO_MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3179,9 +3007,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLS-IAM-REMOTE-SUBJECT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TLS-IAM-REMOTE-SUBJECT of the AUTOSAR r4.0 schema.</summary>
 	public class TLS_IAM_REMOTE_SUBJECT : ARA.XmlCommonBase
 	{
 		public TLS_IAM_REMOTE_SUBJECT() { _elementName = "TLS-IAM-REMOTE-SUBJECT"; Init(); }
@@ -3204,9 +3030,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLS-SECURE-COM-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TLS-SECURE-COM-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TLS_SECURE_COM_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3248,9 +3072,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLV-ARGUMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TLV-ARGUMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TLV_ARGUMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3292,9 +3114,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLV-DATA-IDS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TLV-DATA-IDS of the AUTOSAR r4.0 schema.</summary>
 	public class TLV_DATA_IDS : ARA.XmlCommonBase
 	{
 		public TLV_DATA_IDS() { _elementName = "TLV-DATA-IDS"; Init(); }
@@ -3317,9 +3137,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLV-DATA-ID-0-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TLV-DATA-ID-0-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TLV_DATA_ID_0_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3361,9 +3179,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLV-DATA-ID-0-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TLV-DATA-ID-0-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class TLV_DATA_ID_0_REFS : ARA.XmlCommonBase
 	{
 		public TLV_DATA_ID_0_REFS() { _elementName = "TLV-DATA-ID-0-REFS"; Init(); }
@@ -3386,9 +3202,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLV-DATA-ID-DEFINITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TLV-DATA-ID-DEFINITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TLV_DATA_ID_DEFINITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3430,9 +3244,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLV-DATA-ID-DEFINITION-REFS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TLV-DATA-ID-DEFINITION-REFS of the AUTOSAR r4.0 schema.</summary>
 	public class TLV_DATA_ID_DEFINITION_REFS : ARA.XmlCommonBase
 	{
 		public TLV_DATA_ID_DEFINITION_REFS() { _elementName = "TLV-DATA-ID-DEFINITION-REFS"; Init(); }
@@ -3455,9 +3267,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLV-DATA-ID-DEFINITION-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TLV-DATA-ID-DEFINITION-SET of the AUTOSAR r4.0 schema.</summary>
 	public class TLV_DATA_ID_DEFINITION_SET : ARA.XmlCommonBase
 	{
 		public TLV_DATA_ID_DEFINITION_SET() { _elementName = "TLV-DATA-ID-DEFINITION-SET"; Init(); }
@@ -3480,9 +3290,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLV-IMPLEMENTATION-DATA-TYPE-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TLV-IMPLEMENTATION-DATA-TYPE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TLV_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3524,9 +3332,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLV-RECORD-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TLV-RECORD-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TLV_RECORD_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3568,9 +3374,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TLV-SUB-ELEMENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TLV-SUB-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TLV_SUB_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3612,9 +3416,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TOLERANCE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TOLERANCE of the AUTOSAR r4.0 schema.</summary>
 	public class TOLERANCE : ARA.XmlCommonBase
 	{
 		public TOLERANCE() { _elementName = "TOLERANCE"; Init(); }
@@ -3637,9 +3439,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TO-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TO-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TO_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3681,9 +3481,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TP-ADDRESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TP-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TP_ADDRESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3725,9 +3523,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TP-CHANNEL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TP-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TP_CHANNEL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3769,9 +3565,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TP-CONNECTIONSC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TP-CONNECTIONSC of the AUTOSAR r4.0 schema.</summary>
 	public class TP_CONNECTIONSC : ARA.XmlCommonBase
 	{
 		public TP_CONNECTIONSC() { _elementName = "TP-CONNECTIONSC"; Init(); }
@@ -3794,9 +3588,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TP-CONNECTION-CONTROL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TP-CONNECTION-CONTROL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TP_CONNECTION_CONTROL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3838,9 +3630,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TP-PORT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TP-PORT of the AUTOSAR r4.0 schema.</summary>
 	public class TP_PORT : ARA.XmlCommonBase
 	{
 		public TP_PORT() { _elementName = "TP-PORT"; Init(); }
@@ -3863,9 +3653,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TP-SDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TP-SDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TP_SDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3907,9 +3695,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3951,9 +3737,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFE : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -3995,9 +3779,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4039,9 +3821,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFG : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4083,9 +3863,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFH : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4127,9 +3905,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFI : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4171,9 +3947,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFJ : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4215,9 +3989,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFK : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4259,9 +4031,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFL : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4303,9 +4073,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFM : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4347,9 +4115,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFN : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4391,9 +4157,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFO : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4435,9 +4199,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRACE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRACE_REFP : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4479,9 +4241,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSFER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRANSFER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRANSFER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4523,9 +4283,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSFORMATION-COM-SPEC-PROPSSB in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TRANSFORMATION-COM-SPEC-PROPSSB of the AUTOSAR r4.0 schema.</summary>
 	public class TRANSFORMATION_COM_SPEC_PROPSSB : ARA.XmlCommonBase
 	{
 		public TRANSFORMATION_COM_SPEC_PROPSSB() { _elementName = "TRANSFORMATION-COM-SPEC-PROPSSB"; Init(); }
@@ -4548,9 +4306,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSFORMATION-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRANSFORMATION-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRANSFORMATION_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4592,9 +4348,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSFORMATION-PROPS-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TRANSFORMATION-PROPS-SET of the AUTOSAR r4.0 schema.</summary>
 	public class TRANSFORMATION_PROPS_SET : ARA.XmlCommonBase
 	{
 		public TRANSFORMATION_PROPS_SET() { _elementName = "TRANSFORMATION-PROPS-SET"; Init(); }
@@ -4617,9 +4371,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPING-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
 	public class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SET : ARA.XmlCommonBase
 	{
 		public TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SET() { _elementName = "TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPING-SET"; Init(); }
@@ -4642,9 +4394,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSFORMER-CHAIN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRANSFORMER-CHAIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRANSFORMER_CHAIN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4686,9 +4436,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSFORMER-HARD-ERROR-EVENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TRANSFORMER-HARD-ERROR-EVENT of the AUTOSAR r4.0 schema.</summary>
 	public class TRANSFORMER_HARD_ERROR_EVENT : ARA.XmlCommonBase
 	{
 		public TRANSFORMER_HARD_ERROR_EVENT() { _elementName = "TRANSFORMER-HARD-ERROR-EVENT"; Init(); }
@@ -4711,9 +4459,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSFORMER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRANSFORMER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRANSFORMER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4755,9 +4501,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSFORMING-SYSTEM-SIGNAL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRANSFORMING-SYSTEM-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRANSFORMING_SYSTEM_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4799,9 +4543,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSITION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRANSITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRANSITION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4843,9 +4585,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSMISSION-ACKNOWLEDGEMENT-REQUEST in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TRANSMISSION-ACKNOWLEDGEMENT-REQUEST of the AUTOSAR r4.0 schema.</summary>
 	public class TRANSMISSION_ACKNOWLEDGEMENT_REQUEST : ARA.XmlCommonBase
 	{
 		public TRANSMISSION_ACKNOWLEDGEMENT_REQUEST() { _elementName = "TRANSMISSION-ACKNOWLEDGEMENT-REQUEST"; Init(); }
@@ -4868,9 +4608,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSMITTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRANSMITTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRANSMITTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4912,9 +4650,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSMIT-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRANSMIT-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRANSMIT_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -4956,9 +4692,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSPORT-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRANSPORT-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRANSPORT_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5000,9 +4734,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRANSPORT-PROTOCOLSA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TRANSPORT-PROTOCOLSA of the AUTOSAR r4.0 schema.</summary>
 	public class TRANSPORT_PROTOCOLSA : ARA.XmlCommonBase
 	{
 		public TRANSPORT_PROTOCOLSA() { _elementName = "TRANSPORT-PROTOCOLSA"; Init(); }
@@ -5025,9 +4757,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRIGGERING-EVENT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRIGGERING-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRIGGERING_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5069,9 +4799,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRIGGER-INTERFACE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TRIGGER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
 	public class TRIGGER_INTERFACE : ARA.XmlCommonBase
 	{
 		public TRIGGER_INTERFACE() { _elementName = "TRIGGER-INTERFACE"; Init(); }
@@ -5094,9 +4822,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRIGGER-IN-SYSTEM-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TRIGGER-IN-SYSTEM-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class TRIGGER_IN_SYSTEM_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public TRIGGER_IN_SYSTEM_INSTANCE_REF() { _elementName = "TRIGGER-IN-SYSTEM-INSTANCE-REF"; Init(); }
@@ -5119,9 +4845,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRIGGER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TRIGGER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TRIGGER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5163,9 +4887,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TRIGGER-REF-CONDITIONAL in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TRIGGER-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
 	public class TRIGGER_REF_CONDITIONAL : ARA.XmlCommonBase
 	{
 		public TRIGGER_REF_CONDITIONAL() { _elementName = "TRIGGER-REF-CONDITIONAL"; Init(); }
@@ -5188,9 +4910,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TROUBLE-CODE-J-1939-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TROUBLE-CODE-J-1939-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TROUBLE_CODE_J_1939_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5232,9 +4952,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TROUBLE-CODE-OBD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TROUBLE-CODE-OBD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TROUBLE_CODE_OBD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5276,9 +4994,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TROUBLE-CODE-UDS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TROUBLE-CODE-UDS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TROUBLE_CODE_UDS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5320,9 +5036,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TTCAN-ABSOLUTELY-SCHEDULED-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TTCAN-ABSOLUTELY-SCHEDULED-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class TTCAN_ABSOLUTELY_SCHEDULED_TIMING : ARA.XmlCommonBase
 	{
 		public TTCAN_ABSOLUTELY_SCHEDULED_TIMING() { _elementName = "TTCAN-ABSOLUTELY-SCHEDULED-TIMING"; Init(); }
@@ -5345,9 +5059,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TTCAN-CLUSTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TTCAN-CLUSTER of the AUTOSAR r4.0 schema.</summary>
 	public class TTCAN_CLUSTER : ARA.XmlCommonBase
 	{
 		public TTCAN_CLUSTER() { _elementName = "TTCAN-CLUSTER"; Init(); }
@@ -5370,9 +5082,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TT-CAN-CLUSTER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TT-CAN-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TT_CAN_CLUSTER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5414,9 +5124,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TX-NM-PDU-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TX-NM-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TX_NM_PDU_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5458,9 +5166,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TX-NM-PDU-REFSC in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TX-NM-PDU-REFSC of the AUTOSAR r4.0 schema.</summary>
 	public class TX_NM_PDU_REFSC : ARA.XmlCommonBase
 	{
 		public TX_NM_PDU_REFSC() { _elementName = "TX-NM-PDU-REFSC"; Init(); }
@@ -5483,9 +5189,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TX-PDU-POOL-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TX-PDU-POOL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TX_PDU_POOL_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5527,9 +5231,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TX-PDU-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TX-PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TX_PDU_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5571,9 +5273,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TYPE-MAPPINGA in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element TYPE-MAPPINGA of the AUTOSAR r4.0 schema.</summary>
 	public class TYPE_MAPPINGA : ARA.XmlCommonBase
 	{
 		public TYPE_MAPPINGA() { _elementName = "TYPE-MAPPINGA"; Init(); }
@@ -5596,9 +5296,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TYPE-REFERENCE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TYPE-REFERENCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TYPE_REFERENCE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -5640,9 +5338,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element TYPE-TREF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element TYPE-TREF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class TYPE_TREF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

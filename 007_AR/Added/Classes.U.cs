@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element UCM-MASTER-FALLBACK-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element UCM-MASTER-FALLBACK-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class UCM_MASTER_FALLBACK_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -46,9 +44,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element UCM-MODULE-INSTANTIATION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element UCM-MODULE-INSTANTIATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class UCM_MODULE_INSTANTIATION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -90,9 +86,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element UCM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element UCM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class UCM_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -134,9 +128,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element UNASSIGNED-FRAME-TRIGGERING-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element UNASSIGNED-FRAME-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class UNASSIGNED_FRAME_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -178,9 +170,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element UNICAST-NETWORK-ENDPOINT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element UNICAST-NETWORK-ENDPOINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class UNICAST_NETWORK_ENDPOINT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -222,9 +212,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element UNICAST-SECURE-COM-PROPS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element UNICAST-SECURE-COM-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class UNICAST_SECURE_COM_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -266,9 +254,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element UNIT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element UNIT of the AUTOSAR r4.0 schema.</summary>
 	public class UNIT : ARA.XmlCommonBase
 	{
 		public UNIT() { _elementName = "UNIT"; Init(); }
@@ -291,9 +277,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element UNIT-GROUP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element UNIT-GROUP of the AUTOSAR r4.0 schema.</summary>
 	public class UNIT_GROUP : ARA.XmlCommonBase
 	{
 		public UNIT_GROUP() { _elementName = "UNIT-GROUP"; Init(); }
@@ -316,9 +300,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element UNIT-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element UNIT-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class UNIT_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -360,9 +342,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element UNIT-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element UNIT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class UNIT_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -404,9 +384,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element URI-STRING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element URI-STRING of the AUTOSAR r4.0 schema.</summary>
 	public class URI_STRING : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -439,9 +417,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USED-FID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element USED-FID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class USED_FID_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -483,9 +459,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USED-IMPLEMENTATION-DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element USED-IMPLEMENTATION-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class USED_IMPLEMENTATION_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -527,9 +501,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USED-LIFE-CYCLE-STATE-DEFINITION-GROUP-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element USED-LIFE-CYCLE-STATE-DEFINITION-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class USED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -571,9 +543,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USED-PIM-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element USED-PIM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class USED_PIM_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -615,9 +585,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USED-SECONDARY-FID-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element USED-SECONDARY-FID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class USED_SECONDARY_FID_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -659,9 +627,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USER-DEFINED-CLUSTER in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element USER-DEFINED-CLUSTER of the AUTOSAR r4.0 schema.</summary>
 	public class USER_DEFINED_CLUSTER : ARA.XmlCommonBase
 	{
 		public USER_DEFINED_CLUSTER() { _elementName = "USER-DEFINED-CLUSTER"; Init(); }
@@ -684,9 +650,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USER-DEFINED-ETHERNET-FRAME in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element USER-DEFINED-ETHERNET-FRAME of the AUTOSAR r4.0 schema.</summary>
 	public class USER_DEFINED_ETHERNET_FRAME : ARA.XmlCommonBase
 	{
 		public USER_DEFINED_ETHERNET_FRAME() { _elementName = "USER-DEFINED-ETHERNET-FRAME"; Init(); }
@@ -709,9 +673,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USER-DEFINED-EVENT-DEPLOYMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element USER-DEFINED-EVENT-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
 	public class USER_DEFINED_EVENT_DEPLOYMENT : ARA.XmlCommonBase
 	{
 		public USER_DEFINED_EVENT_DEPLOYMENT() { _elementName = "USER-DEFINED-EVENT-DEPLOYMENT"; Init(); }
@@ -734,9 +696,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USER-DEFINED-I-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element USER-DEFINED-I-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class USER_DEFINED_I_PDU : ARA.XmlCommonBase
 	{
 		public USER_DEFINED_I_PDU() { _elementName = "USER-DEFINED-I-PDU"; Init(); }
@@ -759,9 +719,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USER-DEFINED-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element USER-DEFINED-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class USER_DEFINED_PDU : ARA.XmlCommonBase
 	{
 		public USER_DEFINED_PDU() { _elementName = "USER-DEFINED-PDU"; Init(); }
@@ -784,9 +742,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USER-DEFINED-SERVICE-INSTANCE-TO-MACHINE-MAPPING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element USER-DEFINED-SERVICE-INSTANCE-TO-MACHINE-MAPPING of the AUTOSAR r4.0 schema.</summary>
 	public class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING : ARA.XmlCommonBase
 	{
 		public USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING() { _elementName = "USER-DEFINED-SERVICE-INSTANCE-TO-MACHINE-MAPPING"; Init(); }
@@ -809,9 +765,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USER-DEFINED-SERVICE-INTERFACE-DEPLOYMENT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element USER-DEFINED-SERVICE-INTERFACE-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
 	public class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENT : ARA.XmlCommonBase
 	{
 		public USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENT() { _elementName = "USER-DEFINED-SERVICE-INTERFACE-DEPLOYMENT"; Init(); }
@@ -834,9 +788,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS of the AUTOSAR r4.0 schema.</summary>
 	public class USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS : ARA.XmlCommonBase
 	{
 		public USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS() { _elementName = "USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS"; Init(); }
@@ -859,9 +811,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element USE-INSTEAD-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element USE-INSTEAD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class USE_INSTEAD_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element VALUE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VALUE of the AUTOSAR r4.0 schema.</summary>
 	public class VALUE : ARA.XmlCommonBase
 	{
 		public VALUE() { _elementName = "VALUE"; Init(); }
@@ -27,9 +25,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VALUE-AXIS-DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VALUE-AXIS-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VALUE_AXIS_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -71,9 +67,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VALUE-DATA-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VALUE-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VALUE_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -115,9 +109,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VALUE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VALUE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VALUE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -159,9 +151,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VALUE-TYPE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VALUE-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VALUE_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -203,9 +193,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VALUE-TYPE-TREF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VALUE-TYPE-TREF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VALUE_TYPE_TREF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -247,9 +235,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VARIABLE-ACCESSED-FOR-DEBUG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VARIABLE-ACCESSED-FOR-DEBUG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VARIABLE_ACCESSED_FOR_DEBUG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -291,9 +277,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VARIABLE-ACCESS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VARIABLE-ACCESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VARIABLE_ACCESS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -335,9 +319,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VARIABLE-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VARIABLE-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF() { _elementName = "VARIABLE-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF"; Init(); }
@@ -360,9 +342,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VARIABLE-IN-ATOMIC-SWC-TYPE-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VARIABLE-IN-ATOMIC-SWC-TYPE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF() { _elementName = "VARIABLE-IN-ATOMIC-SWC-TYPE-INSTANCE-REF"; Init(); }
@@ -385,9 +365,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VARIABLE-IN-COMPONENT-INSTANCE-REF in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VARIABLE-IN-COMPONENT-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
 	public class VARIABLE_IN_COMPONENT_INSTANCE_REF : ARA.XmlCommonBase
 	{
 		public VARIABLE_IN_COMPONENT_INSTANCE_REF() { _elementName = "VARIABLE-IN-COMPONENT-INSTANCE-REF"; Init(); }
@@ -410,9 +388,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VARIABLE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VARIABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VARIABLE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -454,9 +430,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VARIANT-CRITERION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VARIANT-CRITERION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VARIANT_CRITERION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -498,9 +472,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VARIATION-POINT in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VARIATION-POINT of the AUTOSAR r4.0 schema.</summary>
 	public class VARIATION_POINT : ARA.XmlCommonBase
 	{
 		public VARIATION_POINT() { _elementName = "VARIATION-POINT"; Init(); }
@@ -523,9 +495,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VEHICLE-DESCRIPTION-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VEHICLE-DESCRIPTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VEHICLE_DESCRIPTION_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -567,9 +537,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VEHICLE-PACKAGE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VEHICLE-PACKAGE of the AUTOSAR r4.0 schema.</summary>
 	public class VEHICLE_PACKAGE : ARA.XmlCommonBase
 	{
 		public VEHICLE_PACKAGE() { _elementName = "VEHICLE-PACKAGE"; Init(); }
@@ -592,9 +560,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VEHICLE-ROLLOUT-STEP in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VEHICLE-ROLLOUT-STEP of the AUTOSAR r4.0 schema.</summary>
 	public class VEHICLE_ROLLOUT_STEP : ARA.XmlCommonBase
 	{
 		public VEHICLE_ROLLOUT_STEP() { _elementName = "VEHICLE-ROLLOUT-STEP"; Init(); }
@@ -617,9 +583,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VENDOR-SIGNATURE-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VENDOR-SIGNATURE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VENDOR_SIGNATURE_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -661,9 +625,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VENDOR-SPECIFIC-MODULE-DEF-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VENDOR-SPECIFIC-MODULE-DEF-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VENDOR_SPECIFIC_MODULE_DEF_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -705,9 +667,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VERBATIM-STRING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VERBATIM-STRING of the AUTOSAR r4.0 schema.</summary>
 	public class VERBATIM_STRING : ARA.XmlCommonBase
 	{
 		protected string _primitiveValue;
@@ -740,9 +700,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VERIFY-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VERIFY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VERIFY_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -784,9 +742,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VFB-TIMING in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VFB-TIMING of the AUTOSAR r4.0 schema.</summary>
 	public class VFB_TIMING : ARA.XmlCommonBase
 	{
 		public VFB_TIMING() { _elementName = "VFB-TIMING"; Init(); }
@@ -809,9 +765,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VFB-TIMING_SeqE_TIMING-DESCRIPTIONS_Group in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VFB-TIMING_SeqE_TIMING-DESCRIPTIONS_Group of the AUTOSAR r4.0 schema.</summary>
 	public class VFB_TIMING_SeqE_TIMING_DESCRIPTIONS_Group : ARA.XmlCommonBase
 	{
 		public VFB_TIMING_SeqE_TIMING_DESCRIPTIONS_Group() { _elementName = "VFB-TIMING_SeqE_TIMING-DESCRIPTIONS_Group"; Init(); }
@@ -834,9 +788,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VIEW-MAP-SET in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element VIEW-MAP-SET of the AUTOSAR r4.0 schema.</summary>
 	public class VIEW_MAP_SET : ARA.XmlCommonBase
 	{
 		public VIEW_MAP_SET() { _elementName = "VIEW-MAP-SET"; Init(); }
@@ -859,9 +811,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VLAN-MODIFIER-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VLAN-MODIFIER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VLAN_MODIFIER_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -903,9 +853,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element VLAN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element VLAN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class VLAN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -947,9 +895,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element V-LAN-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element V-LAN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class V_LAN_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

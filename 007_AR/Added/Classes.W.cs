@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element WAKEUP-FRAME-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element WAKEUP-FRAME-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class WAKEUP_FRAME_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -46,9 +44,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element WAKEUP-SLEEP-ON-DATALINE-CONFIG-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element WAKEUP-SLEEP-ON-DATALINE-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class WAKEUP_SLEEP_ON_DATALINE_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;
@@ -90,9 +86,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element WORST-CASE-STACK-USAGE in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element WORST-CASE-STACK-USAGE of the AUTOSAR r4.0 schema.</summary>
 	public class WORST_CASE_STACK_USAGE : ARA.XmlCommonBase
 	{
 		public WORST_CASE_STACK_USAGE() { _elementName = "WORST-CASE-STACK-USAGE"; Init(); }
@@ -115,9 +109,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>
-	/// A class representing element WRITE-CLASS-REF in the AUTOSAR r4.0 schema (a reference: DEST names the kind of the target, the text is its path).
-	/// </summary>
+	/// <summary>Element WRITE-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
 	public class WRITE_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
 		protected string m_DEST;

@@ -2,9 +2,7 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>
-	/// A class representing element XCP-PDU in the AUTOSAR r4.0 schema.
-	/// </summary>
+	/// <summary>Element XCP-PDU of the AUTOSAR r4.0 schema.</summary>
 	public class XCP_PDU : ARA.XmlCommonBase
 	{
 		public XCP_PDU() { _elementName = "XCP-PDU"; Init(); }

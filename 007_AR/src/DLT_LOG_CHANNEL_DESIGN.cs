@@ -66,7 +66,7 @@ public class DLT_LOG_CHANNEL_DESIGN : ARA.XmlCommonBase
     protected override void Init()
     {
         // Every Init sets the shared registration flag to Enabled before any field is set.
-        ARA.Registration.iRegistrationIndicator = 0;
+        ARA.Registration.iRegistrationIndicator = (int)LiquidTechnologies.Runtime.ObjectBehaviorEnum.Enabled;
         m_S = null;
         m_T = null;
         m_UUID = null;

@@ -48,7 +48,7 @@ public class DLT_LOG_CHANNEL_DESIGN_REF : ARA.XmlCommonBase, IREF
 
     protected override void Init()
     {
-        ARA.Registration.iRegistrationIndicator = 0;
+        ARA.Registration.iRegistrationIndicator = (int)LiquidTechnologies.Runtime.ObjectBehaviorEnum.Enabled;
         m_S = null;
         m_T = null;
         m_BASE = null;
