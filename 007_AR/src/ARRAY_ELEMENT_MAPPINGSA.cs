@@ -3,13 +3,13 @@ namespace AR
   using System;
   using LiquidTechnologies.Runtime;
   using ARA;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   
   /// <summary>
   /// Base class for the 'ARRAY-ELEMENT-MAPPINGS' Object.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Object, "ARRAY-ELEMENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
-  public class ARRAY_ELEMENT_MAPPINGSA : XmlCommonBase
+  public class ARRAY_ELEMENT_MAPPINGSA : ARA.XmlCommonBase
   {
   
     /// <summary>

@@ -2,12 +2,12 @@ namespace AR
 {
   using LiquidTechnologies.Runtime;
   using ARA;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   
   /// <summary>
   /// Base class for the 'AR-PACKAGE_SeqD_ELEMENTS_Group' GroupObject.
   /// </summary>
-  public partial class AR_PACKAGE_SeqD_ELEMENTS_Group : XmlCommonBase
+  public partial class AR_PACKAGE_SeqD_ELEMENTS_Group : ARA.XmlCommonBase
   {
 
     /// <summary>

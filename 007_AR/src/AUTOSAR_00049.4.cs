@@ -19,7 +19,7 @@ namespace AR
         /// Filled only by Init. Both constructors end by calling Init, so the field is never null
         /// once construction has finished.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -54,7 +54,7 @@ namespace AR
             // far and detaches any reference a caller took from the ANNOTATION property. The
             // element name and namespace passed here must match those in the ElementInfoSeqClsCol
             // attribute on that property.
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -88,7 +88,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             // There is no setter. Callers add and remove entries on the returned collection in
             // place. The same instance comes back each time until Init runs again.
@@ -134,7 +134,7 @@ namespace AR
         /// Same fields and behaviour as ANNOTATIONSBdO, mapped to the same ANNOTATIONS element and
         /// namespace. Only the type name differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -161,7 +161,7 @@ namespace AR
             // Also runs for the instance Clone creates, and leaves the collection empty.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -189,7 +189,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -231,7 +231,7 @@ namespace AR
         /// Same fields and behaviour as ANNOTATIONSBdO, bound to the same ANNOTATIONS element. Only
         /// the type name differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -259,7 +259,7 @@ namespace AR
             // collection with an empty one.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -287,7 +287,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -329,7 +329,7 @@ namespace AR
         /// Same layout as ANNOTATIONSBdO and the same XML element and namespace. Only the .NET type
         /// differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -356,7 +356,7 @@ namespace AR
             // Runs for clones too, and any earlier contents of m_ANNOTATION are discarded.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -384,7 +384,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -426,7 +426,7 @@ namespace AR
         /// Same fields and behaviour as ANNOTATIONSBdO, mapped to ANNOTATIONS in the same
         /// namespace.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -454,7 +454,7 @@ namespace AR
             // collection.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -482,7 +482,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -524,7 +524,7 @@ namespace AR
         /// Same layout as ANNOTATIONSBdO and the same element and namespace. Only the type name
         /// differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -551,7 +551,7 @@ namespace AR
             // Runs on every construction, clones included, and resets m_ANNOTATION to empty.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -579,7 +579,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -620,7 +620,7 @@ namespace AR
         /// <summary>
         /// Same fields and behaviour as ANNOTATIONSBdO, bound to the same ANNOTATIONS element.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -647,7 +647,7 @@ namespace AR
             // Also runs for the instance built inside Clone. The collection starts empty.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -675,7 +675,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -716,7 +716,7 @@ namespace AR
         /// <summary>
         /// Same layout as ANNOTATIONSBdO and the same XML mapping. Only the .NET type differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -743,7 +743,7 @@ namespace AR
             // Runs for every new instance, clones included, and discards any earlier collection.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -770,7 +770,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -812,7 +812,7 @@ namespace AR
         /// Same fields and behaviour as ANNOTATIONSBdO, mapped to ANNOTATIONS in the same
         /// namespace.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -840,7 +840,7 @@ namespace AR
             // empty.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -868,7 +868,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -909,7 +909,7 @@ namespace AR
         /// <summary>
         /// Same layout as ANNOTATIONSBdO and the same element and namespace.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -936,7 +936,7 @@ namespace AR
             // Runs on every construction, the clone's included, and resets the collection.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -964,7 +964,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -1005,7 +1005,7 @@ namespace AR
         /// <summary>
         /// Same fields and behaviour as ANNOTATIONSBdO, bound to the same ANNOTATIONS element.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -1032,7 +1032,7 @@ namespace AR
             // Also runs for clones. Any earlier contents of m_ANNOTATION are dropped.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -1060,7 +1060,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -1101,7 +1101,7 @@ namespace AR
         /// <summary>
         /// Same layout as ANNOTATIONSBdO and the same XML mapping. Only the type name differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -1128,7 +1128,7 @@ namespace AR
             // Runs from both constructors, clones included, and leaves an empty collection.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -1155,7 +1155,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -1197,7 +1197,7 @@ namespace AR
         /// Same fields and behaviour as ANNOTATIONSBdO, mapped to ANNOTATIONS in the same
         /// namespace.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -1224,7 +1224,7 @@ namespace AR
             // Runs for every new instance, the one inside Clone included.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -1251,7 +1251,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {
@@ -1293,7 +1293,7 @@ namespace AR
         /// Same layout as ANNOTATIONSBdO and the same element and namespace. Only the .NET type
         /// differs.
         /// </summary>
-        protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
+        protected ARA.XmlObjectCollection<ANNOTATION> m_ANNOTATION;
         
 #endregion //Class Members
         
@@ -1320,7 +1320,7 @@ namespace AR
             // Called on every construction, clones included. It resets m_ANNOTATION to empty.
             Registration.iRegistrationIndicator = 0;
             
-            m_ANNOTATION = new XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_ANNOTATION = new ARA.XmlObjectCollection <ANNOTATION> ("ANNOTATION", "http://autosar.org/schema/r4.0", 0, -1, false);
         }
         
         public override object Clone()
@@ -1348,7 +1348,7 @@ namespace AR
         
         /// <summary>Collection 'ANNOTATION'.</summary>
         [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement)]
-        public XmlObjectCollection<ANNOTATION> ANNOTATION
+        public ARA.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
             {

@@ -1,7 +1,6 @@
 using System.Xml.Schema;
 using System.Numerics;
 
-using Liquid.Runtime;
 
 namespace AR
 {
@@ -216,10 +215,12 @@ namespace AR
 
 		#endregion // ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM
 		#region ECUC_DESTINATION_URI_DEF__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
 		public enum ECUC_DESTINATION_URI_DEF__SUBTYPES_ENUM
 		{
 			ECUCMinusDESTINATIONMinusURIMinusDEF,
 		}
+#endif
 
 		#endregion // ECUC_DESTINATION_URI_DEF__SUBTYPES_ENUM
 		#region ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUMA
@@ -248,10 +249,12 @@ namespace AR
 
 		#endregion // ECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM
 		#region ECUC_MODULE_DEF__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
 		public enum ECUC_MODULE_DEF__SUBTYPES_ENUM
 		{
 			ECUCMinusMODULEMinusDEF,
 		}
+#endif
 
 		#endregion // ECUC_MODULE_DEF__SUBTYPES_ENUM
 		#region ECUC_PARAMETER_DEF__SUBTYPES_ENUM
@@ -259,6 +262,7 @@ namespace AR
 		/// Numbering differs from ECUC_COMMON_ATTRIBUTES__SUBTYPES_ENUM for the same names, so map
 		/// between them by name.
 		/// </summary>
+#if AR_DUPLICATE_ENUM
 		public enum ECUC_PARAMETER_DEF__SUBTYPES_ENUM
 		{
 			ECUCMinusABSTRACTMinusSTRINGMinusPARAMMinusDEF,
@@ -273,6 +277,7 @@ namespace AR
 			ECUCMinusPARAMETERMinusDEF,
 			ECUCMinusSTRINGMinusPARAMMinusDEF,
 		}
+#endif
 
 		#endregion // ECUC_PARAMETER_DEF__SUBTYPES_ENUM
 		#region ECUC_PARAM_CONF_CONTAINER_DEF__SUBTYPES_ENUM
@@ -585,10 +590,12 @@ namespace AR
 
 		#endregion // ETH_IP_PROPS__SUBTYPES_ENUM
 		#region ETH_TCP_IP_ICMP_PROPS__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
 		public enum ETH_TCP_IP_ICMP_PROPS__SUBTYPES_ENUM
 		{
 			ETHMinusTCPMinusIPMinusICMPMinusPROPS,
 		}
+#endif
 
 		#endregion // ETH_TCP_IP_ICMP_PROPS__SUBTYPES_ENUM
 		#region ETH_TCP_IP_PROPS__SUBTYPES_ENUM
@@ -662,10 +669,12 @@ namespace AR
 
 		#endregion // EVENT_OCCURRENCE_KIND_ENUM__SIMPLE
 		#region EXCLUSIVE_AREA_NESTING_ORDER__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
 		public enum EXCLUSIVE_AREA_NESTING_ORDER__SUBTYPES_ENUM
 		{
 			EXCLUSIVEMinusAREAMinusNESTINGMinusORDER,
 		}
+#endif
 
 		#endregion // EXCLUSIVE_AREA_NESTING_ORDER__SUBTYPES_ENUM
 		#region EXCLUSIVE_AREA__SUBTYPES_ENUM
@@ -914,10 +923,12 @@ namespace AR
 
 		#endregion // FIELD_ACCESS_ENUM__SIMPLE
 		#region FIELD__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
 		public enum FIELD__SUBTYPES_ENUM
 		{
 			FIELD,
 		}
+#endif
 
 		#endregion // FIELD__SUBTYPES_ENUM
 		#region FILTER_DEBOUNCING_ENUMA
@@ -957,10 +968,12 @@ namespace AR
 
 		#endregion // FLAT_MAP__SUBTYPES_ENUM
 		#region FLEXRAY_AR_TP_NODE__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
 		public enum FLEXRAY_AR_TP_NODE__SUBTYPES_ENUM
 		{
 			FLEXRAYMinusARMinusTPMinusNODE,
 		}
+#endif
 
 		#endregion // FLEXRAY_AR_TP_NODE__SUBTYPES_ENUM
 		#region FLEXRAY_CHANNEL_NAMEA
@@ -987,10 +1000,12 @@ namespace AR
 
 		#endregion // FLEXRAY_CLUSTER__SUBTYPES_ENUM
 		#region FLEXRAY_COMMUNICATION_CONNECTOR__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
 		public enum FLEXRAY_COMMUNICATION_CONNECTOR__SUBTYPES_ENUM
 		{
 			FLEXRAYMinusCOMMUNICATIONMinusCONNECTOR,
 		}
+#endif
 
 		#endregion // FLEXRAY_COMMUNICATION_CONNECTOR__SUBTYPES_ENUM
 		#region FLEXRAY_NM_CLUSTER__SUBTYPES_ENUM
@@ -1075,18 +1090,22 @@ namespace AR
 
 		#endregion // FLOAT_ENUM
 		#region FLOAT_ENUM__SIMPLE
+#if AR_DUPLICATE_ENUM
 		public enum FLOAT_ENUM__SIMPLE
 		{
 			float_,
 			NOMinusFLOAT,
 		}
+#endif
 
 		#endregion // FLOAT_ENUM__SIMPLE
 		#region FM_ATTRIBUTE_DEF__SUBTYPES_ENUM
+#if AR_DUPLICATE_ENUM
 		public enum FM_ATTRIBUTE_DEF__SUBTYPES_ENUM
 		{
 			FMMinusATTRIBUTEMinusDEF,
 		}
+#endif
 
 		#endregion // FM_ATTRIBUTE_DEF__SUBTYPES_ENUM
 		#region FM_FEATURE_MODEL__SUBTYPES_ENUM

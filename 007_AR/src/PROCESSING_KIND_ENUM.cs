@@ -5,15 +5,14 @@ namespace AR
 	using ARA;
 
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.Net;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	/// Complex type 'PROCESSING-KIND-ENUM'
 	/// Source location: 'schemas/mapl.xsd'
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "PROCESSING-KIND-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class PROCESSING_KIND_ENUM : XmlCommonBase
+	public class PROCESSING_KIND_ENUM : ARA.XmlCommonBase
 	{
 
 		protected string m_S;

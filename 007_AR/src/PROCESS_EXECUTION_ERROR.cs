@@ -5,15 +5,14 @@ namespace AR
 	using ARA;
 
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.Net;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	/// Complex type 'PROCESS-EXECUTION-ERROR'
 	/// Source location: 'schemas/mapl.xsd'
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "PROCESS-EXECUTION-ERROR", "http://autosar.org/schema/r4.0", true, false, false)]
-	public class PROCESS_EXECUTION_ERROR : XmlCommonBase
+	public class PROCESS_EXECUTION_ERROR : ARA.XmlCommonBase
 	{
 
 		protected string m_S;
