@@ -1,4 +1,3 @@
-using odxLib201;
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
@@ -6,6 +5,7 @@ using Newtonsoft.Json;
 
 namespace NormeRen
 {
+#if NORMEREN_005_DUPLICATES // these classes are built from their 008 copies (MelbeTixODX220.cs, TDTC.cs, TDiagCodedType.cs, TPhysicalType.cs, TDTC_DOP.cs)
     public class TTeamMember
     {
         public string FID;
@@ -121,6 +121,7 @@ namespace NormeRen
         }
     }
 
+#endif
     public class TDTC_DOPS
     {
         public List<TDTC_DOP> FDTCDopList;

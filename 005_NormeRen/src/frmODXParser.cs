@@ -3,9 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using odxLib201.ODX.COMPARAM;
-using odxLib201.ODX.NonStandardData;
-using odxLib201.ODX.ODXLink;
 
 namespace NormeRen
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using OdxLib.Odx._2_1._0;
 using System.Runtime.Remoting;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using odxLib220;
-using static NormeRen.TOdxParserCSharp;
 using PduId = System.UInt32;
 
 namespace NormeRen

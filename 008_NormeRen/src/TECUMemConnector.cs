@@ -1,7 +1,3 @@
-using ODX121;
-using odxlib.BaseTypes;
-using odxlib.UserInterface;
-using odxPlayroom;
 using System.Collections.Generic;
 
 namespace NormeRen

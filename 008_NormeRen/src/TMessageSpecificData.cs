@@ -4,6 +4,7 @@ using Newtonsoft.Json;
 
 namespace NormeRen
 {
+#if NORMEREN_008_DUPLICATES // TGeneralReqAndRes is built from 005 TGeneralReqAndRes.cs, which has plain text where this copy has a hidden string
 	[JsonObject(MemberSerialization.OptOut)]
 	public class TGeneralReqAndRes
 	{
@@ -59,6 +60,7 @@ namespace NormeRen
 			FInherited = "";
 		}
 	}
+#endif
 
 	public class TECUSharedData
 	{

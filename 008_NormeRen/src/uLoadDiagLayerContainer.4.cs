@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using odxLib;
-using TSOdxLibrary.odxLib.Types.Diagnostic_Layer;
 
 namespace NormeRen
 {

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
 using odxLib;
-using SolsaNix;
 
 namespace NormeRen
 {

@@ -1,5 +1,4 @@
-extern alias odxLib220;
-using odxLib220::odxLib;
+using odxLib;
 
 #pragma warning disable  162,219,414
 
