@@ -1,5 +1,5 @@
 using odxLib;
-using odxLib.Enumerations;
+using static odxLib.Enumerations;
 using System.Windows.Forms;
 
 namespace NormeRen

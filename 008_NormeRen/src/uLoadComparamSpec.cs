@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using odxLib;
-using odxLib.Enumerations;
+using static odxLib.Enumerations;
 
 namespace NormeRen
 {

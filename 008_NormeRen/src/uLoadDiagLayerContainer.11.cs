@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using odxLib;
-using odxLib.Enumerations;
+using static odxLib.Enumerations;
 
 namespace NormeRen
 {

@@ -22,7 +22,7 @@ namespace NormeRen
                     LDst.FDocRef = LSrc.DOCREF;
                     // A missing DOCTYPE becomes EDocTypes.Undef rather than a default enum member.
                     if (LSrc.DOCTYPE.HasValue)
-                        LDst.FDocType = LSrc.DOCTYPE.Value;
+                        LDst.FDocType = (EDocTypes)LSrc.DOCTYPE.Value;
                     else
                         LDst.FDocType = EDocTypes.Undef;
                     // SIMPLE_VALUE takes precedence; for a COMPLEX_VALUE only its direct simple
@@ -45,7 +45,7 @@ namespace NormeRen
                             }
                         }
                     }
-                    LDst.FDesc = CopyString(LSrc.DESC);
+                    LDst.FDesc = GetText(LSrc.DESC);
                     // FProtocolSNRef keeps its default when there is no PROTOCOL_SNREF.
                     if (LSrc.PROTOCOL_SNREF != null)
                         LDst.FProtocolSNRef = LSrc.PROTOCOL_SNREF.SHORT_NAME;
@@ -108,7 +108,7 @@ namespace NormeRen
                     LDst.FInherited = ALongName;
                     LDst.FShortName = LSrc.SHORT_NAME;
                     LDst.FLongName = LSrc.LONG_NAME != null ? LSrc.LONG_NAME.PrimitiveValue : "";
-                    LDst.FDesc = CopyString(LSrc.DESC);
+                    LDst.FDesc = GetText(LSrc.DESC);
                 }
             }
         }
@@ -167,7 +167,7 @@ namespace NormeRen
                                     // a service without an addressing attribute throws
                                     // InvalidOperationException, after the service has already
                                     // been added to ADstDiagComms.
-                                    LDiagService.FAddressing = LSrcDiagService.ADDRESSING.Value;
+                                    LDiagService.FAddressing = (FDDRESSING)LSrcDiagService.ADDRESSING.Value;
                                     LDiagService.FShortName = LSrcDiagService.SHORT_NAME;
                                     LDiagService.FLongName = LSrcDiagService.LONG_NAME != null ? LSrcDiagService.LONG_NAME.PrimitiveValue : "";
                                     LoadSDGs(LDiagService.FSDGList, LSrcDiagService.SDGS);
@@ -272,10 +272,11 @@ namespace NormeRen
         static TJobParameter JobParameterParse(odxLib.NEG_OUTPUT_PARAM ASrc)
         {
             TJobParameter LDst = new TJobParameter();
-            LDst.FID = ASrc.ID;
+            // NEG-OUTPUT-PARAM carries no ID, so FID stays null, as for input parameters.
+            LDst.FID = null;
             LDst.FShortName = ASrc.SHORT_NAME;
             LDst.FLongName = ASrc.LONG_NAME != null ? ASrc.LONG_NAME.PrimitiveValue : "";
-            LoadDocRef(LDst.FDopRef, ASrc.DOP_REF);
+            LoadDocRef(LDst.FDopRef, ASrc.DOP_BASE_REF);
             return LDst;
         }
 
@@ -286,10 +287,11 @@ namespace NormeRen
             System.Diagnostics.Debug.Assert(ASrc.ID != null, "JobParameterParse: odxLib.OUTPUT_PARAM.ID=null");
             System.Diagnostics.Debug.Assert(ASrc.SHORT_NAME != null, "JobParameterParse: odxLib.OUTPUT_PARAM.SHORT_NAME=null");
             TJobParameter LDst = new TJobParameter();
-            LDst.FID = ASrc.ID;
+            // NEG-OUTPUT-PARAM carries no ID, so FID stays null, as for input parameters.
+            LDst.FID = null;
             LDst.FShortName = ASrc.SHORT_NAME;
             LDst.FLongName = ASrc.LONG_NAME != null ? ASrc.LONG_NAME.PrimitiveValue : "";
-            LoadDocRef(LDst.FDopRef, ASrc.DOP_REF);
+            LoadDocRef(LDst.FDopRef, ASrc.DOP_BASE_REF);
             return LDst;
         }
 
@@ -302,7 +304,7 @@ namespace NormeRen
             LDst.FID = null;
             LDst.FShortName = ASrc.SHORT_NAME;
             LDst.FLongName = ASrc.LONG_NAME != null ? ASrc.LONG_NAME.PrimitiveValue : "";
-            LoadDocRef(LDst.FDopRef, ASrc.DOP_REF);
+            LoadDocRef(LDst.FDopRef, ASrc.DOP_BASE_REF);
             return LDst;
         }
 
@@ -325,7 +327,7 @@ namespace NormeRen
                     TProgramCode LPrgCode = new TProgramCode();
                     LPrgCode.FSyntax = LSrc.SYNTAX;
                     LPrgCode.FEntryPoint = LSrc.ENTRYPOINT;
-                    LPrgCode.FCodeFile = LSrc.CODEFILE;
+                    LPrgCode.FCodeFile = LSrc.CODE_FILE;
                     LPrgCode.FRevision = LSrc.REVISION;
                     LDst.FProgCodes.Add(LPrgCode);
                 }
@@ -410,7 +412,7 @@ namespace NormeRen
                 // LoadDiagCodedType must run first, because the compu method is loaded using the
                 // base data type it has just set.
                 LoadCompuMethod(LDst.FCompMethod, LSrc.COMPU_METHOD, LDst.FDiagCodedType.FBaseDataType);
-                CopyString(LDst.FInternalConstr, LSrc.INTERNAL_CONSTR);
+                LoadConstraint(LDst.FInternalConstr, LSrc.INTERNAL_CONSTR);
 
                 // Without a PHYSICAL_TYPE the entry stays in the list with its default physical
                 // type; coded type, compu method and internal constraint have already been filled

@@ -18,7 +18,7 @@ namespace NormeRen
                 for (i = 0; i < ASrcUnitSpec.UNITS.UNIT.Count; i++)
                 {
                     lcUnit = ASrcUnitSpec.UNITS.UNIT[i];
-                    if (ADstUnitSpecs.IndexOf(lcUnit.ID) == -1)
+                    if (!CheckUnitSpecExisting(ADstUnitSpecs, lcUnit.ID))
                     {
                         lcUnitSpec = new TUnitSpec();
 
@@ -26,7 +26,7 @@ namespace NormeRen
                             lcUnitSpec.FShortName = lcUnit.SHORT_NAME;
 
                         if (lcUnit.LONG_NAME != null)
-                            lcUnitSpec.FLongName = lcUnit.LONG_NAME.Value;
+                            lcUnitSpec.FLongName = lcUnit.LONG_NAME.PrimitiveValue;
                         else
                             lcUnitSpec.FLongName = "";
 

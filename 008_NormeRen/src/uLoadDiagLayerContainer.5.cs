@@ -5,7 +5,7 @@ using System.IO.Compression;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
 using odxLib;
-using odxLib.Enumerations;
+using static odxLib.Enumerations;
 
 
 namespace NormeRen
@@ -14,7 +14,7 @@ namespace NormeRen
     {
 
         /// <summary>
-        /// Fills tedt from edt. Only params whose own LoadEnvData returns true are kept, so FParams
+        /// Fills tedt from edt. Only params that LoadParams accepts are kept, so FParams
         /// may hold fewer entries than the source, in source order, appended to what is already
         /// there.
         /// </summary>
@@ -25,7 +25,7 @@ namespace NormeRen
             {
                 TDiagPara diagPara = new TDiagPara();
 
-                if (diagPara.LoadEnvData(edt.params_.PARAM[i]))
+                if (LoadParams(diagPara, edt.params_.PARAM[i]))
                     tedt.FParams.Add(diagPara);
             }
             tedt.FID = edt.ID;
@@ -33,15 +33,14 @@ namespace NormeRen
             // A missing LONG-NAME becomes an empty string so consumers never see null. SHORT-NAME
             // is copied as is.
             if (edt.LONG_NAME != null)
-                tedt.FLongName = edt.LONG_NAME;
+                tedt.FLongName = edt.LONG_NAME.PrimitiveValue;
             else
                 tedt.FLongName = "";
         }
 
         /// <summary>
         /// Adds one service package per BASE-VARIANT ID not already in the target, so repeated
-        /// loads or duplicate IDs in the file keep only the first one seen. Params start empty and
-        /// global negative responses stay null here.
+        /// loads or duplicate IDs in the file keep only the first one seen.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         public static void LoadBaseVariants(TBaseVariants ADstBaseVariantsObj, BASE_VARIANTS ABaseVariants)
@@ -51,29 +50,28 @@ namespace NormeRen
                 BASE_VARIANT SourceBaseVariant = ABaseVariants.BASE_VARIANT[i];
                 {
                     // BASE-VARIANT has to be unique for this diag layer container
-                    if (!ADstBaseVariantsObj.ContainBV(SourceBaseVariant.ID))
+                    if (!BaseVariantExists(ADstBaseVariantsObj, SourceBaseVariant.ID))
                     {                                                
                         ADstBaseVariantsObj.FBaseVariantList.Add( 
-                            new TDiagServicePackage(
-                                    SourceBaseVariant.ID, // ID
-                                    SourceBaseVariant.SHORT_NAME, // SHORT-NAME
-                                    (SourceBaseVariant.LONG_NAME != null) ? SourceBaseVariant.LONG_NAME : "", // LONG-NAME
-                                    new List<TDiagPara>(), // PARAMS
-                    // DIAG-DATA-DICTIONARY-SPEC                  
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.DATA_OBJECT_PROP, // DATA_OBJECT_PROPS -> DIAG-DATA-DICTIONARY-SPEC
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.DTC_DOPS, // DTC_DOPS
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.ENV_DATA_DESCS, // ENV_DATA_DESCS
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.ENV_DATAS, // ENV_DATAS
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.LIMITS, // LIMITS
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.NEG_RESPONSES, // NEG_RESPONSES
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.REQUESTS, // REQUESTS
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.RESPONSES, // RESPONSES
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.STRUCTURES, // STRUCTURES
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.TABLES, // TABLES
-                                    SourceBaseVariant.DIAG_DATA_DICTIONARY_SPEC.UNIT_SPEC, // UNIT_SPEC
-                    // DIAG-COMMS
-                                    (SourceBaseVariant.DIAG_COMMS != null) ? SourceBaseVariant.DIAG_COMMS.DIAG_COMM : null, // DIAG_COMMS
-                                    null // FGlobalNegReponses
+                            CreateDiagServicePackage(
+                                    GetBaseVariantId(SourceBaseVariant), // ID
+                                    GetBaseVariantShortName(SourceBaseVariant), // SHORT-NAME
+                                    (SourceBaseVariant.LONG_NAME != null) ? SourceBaseVariant.LONG_NAME.PrimitiveValue : "", // LONG-NAME
+                                    GetBaseVariantDesc(SourceBaseVariant),
+                                    GetBaseVariantAdminData(SourceBaseVariant),
+                                    GetBaseVariantFunctClasses(SourceBaseVariant),
+                                    GetBaseVariantCompanyDatas(SourceBaseVariant),
+                                    GetBaseVariantDataDictionarySpec(SourceBaseVariant), // DIAG-DATA-DICTIONARY-SPEC
+                                    GetBaseVariantDiagComms(SourceBaseVariant), // DIAG-COMMS
+                                    GetBaseVariantRequests(SourceBaseVariant),
+                                    GetBaseVariantPosResponses(SourceBaseVariant),
+                                    GetBaseVariantNegResponses(SourceBaseVariant),
+                                    GetBaseVariantGlobalNegResponses(SourceBaseVariant),
+                                    GetBaseVariantComparamRefs(SourceBaseVariant),
+                                    GetBaseVariantImportRefs(SourceBaseVariant),
+                                    GetBaseVariantStateCharts(SourceBaseVariant),
+                                    GetBaseVariantParentRefs(SourceBaseVariant),
+                                    null // COMPARAM-SPEC-REF
                                     )
                                 );                        
                     }
@@ -94,7 +92,7 @@ namespace NormeRen
             ADocRef.FIdRef = ASrcRef.ID_REF;
             // Without a DOCTYPE the type is set to Undef, so a stale type is never kept.
             if (ASrcRef.DOCTYPE.HasValue)
-                ADocRef.FDocType = ASrcRef.DOCTYPE.Value;
+                ADocRef.FDocType = (EDocTypes)ASrcRef.DOCTYPE.Value;
             else
                 ADocRef.FDocType = EDocTypes.Undef;
             // A missing DOCREF becomes an empty string. ID-REF is copied even if null.
@@ -119,7 +117,7 @@ namespace NormeRen
                 ADocRef.FDocRef = "";
 
             if (ASrcDocType != null)
-                ADocRef.FDocType = ASrcDocType.Value;
+                ADocRef.FDocType = (EDocTypes)ASrcDocType.Value;
             else
                 ADocRef.FDocType = EDocTypes.Undef;
             ADocRef.FIdRef = ASrcIDRef;

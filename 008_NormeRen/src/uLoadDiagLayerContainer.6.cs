@@ -38,7 +38,7 @@ namespace NormeRen
             // them, such as SYSTEM, still carries the semantic and names from the base interface.
             ATpdObj.FSemantic = AParam.SEMANTIC;
             ATpdObj.FShortName = AParam.SHORT_NAME;
-            ATpdObj.FLongName = (AParam.LONG_NAME != null) ? AParam.LONG_NAME.TEXT : "";
+            ATpdObj.FLongName = (AParam.LONG_NAME != null) ? AParam.LONG_NAME.PrimitiveValue : "";
             // FID is cleared here and only set by the kinds that carry an ID (TABLE_KEY,
             // NRC_CONST, LENGTH_KEY), so a reused record never keeps an ID from a previous
             // parameter.
@@ -55,12 +55,12 @@ namespace NormeRen
                     value = (VALUE)AParam;
                     ATpdObj.FXSIType = TPARATYPE.VALUE;
                     ATpdObj.FShortName = value.SHORT_NAME;
-                    ATpdObj.FLongName = (value.LONG_NAME != null) ? value.LONG_NAME.TEXT : "";
+                    ATpdObj.FLongName = (value.LONG_NAME != null) ? value.LONG_NAME.PrimitiveValue : "";
                     // FDOPRef.FIdRef is only assigned when a reference is present; otherwise
                     // whatever value FDOPRef already holds is left as it is.
-                    if (value.DOP_REF != null)
-                        ATpdObj.FDOPRef.FIdRef = value.DOP_REF.ID_REF;
-                    ATpdObj.FDopSNRef = value.DOP_SNREF != null ? value.DOP_SNREF.SHORT_NAME : "";
+                    if (value.VALUE_Type_Seq_Choice.DOP_REF != null)
+                        ATpdObj.FDOPRef.FIdRef = value.VALUE_Type_Seq_Choice.DOP_REF.ID_REF;
+                    ATpdObj.FDopSNRef = value.VALUE_Type_Seq_Choice.DOP_SNREF != null ? value.VALUE_Type_Seq_Choice.DOP_SNREF.SHORT_NAME : "";
                     // A missing byte position becomes uint.MaxValue, and FDynamicBytePosition
                     // below records the same condition. Code reading FBytePosition must check that
                     // flag or treat MaxValue as "no fixed position".
@@ -76,14 +76,14 @@ namespace NormeRen
                     tableKey = (TABLE_KEY)AParam;
                     ATpdObj.FXSIType = TPARATYPE.TABLE_KEY;
                     ATpdObj.FShortName = tableKey.SHORT_NAME;
-                    ATpdObj.FLongName = (tableKey.LONG_NAME != null) ? tableKey.LONG_NAME.TEXT : "";
+                    ATpdObj.FLongName = (tableKey.LONG_NAME != null) ? tableKey.LONG_NAME.PrimitiveValue : "";
                     ATpdObj.FID = tableKey.ID;
-                    if (tableKey.DOP_REF != null)
-                        ATpdObj.FDOPRef.FIdRef = tableKey.DOP_REF.ID_REF;
-                    ATpdObj.FDopSNRef = (tableKey.DOP_SNREF != null) ? tableKey.DOP_SNREF.SHORT_NAME : "";
+                    if (tableKey.TABLE_KEY_Type_Choice?.TABLE_KEY_Type_Choice_Seq?.TABLE_REF != null)
+                        ATpdObj.FDOPRef.FIdRef = tableKey.TABLE_KEY_Type_Choice.TABLE_KEY_Type_Choice_Seq.TABLE_REF.ID_REF;
+                    ATpdObj.FDopSNRef = (tableKey.TABLE_KEY_Type_Choice?.TABLE_KEY_Type_Choice_SeqA?.TABLE_SNREF != null) ? tableKey.TABLE_KEY_Type_Choice.TABLE_KEY_Type_Choice_SeqA.TABLE_SNREF.SHORT_NAME : "";
                     ATpdObj.FBytePosition = (tableKey.BYTE_POSITION != null) ? (uint)tableKey.BYTE_POSITION : uint.MaxValue;
                     ATpdObj.FBitPosition = (tableKey.BIT_POSITION != null) ? (uint)tableKey.BIT_POSITION : 0;
-                    ATpdObj.FDopSNRefSecondary = (tableKey.DOP_SNREF_SECONDARY != null) ? tableKey.DOP_SNREF_SECONDARY.SHORT_NAME : "";
+                    ATpdObj.FDopSNRefSecondary = (tableKey.TABLE_KEY_Type_Choice?.TABLE_KEY_Type_Choice_SeqA?.TABLE_ROW_SNREF != null) ? tableKey.TABLE_KEY_Type_Choice.TABLE_KEY_Type_Choice_SeqA.TABLE_ROW_SNREF.SHORT_NAME : "";
                     ATpdObj.FSemantic = tableKey.SEMANTIC;
                     ATpdObj.FDynamicBytePosition = (tableKey.BYTE_POSITION == null);
                     #endregion
@@ -93,10 +93,10 @@ namespace NormeRen
                     physical = (PHYS_CONST)AParam;
                     ATpdObj.FXSIType = TPARATYPE.PHYS_CONST;
                     ATpdObj.FShortName = physical.SHORT_NAME;
-                    ATpdObj.FLongName = (physical.LONG_NAME != null) ? physical.LONG_NAME.TEXT : "";
-                    if (physical.DOP_REF != null)
-                        ATpdObj.FDOPRef.FIdRef = physical.DOP_REF.ID_REF;
-                    ATpdObj.FDopSNRef = (physical.DOP_SNREF != null) ? physical.DOP_SNREF.SHORT_NAME : "";
+                    ATpdObj.FLongName = (physical.LONG_NAME != null) ? physical.LONG_NAME.PrimitiveValue : "";
+                    if (physical.PHYS_CONST_Type_Seq_Choice.DOP_REF != null)
+                        ATpdObj.FDOPRef.FIdRef = physical.PHYS_CONST_Type_Seq_Choice.DOP_REF.ID_REF;
+                    ATpdObj.FDopSNRef = (physical.PHYS_CONST_Type_Seq_Choice.DOP_SNREF != null) ? physical.PHYS_CONST_Type_Seq_Choice.DOP_SNREF.SHORT_NAME : "";
                     ATpdObj.FBytePosition = (physical.BYTE_POSITION != null) ? (uint)physical.BYTE_POSITION : uint.MaxValue;
                     ATpdObj.FBitPosition = (physical.BIT_POSITION != null) ? (uint)physical.BIT_POSITION : 0;
                     // A missing physical constant is stored as an empty string, never null.
@@ -110,12 +110,12 @@ namespace NormeRen
                     coded = (CODED_CONST)AParam;
                     ATpdObj.FXSIType = TPARATYPE.CODED_CONST;
                     ATpdObj.FShortName = coded.SHORT_NAME;
-                    ATpdObj.FLongName = (coded.LONG_NAME != null) ? coded.LONG_NAME.TEXT : "";
+                    ATpdObj.FLongName = (coded.LONG_NAME != null) ? coded.LONG_NAME.PrimitiveValue : "";
                     ATpdObj.FBytePosition = (coded.BYTE_POSITION != null) ? (uint)coded.BYTE_POSITION : uint.MaxValue;
                     ATpdObj.FBitPosition = (coded.BIT_POSITION != null) ? (uint)coded.BIT_POSITION : 0;
                     // CODED_CONST always passes its coded type on, with no null check, whereas
                     // NRC_CONST below guards it. FCodedType is filled in place.
-                    uLoadDiagBaseDataType.GetDiagType(ATpdObj.FCodedType, coded.DIAG_CODED_TYPE);
+                    LoadDiagCodedType(ATpdObj.FCodedType, coded.DIAG_CODED_TYPE);
                     ATpdObj.FCodedConstString = coded.CODED_VALUE;
                     ATpdObj.FSemantic = coded.SEMANTIC;
                     ATpdObj.FDynamicBytePosition = (coded.BYTE_POSITION == null);
@@ -126,12 +126,12 @@ namespace NormeRen
                     nrc = (NRC_CONST)AParam;
                     ATpdObj.FXSIType = TPARATYPE.NRC_CONST;
                     ATpdObj.FShortName = nrc.SHORT_NAME;
-                    ATpdObj.FLongName = (nrc.LONG_NAME != null) ? nrc.LONG_NAME.TEXT : "";
-                    ATpdObj.FID = nrc.ID;
+                    ATpdObj.FLongName = (nrc.LONG_NAME != null) ? nrc.LONG_NAME.PrimitiveValue : "";
+                    ATpdObj.FID = nrc.OID;
                     ATpdObj.FBytePosition = (nrc.BYTE_POSITION != null) ? (uint)nrc.BYTE_POSITION : uint.MaxValue;
                     ATpdObj.FBitPosition = (nrc.BIT_POSITION != null) ? (uint)nrc.BIT_POSITION : 0;
                     if (nrc.DIAG_CODED_TYPE != null)
-                        uLoadDiagBaseDataType.GetDiagType(ATpdObj.FCodedType, nrc.DIAG_CODED_TYPE);
+                        LoadDiagCodedType(ATpdObj.FCodedType, nrc.DIAG_CODED_TYPE);
                     // Several allowed coded values are stored as one string separated by
                     // semicolons. For example, values 0x11 and 0x12 become "0x11;0x12". A missing
                     // list gives an empty string.
@@ -145,7 +145,7 @@ namespace NormeRen
                     reserved = (RESERVED)AParam;
                     ATpdObj.FXSIType = TPARATYPE.RESERVED;
                     ATpdObj.FShortName = reserved.SHORT_NAME;
-                    ATpdObj.FLongName = (reserved.LONG_NAME != null) ? reserved.LONG_NAME.TEXT : "";
+                    ATpdObj.FLongName = (reserved.LONG_NAME != null) ? reserved.LONG_NAME.PrimitiveValue : "";
                     ATpdObj.FSemantic = reserved.SEMANTIC;
                     ATpdObj.FBytePosition = (reserved.BYTE_POSITION != null) ? (uint)reserved.BYTE_POSITION : uint.MaxValue;
                     ATpdObj.FBitPosition = (reserved.BIT_POSITION != null) ? (uint)reserved.BIT_POSITION : 0;
@@ -170,9 +170,9 @@ namespace NormeRen
                     ATpdObj.FBytePosition = (system.BYTE_POSITION != null) ? (uint)system.BYTE_POSITION : uint.MaxValue;
                     ATpdObj.FDynamicBytePosition = (system.BYTE_POSITION == null);
                     ATpdObj.FBitPosition = (system.BIT_POSITION != null) ? (uint)system.BIT_POSITION : 0;
-                    if (system.DOP_REF != null)
-                        ATpdObj.FDOPRef.FIdRef = system.DOP_REF.ID_REF;
-                    ATpdObj.FDopSNRef = (system.DOP_SNREF != null) ? system.DOP_SNREF.SHORT_NAME : "";
+                    if (system.SYSTEMData.DOP_REF != null)
+                        ATpdObj.FDOPRef.FIdRef = system.SYSTEMData.DOP_REF.ID_REF;
+                    ATpdObj.FDopSNRef = (system.SYSTEMData.DOP_SNREF != null) ? system.SYSTEMData.DOP_SNREF.SHORT_NAME : "";
                     #endregion
                     break;
                 case "odxLib.LENGTH_KEY":
@@ -180,15 +180,15 @@ namespace NormeRen
                     lengthKey = (LENGTH_KEY)AParam;
                     ATpdObj.FXSIType = TPARATYPE.LENGTH_KEY;
                     ATpdObj.FShortName = lengthKey.SHORT_NAME;
-                    ATpdObj.FLongName = (lengthKey.LONG_NAME != null) ? lengthKey.LONG_NAME.TEXT : "";
+                    ATpdObj.FLongName = (lengthKey.LONG_NAME != null) ? lengthKey.LONG_NAME.PrimitiveValue : "";
                     ATpdObj.FSemantic = lengthKey.SEMANTIC;
-                    ATpdObj.FID = lengthKey.ID;
+                    ATpdObj.FID = lengthKey.LENGTH_KEYData.ID;
                     ATpdObj.FBytePosition = (lengthKey.BYTE_POSITION != null) ? (uint)lengthKey.BYTE_POSITION : uint.MaxValue;
                     ATpdObj.FDynamicBytePosition = (lengthKey.BYTE_POSITION == null);
                     ATpdObj.FBitPosition = (lengthKey.BIT_POSITION != null) ? (uint)lengthKey.BIT_POSITION : 0;
-                    if (lengthKey.DOP_REF != null)
-                        ATpdObj.FDOPRef.FIdRef = lengthKey.DOP_REF.ID_REF;
-                    ATpdObj.FDopSNRef = (lengthKey.DOP_SNREF != null) ? lengthKey.DOP_SNREF.SHORT_NAME : "";
+                    if (lengthKey.LENGTH_KEYData.DOP_REF != null)
+                        ATpdObj.FDOPRef.FIdRef = lengthKey.LENGTH_KEYData.DOP_REF.ID_REF;
+                    ATpdObj.FDopSNRef = (lengthKey.LENGTH_KEYData.DOP_SNREF != null) ? lengthKey.LENGTH_KEYData.DOP_SNREF.SHORT_NAME : "";
                     #endregion
                     break;
                 case "odxLib.MATCHING_REQUEST_PARAM":
@@ -198,7 +198,7 @@ namespace NormeRen
                     // That enum name must stay in step with any code that reads the type back.
                     ATpdObj.FXSIType = TPARATYPE.MACHINE_REQUEST_PARAM;
                     ATpdObj.FShortName = matchRq.SHORT_NAME;
-                    ATpdObj.FLongName = (matchRq.LONG_NAME != null) ? matchRq.LONG_NAME.TEXT : "";
+                    ATpdObj.FLongName = (matchRq.LONG_NAME != null) ? matchRq.LONG_NAME.PrimitiveValue : "";
                     ATpdObj.FSemantic = matchRq.SEMANTIC;
                     ATpdObj.FBytePosition = (matchRq.BYTE_POSITION != null) ? (uint)matchRq.BYTE_POSITION : uint.MaxValue;
                     ATpdObj.FDynamicBytePosition = (matchRq.BYTE_POSITION == null);
@@ -214,7 +214,7 @@ namespace NormeRen
                     tableStruct = (TABLE_STRUCT)AParam;
                     ATpdObj.FXSIType = TPARATYPE.TABLE_STRUCT;
                     ATpdObj.FShortName = tableStruct.SHORT_NAME;
-                    ATpdObj.FLongName = (tableStruct.LONG_NAME != null) ? tableStruct.LONG_NAME.TEXT : "";
+                    ATpdObj.FLongName = (tableStruct.LONG_NAME != null) ? tableStruct.LONG_NAME.PrimitiveValue : "";
                     ATpdObj.FSemantic = tableStruct.SEMANTIC;
                     ATpdObj.FBytePosition = (tableStruct.BYTE_POSITION != null) ? (uint)tableStruct.BYTE_POSITION : uint.MaxValue;
                     ATpdObj.FDynamicBytePosition = (tableStruct.BYTE_POSITION == null);
@@ -222,9 +222,9 @@ namespace NormeRen
                     // For TABLE_STRUCT the table key reference is kept in the same FDOPRef and
                     // FDopSNRef slots that other kinds use for data object references, so readers
                     // must look at FXSIType to tell the two apart.
-                    if (tableStruct.TABLE_KEY_REF != null)
-                        ATpdObj.FDOPRef.FIdRef = tableStruct.TABLE_KEY_REF.ID_REF;
-                    ATpdObj.FDopSNRef = (tableStruct.TABLE_KEY_SNREF != null) ? tableStruct.TABLE_KEY_SNREF.SHORT_NAME : "";
+                    if (tableStruct.TABLE_STRUCTData.TABLE_KEY_REF != null)
+                        ATpdObj.FDOPRef.FIdRef = tableStruct.TABLE_STRUCTData.TABLE_KEY_REF.ID_REF;
+                    ATpdObj.FDopSNRef = (tableStruct.TABLE_STRUCTData.TABLE_KEY_SNREF != null) ? tableStruct.TABLE_STRUCTData.TABLE_KEY_SNREF.SHORT_NAME : "";
                     #endregion
                     break;
 

@@ -17,11 +17,11 @@ namespace NormeRen
             if (ASrcConstr == null || ASrcConstr.LOWER_LIMIT == null || ASrcConstr.UPPER_LIMIT == null)
                 return;
 
-            if (ASrcConstr.LOWER_LIMIT.DATA.Trim() != "")
+            if (ASrcConstr.LOWER_LIMIT.PrimitiveValue.Trim() != "")
             {
                 try
                 {
-                    ADstConstr.FLowerLimit = Utils.StrToFloat(ASrcConstr.LOWER_LIMIT.DATA);
+                    ADstConstr.FLowerLimit = ToDouble(ASrcConstr.LOWER_LIMIT.PrimitiveValue);
                 }
                 catch
                 {
@@ -29,7 +29,7 @@ namespace NormeRen
                     {
                         // Fallback when the text is not a float: it is read as hex, so "1A" gives
                         // 26. A prefix of "0x" in the data would become "0x0x" and end up as 0.
-                        ADstConstr.FLowerLimit = Convert.ToDouble(Convert.ToInt64("0x" + ASrcConstr.LOWER_LIMIT.DATA, 16));
+                        ADstConstr.FLowerLimit = Convert.ToDouble(Convert.ToInt64("0x" + ASrcConstr.LOWER_LIMIT.PrimitiveValue, 16));
                     }
                     catch
                     {
@@ -42,17 +42,17 @@ namespace NormeRen
                 ADstConstr.FLowerLimit = 0;
             }
 
-            if (ASrcConstr.UPPER_LIMIT.DATA.Trim() != "")
+            if (ASrcConstr.UPPER_LIMIT.PrimitiveValue.Trim() != "")
             {
                 try
                 {
-                    ADstConstr.FUpperLimit = Utils.StrToFloat(ASrcConstr.UPPER_LIMIT.DATA);
+                    ADstConstr.FUpperLimit = ToDouble(ASrcConstr.UPPER_LIMIT.PrimitiveValue);
                 }
                 catch
                 {
                     try
                     {
-                        ADstConstr.FUpperLimit = Convert.ToDouble(Convert.ToInt64("0x" + ASrcConstr.UPPER_LIMIT.DATA, 16));
+                        ADstConstr.FUpperLimit = Convert.ToDouble(Convert.ToInt64("0x" + ASrcConstr.UPPER_LIMIT.PrimitiveValue, 16));
                     }
                     catch
                     {
@@ -94,9 +94,9 @@ namespace NormeRen
                 return;
             }
 
-            ADstCompMethod.FCategory = uBaseFunc.CompMethodB2CompType(ASrcCompMethod);
+            ADstCompMethod.FCategory = (TCompType)GetCompuMethodCategory(ASrcCompMethod);
             // The category is kept even when no scales exist, leaving an empty list.
-            if (ASrcCompMethod.COMPU_SCALES == null || ASrcCompMethod.COMPU_SCALES.COMPU_SCALE == null)
+            if (ASrcCompMethod.COMPU_INTERNAL_TO_PHYS?.COMPU_INTERNAL_TO_PHYS_Choice?.COMPU_SCALES == null || ASrcCompMethod.COMPU_INTERNAL_TO_PHYS?.COMPU_INTERNAL_TO_PHYS_Choice?.COMPU_SCALES.COMPU_SCALE == null)
                 return;
 
             lCompMethod = ADstCompMethod.FCategory;
@@ -108,24 +108,24 @@ namespace NormeRen
                     lCompuScaleL.FDenominator = 1;
                     lCompuScaleL.FOffset = 0;
                     lCompuScaleL.FFactor = 1;
-                    if (ASrcCompMethod.COMPU_SCALES.COMPU_SCALE.Count > 0)
+                    if (ASrcCompMethod.COMPU_INTERNAL_TO_PHYS?.COMPU_INTERNAL_TO_PHYS_Choice?.COMPU_SCALES.COMPU_SCALE.Count > 0)
                     {
                         // Only the first COMPU-SCALE is used for LINEAR; any others are ignored.
-                        lCoeff = ASrcCompMethod.COMPU_SCALES.COMPU_SCALE[0].COMPU_RATIONAL_COEFFS;
+                        lCoeff = ASrcCompMethod.COMPU_INTERNAL_TO_PHYS?.COMPU_INTERNAL_TO_PHYS_Choice?.COMPU_SCALES.COMPU_SCALE[0].COMPU_SCALE_Choice.COMPU_RATIONAL_COEFFS;
                         if (lCoeff != null && lCoeff.COMPU_NUMERATOR != null && lCoeff.COMPU_NUMERATOR.V.Count > 0)
                         {
-                            lCompuScaleL.FOffset = Utils.StrToFloat(lCoeff.COMPU_NUMERATOR.V[0]);
+                            lCompuScaleL.FOffset = ToDouble(lCoeff.COMPU_NUMERATOR.V[0]);
                             // Despite the inline note, V[0] is the offset and V[1] the factor; a
                             // single coefficient here is taken as the offset with factor 1, unlike
                             // SCALE_LINEAR where it becomes the factor.
                             if (lCoeff.COMPU_NUMERATOR.V.Count > 1) // V[0] = offest, V[1] = faktor
                             {
-                                lCompuScaleL.FFactor = Utils.StrToFloat(lCoeff.COMPU_NUMERATOR.V[1]);
+                                lCompuScaleL.FFactor = ToDouble(lCoeff.COMPU_NUMERATOR.V[1]);
                             }
                         }
                         if (lCoeff != null && lCoeff.COMPU_DENOMINATOR != null && lCoeff.COMPU_DENOMINATOR.V.Count > 0)
                         {
-                            lCompuScaleL.FDenominator = Utils.StrToFloat(lCoeff.COMPU_DENOMINATOR.V[0]);
+                            lCompuScaleL.FDenominator = ToDouble(lCoeff.COMPU_DENOMINATOR.V[0]);
                         }
                     }
                     ADstCompMethod.FCompuInternlToPhys.Add(lCompuScaleL);
@@ -133,11 +133,11 @@ namespace NormeRen
                 case TCompType.SCALE_LINEAR:
                     // Each source scale gives one interval, in source order; null entries are
                     // skipped, so list indices need not match source positions.
-                    for (int lPos = 0; lPos < ASrcCompMethod.COMPU_SCALES.COMPU_SCALE.Count; lPos++)
+                    for (int lPos = 0; lPos < ASrcCompMethod.COMPU_INTERNAL_TO_PHYS?.COMPU_INTERNAL_TO_PHYS_Choice?.COMPU_SCALES.COMPU_SCALE.Count; lPos++)
                     {
                         TCompuScale b;
                         b = new TCompuScale();
-                        lCompuScale = ASrcCompMethod.COMPU_SCALES.COMPU_SCALE[lPos];
+                        lCompuScale = ASrcCompMethod.COMPU_INTERNAL_TO_PHYS?.COMPU_INTERNAL_TO_PHYS_Choice?.COMPU_SCALES.COMPU_SCALE[lPos];
                         if (lCompuScale == null)
                             continue;
 
@@ -150,33 +150,33 @@ namespace NormeRen
                                 // For byte fields and strings the limits are hex text, so "FF"
                                 // gives 255. Unlike TEXT_TABLE there is no try/catch here, so
                                 // unparsable text aborts the whole load.
-                                b.FLowerLimit = (lCompuScale.LOWER_LIMIT != null) ? Convert.ToDouble(Convert.ToInt64("0x" + lCompuScale.LOWER_LIMIT.DATA, 16)) : 0;
+                                b.FLowerLimit = (lCompuScale.LOWER_LIMIT != null) ? Convert.ToDouble(Convert.ToInt64("0x" + lCompuScale.LOWER_LIMIT.PrimitiveValue, 16)) : 0;
                                 if (lCompuScale.UPPER_LIMIT != null)
                                 {
-                                    b.FUpperLimit = Convert.ToDouble(Convert.ToInt64("0x" + lCompuScale.UPPER_LIMIT.DATA, 16));
+                                    b.FUpperLimit = Convert.ToDouble(Convert.ToInt64("0x" + lCompuScale.UPPER_LIMIT.PrimitiveValue, 16));
                                 }
                                 break;
                             default:
-                                b.FLowerLimit = (lCompuScale.LOWER_LIMIT != null) ? Utils.StrToFloat(lCompuScale.LOWER_LIMIT.DATA) : 0;
+                                b.FLowerLimit = (lCompuScale.LOWER_LIMIT != null) ? ToDouble(lCompuScale.LOWER_LIMIT.PrimitiveValue) : 0;
                                 if (lCompuScale.UPPER_LIMIT != null)
                                 {
-                                    b.FUpperLimit = Utils.StrToFloat(lCompuScale.UPPER_LIMIT.DATA);
+                                    b.FUpperLimit = ToDouble(lCompuScale.UPPER_LIMIT.PrimitiveValue);
                                 }
                                 break;
                         }
 
-                        lCoeff = lCompuScale.COMPU_RATIONAL_COEFFS;
+                        lCoeff = lCompuScale.COMPU_SCALE_Choice.COMPU_RATIONAL_COEFFS;
                         if (lCoeff != null && lCoeff.COMPU_NUMERATOR != null && lCoeff.COMPU_NUMERATOR.V.Count > 0)
                         {
                             if (lCoeff.COMPU_NUMERATOR.V.Count > 1)
                             {
-                                b.FOffset = Utils.StrToFloat(lCoeff.COMPU_NUMERATOR.V[0]);
-                                b.FFactor = Utils.StrToFloat(lCoeff.COMPU_NUMERATOR.V[1]);
+                                b.FOffset = ToDouble(lCoeff.COMPU_NUMERATOR.V[0]);
+                                b.FFactor = ToDouble(lCoeff.COMPU_NUMERATOR.V[1]);
                             }
                             else
                             {
                                 b.FOffset = 0;
-                                b.FFactor = Utils.StrToFloat(lCoeff.COMPU_NUMERATOR.V[0]);
+                                b.FFactor = ToDouble(lCoeff.COMPU_NUMERATOR.V[0]);
                             }
                         }
                         else
@@ -188,7 +188,7 @@ namespace NormeRen
                         if (lCoeff != null && lCoeff.COMPU_DENOMINATOR != null && lCoeff.COMPU_DENOMINATOR.V.Count > 0)
                         {
                             // A denominator of 0 is copied as given.
-                            b.FDenominator = Utils.StrToFloat(lCoeff.COMPU_DENOMINATOR.V[0]);
+                            b.FDenominator = ToDouble(lCoeff.COMPU_DENOMINATOR.V[0]);
                         }
                         else
                         {
@@ -199,12 +199,12 @@ namespace NormeRen
                     break;
                 case TCompType.TEXT_TABLE:
                     COMPU_SCALE lScaleData;
-                    for (int lPos1 = 0; lPos1 < ASrcCompMethod.COMPU_SCALES.COMPU_SCALE.Count; lPos1++)
+                    for (int lPos1 = 0; lPos1 < ASrcCompMethod.COMPU_INTERNAL_TO_PHYS?.COMPU_INTERNAL_TO_PHYS_Choice?.COMPU_SCALES.COMPU_SCALE.Count; lPos1++)
                     {
                         // A TEXT_TABLE scale keeps only its limits and its constant text, not any
                         // coefficients.
                         lCompuScaleD = new TCompuScale();
-                        lScaleData = ASrcCompMethod.COMPU_SCALES.COMPU_SCALE[lPos1];
+                        lScaleData = ASrcCompMethod.COMPU_INTERNAL_TO_PHYS?.COMPU_INTERNAL_TO_PHYS_Choice?.COMPU_SCALES.COMPU_SCALE[lPos1];
                         if (lScaleData == null)
                             continue;
 
@@ -217,7 +217,7 @@ namespace NormeRen
                                 try
                                 {
                                     if (lScaleData.LOWER_LIMIT != null)
-                                        lCompuScaleD.FLowerLimit = Convert.ToDouble(Convert.ToInt64("0x" + lScaleData.LOWER_LIMIT.DATA, 16));
+                                        lCompuScaleD.FLowerLimit = Convert.ToDouble(Convert.ToInt64("0x" + lScaleData.LOWER_LIMIT.PrimitiveValue, 16));
                                 }
                                 catch
                                 {
@@ -228,7 +228,7 @@ namespace NormeRen
                                 {
                                     try
                                     {
-                                        lCompuScaleD.FUpperLimit = Convert.ToDouble(Convert.ToInt64("0x" + lScaleData.UPPER_LIMIT.DATA, 16));
+                                        lCompuScaleD.FUpperLimit = Convert.ToDouble(Convert.ToInt64("0x" + lScaleData.UPPER_LIMIT.PrimitiveValue, 16));
                                     }
                                     catch
                                     {
@@ -241,7 +241,7 @@ namespace NormeRen
                                 try
                                 {
                                     if (lScaleData.LOWER_LIMIT != null)
-                                        lCompuScaleD.FLowerLimit = Utils.StrToFloat(lScaleData.LOWER_LIMIT.DATA);
+                                        lCompuScaleD.FLowerLimit = ToDouble(lScaleData.LOWER_LIMIT.PrimitiveValue);
                                 }
                                 catch
                                 {
@@ -252,7 +252,7 @@ namespace NormeRen
                                 {
                                     try
                                     {
-                                        lCompuScaleD.FUpperLimit = Utils.StrToFloat(lScaleData.UPPER_LIMIT.DATA);
+                                        lCompuScaleD.FUpperLimit = ToDouble(lScaleData.UPPER_LIMIT.PrimitiveValue);
                                     }
                                     catch
                                     {
@@ -265,9 +265,9 @@ namespace NormeRen
 
                         // Without COMPU-CONST the scale is still added, with FCompuConst at its
                         // default value.
-                        if (lScaleData.COMPU_CONST != null)
+                        if (lScaleData.COMPU_SCALE_Choice.COMPU_CONST != null)
                         {
-                            lCompuScaleD.FCompuConst = Utils.GetCompuConstAsStr(lScaleData.COMPU_CONST);
+                            lCompuScaleD.FCompuConst = (string)GetVtValue(GetCompuConstVt(lScaleData.COMPU_SCALE_Choice.COMPU_CONST));
                         }
 
                         ADstCompMethod.FCompuInternlToPhys.Add(lCompuScaleD);

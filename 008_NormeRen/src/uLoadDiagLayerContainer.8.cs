@@ -41,10 +41,10 @@ namespace NormeRen
                 ADiagCodedTypeObject.FBitLength = lLeadingLengthInfoType.BIT_LENGTH;
                 lBaseTypeEncoding = lLeadingLengthInfoType.BASE_TYPE_ENCODING;
                 if (lBaseTypeEncoding != null)
-                    ADiagCodedTypeObject.FBaseTypeEncoding = lBaseTypeEncoding.Value;
+                    ADiagCodedTypeObject.FBaseTypeEncoding = ToFEncoding(lBaseTypeEncoding.Value);
                 else
                     ADiagCodedTypeObject.FBaseTypeEncoding = FENCODING.NONE;
-                ADiagCodedTypeObject.FBaseDataType = lLeadingLengthInfoType.BASE_DATA_TYPE;
+                ADiagCodedTypeObject.FBaseDataType = (EBaseDataType)lLeadingLengthInfoType.BASE_DATA_TYPE;
                 lIsHighlowByteOrder = lLeadingLengthInfoType.IS_HIGHLOW_BYTE_ORDER;
                 if (lIsHighlowByteOrder != null)
                     ADiagCodedTypeObject.FIsMotorola = (bool)lIsHighlowByteOrder;
@@ -58,14 +58,14 @@ namespace NormeRen
                 ADiagCodedTypeObject.FXSIType = EDIAGCODEDTYPE.PARAM_LENGTH_INFO_TYPE;
                 lParamLengthInfoType = (PARAM_LENGTH_INFO_TYPE)ADiagCodedType;
                 // With no key reference, FLengthKeyRef is left as constructed.
-                if (lParamLengthInfoType.LENGTH_KEY_ID_REF != null)
-                    QueryParamUtil.SetParamNodeQuery(ADiagCodedTypeObject.FLengthKeyRef, lParamLengthInfoType.LENGTH_KEY_ID_REF);
+                if (lParamLengthInfoType.LENGTH_KEY_REF != null)
+                    LoadDocRef(ADiagCodedTypeObject.FLengthKeyRef, lParamLengthInfoType.LENGTH_KEY_REF);
                 lBaseTypeEncoding = lParamLengthInfoType.BASE_TYPE_ENCODING;
                 if (lBaseTypeEncoding != null)
-                    ADiagCodedTypeObject.FBaseTypeEncoding = lBaseTypeEncoding.Value;
+                    ADiagCodedTypeObject.FBaseTypeEncoding = ToFEncoding(lBaseTypeEncoding.Value);
                 else
                     ADiagCodedTypeObject.FBaseTypeEncoding = FENCODING.NONE;
-                ADiagCodedTypeObject.FBaseDataType = lParamLengthInfoType.BASE_DATA_TYPE;
+                ADiagCodedTypeObject.FBaseDataType = (EBaseDataType)lParamLengthInfoType.BASE_DATA_TYPE;
                 lIsHighlowByteOrder = lParamLengthInfoType.IS_HIGHLOW_BYTE_ORDER;
                 if (lIsHighlowByteOrder != null)
                     ADiagCodedTypeObject.FIsMotorola = (bool)lIsHighlowByteOrder;
@@ -80,12 +80,12 @@ namespace NormeRen
                 // FBitMask is only written when a mask exists, so it keeps its prior value
                 // otherwise.
                 if (lStandardLengthType.BIT_MASK != null)
-                    ADiagCodedTypeObject.FBitMask = XmlNodeUtil.GetMaskString(lStandardLengthType.BIT_MASK);
+                    ADiagCodedTypeObject.FBitMask = (string)GetHexEncoded(lStandardLengthType.BIT_MASK);
                 if (lStandardLengthType.BASE_TYPE_ENCODING != null)
-                    ADiagCodedTypeObject.FBaseTypeEncoding = lStandardLengthType.BASE_TYPE_ENCODING.Value;
+                    ADiagCodedTypeObject.FBaseTypeEncoding = ToFEncoding(lStandardLengthType.BASE_TYPE_ENCODING.Value);
                 else
                     ADiagCodedTypeObject.FBaseTypeEncoding = FENCODING.NONE;
-                ADiagCodedTypeObject.FBaseDataType = lStandardLengthType.BASE_DATA_TYPE;
+                ADiagCodedTypeObject.FBaseDataType = (EBaseDataType)lStandardLengthType.BASE_DATA_TYPE;
                 lIsHighlowByteOrder = lStandardLengthType.IS_HIGHLOW_BYTE_ORDER;
                 if (lIsHighlowByteOrder != null)
                     ADiagCodedTypeObject.FIsMotorola = (bool)lIsHighlowByteOrder;
@@ -106,10 +106,10 @@ namespace NormeRen
                 else
                     ADiagCodedTypeObject.FMaxLength = ADiagCodedTypeObject.FMinLength;
                 if (lMinMaxLengthType.BASE_TYPE_ENCODING != null)
-                    ADiagCodedTypeObject.FBaseTypeEncoding = lMinMaxLengthType.BASE_TYPE_ENCODING.Value;
+                    ADiagCodedTypeObject.FBaseTypeEncoding = ToFEncoding(lMinMaxLengthType.BASE_TYPE_ENCODING.Value);
                 else
                     ADiagCodedTypeObject.FBaseTypeEncoding = FENCODING.NONE;
-                ADiagCodedTypeObject.FBaseDataType = lMinMaxLengthType.BASE_DATA_TYPE;
+                ADiagCodedTypeObject.FBaseDataType = (EBaseDataType)lMinMaxLengthType.BASE_DATA_TYPE;
                 lIsHighlowByteOrder = lMinMaxLengthType.IS_HIGHLOW_BYTE_ORDER;
                 if (lIsHighlowByteOrder != null)
                     ADiagCodedTypeObject.FIsMotorola = (bool)lIsHighlowByteOrder;
@@ -137,7 +137,7 @@ namespace NormeRen
             {
                 lEcuSharedData = AECUSharedDatas.ECU_SHARED_DATA[i];
                 //已存在的共享数据不再重复添加
-                if (IsECUSharedDataExists(ADstECUSharedDatasObj, lEcuSharedData.ID))
+                if (EcuSharedDataExists(ADstECUSharedDatasObj, lEcuSharedData.ID))
                     continue;
                 //创建新记录，添加到缓存列表
                 lECUSharedData = new TECUSharedData();
@@ -154,11 +154,11 @@ namespace NormeRen
                 else
                     lECUSharedData.FLongName = "";
                 //填充附加数据列表
-                AdminDataUtil.LoadAdminDatas(lECUSharedData.FAdminDatas, lEcuSharedData.ADMIN_DATA);
-                CompanyDataUtil.LoadCompanyDatas(lECUSharedData.FCompanyDatas, lEcuSharedData.COMPANY_DATAS);
+                LoadAdminData(lECUSharedData.FAdminDatas, lEcuSharedData.ADMIN_DATA);
+                LoadCompanyData(lECUSharedData.FCompanyDatas, lEcuSharedData.COMPANY_DATAS);
                 //填充功能类及数据字典
                 LoadFunctClasses(lECUSharedData.FLongName, lECUSharedData.FFunctClasses, lEcuSharedData.FUNCT_CLASSS);
-                DiagDataDictionarySpecUtil.LoadDDChoiceXMLSpec(lECUSharedData.FLongName, lECUSharedData.FDiagDataDictionarySpec, lEcuSharedData.DIAG_DATA_DICTIONARY_SPEC);
+                LoadDiagDataDictionarySpec(lECUSharedData.FLongName, lECUSharedData.FDiagDataDictionarySpec, lEcuSharedData.DIAG_DATA_DICTIONARY_SPEC);
                 //填充请求及响应相关信息
                 LoadRequests(lECUSharedData.FLongName, lECUSharedData.FRequests, lEcuSharedData.REQUESTS);
                 LoadPosResponses(lECUSharedData.FLongName, lECUSharedData.FPosResponses, lEcuSharedData.POS_RESPONSES);
@@ -214,7 +214,7 @@ namespace NormeRen
                 // PHYSICAL_TYPE and DTCS are dereferenced without a null check, so a DTC_DOP
                 // lacking either throws and stops the whole load with earlier entries already
                 // added.
-                lDTCDop.FPhysicalType.FBaseDataType = lDtcDop.PHYSICAL_TYPE.BASE_DATA_TYPE;
+                lDTCDop.FPhysicalType.FBaseDataType = ConvertOdxPhysicalType(lDtcDop.PHYSICAL_TYPE);
                 if (lDtcDop.PHYSICAL_TYPE.DISPLAY_RADIX != null)
                 {
                     lDisplayRadix = (odxLib.Enumerations.RADIX)lDtcDop.PHYSICAL_TYPE.DISPLAY_RADIX;
@@ -244,7 +244,7 @@ namespace NormeRen
                     lDTC.FTroubleCode = (int)lDtc.TROUBLE_CODE;
                     lDTC.FDisplayTroubleCode = lDtc.DISPLAY_TROUBLE_CODE;
                     // TEXT is dereferenced without a null check, so a DTC without text throws.
-                    lDTC.FText = lDtc.TEXT.PrimitiveValue;
+                    lDTC.FText = (string)GetTextValue(lDtc.text_);
                     lDtcLevel = lDtc.LEVEL;
                     if (lDtcLevel != null)
                         lDTC.FLevel = lDtcLevel.Value;
@@ -263,8 +263,8 @@ namespace NormeRen
                         // is then left as constructed.
                         lDTCDop.FLinkedDTCDops.Add(lLinkedDTCDopObj);
                         if (lLinkeDTCDop.DTC_DOP_REF != null)
-                            QueryParamUtil.SetParamNodeQuery(lLinkedDTCDopObj.FDtcDopRef, lLinkeDTCDop.DTC_DOP_REF);
-                        LoadNotInheritedDTCSnRefs(lLinkedDTCDopObj.FNotInheritedDTCSNRefs, lLinkeDTCDop.NOT_INHERITED_DTC_SNREFS);
+                            LoadDocRef(lLinkedDTCDopObj.FDtcDopRef, lLinkeDTCDop.DTC_DOP_REF);
+                        LoadNotInheritedDtcs(lLinkedDTCDopObj.FNotInheritedDTCSNRefs, lLinkeDTCDop.NOT_INHERITED_DTC_SNREFS);
                     }
                 }
             }

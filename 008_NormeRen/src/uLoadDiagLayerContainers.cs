@@ -22,27 +22,27 @@ namespace NormeRen
                 PROTOCOL srcProtPtr = AProtocols.PROTOCOL[i];
                 // Duplicates are detected by ID only, so a later protocol with an existing ID is
                 // skipped even if its contents differ, and the first one loaded wins.
-                if (!ADstProtocolObj.checkExisting(srcProtPtr.ID))
+                if (!ProtocolExists(ADstProtocolObj, srcProtPtr.ID))
                 {
-                    // The source collections are handed to the TProtocol constructor as they are;
+                    // The source collections are handed to CreateDiagServicePackage as they are;
                     // what it keeps or copies is decided there.
-                    ADstProtocolObj.FProtocolList.Add((TProtocol)(new TProtocol(
-                                                srcProtPtr.ID, srcProtPtr.SHORT_NAME,
-                                                srcProtPtr.LONG_NAME != null ? srcProtPtr.LONG_NAME.PrimitiveValue : "", srcProtPtr.ALLOWED_SERVICE_IDENTIFIER_RANGES,
-                                                srcProtPtr.BASE_VARIANT_PROTOCOL,
-                                                srcProtPtr.ALLOWED_SERVICE_RANGES,
-                                                srcProtPtr.COMPARAM_REFS,
-                                                srcProtPtr.ECU_SHARED_DATAS,
-                                                srcProtPtr.ACCESS_TIMINGS,
-                                                srcProtPtr.PARENT_REFS,
-                                                srcProtPtr.PROTOCOL_REQUESTS,
-                                                srcProtPtr.PROTOCOL_POS_RESPONSES,
-                                                srcProtPtr.PROTOCOL_NEG_RESPONSES,
-                                                srcProtPtr.GLOBAL_NEG_RESPONSES,
-                                                srcProtPtr.STATE_CHARTS,
-                                                srcProtPtr.INFOCOMPONENT_REFS,
-                                                srcProtPtr.BASIC_STRUCTURES,
-                                                srcProtPtr.ECU_STATES)));
+                    ADstProtocolObj.FProtocolList.Add(CreateDiagServicePackage(
+                                                GetProtocolId(srcProtPtr), GetProtocolShortName(srcProtPtr),
+                                                srcProtPtr.LONG_NAME != null ? srcProtPtr.LONG_NAME.PrimitiveValue : "", GetProtocolDesc(srcProtPtr),
+                                                GetProtocolAdminData(srcProtPtr),
+                                                GetProtocolFunctClasss(srcProtPtr),
+                                                GetProtocolCompanyDatas(srcProtPtr),
+                                                GetProtocolDiagDataDictionarySpec(srcProtPtr),
+                                                GetProtocolDiagComms(srcProtPtr),
+                                                GetProtocolRequests(srcProtPtr),
+                                                GetProtocolPosResponses(srcProtPtr),
+                                                GetProtocolNegResponses(srcProtPtr),
+                                                GetProtocolGlobalNegResponses(srcProtPtr),
+                                                GetProtocolComparamRefs(srcProtPtr),
+                                                GetProtocolImportRefs(srcProtPtr),
+                                                GetProtocolStateCharts(srcProtPtr),
+                                                GetProtocolParentRefs(srcProtPtr),
+                                                GetProtocolComparamSpecRef(srcProtPtr)));
 
                 }
 
@@ -153,7 +153,7 @@ namespace NormeRen
                             // Only the referenced ID is stored; it is not resolved against the
                             // loaded team members here.
                             if (srcDocRevisionPtr.TEAM_MEMBER_REF != null)
-                                newDocRevision.FTeamMemberRef = srcDocRevisionPtr.TEAM_MEMBER_REF.ID;
+                                newDocRevision.FTeamMemberRef = srcDocRevisionPtr.TEAM_MEMBER_REF.ID_REF;
 
 
                             ADstAdminObj.FDocRevisions.Add(newDocRevision);

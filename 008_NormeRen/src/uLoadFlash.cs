@@ -100,7 +100,7 @@ namespace NormeRen
                                         if (lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].SECURITY_METHOD != null)
                                         {
                                             lSecurity.FSecurityMethod.FType =
-                                                lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].SECURITY_METHOD.TYPE;
+                                                (ESESSION_SUB_ELEM_TYPE)lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].SECURITY_METHOD.TYPE;
                                             lSecurity.FSecurityMethod.FName =
                                                 lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].SECURITY_METHOD.PrimitiveValue;
                                         }
@@ -124,7 +124,7 @@ namespace NormeRen
                                         if (lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].VALIDITY_FOR != null)
                                         {
                                             lSecurity.FValidityFor.FType =
-                                                lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].VALIDITY_FOR.TYPE;
+                                                (ESESSION_SUB_ELEM_TYPE)lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].VALIDITY_FOR.TYPE;
                                             lSecurity.FValidityFor.FName =
                                                 lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].VALIDITY_FOR.PrimitiveValue;
                                         }
@@ -213,7 +213,7 @@ namespace NormeRen
 
                                         // IDENT_VALUE is read unchecked, so every own identifier
                                         // must have one.
-                                        lOwnIdent.FIdentValue_Type = lDataBlocks.DATABLOCK[(Int32)i_DataBlock].OWN_IDENTS.OWN_IDENT[(Int32)i_OwnIdent].IDENT_VALUE.TYPE;
+                                        lOwnIdent.FIdentValue_Type = (EIDENT_VALUE_TYPE)lDataBlocks.DATABLOCK[(Int32)i_DataBlock].OWN_IDENTS.OWN_IDENT[(Int32)i_OwnIdent].IDENT_VALUE.TYPE;
                                         lOwnIdent.FIdentValue_Name = lDataBlocks.DATABLOCK[(Int32)i_DataBlock].OWN_IDENTS.OWN_IDENT[(Int32)i_OwnIdent].IDENT_VALUE.PrimitiveValue;
 
                                         lDataBlock.FOwnIdents.Add(lOwnIdent);
@@ -304,13 +304,13 @@ namespace NormeRen
 
                                     // DATAFORMAT is required here, unlike the optional
                                     // ENCRYPT_COMPRESS_METHOD below.
-                                    lFlashData.FDataFormat_Selction = lInternFlash.DATAFORMAT.SELECTION;
+                                    lFlashData.FDataFormat_Selction = (EDATAFORMAT_SELECTION)lInternFlash.DATAFORMAT.SELECTION;
                                     if (lInternFlash.ENCRYPT_COMPRESS_METHOD != null)
                                     {
                                         // The method type and text are copied only when the
                                         // element exists; otherwise FEncryptCopmpressMethod keeps
                                         // its default.
-                                        lFlashData.FEncryptCopmpressMethod.FType = lInternFlash.ENCRYPT_COMPRESS_METHOD.TYPE;
+                                        lFlashData.FEncryptCopmpressMethod.FType = (EENCRYPT_COMPRESS_METHOD_TYPE)lInternFlash.ENCRYPT_COMPRESS_METHOD.TYPE;
                                         lFlashData.FEncryptCopmpressMethod.FText = lInternFlash.ENCRYPT_COMPRESS_METHOD.PrimitiveValue;
                                     }
 
@@ -336,11 +336,11 @@ namespace NormeRen
                                         }
 
                                         // DATAFORMAT is required for external flash data as well.
-                                        lFlashData.FDataFormat_Selction = lExternFlash.DATAFORMAT.SELECTION;
+                                        lFlashData.FDataFormat_Selction = (EDATAFORMAT_SELECTION)lExternFlash.DATAFORMAT.SELECTION;
 
                                         if (lExternFlash.ENCRYPT_COMPRESS_METHOD != null)
                                         {
-                                            lFlashData.FEncryptCopmpressMethod.FType = lExternFlash.ENCRYPT_COMPRESS_METHOD.TYPE;
+                                            lFlashData.FEncryptCopmpressMethod.FType = (EENCRYPT_COMPRESS_METHOD_TYPE)lExternFlash.ENCRYPT_COMPRESS_METHOD.TYPE;
                                             lFlashData.FEncryptCopmpressMethod.FText = lExternFlash.ENCRYPT_COMPRESS_METHOD.PrimitiveValue;
                                         }
 
@@ -413,7 +413,7 @@ namespace NormeRen
                         for (j = 0; j < lMemConnector.SESSION_DESCS.SESSION_DESC.Count; j++)
                         {
                             lSessionDesc = new TSessionDesc();
-                            lSessionDesc.FDirection = lMemConnector.SESSION_DESCS.SESSION_DESC[(Int32)j].DIRECTION;
+                            lSessionDesc.FDirection = (EDIRECTION)lMemConnector.SESSION_DESCS.SESSION_DESC[(Int32)j].DIRECTION;
                             lSessionDesc.FShortName = lMemConnector.SESSION_DESCS.SESSION_DESC[(Int32)j].SHORT_NAME;
                             if (lMemConnector.SESSION_DESCS.SESSION_DESC[(Int32)j].LONG_NAME != null)
                             {
