@@ -169,6 +169,7 @@ namespace NormeRen
 
         private void openDiagLayerToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this.OpenFileToolStripMenuItem_Click(sender, e);
         }
 
         private void saveToolStripButton_Click(object sender, EventArgs e)

@@ -176,9 +176,10 @@ namespace NormeRen
                     tCreateNewFromDir = false;
                 }
 
-                // SyncData runs once, after every file has been merged.
-                AOdxObject.SyncData();
-                AOdxObject.FOdxJsonDataObject.SetSourceFormat("SOURCE_FORMAT_PDX");
+                // SyncData runs once, after every file has been merged. A folder without ODX files
+                // leaves AOdxObject null, which the caller reports as a failed load.
+                AOdxObject?.SyncData();
+                AOdxObject?.FOdxJsonDataObject.SetSourceFormat("SOURCE_FORMAT_PDX");
 
                 return true;
             }
@@ -229,8 +230,8 @@ namespace NormeRen
                 tCreateNew = false;
             }
 
-            AOdxObject.SyncData();
-            AOdxObject.FOdxJsonDataObject.SetSourceFormat("SOURCE_FORMAT_PDX");
+            AOdxObject?.SyncData();
+            AOdxObject?.FOdxJsonDataObject.SetSourceFormat("SOURCE_FORMAT_PDX");
             new DirectoryInfo(tempPath).Delete(true);
 
             return true;

@@ -185,7 +185,36 @@ namespace NormeRen
     /// <param name="e"></param>
     private void TreeView_Clicked(Object sender, EventArgs e)
     {
-
+      // The list pane shows what lies below the selected node: the layers of a group node, or
+      // the services of a layer, inherited ones included.
+      TreeNode LNode = treeView1.SelectedNode;
+      if (LNode == null)
+        return;
+      SetListItems(new List<String>() { "Short Name", "Long Name", "ID" });
+      List<TDiagService> LServices = null;
+      if (LNode.Tag is TDiagServicePackage)
+        LServices = ((TDiagServicePackage)LNode.Tag).FRealDiagComms;
+      else if (LNode.Tag is TECUSharedData)
+        LServices = ((TECUSharedData)LNode.Tag).FDiagComms;
+      if (LServices != null)
+      {
+        for (int i = 0; i < LServices.Count; i++)
+          listView1.Items.Add(new ListViewItem(new String[] { LServices[i].FShortName, LServices[i].FLongName, LServices[i].FID }));
+        return;
+      }
+      foreach (TreeNode LChild in LNode.Nodes)
+      {
+        if (LChild.Tag is TDiagServicePackage)
+        {
+          TDiagServicePackage LLayer = (TDiagServicePackage)LChild.Tag;
+          listView1.Items.Add(new ListViewItem(new String[] { LLayer.FShortName, LLayer.FLongName, LLayer.FID }));
+        }
+        else if (LChild.Tag is TECUSharedData)
+        {
+          TECUSharedData LLayer = (TECUSharedData)LChild.Tag;
+          listView1.Items.Add(new ListViewItem(new String[] { LLayer.FShortName, LLayer.FLongName, LLayer.FID }));
+        }
+      }
     }
 
     /// <summary>
