@@ -10,7 +10,7 @@ namespace odxLib
     /// Maps the PROTOCOLS element, which is a sequence of one or more PROTOCOL children.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROTOCOLS", "", true, false, false)]
-    public class PROTOCOLS : XmlCommonBase
+    public partial class PROTOCOLS : XmlCommonBase
     {
         #region Fields
         protected XmlObjectCollection<PROTOCOL> m_PROTOCOL;
@@ -28,7 +28,7 @@ namespace odxLib
             // exposes only a getter. The bounds 1 and -1 mean at least one PROTOCOL is expected
             // and there is no upper limit. The collection's name is derived from the element name,
             // for example "PROTOCOLS_PROTOCOL".
-            m_PROTOCOL = new global::LiquidTechnologies.Runtime.XmlObjectCollection<odxLib.PROTOCOL>(_elementName + "_PROTOCOL", "", 1, -1, false);
+            m_PROTOCOL = new XmlObjectCollection<odxLib.PROTOCOL>(_elementName + "_PROTOCOL", "", 1, -1, false);
         }
 
         /// <summary>
