@@ -307,12 +307,13 @@ namespace NormeRen {
             {
 
                 TParentRef lParentRef = new TParentRef();
-                IPARENT_REF lSrcParentRef = ((ASrcParentRefs.PARENT_REF)[i]);
+                // The members are read from the concrete parent reference; IPARENT_REF declares none.
+                dynamic lSrcParentRef = ((ASrcParentRefs.PARENT_REF)[i]);
                 lParentRef.FDocRef = lSrcParentRef.DOCREF;
                 // DOCTYPE is optional in the source; a missing value is stored as EDocTypes.Undef
                 // rather than left at the enum default.
-                if (lSrcParentRef.DOCTYPE.HasValue)
-                    lParentRef.FDocType = lSrcParentRef.DOCTYPE.Value;
+                if (lSrcParentRef.DOCTYPE != null)
+                    lParentRef.FDocType = (EDocTypes)lSrcParentRef.DOCTYPE;
                 else
                     lParentRef.FDocType = EDocTypes.Undef;
                 lParentRef.FIDRef = lSrcParentRef.ID_REF;
