@@ -31,9 +31,9 @@ namespace NormeRen
 
         private static bool LIsInsideFolder(string ABase, string APath)
         {
-            // The trailing backslash keeps "C:\db" from matching "C:\db2\x". GetFullPath resolves
+            // The trailing separator keeps "C:\db" from matching "C:\db2\x". GetFullPath resolves
             // "..", so an entry that climbs out of the base folder does not pass.
-            string tBase = Path.GetFullPath(ABase + @"\");
+            string tBase = Path.GetFullPath(ABase + Path.DirectorySeparatorChar);
             string tFull = Path.GetFullPath(APath);
             return tFull.StartsWith(tBase, StringComparison.OrdinalIgnoreCase);
         }
@@ -68,11 +68,11 @@ namespace NormeRen
 
                 // When index.xml exists, only the entries it lists are loaded. Loose .odx files in
                 // the folder are then ignored.
-                if (File.Exists(unZipPath + @"\index.xml"))
+                if (File.Exists(Path.Combine(unZipPath, "index.xml")))
                 {
                     XmlDocument msg = new XmlDocument();
                     msg.XmlResolver = null;
-                    msg.Load(unZipPath + @"\index.xml");
+                    msg.Load(Path.Combine(unZipPath, "index.xml"));
 
                     for (int i = 0; i < msg.DocumentElement.ChildNodes.Count; i++)
                     {
@@ -83,7 +83,7 @@ namespace NormeRen
                     // been checked yet.
                     for (int i = result.Count - 1; i >= 0; i--)
                     {
-                        string tPath = unZipPath + @"\" + result[i];
+                        string tPath = Path.Combine(unZipPath, result[i]);
                         if (LIsInsideFolder(unZipPath, tPath))
                         {
                             result[i] = tPath;
@@ -200,7 +200,7 @@ namespace NormeRen
             tCreateNew = true;
             // This fixed temp folder is wiped before extraction so files left from an earlier run
             // are not listed with the new archive's contents.
-            tempPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\ODXParserTSTEMP";
+            tempPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ODXParserTSTEMP");
             if (Directory.Exists(tempPath))
             {
                 new DirectoryInfo(tempPath).Delete(true);
