@@ -268,6 +268,7 @@ namespace NormeRen
 			this.trvComParam.Size = new Size(217, 578);
 			this.trvComParam.TabIndex = 5;
 			this.trvComParam.Click += new System.EventHandler(TreeNodeSelected);
+			this.trvComParam.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(TreeNodeSelected);
 			// 
 			// splitter1
 			// 

@@ -293,6 +293,7 @@ namespace NormeRen
       this.treeView1.Size = new System.Drawing.Size(234, 549);
       this.treeView1.TabIndex = 11;
       this.treeView1.Click += new EventHandler(this.TreeView_Clicked);
+      this.treeView1.AfterSelect += new TreeViewEventHandler(this.TreeView_Clicked);
       //
       // label1
       //
