@@ -108,7 +108,7 @@ namespace NormeRen
                                         if (lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].FW_SIGNATURE != null)
                                         {
                                             lSecurity.FFWSigNature.FType =
-                                                (ESESSION_SUB_ELEM_TYPE)Enum.Parse(typeof(ESESSION_SUB_ELEM_TYPE), lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].FW_SIGNATURE.TYPE);
+                                                (ESESSION_SUB_ELEM_TYPE)lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].FW_SIGNATURE.TYPE;
                                             lSecurity.FFWSigNature.FName =
                                                 lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].FW_SIGNATURE.PrimitiveValue;
                                         }
@@ -116,7 +116,7 @@ namespace NormeRen
                                         if (lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].FW_CHECKSUM != null)
                                         {
                                             lSecurity.FCheckSum.FType =
-                                                (ESESSION_SUB_ELEM_TYPE)Enum.Parse(typeof(ESESSION_SUB_ELEM_TYPE), lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].FW_CHECKSUM.TYPE);
+                                                (ESESSION_SUB_ELEM_TYPE)lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].FW_CHECKSUM.TYPE;
                                             lSecurity.FCheckSum.FName =
                                                 lSessions.SESSION[(int)i_Session].SECURITYS.SECURITY[(int)i_Security].FW_CHECKSUM.PrimitiveValue;
                                         }
