@@ -78,6 +78,8 @@ namespace NormeRen
                     ATpdObj.FShortName = tableKey.SHORT_NAME;
                     ATpdObj.FLongName = (tableKey.LONG_NAME != null) ? tableKey.LONG_NAME.PrimitiveValue : "";
                     ATpdObj.FID = tableKey.ID;
+                    // A TABLE-KEY references a table and a row rather than a DOP; those references
+                    // take the DOP slots, as the table key reference does for TABLE_STRUCT.
                     if (tableKey.TABLE_KEY_Type_Choice?.TABLE_KEY_Type_Choice_Seq?.TABLE_REF != null)
                         ATpdObj.FDOPRef.FIdRef = tableKey.TABLE_KEY_Type_Choice.TABLE_KEY_Type_Choice_Seq.TABLE_REF.ID_REF;
                     ATpdObj.FDopSNRef = (tableKey.TABLE_KEY_Type_Choice?.TABLE_KEY_Type_Choice_SeqA?.TABLE_SNREF != null) ? tableKey.TABLE_KEY_Type_Choice.TABLE_KEY_Type_Choice_SeqA.TABLE_SNREF.SHORT_NAME : "";
