@@ -95,6 +95,19 @@ namespace NormeRen.Tests
         }
 
         [Fact]
+        public void EcuVariantInheritsBaseVariantServicesExceptTheNotInherited()
+        {
+            uOdx LOdx = null;
+            int LVersion = 0;
+            Assert.True(odxFactory.LoadDiagnosticDatabase(ref LOdx, false, MakePdx(), ref LVersion));
+
+            TDiagServicePackage LEcuVariant = LOdx.FOdxJsonDataObject.FDiagLayerContainer.FECUVariants.FECUVariantList.Single();
+
+            Assert.Equal(new[] { "DefaultSession", "ReadSoftwareVersion" }, LEcuVariant.FRealDiagComms.Select(s => s.FShortName));
+            Assert.Equal(new[] { "Test ECU", "Test ECU" }, LEcuVariant.FRealDiagComms.Select(s => s.FInherited));
+        }
+
+        [Fact]
         public void FolderWithoutOdxFilesWritesNothing()
         {
             string LFolder = Path.Combine(FWorkDir, "empty");
