@@ -3,9 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using odxLib201.ODX.COMPARAM;
-using odxLib201.ODX.NonStandardData;
-using odxLib201.ODX.ODXLink;
 
 namespace NormeRen
 {
@@ -172,6 +169,7 @@ namespace NormeRen
 
         private void openDiagLayerToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this.OpenFileToolStripMenuItem_Click(sender, e);
         }
 
         private void saveToolStripButton_Click(object sender, EventArgs e)
