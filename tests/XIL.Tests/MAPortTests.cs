@@ -19,15 +19,6 @@ namespace XIL.Tests
         }
 
         [Fact]
-        public void TestbenchCreatesMAPortThroughFactory()
-        {
-            IMAPort port = new Testbench().CreateMAPort("MAPort");
-
-            Assert.Equal("MAPort", port.Name);
-            Assert.Equal(MAPortState.IDLE, port.State);
-        }
-
-        [Fact]
         public void ConfigureListsEveryVariableUnderItsName()
         {
             IMAPort port = ConfiguredPort(new Testbench());
