@@ -116,10 +116,6 @@ namespace AR
 			}
 		}
 		
-		/// <summary>
-		/// NAME_PATTERN has no attribute metadata here, so the runtime may not read or write it as
-		/// an XML attribute.
-		/// </summary>
 		public string NAME_PATTERN
 		{
 			get { return m_NAME_PATTERN; }
