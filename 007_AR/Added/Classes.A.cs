@@ -2929,9 +2929,7 @@ namespace AR
 	/// <summary>Element AR-PACKAGE of the AUTOSAR r4.0 schema.</summary>
 	public class AR_PACKAGE : ARA.XmlCommonBase
 	{
-		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected CATEGORY_STRING m_CATEGORY;
 		protected ELEMENTSC m_ELEMENTS;
 		protected AR_PACKAGES m_AR_PACKAGES;
 
@@ -2941,9 +2939,7 @@ namespace AR
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_UUID = null;
 			m_SHORT_NAME = null;
-			m_CATEGORY = null;
 			m_ELEMENTS = null;
 			m_AR_PACKAGES = null;
 		}
@@ -2951,9 +2947,7 @@ namespace AR
 		public override object Clone()
 		{
 			AR_PACKAGE newObj = new AR_PACKAGE(_elementName);
-			newObj.m_UUID = m_UUID;
 			if (m_SHORT_NAME != null) newObj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
-			if (m_CATEGORY != null) newObj.m_CATEGORY = (CATEGORY_STRING)m_CATEGORY.Clone();
 			if (m_ELEMENTS != null) newObj.m_ELEMENTS = (ELEMENTSC)m_ELEMENTS.Clone();
 			if (m_AR_PACKAGES != null) newObj.m_AR_PACKAGES = (AR_PACKAGES)m_AR_PACKAGES.Clone();
 			return newObj;
@@ -2961,12 +2955,6 @@ namespace AR
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string UUID
-		{
-			get { return m_UUID; }
-			set { m_UUID = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public IDENTIFIER SHORT_NAME
 		{
@@ -2976,17 +2964,6 @@ namespace AR
 				if (value != null)
 					SetElementName(value, "SHORT-NAME");
 				m_SHORT_NAME = value;
-			}
-		}
-
-		public CATEGORY_STRING CATEGORY
-		{
-			get { return m_CATEGORY; }
-			set
-			{
-				if (value != null)
-					SetElementName(value, "CATEGORY");
-				m_CATEGORY = value;
 			}
 		}
 
