@@ -25,254 +25,140 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF() { _elementName = "ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF"; Init(); }
 		public ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF newObj = new ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ACCEPTED-REMOTE-CERTIFICATE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ACCEPTED-REMOTE-CERTIFICATE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ACCEPTED_REMOTE_CERTIFICATE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ACCEPTED_REMOTE_CERTIFICATE_REF() { _elementName = "ACCEPTED-REMOTE-CERTIFICATE-REF"; Init(); }
 		public ACCEPTED_REMOTE_CERTIFICATE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ACCEPTED_REMOTE_CERTIFICATE_REF newObj = new ACCEPTED_REMOTE_CERTIFICATE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ACCESSED-VARIABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ACCESSED-VARIABLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ACCESSED_VARIABLE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ACCESSED_VARIABLE_REF() { _elementName = "ACCESSED-VARIABLE-REF"; Init(); }
 		public ACCESSED_VARIABLE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ACCESSED_VARIABLE_REF newObj = new ACCESSED_VARIABLE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ACCESS-PERMISSION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ACCESS-PERMISSION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ACCESS_PERMISSION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ACCESS_PERMISSION_REF() { _elementName = "ACCESS-PERMISSION-REF"; Init(); }
 		public ACCESS_PERMISSION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ACCESS_PERMISSION_REF newObj = new ACCESS_PERMISSION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ACCESS-POINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ACCESS-POINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ACCESS_POINT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ACCESS_POINT_REF() { _elementName = "ACCESS-POINT-REF"; Init(); }
 		public ACCESS_POINT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ACCESS_POINT_REF newObj = new ACCESS_POINT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ACL-OBJECT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ACL-OBJECT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ACL_OBJECT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ACL_OBJECT_REF() { _elementName = "ACL-OBJECT-REF"; Init(); }
 		public ACL_OBJECT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ACL_OBJECT_REF newObj = new ACL_OBJECT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -323,44 +209,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ACL-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ACL-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ACL_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ACL_OPERATION_REF() { _elementName = "ACL-OPERATION-REF"; Init(); }
 		public ACL_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ACL_OPERATION_REF newObj = new ACL_OPERATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -411,128 +278,71 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ACL-ROLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ACL-ROLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ACL_ROLE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ACL_ROLE_REF() { _elementName = "ACL-ROLE-REF"; Init(); }
 		public ACL_ROLE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ACL_ROLE_REF newObj = new ACL_ROLE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ACTIVATION-REASON-REPRESENTATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ACTIVATION-REASON-REPRESENTATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ACTIVATION_REASON_REPRESENTATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ACTIVATION_REASON_REPRESENTATION_REF() { _elementName = "ACTIVATION-REASON-REPRESENTATION-REF"; Init(); }
 		public ACTIVATION_REASON_REPRESENTATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ACTIVATION_REASON_REPRESENTATION_REF newObj = new ACTIVATION_REASON_REPRESENTATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ACTUAL-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ACTUAL-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ACTUAL_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ACTUAL_EVENT_REF() { _elementName = "ACTUAL-EVENT-REF"; Init(); }
 		public ACTUAL_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ACTUAL_EVENT_REF newObj = new ACTUAL_EVENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -606,170 +416,94 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element AFFECTED-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element AFFECTED-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class AFFECTED_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public AFFECTED_REF() { _elementName = "AFFECTED-REF"; Init(); }
 		public AFFECTED_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			AFFECTED_REF newObj = new AFFECTED_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element AGGREGATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element AGGREGATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class AGGREGATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public AGGREGATION_REF() { _elementName = "AGGREGATION-REF"; Init(); }
 		public AGGREGATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			AGGREGATION_REF newObj = new AGGREGATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element AGING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element AGING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class AGING_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public AGING_REF() { _elementName = "AGING-REF"; Init(); }
 		public AGING_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			AGING_REF newObj = new AGING_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ALIAS-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ALIAS-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ALIAS_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ALIAS_EVENT_REF() { _elementName = "ALIAS-EVENT-REF"; Init(); }
 		public ALIAS_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ALIAS_EVENT_REF newObj = new ALIAS_EVENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -820,170 +554,94 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ALLOCATOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ALLOCATOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ALLOCATOR_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ALLOCATOR_REF() { _elementName = "ALLOCATOR-REF"; Init(); }
 		public ALLOCATOR_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ALLOCATOR_REF newObj = new ALLOCATOR_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ALLOWED-I-PV-6-EXT-HEADERS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ALLOWED-I-PV-6-EXT-HEADERS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ALLOWED_I_PV_6_EXT_HEADERS_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ALLOWED_I_PV_6_EXT_HEADERS_REF() { _elementName = "ALLOWED-I-PV-6-EXT-HEADERS-REF"; Init(); }
 		public ALLOWED_I_PV_6_EXT_HEADERS_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ALLOWED_I_PV_6_EXT_HEADERS_REF newObj = new ALLOWED_I_PV_6_EXT_HEADERS_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ALLOWED-TCP-OPTIONS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ALLOWED-TCP-OPTIONS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ALLOWED_TCP_OPTIONS_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ALLOWED_TCP_OPTIONS_REF() { _elementName = "ALLOWED-TCP-OPTIONS-REF"; Init(); }
 		public ALLOWED_TCP_OPTIONS_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ALLOWED_TCP_OPTIONS_REF newObj = new ALLOWED_TCP_OPTIONS_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ALL-CHANNELS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ALL-CHANNELS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ALL_CHANNELS_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ALL_CHANNELS_REF() { _elementName = "ALL-CHANNELS-REF"; Init(); }
 		public ALL_CHANNELS_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ALL_CHANNELS_REF newObj = new ALL_CHANNELS_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2207,44 +1865,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element APPLICATION-ARRAY-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element APPLICATION-ARRAY-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class APPLICATION_ARRAY_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public APPLICATION_ARRAY_ELEMENT_REF() { _elementName = "APPLICATION-ARRAY-ELEMENT-REF"; Init(); }
 		public APPLICATION_ARRAY_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			APPLICATION_ARRAY_ELEMENT_REF newObj = new APPLICATION_ARRAY_ELEMENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2272,44 +1911,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element APPLICATION-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element APPLICATION-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class APPLICATION_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public APPLICATION_DATA_TYPE_REF() { _elementName = "APPLICATION-DATA-TYPE-REF"; Init(); }
 		public APPLICATION_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			APPLICATION_DATA_TYPE_REF newObj = new APPLICATION_DATA_TYPE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2337,44 +1957,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element APPLICATION-ENDPOINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element APPLICATION-ENDPOINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class APPLICATION_ENDPOINT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public APPLICATION_ENDPOINT_REF() { _elementName = "APPLICATION-ENDPOINT-REF"; Init(); }
 		public APPLICATION_ENDPOINT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			APPLICATION_ENDPOINT_REF newObj = new APPLICATION_ENDPOINT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2559,44 +2160,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element APPLICATION-RECORD-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element APPLICATION-RECORD-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class APPLICATION_RECORD_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public APPLICATION_RECORD_ELEMENT_REF() { _elementName = "APPLICATION-RECORD-ELEMENT-REF"; Init(); }
 		public APPLICATION_RECORD_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			APPLICATION_RECORD_ELEMENT_REF newObj = new APPLICATION_RECORD_ELEMENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2624,128 +2206,71 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element APPLICATION-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element APPLICATION-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class APPLICATION_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public APPLICATION_TYPE_REF() { _elementName = "APPLICATION-TYPE-REF"; Init(); }
 		public APPLICATION_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			APPLICATION_TYPE_REF newObj = new APPLICATION_TYPE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element APPLICATION-TYPE-TREF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element APPLICATION-TYPE-TREF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class APPLICATION_TYPE_TREF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public APPLICATION_TYPE_TREF() { _elementName = "APPLICATION-TYPE-TREF"; Init(); }
 		public APPLICATION_TYPE_TREF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			APPLICATION_TYPE_TREF newObj = new APPLICATION_TYPE_TREF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element APPL-CONSTANT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element APPL-CONSTANT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class APPL_CONSTANT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public APPL_CONSTANT_REF() { _elementName = "APPL-CONSTANT-REF"; Init(); }
 		public APPL_CONSTANT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			APPL_CONSTANT_REF newObj = new APPL_CONSTANT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2796,44 +2321,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element AP-APPLICATION-ERROR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element AP-APPLICATION-ERROR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class AP_APPLICATION_ERROR_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public AP_APPLICATION_ERROR_REF() { _elementName = "AP-APPLICATION-ERROR-REF"; Init(); }
 		public AP_APPLICATION_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			AP_APPLICATION_ERROR_REF newObj = new AP_APPLICATION_ERROR_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2861,44 +2367,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ARGUMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ARGUMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ARGUMENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ARGUMENT_REF() { _elementName = "ARGUMENT-REF"; Init(); }
 		public ARGUMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ARGUMENT_REF newObj = new ARGUMENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2992,44 +2479,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element AR-TYPED-PER-INSTANCE-MEMORY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element AR-TYPED-PER-INSTANCE-MEMORY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class AR_TYPED_PER_INSTANCE_MEMORY_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public AR_TYPED_PER_INSTANCE_MEMORY_REF() { _elementName = "AR-TYPED-PER-INSTANCE-MEMORY-REF"; Init(); }
 		public AR_TYPED_PER_INSTANCE_MEMORY_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			AR_TYPED_PER_INSTANCE_MEMORY_REF newObj = new AR_TYPED_PER_INSTANCE_MEMORY_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -3057,380 +2525,209 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ASSIGNED-CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ASSIGNED-CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ASSIGNED_CONTROLLER_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ASSIGNED_CONTROLLER_REF() { _elementName = "ASSIGNED-CONTROLLER-REF"; Init(); }
 		public ASSIGNED_CONTROLLER_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ASSIGNED_CONTROLLER_REF newObj = new ASSIGNED_CONTROLLER_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ASSIGNED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ASSIGNED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ASSIGNED_ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ASSIGNED_ENTRY_REF() { _elementName = "ASSIGNED-ENTRY-REF"; Init(); }
 		public ASSIGNED_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ASSIGNED_ENTRY_REF newObj = new ASSIGNED_ENTRY_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ASSIGNED-FRAME-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ASSIGNED-FRAME-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ASSIGNED_FRAME_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ASSIGNED_FRAME_TRIGGERING_REF() { _elementName = "ASSIGNED-FRAME-TRIGGERING-REF"; Init(); }
 		public ASSIGNED_FRAME_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ASSIGNED_FRAME_TRIGGERING_REF newObj = new ASSIGNED_FRAME_TRIGGERING_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ASSIGNED-LIN-SLAVE-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ASSIGNED-LIN-SLAVE-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ASSIGNED_LIN_SLAVE_CONFIG_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ASSIGNED_LIN_SLAVE_CONFIG_REF() { _elementName = "ASSIGNED-LIN-SLAVE-CONFIG-REF"; Init(); }
 		public ASSIGNED_LIN_SLAVE_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ASSIGNED_LIN_SLAVE_CONFIG_REF newObj = new ASSIGNED_LIN_SLAVE_CONFIG_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ASSOCIATED-COM-I-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ASSOCIATED-COM-I-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ASSOCIATED_COM_I_PDU_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ASSOCIATED_COM_I_PDU_GROUP_REF() { _elementName = "ASSOCIATED-COM-I-PDU-GROUP-REF"; Init(); }
 		public ASSOCIATED_COM_I_PDU_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ASSOCIATED_COM_I_PDU_GROUP_REF newObj = new ASSOCIATED_COM_I_PDU_GROUP_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ASSOCIATED-CROSS-SW-CLUSTER-COM-RTE-PLUGIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ASSOCIATED-CROSS-SW-CLUSTER-COM-RTE-PLUGIN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF() { _elementName = "ASSOCIATED-CROSS-SW-CLUSTER-COM-RTE-PLUGIN-REF"; Init(); }
 		public ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF newObj = new ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ASSOCIATED-PDUR-I-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ASSOCIATED-PDUR-I-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ASSOCIATED_PDUR_I_PDU_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ASSOCIATED_PDUR_I_PDU_GROUP_REF() { _elementName = "ASSOCIATED-PDUR-I-PDU-GROUP-REF"; Init(); }
 		public ASSOCIATED_PDUR_I_PDU_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ASSOCIATED_PDUR_I_PDU_GROUP_REF newObj = new ASSOCIATED_PDUR_I_PDU_GROUP_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ASSOCIATED-RTE-PLUGIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ASSOCIATED-RTE-PLUGIN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ASSOCIATED_RTE_PLUGIN_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ASSOCIATED_RTE_PLUGIN_REF() { _elementName = "ASSOCIATED-RTE-PLUGIN-REF"; Init(); }
 		public ASSOCIATED_RTE_PLUGIN_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ASSOCIATED_RTE_PLUGIN_REF newObj = new ASSOCIATED_RTE_PLUGIN_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ASYNCHRONOUS-SERVER-CALL-POINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ASYNCHRONOUS-SERVER-CALL-POINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ASYNCHRONOUS_SERVER_CALL_POINT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ASYNCHRONOUS_SERVER_CALL_POINT_REF() { _elementName = "ASYNCHRONOUS-SERVER-CALL-POINT-REF"; Init(); }
 		public ASYNCHRONOUS_SERVER_CALL_POINT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ASYNCHRONOUS_SERVER_CALL_POINT_REF newObj = new ASYNCHRONOUS_SERVER_CALL_POINT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -3458,86 +2755,48 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element ATTRIBUTE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element ATTRIBUTE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class ATTRIBUTE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public ATTRIBUTE_REF() { _elementName = "ATTRIBUTE-REF"; Init(); }
 		public ATTRIBUTE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			ATTRIBUTE_REF newObj = new ATTRIBUTE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element AUTHENTICATION-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element AUTHENTICATION-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class AUTHENTICATION_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public AUTHENTICATION_PROPS_REF() { _elementName = "AUTHENTICATION-PROPS-REF"; Init(); }
 		public AUTHENTICATION_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			AUTHENTICATION_PROPS_REF newObj = new AUTHENTICATION_PROPS_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -3646,44 +2905,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element AUTOSAR-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element AUTOSAR-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class AUTOSAR_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public AUTOSAR_DATA_TYPE_REF() { _elementName = "AUTOSAR-DATA-TYPE-REF"; Init(); }
 		public AUTOSAR_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			AUTOSAR_DATA_TYPE_REF newObj = new AUTOSAR_DATA_TYPE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}

@@ -2,170 +2,94 @@
 // generated style of their neighbours with only the members their callers use.
 namespace AR
 {
-	/// <summary>Element FAILURE-MONITORING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FAILURE-MONITORING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FAILURE_MONITORING_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FAILURE_MONITORING_REF() { _elementName = "FAILURE-MONITORING-REF"; Init(); }
 		public FAILURE_MONITORING_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FAILURE_MONITORING_REF newObj = new FAILURE_MONITORING_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FEATURE-MODEL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FEATURE-MODEL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FEATURE_MODEL_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FEATURE_MODEL_REF() { _elementName = "FEATURE-MODEL-REF"; Init(); }
 		public FEATURE_MODEL_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FEATURE_MODEL_REF newObj = new FEATURE_MODEL_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FEATURE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FEATURE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FEATURE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FEATURE_REF() { _elementName = "FEATURE-REF"; Init(); }
 		public FEATURE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FEATURE_REF newObj = new FEATURE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIBEX-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIBEX-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIBEX_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIBEX_ELEMENT_REF() { _elementName = "FIBEX-ELEMENT-REF"; Init(); }
 		public FIBEX_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIBEX_ELEMENT_REF newObj = new FIBEX_ELEMENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -249,380 +173,209 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIELD-NOTIFIER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIELD-NOTIFIER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIELD_NOTIFIER_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIELD_NOTIFIER_REF() { _elementName = "FIELD-NOTIFIER-REF"; Init(); }
 		public FIELD_NOTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIELD_NOTIFIER_REF newObj = new FIELD_NOTIFIER_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIELD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIELD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIELD_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIELD_REF() { _elementName = "FIELD-REF"; Init(); }
 		public FIELD_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIELD_REF newObj = new FIELD_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIRST-APPLICATION-ERROR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIRST-APPLICATION-ERROR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIRST_APPLICATION_ERROR_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIRST_APPLICATION_ERROR_REF() { _elementName = "FIRST-APPLICATION-ERROR-REF"; Init(); }
 		public FIRST_APPLICATION_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIRST_APPLICATION_ERROR_REF newObj = new FIRST_APPLICATION_ERROR_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIRST-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIRST-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIRST_DATA_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIRST_DATA_PROTOTYPE_REF() { _elementName = "FIRST-DATA-PROTOTYPE-REF"; Init(); }
 		public FIRST_DATA_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIRST_DATA_PROTOTYPE_REF newObj = new FIRST_DATA_PROTOTYPE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIRST-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIRST-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIRST_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIRST_ELEMENT_REF() { _elementName = "FIRST-ELEMENT-REF"; Init(); }
 		public FIRST_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIRST_ELEMENT_REF newObj = new FIRST_ELEMENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIRST-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIRST-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIRST_MODE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIRST_MODE_GROUP_REF() { _elementName = "FIRST-MODE-GROUP-REF"; Init(); }
 		public FIRST_MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIRST_MODE_GROUP_REF newObj = new FIRST_MODE_GROUP_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIRST-MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIRST-MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIRST_MODE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIRST_MODE_REF() { _elementName = "FIRST-MODE-REF"; Init(); }
 		public FIRST_MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIRST_MODE_REF newObj = new FIRST_MODE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIRST-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIRST-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIRST_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIRST_OPERATION_REF() { _elementName = "FIRST-OPERATION-REF"; Init(); }
 		public FIRST_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIRST_OPERATION_REF newObj = new FIRST_OPERATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIRST-PHYSICAL-DIMENSION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIRST-PHYSICAL-DIMENSION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIRST_PHYSICAL_DIMENSION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIRST_PHYSICAL_DIMENSION_REF() { _elementName = "FIRST-PHYSICAL-DIMENSION-REF"; Init(); }
 		public FIRST_PHYSICAL_DIMENSION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIRST_PHYSICAL_DIMENSION_REF newObj = new FIRST_PHYSICAL_DIMENSION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -669,128 +422,71 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIRST-TO-SECOND-DATA-TRANSFORMATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIRST-TO-SECOND-DATA-TRANSFORMATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIRST_TO_SECOND_DATA_TRANSFORMATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIRST_TO_SECOND_DATA_TRANSFORMATION_REF() { _elementName = "FIRST-TO-SECOND-DATA-TRANSFORMATION-REF"; Init(); }
 		public FIRST_TO_SECOND_DATA_TRANSFORMATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIRST_TO_SECOND_DATA_TRANSFORMATION_REF newObj = new FIRST_TO_SECOND_DATA_TRANSFORMATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FIRST-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FIRST-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FIRST_TRIGGER_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FIRST_TRIGGER_REF() { _elementName = "FIRST-TRIGGER-REF"; Init(); }
 		public FIRST_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FIRST_TRIGGER_REF newObj = new FIRST_TRIGGER_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FLAT-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FLAT-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FLAT_INSTANCE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FLAT_INSTANCE_REF() { _elementName = "FLAT-INSTANCE-REF"; Init(); }
 		public FLAT_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FLAT_INSTANCE_REF newObj = new FLAT_INSTANCE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -818,86 +514,48 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FLAT-MAP-ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FLAT-MAP-ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FLAT_MAP_ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FLAT_MAP_ENTRY_REF() { _elementName = "FLAT-MAP-ENTRY-REF"; Init(); }
 		public FLAT_MAP_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FLAT_MAP_ENTRY_REF newObj = new FLAT_MAP_ENTRY_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FLAT-MAP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FLAT-MAP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FLAT_MAP_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FLAT_MAP_REF() { _elementName = "FLAT-MAP-REF"; Init(); }
 		public FLAT_MAP_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FLAT_MAP_REF newObj = new FLAT_MAP_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1017,86 +675,48 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FLOW-CONTROL-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FLOW-CONTROL-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FLOW_CONTROL_PDU_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FLOW_CONTROL_PDU_REF() { _elementName = "FLOW-CONTROL-PDU-REF"; Init(); }
 		public FLOW_CONTROL_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FLOW_CONTROL_PDU_REF newObj = new FLOW_CONTROL_PDU_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FLOW-CONTROL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FLOW-CONTROL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FLOW_CONTROL_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FLOW_CONTROL_REF() { _elementName = "FLOW-CONTROL-REF"; Init(); }
 		public FLOW_CONTROL_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FLOW_CONTROL_REF newObj = new FLOW_CONTROL_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1193,464 +813,255 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FOLLOW-UP-ACTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FOLLOW-UP-ACTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FOLLOW_UP_ACTION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FOLLOW_UP_ACTION_REF() { _elementName = "FOLLOW-UP-ACTION-REF"; Init(); }
 		public FOLLOW_UP_ACTION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FOLLOW_UP_ACTION_REF newObj = new FOLLOW_UP_ACTION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FRAME-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FRAME-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FRAME_PORT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FRAME_PORT_REF() { _elementName = "FRAME-PORT-REF"; Init(); }
 		public FRAME_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FRAME_PORT_REF newObj = new FRAME_PORT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FRAME-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FRAME-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FRAME_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FRAME_REF() { _elementName = "FRAME-REF"; Init(); }
 		public FRAME_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FRAME_REF newObj = new FRAME_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FRAME-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FRAME-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FRAME_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FRAME_TRIGGERING_REF() { _elementName = "FRAME-TRIGGERING-REF"; Init(); }
 		public FRAME_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FRAME_TRIGGERING_REF newObj = new FRAME_TRIGGERING_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FREEZE-FRAME-CONTENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FREEZE-FRAME-CONTENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FREEZE_FRAME_CONTENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FREEZE_FRAME_CONTENT_REF() { _elementName = "FREEZE-FRAME-CONTENT-REF"; Init(); }
 		public FREEZE_FRAME_CONTENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FREEZE_FRAME_CONTENT_REF newObj = new FREEZE_FRAME_CONTENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FREEZE-FRAME-CONTENT-WWH-OBD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FREEZE-FRAME-CONTENT-WWH-OBD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FREEZE_FRAME_CONTENT_WWH_OBD_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FREEZE_FRAME_CONTENT_WWH_OBD_REF() { _elementName = "FREEZE-FRAME-CONTENT-WWH-OBD-REF"; Init(); }
 		public FREEZE_FRAME_CONTENT_WWH_OBD_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FREEZE_FRAME_CONTENT_WWH_OBD_REF newObj = new FREEZE_FRAME_CONTENT_WWH_OBD_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FREEZE-FRAME-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FREEZE-FRAME-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FREEZE_FRAME_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FREEZE_FRAME_REF() { _elementName = "FREEZE-FRAME-REF"; Init(); }
 		public FREEZE_FRAME_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FREEZE_FRAME_REF newObj = new FREEZE_FRAME_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FRESHNESS-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FRESHNESS-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FRESHNESS_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FRESHNESS_PROPS_REF() { _elementName = "FRESHNESS-PROPS-REF"; Init(); }
 		public FRESHNESS_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FRESHNESS_PROPS_REF newObj = new FRESHNESS_PROPS_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FROM-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FROM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FROM_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FROM_REF() { _elementName = "FROM-REF"; Init(); }
 		public FROM_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FROM_REF newObj = new FROM_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FR-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FR-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FR_CLUSTER_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FR_CLUSTER_REF() { _elementName = "FR-CLUSTER-REF"; Init(); }
 		public FR_CLUSTER_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FR_CLUSTER_REF newObj = new FR_CLUSTER_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FUNCTIONAL-REQUEST-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FUNCTIONAL-REQUEST-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FUNCTIONAL_REQUEST_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FUNCTIONAL_REQUEST_REF() { _elementName = "FUNCTIONAL-REQUEST-REF"; Init(); }
 		public FUNCTIONAL_REQUEST_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FUNCTIONAL_REQUEST_REF newObj = new FUNCTIONAL_REQUEST_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1701,86 +1112,48 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FUNCTION-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FUNCTION-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FUNCTION_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FUNCTION_IDENTIFIER_REF() { _elementName = "FUNCTION-IDENTIFIER-REF"; Init(); }
 		public FUNCTION_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FUNCTION_IDENTIFIER_REF newObj = new FUNCTION_IDENTIFIER_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element FUNCTION-POINTER-SIGNATURE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element FUNCTION-POINTER-SIGNATURE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class FUNCTION_POINTER_SIGNATURE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public FUNCTION_POINTER_SIGNATURE_REF() { _elementName = "FUNCTION-POINTER-SIGNATURE-REF"; Init(); }
 		public FUNCTION_POINTER_SIGNATURE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			FUNCTION_POINTER_SIGNATURE_REF newObj = new FUNCTION_POINTER_SIGNATURE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}

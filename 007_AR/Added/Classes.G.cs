@@ -117,128 +117,71 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GETTER-CALL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GETTER-CALL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GETTER_CALL_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GETTER_CALL_REF() { _elementName = "GETTER-CALL-REF"; Init(); }
 		public GETTER_CALL_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GETTER_CALL_REF newObj = new GETTER_CALL_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GETTER-CALL-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GETTER-CALL-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GETTER_CALL_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GETTER_CALL_SIGNAL_REF() { _elementName = "GETTER-CALL-SIGNAL-REF"; Init(); }
 		public GETTER_CALL_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GETTER_CALL_SIGNAL_REF newObj = new GETTER_CALL_SIGNAL_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GETTER-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GETTER-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GETTER_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GETTER_OPERATION_REF() { _elementName = "GETTER-OPERATION-REF"; Init(); }
 		public GETTER_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GETTER_OPERATION_REF newObj = new GETTER_OPERATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -327,128 +270,71 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GETTER-RETURN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GETTER-RETURN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GETTER_RETURN_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GETTER_RETURN_REF() { _elementName = "GETTER-RETURN-REF"; Init(); }
 		public GETTER_RETURN_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GETTER_RETURN_REF newObj = new GETTER_RETURN_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GETTER-RETURN-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GETTER-RETURN-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GETTER_RETURN_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GETTER_RETURN_SIGNAL_REF() { _elementName = "GETTER-RETURN-SIGNAL-REF"; Init(); }
 		public GETTER_RETURN_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GETTER_RETURN_SIGNAL_REF newObj = new GETTER_RETURN_SIGNAL_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GLOBAL-IN-PACKAGE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GLOBAL-IN-PACKAGE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GLOBAL_IN_PACKAGE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GLOBAL_IN_PACKAGE_REF() { _elementName = "GLOBAL-IN-PACKAGE-REF"; Init(); }
 		public GLOBAL_IN_PACKAGE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GLOBAL_IN_PACKAGE_REF newObj = new GLOBAL_IN_PACKAGE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -499,170 +385,94 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GLOBAL-TIME-DOMAIN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GLOBAL-TIME-DOMAIN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GLOBAL_TIME_DOMAIN_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GLOBAL_TIME_DOMAIN_REF() { _elementName = "GLOBAL-TIME-DOMAIN-REF"; Init(); }
 		public GLOBAL_TIME_DOMAIN_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GLOBAL_TIME_DOMAIN_REF newObj = new GLOBAL_TIME_DOMAIN_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GLOBAL-TIME-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GLOBAL-TIME-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GLOBAL_TIME_PDU_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GLOBAL_TIME_PDU_REF() { _elementName = "GLOBAL-TIME-PDU-REF"; Init(); }
 		public GLOBAL_TIME_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GLOBAL_TIME_PDU_REF newObj = new GLOBAL_TIME_PDU_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GLOBAL-TIME-PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GLOBAL-TIME-PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GLOBAL_TIME_PDU_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GLOBAL_TIME_PDU_TRIGGERING_REF() { _elementName = "GLOBAL-TIME-PDU-TRIGGERING-REF"; Init(); }
 		public GLOBAL_TIME_PDU_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GLOBAL_TIME_PDU_TRIGGERING_REF newObj = new GLOBAL_TIME_PDU_TRIGGERING_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GRANT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GRANT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GRANT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GRANT_REF() { _elementName = "GRANT-REF"; Init(); }
 		public GRANT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GRANT_REF newObj = new GRANT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -690,44 +500,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element GROUPED-ALIAS-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element GROUPED-ALIAS-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class GROUPED_ALIAS_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public GROUPED_ALIAS_EVENT_REF() { _elementName = "GROUPED-ALIAS-EVENT-REF"; Init(); }
 		public GROUPED_ALIAS_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			GROUPED_ALIAS_EVENT_REF newObj = new GROUPED_ALIAS_EVENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}

@@ -146,44 +146,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element IMPLEMENTATION-ARRAY-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element IMPLEMENTATION-ARRAY-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class IMPLEMENTATION_ARRAY_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public IMPLEMENTATION_ARRAY_ELEMENT_REF() { _elementName = "IMPLEMENTATION-ARRAY-ELEMENT-REF"; Init(); }
 		public IMPLEMENTATION_ARRAY_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			IMPLEMENTATION_ARRAY_ELEMENT_REF newObj = new IMPLEMENTATION_ARRAY_ELEMENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -211,422 +192,232 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element IMPLEMENTATION-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element IMPLEMENTATION-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class IMPLEMENTATION_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public IMPLEMENTATION_DATA_TYPE_REF() { _elementName = "IMPLEMENTATION-DATA-TYPE-REF"; Init(); }
 		public IMPLEMENTATION_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			IMPLEMENTATION_DATA_TYPE_REF newObj = new IMPLEMENTATION_DATA_TYPE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element IMPLEMENTATION-RECORD-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element IMPLEMENTATION-RECORD-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class IMPLEMENTATION_RECORD_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public IMPLEMENTATION_RECORD_ELEMENT_REF() { _elementName = "IMPLEMENTATION-RECORD-ELEMENT-REF"; Init(); }
 		public IMPLEMENTATION_RECORD_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			IMPLEMENTATION_RECORD_ELEMENT_REF newObj = new IMPLEMENTATION_RECORD_ELEMENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element IMPLEMENTATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element IMPLEMENTATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class IMPLEMENTATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public IMPLEMENTATION_REF() { _elementName = "IMPLEMENTATION-REF"; Init(); }
 		public IMPLEMENTATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			IMPLEMENTATION_REF newObj = new IMPLEMENTATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element IMPLEMENTED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element IMPLEMENTED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class IMPLEMENTED_ENTRY_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public IMPLEMENTED_ENTRY_REF() { _elementName = "IMPLEMENTED-ENTRY-REF"; Init(); }
 		public IMPLEMENTED_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			IMPLEMENTED_ENTRY_REF newObj = new IMPLEMENTED_ENTRY_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element IMPLEMENTED-IN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element IMPLEMENTED-IN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class IMPLEMENTED_IN_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public IMPLEMENTED_IN_REF() { _elementName = "IMPLEMENTED-IN-REF"; Init(); }
 		public IMPLEMENTED_IN_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			IMPLEMENTED_IN_REF newObj = new IMPLEMENTED_IN_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element IMPLIED-OPERATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element IMPLIED-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class IMPLIED_OPERATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public IMPLIED_OPERATION_REF() { _elementName = "IMPLIED-OPERATION-REF"; Init(); }
 		public IMPLIED_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			IMPLIED_OPERATION_REF newObj = new IMPLIED_OPERATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element IMPL-CONSTANT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element IMPL-CONSTANT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class IMPL_CONSTANT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public IMPL_CONSTANT_REF() { _elementName = "IMPL-CONSTANT-REF"; Init(); }
 		public IMPL_CONSTANT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			IMPL_CONSTANT_REF newObj = new IMPL_CONSTANT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INCLUDED-LIBRARY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INCLUDED-LIBRARY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INCLUDED_LIBRARY_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INCLUDED_LIBRARY_REF() { _elementName = "INCLUDED-LIBRARY-REF"; Init(); }
 		public INCLUDED_LIBRARY_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INCLUDED_LIBRARY_REF newObj = new INCLUDED_LIBRARY_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INCLUDED-VARIANT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INCLUDED-VARIANT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INCLUDED_VARIANT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INCLUDED_VARIANT_REF() { _elementName = "INCLUDED-VARIANT-REF"; Init(); }
 		public INCLUDED_VARIANT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INCLUDED_VARIANT_REF newObj = new INCLUDED_VARIANT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INCLUDE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INCLUDE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INCLUDE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INCLUDE_REF() { _elementName = "INCLUDE-REF"; Init(); }
 		public INCLUDE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INCLUDE_REF newObj = new INCLUDE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -654,380 +445,209 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INDEX-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INDEX-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INDEX_DATA_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INDEX_DATA_TYPE_REF() { _elementName = "INDEX-DATA-TYPE-REF"; Init(); }
 		public INDEX_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INDEX_DATA_TYPE_REF newObj = new INDEX_DATA_TYPE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INDICATOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INDICATOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INDICATOR_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INDICATOR_REF() { _elementName = "INDICATOR-REF"; Init(); }
 		public INDICATOR_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INDICATOR_REF newObj = new INDICATOR_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INFO-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INFO-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INFO_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INFO_TYPE_REF() { _elementName = "INFO-TYPE-REF"; Init(); }
 		public INFO_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INFO_TYPE_REF newObj = new INFO_TYPE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INHIBITING-FID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INHIBITING-FID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INHIBITING_FID_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INHIBITING_FID_REF() { _elementName = "INHIBITING-FID-REF"; Init(); }
 		public INHIBITING_FID_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INHIBITING_FID_REF newObj = new INHIBITING_FID_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INHIBITING-SECONDARY-FID-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INHIBITING-SECONDARY-FID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INHIBITING_SECONDARY_FID_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INHIBITING_SECONDARY_FID_REF() { _elementName = "INHIBITING-SECONDARY-FID-REF"; Init(); }
 		public INHIBITING_SECONDARY_FID_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INHIBITING_SECONDARY_FID_REF newObj = new INHIBITING_SECONDARY_FID_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INHIBITION-SOURCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INHIBITION-SOURCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INHIBITION_SOURCE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INHIBITION_SOURCE_REF() { _elementName = "INHIBITION-SOURCE-REF"; Init(); }
 		public INHIBITION_SOURCE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INHIBITION_SOURCE_REF newObj = new INHIBITION_SOURCE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INITIALIZED-PARAMETER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INITIALIZED-PARAMETER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INITIALIZED_PARAMETER_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INITIALIZED_PARAMETER_REF() { _elementName = "INITIALIZED-PARAMETER-REF"; Init(); }
 		public INITIALIZED_PARAMETER_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INITIALIZED_PARAMETER_REF newObj = new INITIALIZED_PARAMETER_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INITIAL-CHECKPOINT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INITIAL-CHECKPOINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INITIAL_CHECKPOINT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INITIAL_CHECKPOINT_REF() { _elementName = "INITIAL-CHECKPOINT-REF"; Init(); }
 		public INITIAL_CHECKPOINT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INITIAL_CHECKPOINT_REF newObj = new INITIAL_CHECKPOINT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INITIAL-MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INITIAL-MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INITIAL_MODE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INITIAL_MODE_REF() { _elementName = "INITIAL-MODE-REF"; Init(); }
 		public INITIAL_MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INITIAL_MODE_REF newObj = new INITIAL_MODE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1124,44 +744,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INPUT-VARIABLE-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INPUT-VARIABLE-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INPUT_VARIABLE_TYPE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INPUT_VARIABLE_TYPE_REF() { _elementName = "INPUT-VARIABLE-TYPE-REF"; Init(); }
 		public INPUT_VARIABLE_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INPUT_VARIABLE_TYPE_REF newObj = new INPUT_VARIABLE_TYPE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1199,44 +800,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INTENDED-TARGET-MACHINE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INTENDED-TARGET-MACHINE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INTENDED_TARGET_MACHINE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INTENDED_TARGET_MACHINE_REF() { _elementName = "INTENDED-TARGET-MACHINE-REF"; Init(); }
 		public INTENDED_TARGET_MACHINE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INTENDED_TARGET_MACHINE_REF newObj = new INTENDED_TARGET_MACHINE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1264,44 +846,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INTERFACE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INTERFACE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INTERFACE_REF() { _elementName = "INTERFACE-REF"; Init(); }
 		public INTERFACE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INTERFACE_REF newObj = new INTERFACE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1352,128 +915,71 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INTERPOLATION-ROUTINE-MAPPING-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INTERPOLATION-ROUTINE-MAPPING-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INTERPOLATION_ROUTINE_MAPPING_SET_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INTERPOLATION_ROUTINE_MAPPING_SET_REF() { _elementName = "INTERPOLATION-ROUTINE-MAPPING-SET-REF"; Init(); }
 		public INTERPOLATION_ROUTINE_MAPPING_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INTERPOLATION_ROUTINE_MAPPING_SET_REF newObj = new INTERPOLATION_ROUTINE_MAPPING_SET_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element INTERPOLATION-ROUTINE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element INTERPOLATION-ROUTINE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class INTERPOLATION_ROUTINE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public INTERPOLATION_ROUTINE_REF() { _elementName = "INTERPOLATION-ROUTINE-REF"; Init(); }
 		public INTERPOLATION_ROUTINE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			INTERPOLATION_ROUTINE_REF newObj = new INTERPOLATION_ROUTINE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element IO-CONTROL-CLASS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element IO-CONTROL-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class IO_CONTROL_CLASS_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public IO_CONTROL_CLASS_REF() { _elementName = "IO-CONTROL-CLASS-REF"; Init(); }
 		public IO_CONTROL_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			IO_CONTROL_CLASS_REF newObj = new IO_CONTROL_CLASS_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1655,44 +1161,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element IUMPR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element IUMPR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class IUMPR_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public IUMPR_REF() { _elementName = "IUMPR-REF"; Init(); }
 		public IUMPR_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			IUMPR_REF newObj = new IUMPR_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1720,170 +1207,94 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element I-PDU-IDENTIFIER-TCP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element I-PDU-IDENTIFIER-TCP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class I_PDU_IDENTIFIER_TCP_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public I_PDU_IDENTIFIER_TCP_REF() { _elementName = "I-PDU-IDENTIFIER-TCP-REF"; Init(); }
 		public I_PDU_IDENTIFIER_TCP_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			I_PDU_IDENTIFIER_TCP_REF newObj = new I_PDU_IDENTIFIER_TCP_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element I-PDU-IDENTIFIER-UDP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element I-PDU-IDENTIFIER-UDP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class I_PDU_IDENTIFIER_UDP_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public I_PDU_IDENTIFIER_UDP_REF() { _elementName = "I-PDU-IDENTIFIER-UDP-REF"; Init(); }
 		public I_PDU_IDENTIFIER_UDP_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			I_PDU_IDENTIFIER_UDP_REF newObj = new I_PDU_IDENTIFIER_UDP_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element I-PDU-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element I-PDU-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class I_PDU_PORT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public I_PDU_PORT_REF() { _elementName = "I-PDU-PORT-REF"; Init(); }
 		public I_PDU_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			I_PDU_PORT_REF newObj = new I_PDU_PORT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element I-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element I-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class I_PDU_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public I_PDU_REF() { _elementName = "I-PDU-REF"; Init(); }
 		public I_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			I_PDU_REF newObj = new I_PDU_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2089,44 +1500,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element I-SIGNAL-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element I-SIGNAL-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class I_SIGNAL_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public I_SIGNAL_GROUP_REF() { _elementName = "I-SIGNAL-GROUP-REF"; Init(); }
 		public I_SIGNAL_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			I_SIGNAL_GROUP_REF newObj = new I_SIGNAL_GROUP_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2219,128 +1611,71 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element I-SIGNAL-I-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element I-SIGNAL-I-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class I_SIGNAL_I_PDU_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public I_SIGNAL_I_PDU_REF() { _elementName = "I-SIGNAL-I-PDU-REF"; Init(); }
 		public I_SIGNAL_I_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			I_SIGNAL_I_PDU_REF newObj = new I_SIGNAL_I_PDU_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element I-SIGNAL-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element I-SIGNAL-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class I_SIGNAL_PORT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public I_SIGNAL_PORT_REF() { _elementName = "I-SIGNAL-PORT-REF"; Init(); }
 		public I_SIGNAL_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			I_SIGNAL_PORT_REF newObj = new I_SIGNAL_PORT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element I-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element I-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class I_SIGNAL_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public I_SIGNAL_REF() { _elementName = "I-SIGNAL-REF"; Init(); }
 		public I_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			I_SIGNAL_REF newObj = new I_SIGNAL_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -2368,44 +1703,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element I-SIGNAL-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element I-SIGNAL-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class I_SIGNAL_TRIGGERING_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public I_SIGNAL_TRIGGERING_REF() { _elementName = "I-SIGNAL-TRIGGERING-REF"; Init(); }
 		public I_SIGNAL_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			I_SIGNAL_TRIGGERING_REF newObj = new I_SIGNAL_TRIGGERING_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}

@@ -48,44 +48,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MACHINE-DESIGN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MACHINE-DESIGN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MACHINE_DESIGN_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MACHINE_DESIGN_REF() { _elementName = "MACHINE-DESIGN-REF"; Init(); }
 		public MACHINE_DESIGN_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MACHINE_DESIGN_REF newObj = new MACHINE_DESIGN_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -197,170 +178,94 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MAC-MULTICAST-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MAC-MULTICAST-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MAC_MULTICAST_ADDRESS_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MAC_MULTICAST_ADDRESS_REF() { _elementName = "MAC-MULTICAST-ADDRESS-REF"; Init(); }
 		public MAC_MULTICAST_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MAC_MULTICAST_ADDRESS_REF newObj = new MAC_MULTICAST_ADDRESS_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MAC-MULTICAST-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MAC-MULTICAST-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MAC_MULTICAST_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MAC_MULTICAST_GROUP_REF() { _elementName = "MAC-MULTICAST-GROUP-REF"; Init(); }
 		public MAC_MULTICAST_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MAC_MULTICAST_GROUP_REF newObj = new MAC_MULTICAST_GROUP_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MANAGED-PHYSICAL-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MANAGED-PHYSICAL-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MANAGED_PHYSICAL_CHANNEL_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MANAGED_PHYSICAL_CHANNEL_REF() { _elementName = "MANAGED-PHYSICAL-CHANNEL-REF"; Init(); }
 		public MANAGED_PHYSICAL_CHANNEL_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MANAGED_PHYSICAL_CHANNEL_REF newObj = new MANAGED_PHYSICAL_CHANNEL_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MAPPED-BSW-SERVICE-DEPENDENCY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MAPPED-BSW-SERVICE-DEPENDENCY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MAPPED_BSW_SERVICE_DEPENDENCY_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MAPPED_BSW_SERVICE_DEPENDENCY_REF() { _elementName = "MAPPED-BSW-SERVICE-DEPENDENCY-REF"; Init(); }
 		public MAPPED_BSW_SERVICE_DEPENDENCY_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MAPPED_BSW_SERVICE_DEPENDENCY_REF newObj = new MAPPED_BSW_SERVICE_DEPENDENCY_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -388,296 +293,163 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MAPPING_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MAPPING_REF() { _elementName = "MAPPING-REF"; Init(); }
 		public MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MAPPING_REF newObj = new MAPPING_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MASTERED-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MASTERED-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MASTERED_TRIGGER_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MASTERED_TRIGGER_REF() { _elementName = "MASTERED-TRIGGER-REF"; Init(); }
 		public MASTERED_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MASTERED_TRIGGER_REF newObj = new MASTERED_TRIGGER_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MASTER-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MASTER-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MASTER_EVENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MASTER_EVENT_REF() { _elementName = "MASTER-EVENT-REF"; Init(); }
 		public MASTER_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MASTER_EVENT_REF newObj = new MASTER_EVENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MASTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MASTER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MASTER_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MASTER_REF() { _elementName = "MASTER-REF"; Init(); }
 		public MASTER_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MASTER_REF newObj = new MASTER_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MATCHING-CRITERION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MATCHING-CRITERION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MATCHING_CRITERION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MATCHING_CRITERION_REF() { _elementName = "MATCHING-CRITERION-REF"; Init(); }
 		public MATCHING_CRITERION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MATCHING_CRITERION_REF newObj = new MATCHING_CRITERION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MC-DATA-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MC-DATA-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MC_DATA_INSTANCE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MC_DATA_INSTANCE_REF() { _elementName = "MC-DATA-INSTANCE-REF"; Init(); }
 		public MC_DATA_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MC_DATA_INSTANCE_REF newObj = new MC_DATA_INSTANCE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MC-DATA-INSTANCE-VAR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MC-DATA-INSTANCE-VAR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MC_DATA_INSTANCE_VAR_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MC_DATA_INSTANCE_VAR_REF() { _elementName = "MC-DATA-INSTANCE-VAR-REF"; Init(); }
 		public MC_DATA_INSTANCE_VAR_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MC_DATA_INSTANCE_VAR_REF newObj = new MC_DATA_INSTANCE_VAR_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -705,44 +477,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MC-FUNCTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MC-FUNCTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MC_FUNCTION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MC_FUNCTION_REF() { _elementName = "MC-FUNCTION-REF"; Init(); }
 		public MC_FUNCTION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MC_FUNCTION_REF newObj = new MC_FUNCTION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -770,44 +523,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MEASURABLE-SYSTEM-CONSTANT-VALUES-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MEASURABLE-SYSTEM-CONSTANT-VALUES-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MEASURABLE_SYSTEM_CONSTANT_VALUES_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MEASURABLE_SYSTEM_CONSTANT_VALUES_REF() { _elementName = "MEASURABLE-SYSTEM-CONSTANT-VALUES-REF"; Init(); }
 		public MEASURABLE_SYSTEM_CONSTANT_VALUES_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MEASURABLE_SYSTEM_CONSTANT_VALUES_REF newObj = new MEASURABLE_SYSTEM_CONSTANT_VALUES_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -835,86 +569,48 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MEMORY-DESTINATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MEMORY-DESTINATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MEMORY_DESTINATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MEMORY_DESTINATION_REF() { _elementName = "MEMORY-DESTINATION-REF"; Init(); }
 		public MEMORY_DESTINATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MEMORY_DESTINATION_REF newObj = new MEMORY_DESTINATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MEMORY-RANGE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MEMORY-RANGE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MEMORY_RANGE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MEMORY_RANGE_REF() { _elementName = "MEMORY-RANGE-REF"; Init(); }
 		public MEMORY_RANGE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MEMORY_RANGE_REF newObj = new MEMORY_RANGE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -942,44 +638,25 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element METHOD-CALL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element METHOD-CALL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class METHOD_CALL_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public METHOD_CALL_REF() { _elementName = "METHOD-CALL-REF"; Init(); }
 		public METHOD_CALL_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			METHOD_CALL_REF newObj = new METHOD_CALL_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1007,86 +684,48 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element METHOD-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element METHOD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class METHOD_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public METHOD_REF() { _elementName = "METHOD-REF"; Init(); }
 		public METHOD_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			METHOD_REF newObj = new METHOD_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element METHOD-RETURN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element METHOD-RETURN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class METHOD_RETURN_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public METHOD_RETURN_REF() { _elementName = "METHOD-RETURN-REF"; Init(); }
 		public METHOD_RETURN_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			METHOD_RETURN_REF newObj = new METHOD_RETURN_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1160,86 +799,48 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MODE-DECLARATION-GROUP-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MODE-DECLARATION-GROUP-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MODE_DECLARATION_GROUP_PROTOTYPE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MODE_DECLARATION_GROUP_PROTOTYPE_REF() { _elementName = "MODE-DECLARATION-GROUP-PROTOTYPE-REF"; Init(); }
 		public MODE_DECLARATION_GROUP_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MODE_DECLARATION_GROUP_PROTOTYPE_REF newObj = new MODE_DECLARATION_GROUP_PROTOTYPE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MODE-DECLARATION-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MODE-DECLARATION-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MODE_DECLARATION_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MODE_DECLARATION_GROUP_REF() { _elementName = "MODE-DECLARATION-GROUP-REF"; Init(); }
 		public MODE_DECLARATION_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MODE_DECLARATION_GROUP_REF newObj = new MODE_DECLARATION_GROUP_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1267,86 +868,48 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MODE-DECLARATION-MAPPING-SET-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MODE-DECLARATION-MAPPING-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MODE_DECLARATION_MAPPING_SET_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MODE_DECLARATION_MAPPING_SET_REF() { _elementName = "MODE-DECLARATION-MAPPING-SET-REF"; Init(); }
 		public MODE_DECLARATION_MAPPING_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MODE_DECLARATION_MAPPING_SET_REF newObj = new MODE_DECLARATION_MAPPING_SET_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MODE-DECLARATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MODE-DECLARATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MODE_DECLARATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MODE_DECLARATION_REF() { _elementName = "MODE-DECLARATION-REF"; Init(); }
 		public MODE_DECLARATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MODE_DECLARATION_REF newObj = new MODE_DECLARATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1397,128 +960,71 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MODE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MODE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MODE_ELEMENT_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MODE_ELEMENT_REF() { _elementName = "MODE-ELEMENT-REF"; Init(); }
 		public MODE_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MODE_ELEMENT_REF newObj = new MODE_ELEMENT_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MODE_GROUP_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MODE_GROUP_REF() { _elementName = "MODE-GROUP-REF"; Init(); }
 		public MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MODE_GROUP_REF newObj = new MODE_GROUP_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MODE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MODE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MODE_REF() { _elementName = "MODE-REF"; Init(); }
 		public MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MODE_REF newObj = new MODE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
@@ -1569,338 +1075,186 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MODULE-DESCRIPTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MODULE-DESCRIPTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MODULE_DESCRIPTION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MODULE_DESCRIPTION_REF() { _elementName = "MODULE-DESCRIPTION-REF"; Init(); }
 		public MODULE_DESCRIPTION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MODULE_DESCRIPTION_REF newObj = new MODULE_DESCRIPTION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MODULE-INSTANTIATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MODULE-INSTANTIATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MODULE_INSTANTIATION_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MODULE_INSTANTIATION_REF() { _elementName = "MODULE-INSTANTIATION-REF"; Init(); }
 		public MODULE_INSTANTIATION_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MODULE_INSTANTIATION_REF newObj = new MODULE_INSTANTIATION_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MODULE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MODULE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MODULE_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MODULE_REF() { _elementName = "MODULE-REF"; Init(); }
 		public MODULE_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MODULE_REF newObj = new MODULE_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MONITORED-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MONITORED-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MONITORED_IDENTIFIER_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MONITORED_IDENTIFIER_REF() { _elementName = "MONITORED-IDENTIFIER-REF"; Init(); }
 		public MONITORED_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MONITORED_IDENTIFIER_REF newObj = new MONITORED_IDENTIFIER_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MULTICAST-CONNECTOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MULTICAST-CONNECTOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MULTICAST_CONNECTOR_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MULTICAST_CONNECTOR_REF() { _elementName = "MULTICAST-CONNECTOR-REF"; Init(); }
 		public MULTICAST_CONNECTOR_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MULTICAST_CONNECTOR_REF newObj = new MULTICAST_CONNECTOR_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MULTICAST-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MULTICAST-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MULTICAST_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MULTICAST_REF() { _elementName = "MULTICAST-REF"; Init(); }
 		public MULTICAST_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MULTICAST_REF newObj = new MULTICAST_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MULTICAST-SD-IP-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MULTICAST-SD-IP-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MULTICAST_SD_IP_ADDRESS_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MULTICAST_SD_IP_ADDRESS_REF() { _elementName = "MULTICAST-SD-IP-ADDRESS-REF"; Init(); }
 		public MULTICAST_SD_IP_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MULTICAST_SD_IP_ADDRESS_REF newObj = new MULTICAST_SD_IP_ADDRESS_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
-	/// <summary>Element MULTICAST-SECURE-COM-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
+	/// <summary>Element MULTICAST-SECURE-COM-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
 	public class MULTICAST_SECURE_COM_PROPS_REF : ARA.XmlCommonBase, IREF
 	{
-		protected string m_DEST;
-		protected string _primitiveValue;
-
 		public MULTICAST_SECURE_COM_PROPS_REF() { _elementName = "MULTICAST-SECURE-COM-PROPS-REF"; Init(); }
 		public MULTICAST_SECURE_COM_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
 		protected override void Init()
 		{
 			ARA.Registration.iRegistrationIndicator = 0;
-			m_DEST = null;
-			_primitiveValue = "";
 		}
 
 		public override object Clone()
 		{
 			MULTICAST_SECURE_COM_PROPS_REF newObj = new MULTICAST_SECURE_COM_PROPS_REF(_elementName);
-			newObj.m_DEST = m_DEST;
-			newObj._primitiveValue = _primitiveValue;
 			return newObj;
 		}
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public string DEST
-		{
-			get { return m_DEST; }
-			set { m_DEST = value == null ? null : LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
-
-		public string PrimitiveValue
-		{
-			get { return _primitiveValue; }
-			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
-		}
 
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
