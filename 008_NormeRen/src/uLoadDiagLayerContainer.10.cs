@@ -345,19 +345,19 @@ namespace NormeRen
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetParamSemantic(object o)
         {
-            return ((dynamic)o).SEMANTIC;
+            return ((odxLib.IPARAM)o).SEMANTIC;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetParamShortName(object o)
         {
-            return ((dynamic)o).SHORT_NAME;
+            return ((odxLib.IPARAM)o).SHORT_NAME;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetParamLongName(object o)
         {
-            return ((dynamic)o).LONG_NAME;
+            return ((odxLib.IPARAM)o).LONG_NAME;
         }
         
 

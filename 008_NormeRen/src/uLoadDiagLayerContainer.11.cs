@@ -101,7 +101,7 @@ namespace NormeRen
         internal static uint GetDtcTroubleCode(object o) { return ((DTC)o).TROUBLE_CODE; }
         internal static object GetDtcDisplayTroubleCode(object o) { return ((DTC)o).DISPLAY_TROUBLE_CODE; }
         internal static object GetDtcText(object o) { return ((DTC)o).text_; }
-        internal static object GetTextValue(object o) { return ((dynamic)o).PrimitiveValue; }
+        internal static object GetTextValue(object o) { return ((ITEXT)o).PrimitiveValue; }
         internal static object GetDtcSdgs(object o) { return ((DTC)o).SDGS; }
         internal static object GetDtcDopLinkedDtcDops(object o) { return ((DTC_DOP)o).LINKED_DTC_DOPS; }
         internal static object GetLinkedDtcDopRef(object o) { return ((LINKED_DTC_DOP)o).DTC_DOP_REF; }

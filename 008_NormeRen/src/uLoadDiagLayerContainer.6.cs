@@ -35,10 +35,10 @@ namespace NormeRen
                 return false;
 
             // These common fields are set first so that a recognised kind that does not overwrite
-            // them, such as SYSTEM, still carries the semantic and names of the concrete parameter.
-            ATpdObj.FSemantic = ((dynamic)AParam).SEMANTIC;
-            ATpdObj.FShortName = ((dynamic)AParam).SHORT_NAME;
-            ATpdObj.FLongName = (((dynamic)AParam).LONG_NAME != null) ? ((dynamic)AParam).LONG_NAME.PrimitiveValue : "";
+            // them, such as SYSTEM, still carries the semantic and names from the base interface.
+            ATpdObj.FSemantic = AParam.SEMANTIC;
+            ATpdObj.FShortName = AParam.SHORT_NAME;
+            ATpdObj.FLongName = (AParam.LONG_NAME != null) ? AParam.LONG_NAME.PrimitiveValue : "";
             // FID is cleared here and only set by the kinds that carry an ID (TABLE_KEY,
             // NRC_CONST, LENGTH_KEY), so a reused record never keeps an ID from a previous
             // parameter.

@@ -104,6 +104,12 @@ namespace odxLib
         protected PARAM() { }
 
         protected PARAM(string elementName) : base(elementName) { }
+
+        public abstract string SEMANTIC { get; }
+
+        public abstract string SHORT_NAME { get; }
+
+        public abstract LONG_NAME LONG_NAME { get; }
     }
 
     /// <summary>The abstract schema type POSITIONABLE-PARAM; the class factory returns its concrete classes.</summary>
@@ -112,6 +118,12 @@ namespace odxLib
         protected POSITIONABLE_PARAM() { }
 
         protected POSITIONABLE_PARAM(string elementName) : base(elementName) { }
+
+        public abstract string SEMANTIC { get; }
+
+        public abstract string SHORT_NAME { get; }
+
+        public abstract LONG_NAME LONG_NAME { get; }
     }
 
     /// <summary>The abstract schema type PARENT-REF; the class factory returns its concrete classes.</summary>

@@ -65,6 +65,9 @@ namespace odxLib
     /// <summary>Interface of the abstract schema type PARAM; its concrete classes implement it.</summary>
     public interface IPARAM : XmlObjectInterface
     {
+        string SEMANTIC { get; }
+        string SHORT_NAME { get; }
+        LONG_NAME LONG_NAME { get; }
     }
 
     /// <summary>Interface of the abstract schema type POSITIONABLE-PARAM; its concrete classes implement it.</summary>
@@ -105,6 +108,7 @@ namespace odxLib
     /// <summary>Interface of the abstract schema type TEXT; its concrete classes implement it.</summary>
     public interface ITEXT : XmlObjectInterface
     {
+        string PrimitiveValue { get; }
     }
 
     /// <summary>Interface of the abstract schema type DIAG-CODED-TYPE; its concrete classes implement it.</summary>
