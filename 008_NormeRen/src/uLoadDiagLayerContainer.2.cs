@@ -287,8 +287,7 @@ namespace NormeRen
             System.Diagnostics.Debug.Assert(ASrc.ID != null, "JobParameterParse: odxLib.OUTPUT_PARAM.ID=null");
             System.Diagnostics.Debug.Assert(ASrc.SHORT_NAME != null, "JobParameterParse: odxLib.OUTPUT_PARAM.SHORT_NAME=null");
             TJobParameter LDst = new TJobParameter();
-            // NEG-OUTPUT-PARAM carries no ID, so FID stays null, as for input parameters.
-            LDst.FID = null;
+            LDst.FID = ASrc.ID;
             LDst.FShortName = ASrc.SHORT_NAME;
             LDst.FLongName = ASrc.LONG_NAME != null ? ASrc.LONG_NAME.PrimitiveValue : "";
             LoadDocRef(LDst.FDopRef, ASrc.DOP_BASE_REF);
