@@ -846,14 +846,13 @@ namespace odxLib
 			}
 			else
 			{
-				// In this branch the result depends only on the element name, and only when the
-				// xsi:type value is empty. Any non-empty value leaves returnObject null.
+				// In this branch a non-empty xsi:type picks the class through the type map; an
+				// empty one leaves the choice to the element name.
 				eleXsiType = LiquidTechnologies.Runtime.XmlUtil.GetXsiTypeAttribute(xmlParent);
 				returnObject = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(odxLib.ClassFactory.KB4keMcVU, eleXsiType, LiquidTechnologies.Runtime.XmlUtil.GetXmlNamespace(xmlParent), context) as odxLib.IPARAM;
 				if (eleXsiType == "")
 				{
-					// This test is always true here, because nothing has been assigned since the
-					// declaration.
+					// An empty xsi:type finds nothing in the type map, so this test is true here.
 					if (returnObject == null)
 					{
 						// This list must match the one without xsi:type, so that an empty
