@@ -39,7 +39,7 @@ namespace LiquidTechnologies.Runtime
             string elementNamespace = "", bool useNamespace = true, bool anyAttributes = false, bool isAbstract = false)
         {
             GroupType = groupType; Type = elementType; XmlName = elementName ?? ""; Namespace = elementNamespace ?? "";
-            UseNamespace = useNamespace; AllowAll = anyAttributes; IsAbstract = isAbstract;
+            AllowAll = anyAttributes; IsAbstract = isAbstract;
         }
 
         public XmlObjectBase.XmlElementGroupType GroupType { get; set; }
@@ -58,7 +58,6 @@ namespace LiquidTechnologies.Runtime
         public bool CreateForType { get; set; }
         public bool ClsIsSealed { get; set; }
         public bool ClsIsPartial { get; set; }
-        public bool UseNamespace { get; set; }
         public bool AllowAll { get; set; }
         public bool IsAbstract { get; set; }
         public bool HasPrimitive { get; set; }

@@ -50,7 +50,6 @@ namespace LiquidTechnologies.Runtime
         public BinaryData(byte[] data) { Data = data ?? new byte[0]; }
 
         public string HexEncoded => ToHex(Data);
-        public string Base64Encoded => Convert.ToBase64String(Data);
 
         public static byte[] FromHex(string text)
         {

@@ -77,7 +77,7 @@ namespace LiquidTechnologies.Runtime
         /// <summary>A copy of the object (null stays null).</summary>
         public static object Clone(XmlObjectBase obj) => obj?.Clone();
 
-        /// <summary>Attributes of the element that no property describes, as read.</summary>
+        /// <summary>Attributes of the element that no property describes (the generated Clone methods copy them).</summary>
         public XmlAttribute[] XmlAnyAttribute { get; private set; }
 
         public void SetXmlAnyAttribute(XmlAttribute[] attributes) => XmlAnyAttribute = attributes;
@@ -146,8 +146,6 @@ namespace LiquidTechnologies.Runtime
             XmlReading.Load(this, xmlElement, context ?? SerializationContext.Default);
         }
 
-        public void LoadXml(XmlElement xmlElement) => LoadXml(xmlElement, SerializationContext.Default);
-
         public void FromXmlElement(XmlElement xmlElement, SerializationContext context) => LoadXml(xmlElement, context);
 
         public void FromXml(string xmlIn) => FromXml(xmlIn, SerializationContext.Default);
@@ -165,8 +163,6 @@ namespace LiquidTechnologies.Runtime
             using (var stream = File.OpenRead(fileName))
                 FromXmlStream(stream, context);
         }
-
-        public void FromXmlStream(Stream stream) => FromXmlStream(stream, SerializationContext.Default);
 
         public void FromXmlStream(Stream stream, SerializationContext context)
         {
@@ -192,8 +188,6 @@ namespace LiquidTechnologies.Runtime
             return document;
         }
 
-        public static XmlDocument LoadXmlDocument(Stream stream) => LoadXmlDocument(stream, SerializationContext.Default);
-
         public static XmlDocument LoadXmlDocument(string xmlIn, SerializationContext context)
         {
             var document = new XmlDocument { PreserveWhitespace = false, XmlResolver = null };
@@ -204,8 +198,6 @@ namespace LiquidTechnologies.Runtime
         // ------------------------------------------------------------ writing
 
         /// <summary>Writes this object as a document element named after its class.</summary>
-        public XmlElement ToXmlElement(XmlDocument document) => ToXmlElement(document, SerializationContext.Default);
-
         public XmlElement ToXmlElement(XmlDocument document, SerializationContext context)
         {
             var meta = ObjectMetadata.Get(GetType());
@@ -233,21 +225,15 @@ namespace LiquidTechnologies.Runtime
             return document;
         }
 
-        public string ToXml() => ToXml(true, Formatting.Indented, EOLType.CRLF, SerializationContext.Default);
+        public string ToXml() => ToXml(SerializationContext.Default);
 
-        public string ToXml(SerializationContext context) => ToXml(true, Formatting.Indented, EOLType.CRLF, context);
-
-        public string ToXml(bool includeDocHeader, Formatting formatting, EOLType eol) =>
-            ToXml(includeDocHeader, formatting, eol, SerializationContext.Default);
-
-        public string ToXml(bool includeDocHeader, Formatting formatting, EOLType eol, SerializationContext context)
+        public string ToXml(SerializationContext context)
         {
             var document = ToXmlDocument(context);
             var settings = new XmlWriterSettings
             {
-                OmitXmlDeclaration = !includeDocHeader,
-                Indent = formatting == Formatting.Indented,
-                NewLineChars = eol == EOLType.LF ? "\n" : "\r\n",
+                Indent = true,
+                NewLineChars = "\r\n",
                 Encoding = new UTF8Encoding(false)
             };
             using (var stream = new MemoryStream())
@@ -262,17 +248,7 @@ namespace LiquidTechnologies.Runtime
 
         public void ToXmlFile(string fileName, SerializationContext context) =>
             File.WriteAllText(fileName, ToXml(context), new UTF8Encoding(false));
-
-        public void ToXmlStream(Stream stream) => ToXmlStream(stream, SerializationContext.Default);
-
-        public void ToXmlStream(Stream stream, SerializationContext context)
-        {
-            var bytes = new UTF8Encoding(false).GetBytes(ToXml(context));
-            stream.Write(bytes, 0, bytes.Length);
-        }
     }
-
-    public enum EOLType { CRLF, LF }
 }
 
 namespace LiquidTechnologies.Runtime
