@@ -15,14 +15,8 @@ namespace Caliburn.Micro
     /// </summary>
     public abstract class BootstrapperBase
     {
-        private bool _isInitialized;
-
         public void Initialize()
         {
-            if (_isInitialized)
-                return;
-            _isInitialized = true;
-
             PlatformProvider.Current = new WpfPlatformProvider();
             System.Windows.Application application = System.Windows.Application.Current;
             if (application != null)

@@ -1,11 +1,10 @@
 // Stand-in for the WPF platform part of Caliburn.Micro: Message.Attach, which calls a method of the
-// element's DataContext when an event fires. Forms: "Method", "Method($eventArgs)",
-// "[Event Name] = [Action Method]" and "[Event Name] = [Action Method($eventArgs)]".
+// element's DataContext when an event fires. Forms: "Method" and "Method($eventArgs)" on a
+// button's Click, "[Event Name] = [Action Method]" and "[Event Name] = [Action Method($eventArgs)]".
 using System;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows;
-using System.Windows.Controls.Primitives;
 
 namespace Caliburn.Micro
 {
@@ -41,7 +40,7 @@ namespace Caliburn.Micro
                     Match shortForm = Short.Match(part);
                     if (!shortForm.Success)
                         throw new ArgumentException("Cannot parse message: " + part);
-                    eventName = element is ButtonBase ? "Click" : "Loaded";
+                    eventName = "Click";
                     methodName = shortForm.Groups[1].Value;
                     passArgs = shortForm.Groups[3].Success;
                 }

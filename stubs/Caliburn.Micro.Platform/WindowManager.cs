@@ -18,8 +18,8 @@ namespace Caliburn.Micro
     }
 
     /// <summary>
-    /// Finds the view of a model by name, wraps it in a window when it is not one, applies the
-    /// settings to the window's properties, activates the model and shows the window.
+    /// Finds the view of a model by name (a window), applies the settings to the window's
+    /// properties, activates the model and shows the window.
     /// </summary>
     public class WindowManager : IWindowManager
     {
@@ -32,33 +32,15 @@ namespace Caliburn.Micro
         public virtual async Task ShowWindowAsync(object rootModel, object context = null, IDictionary<string, object> settings = null)
         {
             Window window = await CreateWindowAsync(rootModel, settings);
-            if (System.Windows.Application.Current?.MainWindow == null || System.Windows.Application.Current.MainWindow == window)
-            {
-                System.Windows.Application.Current.MainWindow = window;
-            }
             window.Show();
         }
 
         protected virtual async Task<Window> CreateWindowAsync(object rootModel, IDictionary<string, object> settings)
         {
-            UIElement view = ViewLocator.LocateForModel(rootModel);
-            Window window = view as Window ?? new Window
-            {
-                Content = view,
-                SizeToContent = SizeToContent.WidthAndHeight,
-                WindowStartupLocation = WindowStartupLocation.CenterOwner
-            };
-            if (window != view)
-            {
-                window.DataContext = rootModel;
-            }
-            if (window.Owner == null && System.Windows.Application.Current?.MainWindow is Window owner && owner != window && owner.IsLoaded)
+            var window = (Window)ViewLocator.LocateForModel(rootModel);
+            if (System.Windows.Application.Current?.MainWindow is Window owner && owner != window && owner.IsLoaded)
             {
                 window.Owner = owner;
-            }
-            if (rootModel is IHaveDisplayName named && !string.IsNullOrEmpty(named.DisplayName))
-            {
-                window.Title = named.DisplayName;
             }
             ApplySettings(window, settings);
 
