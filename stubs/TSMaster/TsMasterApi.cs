@@ -6,18 +6,10 @@ using System;
 namespace TSMaster
 {
     /// <summary>
-    /// Application channel of the TSMaster application, counted from 0.
+    /// Application channel of the TSMaster application, counted from 0; callers cast the index.
     /// </summary>
     public enum APP_CHANNEL
     {
-        CHN1 = 0,
-        CHN2,
-        CHN3,
-        CHN4,
-        CHN5,
-        CHN6,
-        CHN7,
-        CHN8,
     }
 
     /// <summary>
@@ -38,10 +30,6 @@ namespace TSMaster
     public enum TLIBApplibErrorCode
     {
         ERR_SUCCESS = TLIBErrorCode.ERR_SUCCESS,
-        ERR_INVALID_PARAM = TLIBErrorCode.ERR_INVALID_PARAM,
-        ERR_NOT_INITIALIZED = TLIBErrorCode.ERR_NOT_INITIALIZED,
-        ERR_APP_NOT_CONNECTED = TLIBErrorCode.ERR_APP_NOT_CONNECTED,
-        ERR_NOT_SUPPORTED = TLIBErrorCode.ERR_NOT_SUPPORTED,
     }
 
     /// <summary>
@@ -51,22 +39,19 @@ namespace TSMaster
     {
         public byte FIdxChn;
         public bool FIsTx;
-        public bool FIsExtended;
-        public bool FIsRemote;
         public byte FDLC;
         public int FIdentifier;
-        public long FTimeUs;
         public byte[] FData;
 
+        /// <summary>
+        /// Nothing reads the extended and remote flags: no board receives the frame.
+        /// </summary>
         public TLIBCAN(APP_CHANNEL channel, int identifier, bool isTx, bool isExtended, bool isRemote, int dlc, byte[] data)
         {
             FIdxChn = (byte)channel;
             FIdentifier = identifier;
             FIsTx = isTx;
-            FIsExtended = isExtended;
-            FIsRemote = isRemote;
             FDLC = (byte)dlc;
-            FTimeUs = 0;
             FData = new byte[8];
             if (data != null)
                 Array.Copy(data, FData, Math.Min(data.Length, FData.Length));
