@@ -13,35 +13,23 @@ namespace Syncfusion.UI.Xaml.Diagram
     public enum NodeConstraints : long
     {
         None = 0,
-        Selectable = 1L << 0,
-        Draggable = 1L << 1,
-        Rotatable = 1L << 2,
-        Resizable = 1L << 3,
-        Delete = 1L << 4,
     }
 
     [Flags]
     public enum AnnotationConstraints
     {
         None = 0,
-        Selectable = 1,
-        Editable = 2,
     }
 
     [Flags]
     public enum GraphConstraints : long
     {
-        None = 0,
         Select = 1L << 0,
-        PanRails = 1L << 1,
-        Zoom = 1L << 2,
-        Pan = 1L << 3,
-        Default = Select | PanRails | Zoom | Pan,
+        Default = Select,
     }
 
     public enum ZoomCommand
     {
-        ZoomIn,
         ZoomOut,
     }
 
@@ -80,8 +68,7 @@ namespace Syncfusion.UI.Xaml.Diagram
     }
 
     /// <summary>
-    /// Zoom of the diagram: ZoomIn multiplies it by 1 + ZoomFactor and ZoomOut divides it by
-    /// 1 + ZoomFactor.
+    /// Zoom of the diagram: ZoomOut divides it by 1 + ZoomFactor.
     /// </summary>
     public class ScrollInfo
     {
@@ -96,8 +83,7 @@ namespace Syncfusion.UI.Xaml.Diagram
 
         public void ZoomPan(ZoomPositionParamenter parameter)
         {
-            double scale = 1 + parameter.ZoomFactor;
-            CurrentZoom = parameter.ZoomCommand == ZoomCommand.ZoomIn ? CurrentZoom * scale : CurrentZoom / scale;
+            CurrentZoom /= 1 + parameter.ZoomFactor;
             _diagram.UpdateTransform();
         }
     }
