@@ -5,7 +5,6 @@ using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Windows;
 using Caliburn.Micro;
 
 namespace Solbevex.Framework.Core
@@ -44,7 +43,6 @@ namespace Solbevex.Framework.Core
 
             var batch = new CompositionBatch();
             batch.AddExportedValue<IWindowManager>(new WindowManager());
-            batch.AddExportedValue(_container);
             _container.Compose(batch);
         }
 
@@ -86,10 +84,6 @@ namespace Solbevex.Framework.Core
         protected override void BuildUp(object instance)
         {
             _container.SatisfyImportsOnce(instance);
-        }
-
-        protected override void OnStartup(object sender, StartupEventArgs e)
-        {
         }
 
         /// <summary>

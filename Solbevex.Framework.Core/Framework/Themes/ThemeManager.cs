@@ -7,14 +7,11 @@ using System.Windows;
 namespace Solbevex.Framework.Core.Framework.Themes
 {
     /// <summary>
-    /// Swaps the resource dictionaries of the current theme for those of another.
+    /// Merges the resource dictionaries of a theme into the application's resources.
     /// </summary>
     [Export(typeof(IThemeManager))]
     public class ThemeManager : IThemeManager
     {
-        private readonly List<ResourceDictionary> _applicationDictionaries = new List<ResourceDictionary>();
-        private readonly List<ResourceDictionary> _windowDictionaries = new List<ResourceDictionary>();
-
         [ImportMany]
         private IEnumerable<ITheme> _themes = Enumerable.Empty<ITheme>();
 
@@ -28,40 +25,22 @@ namespace Solbevex.Framework.Core.Framework.Themes
                 return false;
             }
 
-            List<ResourceDictionary> applicationDictionaries;
-            List<ResourceDictionary> windowDictionaries;
+            List<ResourceDictionary> dictionaries;
             try
             {
-                applicationDictionaries = theme.ApplicationResources.Select(uri => new ResourceDictionary { Source = uri }).ToList();
-                windowDictionaries = theme.MainWindowResources.Select(uri => new ResourceDictionary { Source = uri }).ToList();
+                dictionaries = theme.ApplicationResources.Select(uri => new ResourceDictionary { Source = uri }).ToList();
             }
             catch (Exception)
             {
                 return false;
             }
 
-            Replace(System.Windows.Application.Current.Resources, _applicationDictionaries, applicationDictionaries);
-            Window mainWindow = System.Windows.Application.Current.MainWindow;
-            if (mainWindow != null)
+            foreach (ResourceDictionary dictionary in dictionaries)
             {
-                Replace(mainWindow.Resources, _windowDictionaries, windowDictionaries);
+                System.Windows.Application.Current.Resources.MergedDictionaries.Add(dictionary);
             }
             CurrentTheme = theme;
             return true;
-        }
-
-        private static void Replace(ResourceDictionary target, List<ResourceDictionary> current, List<ResourceDictionary> next)
-        {
-            foreach (ResourceDictionary dictionary in current)
-            {
-                target.MergedDictionaries.Remove(dictionary);
-            }
-            current.Clear();
-            foreach (ResourceDictionary dictionary in next)
-            {
-                target.MergedDictionaries.Add(dictionary);
-                current.Add(dictionary);
-            }
         }
     }
 }
