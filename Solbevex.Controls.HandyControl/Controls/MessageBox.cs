@@ -12,7 +12,7 @@ namespace Solbevex.Controls.HandyControl.Controls
         /// </summary>
         public static MessageBoxResult Warning(string messageBoxText, string caption = "")
         {
-            return System.Windows.MessageBox.Show(messageBoxText, caption ?? string.Empty, MessageBoxButton.OK, MessageBoxImage.Warning);
+            return System.Windows.MessageBox.Show(messageBoxText, caption, MessageBoxButton.OK, MessageBoxImage.Warning);
         }
     }
 }
