@@ -1,5 +1,3 @@
-using System.Windows;
-
 namespace Solbevex.Application.Main.Framework.Dialog
 {
     /// <summary>
@@ -7,10 +5,5 @@ namespace Solbevex.Application.Main.Framework.Dialog
     /// </summary>
     public interface IDialogPage
     {
-        MessageBoxResult DialogResult { get; }
-
-        void Confirm();
-
-        void Cancel();
     }
 }

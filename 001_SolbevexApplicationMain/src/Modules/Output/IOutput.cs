@@ -8,7 +8,5 @@ namespace Solbevex.Application.Main.Modules.Output
         void Clear();
 
         void AppendLine(string text);
-
-        void Append(string text);
     }
 }

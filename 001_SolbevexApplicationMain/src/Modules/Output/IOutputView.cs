@@ -9,8 +9,6 @@ namespace Solbevex.Application.Main.Modules.Output
 
         void Clear();
 
-        void AppendText(string text);
-
         void SetText(string text);
     }
 }
