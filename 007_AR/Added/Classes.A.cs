@@ -8,21 +8,8 @@ namespace AR
 		public ABSOLUTE_TOLERANCE() { _elementName = "ABSOLUTE-TOLERANCE"; Init(); }
 		public ABSOLUTE_TOLERANCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ABSOLUTE_TOLERANCE newObj = new ABSOLUTE_TOLERANCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF() { _elementName = "ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF"; Init(); }
 		public ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF newObj = new ACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACCEPTED-REMOTE-CERTIFICATE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public ACCEPTED_REMOTE_CERTIFICATE_REF() { _elementName = "ACCEPTED-REMOTE-CERTIFICATE-REF"; Init(); }
 		public ACCEPTED_REMOTE_CERTIFICATE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACCEPTED_REMOTE_CERTIFICATE_REF newObj = new ACCEPTED_REMOTE_CERTIFICATE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACCESSED-VARIABLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public ACCESSED_VARIABLE_REF() { _elementName = "ACCESSED-VARIABLE-REF"; Init(); }
 		public ACCESSED_VARIABLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACCESSED_VARIABLE_REF newObj = new ACCESSED_VARIABLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACCESS-PERMISSION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public ACCESS_PERMISSION_REF() { _elementName = "ACCESS-PERMISSION-REF"; Init(); }
 		public ACCESS_PERMISSION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACCESS_PERMISSION_REF newObj = new ACCESS_PERMISSION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACCESS-POINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public ACCESS_POINT_REF() { _elementName = "ACCESS-POINT-REF"; Init(); }
 		public ACCESS_POINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACCESS_POINT_REF newObj = new ACCESS_POINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACL-OBJECT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -146,21 +68,8 @@ namespace AR
 		public ACL_OBJECT_REF() { _elementName = "ACL-OBJECT-REF"; Init(); }
 		public ACL_OBJECT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACL_OBJECT_REF newObj = new ACL_OBJECT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACL-OBJECT-SET of the AUTOSAR r4.0 schema.</summary>
@@ -169,21 +78,8 @@ namespace AR
 		public ACL_OBJECT_SET() { _elementName = "ACL-OBJECT-SET"; Init(); }
 		public ACL_OBJECT_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACL_OBJECT_SET newObj = new ACL_OBJECT_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACL-OPERATION of the AUTOSAR r4.0 schema.</summary>
@@ -192,21 +88,8 @@ namespace AR
 		public ACL_OPERATION() { _elementName = "ACL-OPERATION"; Init(); }
 		public ACL_OPERATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACL_OPERATION newObj = new ACL_OPERATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACL-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -215,21 +98,8 @@ namespace AR
 		public ACL_OPERATION_REF() { _elementName = "ACL-OPERATION-REF"; Init(); }
 		public ACL_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACL_OPERATION_REF newObj = new ACL_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACL-PERMISSION of the AUTOSAR r4.0 schema.</summary>
@@ -238,21 +108,8 @@ namespace AR
 		public ACL_PERMISSION() { _elementName = "ACL-PERMISSION"; Init(); }
 		public ACL_PERMISSION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACL_PERMISSION newObj = new ACL_PERMISSION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACL-ROLE of the AUTOSAR r4.0 schema.</summary>
@@ -261,21 +118,8 @@ namespace AR
 		public ACL_ROLE() { _elementName = "ACL-ROLE"; Init(); }
 		public ACL_ROLE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACL_ROLE newObj = new ACL_ROLE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACL-ROLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -284,21 +128,8 @@ namespace AR
 		public ACL_ROLE_REF() { _elementName = "ACL-ROLE-REF"; Init(); }
 		public ACL_ROLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACL_ROLE_REF newObj = new ACL_ROLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACTIVATION-REASON-REPRESENTATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -307,21 +138,8 @@ namespace AR
 		public ACTIVATION_REASON_REPRESENTATION_REF() { _elementName = "ACTIVATION-REASON-REPRESENTATION-REF"; Init(); }
 		public ACTIVATION_REASON_REPRESENTATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACTIVATION_REASON_REPRESENTATION_REF newObj = new ACTIVATION_REASON_REPRESENTATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ACTUAL-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -330,21 +148,8 @@ namespace AR
 		public ACTUAL_EVENT_REF() { _elementName = "ACTUAL-EVENT-REF"; Init(); }
 		public ACTUAL_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ACTUAL_EVENT_REF newObj = new ACTUAL_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -353,21 +158,8 @@ namespace AR
 		public ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE() { _elementName = "ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE"; Init(); }
 		public ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE newObj = new ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ADDRESS of the AUTOSAR r4.0 schema.</summary>
@@ -376,21 +168,8 @@ namespace AR
 		public ADDRESS() { _elementName = "ADDRESS"; Init(); }
 		public ADDRESS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ADDRESS newObj = new ADDRESS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ADMIN-DATA of the AUTOSAR r4.0 schema.</summary>
@@ -399,21 +178,8 @@ namespace AR
 		public ADMIN_DATA() { _elementName = "ADMIN-DATA"; Init(); }
 		public ADMIN_DATA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ADMIN_DATA newObj = new ADMIN_DATA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AFFECTED-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -422,21 +188,8 @@ namespace AR
 		public AFFECTED_REF() { _elementName = "AFFECTED-REF"; Init(); }
 		public AFFECTED_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AFFECTED_REF newObj = new AFFECTED_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AGGREGATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -445,21 +198,8 @@ namespace AR
 		public AGGREGATION_REF() { _elementName = "AGGREGATION-REF"; Init(); }
 		public AGGREGATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AGGREGATION_REF newObj = new AGGREGATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AGING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -468,21 +208,8 @@ namespace AR
 		public AGING_REF() { _elementName = "AGING-REF"; Init(); }
 		public AGING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AGING_REF newObj = new AGING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ALIAS-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -491,21 +218,8 @@ namespace AR
 		public ALIAS_EVENT_REF() { _elementName = "ALIAS-EVENT-REF"; Init(); }
 		public ALIAS_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ALIAS_EVENT_REF newObj = new ALIAS_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ALIAS-NAME-SET of the AUTOSAR r4.0 schema.</summary>
@@ -514,21 +228,8 @@ namespace AR
 		public ALIAS_NAME_SET() { _elementName = "ALIAS-NAME-SET"; Init(); }
 		public ALIAS_NAME_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ALIAS_NAME_SET newObj = new ALIAS_NAME_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ALLOCATOR of the AUTOSAR r4.0 schema.</summary>
@@ -537,21 +238,8 @@ namespace AR
 		public ALLOCATOR() { _elementName = "ALLOCATOR"; Init(); }
 		public ALLOCATOR(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ALLOCATOR newObj = new ALLOCATOR(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ALLOCATOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -560,21 +248,8 @@ namespace AR
 		public ALLOCATOR_REF() { _elementName = "ALLOCATOR-REF"; Init(); }
 		public ALLOCATOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ALLOCATOR_REF newObj = new ALLOCATOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ALLOWED-I-PV-6-EXT-HEADERS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -583,21 +258,8 @@ namespace AR
 		public ALLOWED_I_PV_6_EXT_HEADERS_REF() { _elementName = "ALLOWED-I-PV-6-EXT-HEADERS-REF"; Init(); }
 		public ALLOWED_I_PV_6_EXT_HEADERS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ALLOWED_I_PV_6_EXT_HEADERS_REF newObj = new ALLOWED_I_PV_6_EXT_HEADERS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ALLOWED-TCP-OPTIONS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -606,21 +268,8 @@ namespace AR
 		public ALLOWED_TCP_OPTIONS_REF() { _elementName = "ALLOWED-TCP-OPTIONS-REF"; Init(); }
 		public ALLOWED_TCP_OPTIONS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ALLOWED_TCP_OPTIONS_REF newObj = new ALLOWED_TCP_OPTIONS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ALL-CHANNELS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -629,21 +278,8 @@ namespace AR
 		public ALL_CHANNELS_REF() { _elementName = "ALL-CHANNELS-REF"; Init(); }
 		public ALL_CHANNELS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ALL_CHANNELS_REF newObj = new ALL_CHANNELS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATION of the AUTOSAR r4.0 schema.</summary>
@@ -652,21 +288,8 @@ namespace AR
 		public ANNOTATION() { _elementName = "ANNOTATION"; Init(); }
 		public ANNOTATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATION newObj = new ANNOTATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSBD of the AUTOSAR r4.0 schema.</summary>
@@ -675,21 +298,8 @@ namespace AR
 		public ANNOTATIONSBD() { _elementName = "ANNOTATIONSBD"; Init(); }
 		public ANNOTATIONSBD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSBD newObj = new ANNOTATIONSBD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSBF of the AUTOSAR r4.0 schema.</summary>
@@ -698,21 +308,8 @@ namespace AR
 		public ANNOTATIONSBF() { _elementName = "ANNOTATIONSBF"; Init(); }
 		public ANNOTATIONSBF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSBF newObj = new ANNOTATIONSBF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSB-D of the AUTOSAR r4.0 schema.</summary>
@@ -721,21 +318,8 @@ namespace AR
 		public ANNOTATIONSB_D() { _elementName = "ANNOTATIONSB-D"; Init(); }
 		public ANNOTATIONSB_D(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSB_D newObj = new ANNOTATIONSB_D(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSB-I of the AUTOSAR r4.0 schema.</summary>
@@ -744,21 +328,8 @@ namespace AR
 		public ANNOTATIONSB_I() { _elementName = "ANNOTATIONSB-I"; Init(); }
 		public ANNOTATIONSB_I(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSB_I newObj = new ANNOTATIONSB_I(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSB-Y of the AUTOSAR r4.0 schema.</summary>
@@ -767,21 +338,8 @@ namespace AR
 		public ANNOTATIONSB_Y() { _elementName = "ANNOTATIONSB-Y"; Init(); }
 		public ANNOTATIONSB_Y(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSB_Y newObj = new ANNOTATIONSB_Y(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSB-ZD of the AUTOSAR r4.0 schema.</summary>
@@ -790,21 +348,8 @@ namespace AR
 		public ANNOTATIONSB_ZD() { _elementName = "ANNOTATIONSB-ZD"; Init(); }
 		public ANNOTATIONSB_ZD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSB_ZD newObj = new ANNOTATIONSB_ZD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSBbA of the AUTOSAR r4.0 schema.</summary>
@@ -813,21 +358,8 @@ namespace AR
 		public ANNOTATIONSBbA() { _elementName = "ANNOTATIONSBbA"; Init(); }
 		public ANNOTATIONSBbA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSBbA newObj = new ANNOTATIONSBbA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSBbD of the AUTOSAR r4.0 schema.</summary>
@@ -836,21 +368,8 @@ namespace AR
 		public ANNOTATIONSBbD() { _elementName = "ANNOTATIONSBbD"; Init(); }
 		public ANNOTATIONSBbD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSBbD newObj = new ANNOTATIONSBbD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSBbU of the AUTOSAR r4.0 schema.</summary>
@@ -859,21 +378,8 @@ namespace AR
 		public ANNOTATIONSBbU() { _elementName = "ANNOTATIONSBbU"; Init(); }
 		public ANNOTATIONSBbU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSBbU newObj = new ANNOTATIONSBbU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSBcC of the AUTOSAR r4.0 schema.</summary>
@@ -882,21 +388,8 @@ namespace AR
 		public ANNOTATIONSBcC() { _elementName = "ANNOTATIONSBcC"; Init(); }
 		public ANNOTATIONSBcC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSBcC newObj = new ANNOTATIONSBcC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSBcT of the AUTOSAR r4.0 schema.</summary>
@@ -905,21 +398,8 @@ namespace AR
 		public ANNOTATIONSBcT() { _elementName = "ANNOTATIONSBcT"; Init(); }
 		public ANNOTATIONSBcT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSBcT newObj = new ANNOTATIONSBcT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSBcW of the AUTOSAR r4.0 schema.</summary>
@@ -928,21 +408,8 @@ namespace AR
 		public ANNOTATIONSBcW() { _elementName = "ANNOTATIONSBcW"; Init(); }
 		public ANNOTATIONSBcW(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSBcW newObj = new ANNOTATIONSBcW(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSBfX of the AUTOSAR r4.0 schema.</summary>
@@ -951,21 +418,8 @@ namespace AR
 		public ANNOTATIONSBfX() { _elementName = "ANNOTATIONSBfX"; Init(); }
 		public ANNOTATIONSBfX(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSBfX newObj = new ANNOTATIONSBfX(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSCU of the AUTOSAR r4.0 schema.</summary>
@@ -974,21 +428,8 @@ namespace AR
 		public ANNOTATIONSCU() { _elementName = "ANNOTATIONSCU"; Init(); }
 		public ANNOTATIONSCU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSCU newObj = new ANNOTATIONSCU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSED of the AUTOSAR r4.0 schema.</summary>
@@ -997,21 +438,8 @@ namespace AR
 		public ANNOTATIONSED() { _elementName = "ANNOTATIONSED"; Init(); }
 		public ANNOTATIONSED(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSED newObj = new ANNOTATIONSED(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSEI of the AUTOSAR r4.0 schema.</summary>
@@ -1020,21 +448,8 @@ namespace AR
 		public ANNOTATIONSEI() { _elementName = "ANNOTATIONSEI"; Init(); }
 		public ANNOTATIONSEI(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSEI newObj = new ANNOTATIONSEI(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSEX of the AUTOSAR r4.0 schema.</summary>
@@ -1043,21 +458,8 @@ namespace AR
 		public ANNOTATIONSEX() { _elementName = "ANNOTATIONSEX"; Init(); }
 		public ANNOTATIONSEX(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSEX newObj = new ANNOTATIONSEX(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSFB of the AUTOSAR r4.0 schema.</summary>
@@ -1066,21 +468,8 @@ namespace AR
 		public ANNOTATIONSFB() { _elementName = "ANNOTATIONSFB"; Init(); }
 		public ANNOTATIONSFB(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSFB newObj = new ANNOTATIONSFB(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSFQ of the AUTOSAR r4.0 schema.</summary>
@@ -1089,21 +478,8 @@ namespace AR
 		public ANNOTATIONSFQ() { _elementName = "ANNOTATIONSFQ"; Init(); }
 		public ANNOTATIONSFQ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSFQ newObj = new ANNOTATIONSFQ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSGG of the AUTOSAR r4.0 schema.</summary>
@@ -1112,21 +488,8 @@ namespace AR
 		public ANNOTATIONSGG() { _elementName = "ANNOTATIONSGG"; Init(); }
 		public ANNOTATIONSGG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSGG newObj = new ANNOTATIONSGG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSIQ of the AUTOSAR r4.0 schema.</summary>
@@ -1135,21 +498,8 @@ namespace AR
 		public ANNOTATIONSIQ() { _elementName = "ANNOTATIONSIQ"; Init(); }
 		public ANNOTATIONSIQ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSIQ newObj = new ANNOTATIONSIQ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSIR of the AUTOSAR r4.0 schema.</summary>
@@ -1158,21 +508,8 @@ namespace AR
 		public ANNOTATIONSIR() { _elementName = "ANNOTATIONSIR"; Init(); }
 		public ANNOTATIONSIR(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSIR newObj = new ANNOTATIONSIR(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSIV of the AUTOSAR r4.0 schema.</summary>
@@ -1181,21 +518,8 @@ namespace AR
 		public ANNOTATIONSIV() { _elementName = "ANNOTATIONSIV"; Init(); }
 		public ANNOTATIONSIV(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSIV newObj = new ANNOTATIONSIV(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSJC of the AUTOSAR r4.0 schema.</summary>
@@ -1204,21 +528,8 @@ namespace AR
 		public ANNOTATIONSJC() { _elementName = "ANNOTATIONSJC"; Init(); }
 		public ANNOTATIONSJC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSJC newObj = new ANNOTATIONSJC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSJG of the AUTOSAR r4.0 schema.</summary>
@@ -1227,21 +538,8 @@ namespace AR
 		public ANNOTATIONSJG() { _elementName = "ANNOTATIONSJG"; Init(); }
 		public ANNOTATIONSJG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSJG newObj = new ANNOTATIONSJG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSJJ of the AUTOSAR r4.0 schema.</summary>
@@ -1250,21 +548,8 @@ namespace AR
 		public ANNOTATIONSJJ() { _elementName = "ANNOTATIONSJJ"; Init(); }
 		public ANNOTATIONSJJ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSJJ newObj = new ANNOTATIONSJJ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSLY of the AUTOSAR r4.0 schema.</summary>
@@ -1273,21 +558,8 @@ namespace AR
 		public ANNOTATIONSLY() { _elementName = "ANNOTATIONSLY"; Init(); }
 		public ANNOTATIONSLY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSLY newObj = new ANNOTATIONSLY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSMD of the AUTOSAR r4.0 schema.</summary>
@@ -1296,21 +568,8 @@ namespace AR
 		public ANNOTATIONSMD() { _elementName = "ANNOTATIONSMD"; Init(); }
 		public ANNOTATIONSMD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSMD newObj = new ANNOTATIONSMD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSMO of the AUTOSAR r4.0 schema.</summary>
@@ -1319,21 +578,8 @@ namespace AR
 		public ANNOTATIONSMO() { _elementName = "ANNOTATIONSMO"; Init(); }
 		public ANNOTATIONSMO(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSMO newObj = new ANNOTATIONSMO(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSPR of the AUTOSAR r4.0 schema.</summary>
@@ -1342,21 +588,8 @@ namespace AR
 		public ANNOTATIONSPR() { _elementName = "ANNOTATIONSPR"; Init(); }
 		public ANNOTATIONSPR(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSPR newObj = new ANNOTATIONSPR(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSQC of the AUTOSAR r4.0 schema.</summary>
@@ -1365,21 +598,8 @@ namespace AR
 		public ANNOTATIONSQC() { _elementName = "ANNOTATIONSQC"; Init(); }
 		public ANNOTATIONSQC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSQC newObj = new ANNOTATIONSQC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSRH of the AUTOSAR r4.0 schema.</summary>
@@ -1388,21 +608,8 @@ namespace AR
 		public ANNOTATIONSRH() { _elementName = "ANNOTATIONSRH"; Init(); }
 		public ANNOTATIONSRH(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSRH newObj = new ANNOTATIONSRH(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSSX of the AUTOSAR r4.0 schema.</summary>
@@ -1411,21 +618,8 @@ namespace AR
 		public ANNOTATIONSSX() { _elementName = "ANNOTATIONSSX"; Init(); }
 		public ANNOTATIONSSX(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSSX newObj = new ANNOTATIONSSX(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSTK of the AUTOSAR r4.0 schema.</summary>
@@ -1434,21 +628,8 @@ namespace AR
 		public ANNOTATIONSTK() { _elementName = "ANNOTATIONSTK"; Init(); }
 		public ANNOTATIONSTK(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSTK newObj = new ANNOTATIONSTK(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSTQ of the AUTOSAR r4.0 schema.</summary>
@@ -1457,21 +638,8 @@ namespace AR
 		public ANNOTATIONSTQ() { _elementName = "ANNOTATIONSTQ"; Init(); }
 		public ANNOTATIONSTQ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSTQ newObj = new ANNOTATIONSTQ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSTW of the AUTOSAR r4.0 schema.</summary>
@@ -1480,21 +648,8 @@ namespace AR
 		public ANNOTATIONSTW() { _elementName = "ANNOTATIONSTW"; Init(); }
 		public ANNOTATIONSTW(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSTW newObj = new ANNOTATIONSTW(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSUE of the AUTOSAR r4.0 schema.</summary>
@@ -1503,21 +658,8 @@ namespace AR
 		public ANNOTATIONSUE() { _elementName = "ANNOTATIONSUE"; Init(); }
 		public ANNOTATIONSUE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSUE newObj = new ANNOTATIONSUE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSUV of the AUTOSAR r4.0 schema.</summary>
@@ -1526,21 +668,8 @@ namespace AR
 		public ANNOTATIONSUV() { _elementName = "ANNOTATIONSUV"; Init(); }
 		public ANNOTATIONSUV(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSUV newObj = new ANNOTATIONSUV(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSVG of the AUTOSAR r4.0 schema.</summary>
@@ -1549,21 +678,8 @@ namespace AR
 		public ANNOTATIONSVG() { _elementName = "ANNOTATIONSVG"; Init(); }
 		public ANNOTATIONSVG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSVG newObj = new ANNOTATIONSVG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSVN of the AUTOSAR r4.0 schema.</summary>
@@ -1572,21 +688,8 @@ namespace AR
 		public ANNOTATIONSVN() { _elementName = "ANNOTATIONSVN"; Init(); }
 		public ANNOTATIONSVN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSVN newObj = new ANNOTATIONSVN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSVU of the AUTOSAR r4.0 schema.</summary>
@@ -1595,21 +698,8 @@ namespace AR
 		public ANNOTATIONSVU() { _elementName = "ANNOTATIONSVU"; Init(); }
 		public ANNOTATIONSVU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSVU newObj = new ANNOTATIONSVU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSXT of the AUTOSAR r4.0 schema.</summary>
@@ -1618,21 +708,8 @@ namespace AR
 		public ANNOTATIONSXT() { _elementName = "ANNOTATIONSXT"; Init(); }
 		public ANNOTATIONSXT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSXT newObj = new ANNOTATIONSXT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSXY of the AUTOSAR r4.0 schema.</summary>
@@ -1641,21 +718,8 @@ namespace AR
 		public ANNOTATIONSXY() { _elementName = "ANNOTATIONSXY"; Init(); }
 		public ANNOTATIONSXY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSXY newObj = new ANNOTATIONSXY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSYS of the AUTOSAR r4.0 schema.</summary>
@@ -1664,21 +728,8 @@ namespace AR
 		public ANNOTATIONSYS() { _elementName = "ANNOTATIONSYS"; Init(); }
 		public ANNOTATIONSYS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSYS newObj = new ANNOTATIONSYS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSYV of the AUTOSAR r4.0 schema.</summary>
@@ -1687,21 +738,8 @@ namespace AR
 		public ANNOTATIONSYV() { _elementName = "ANNOTATIONSYV"; Init(); }
 		public ANNOTATIONSYV(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSYV newObj = new ANNOTATIONSYV(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSYW of the AUTOSAR r4.0 schema.</summary>
@@ -1710,21 +748,8 @@ namespace AR
 		public ANNOTATIONSYW() { _elementName = "ANNOTATIONSYW"; Init(); }
 		public ANNOTATIONSYW(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSYW newObj = new ANNOTATIONSYW(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSYX of the AUTOSAR r4.0 schema.</summary>
@@ -1733,21 +758,8 @@ namespace AR
 		public ANNOTATIONSYX() { _elementName = "ANNOTATIONSYX"; Init(); }
 		public ANNOTATIONSYX(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSYX newObj = new ANNOTATIONSYX(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSYY of the AUTOSAR r4.0 schema.</summary>
@@ -1756,21 +768,8 @@ namespace AR
 		public ANNOTATIONSYY() { _elementName = "ANNOTATIONSYY"; Init(); }
 		public ANNOTATIONSYY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSYY newObj = new ANNOTATIONSYY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONSZG of the AUTOSAR r4.0 schema.</summary>
@@ -1779,21 +778,8 @@ namespace AR
 		public ANNOTATIONSZG() { _elementName = "ANNOTATIONSZG"; Init(); }
 		public ANNOTATIONSZG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONSZG newObj = new ANNOTATIONSZG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONS-P of the AUTOSAR r4.0 schema.</summary>
@@ -1802,21 +788,8 @@ namespace AR
 		public ANNOTATIONS_P() { _elementName = "ANNOTATIONS-P"; Init(); }
 		public ANNOTATIONS_P(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONS_P newObj = new ANNOTATIONS_P(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ANNOTATIONS-W of the AUTOSAR r4.0 schema.</summary>
@@ -1825,21 +798,8 @@ namespace AR
 		public ANNOTATIONS_W() { _elementName = "ANNOTATIONS-W"; Init(); }
 		public ANNOTATIONS_W(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ANNOTATIONS_W newObj = new ANNOTATIONS_W(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-ARRAY-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -1848,21 +808,8 @@ namespace AR
 		public APPLICATION_ARRAY_DATA_TYPE() { _elementName = "APPLICATION-ARRAY-DATA-TYPE"; Init(); }
 		public APPLICATION_ARRAY_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_ARRAY_DATA_TYPE newObj = new APPLICATION_ARRAY_DATA_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-ARRAY-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1871,21 +818,8 @@ namespace AR
 		public APPLICATION_ARRAY_ELEMENT_REF() { _elementName = "APPLICATION-ARRAY-ELEMENT-REF"; Init(); }
 		public APPLICATION_ARRAY_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_ARRAY_ELEMENT_REF newObj = new APPLICATION_ARRAY_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-ASSOC-MAP-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -1894,21 +828,8 @@ namespace AR
 		public APPLICATION_ASSOC_MAP_DATA_TYPE() { _elementName = "APPLICATION-ASSOC-MAP-DATA-TYPE"; Init(); }
 		public APPLICATION_ASSOC_MAP_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_ASSOC_MAP_DATA_TYPE newObj = new APPLICATION_ASSOC_MAP_DATA_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1917,21 +838,8 @@ namespace AR
 		public APPLICATION_DATA_TYPE_REF() { _elementName = "APPLICATION-DATA-TYPE-REF"; Init(); }
 		public APPLICATION_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_DATA_TYPE_REF newObj = new APPLICATION_DATA_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-DEFERRED-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -1940,21 +848,8 @@ namespace AR
 		public APPLICATION_DEFERRED_DATA_TYPE() { _elementName = "APPLICATION-DEFERRED-DATA-TYPE"; Init(); }
 		public APPLICATION_DEFERRED_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_DEFERRED_DATA_TYPE newObj = new APPLICATION_DEFERRED_DATA_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-ENDPOINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1963,21 +858,8 @@ namespace AR
 		public APPLICATION_ENDPOINT_REF() { _elementName = "APPLICATION-ENDPOINT-REF"; Init(); }
 		public APPLICATION_ENDPOINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_ENDPOINT_REF newObj = new APPLICATION_ENDPOINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-ENDPOINT-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
@@ -1986,21 +868,8 @@ namespace AR
 		public APPLICATION_ENDPOINT_REF_CONDITIONAL() { _elementName = "APPLICATION-ENDPOINT-REF-CONDITIONAL"; Init(); }
 		public APPLICATION_ENDPOINT_REF_CONDITIONAL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_ENDPOINT_REF_CONDITIONAL newObj = new APPLICATION_ENDPOINT_REF_CONDITIONAL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-PARTITION of the AUTOSAR r4.0 schema.</summary>
@@ -2009,21 +878,8 @@ namespace AR
 		public APPLICATION_PARTITION() { _elementName = "APPLICATION-PARTITION"; Init(); }
 		public APPLICATION_PARTITION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_PARTITION newObj = new APPLICATION_PARTITION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-PARTITION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2064,8 +920,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -2074,21 +928,8 @@ namespace AR
 		public APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS() { _elementName = "APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS"; Init(); }
 		public APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS newObj = new APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-PRIMITIVE-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -2097,21 +938,8 @@ namespace AR
 		public APPLICATION_PRIMITIVE_DATA_TYPE() { _elementName = "APPLICATION-PRIMITIVE-DATA-TYPE"; Init(); }
 		public APPLICATION_PRIMITIVE_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_PRIMITIVE_DATA_TYPE newObj = new APPLICATION_PRIMITIVE_DATA_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-RECORD-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -2120,21 +948,8 @@ namespace AR
 		public APPLICATION_RECORD_DATA_TYPE() { _elementName = "APPLICATION-RECORD-DATA-TYPE"; Init(); }
 		public APPLICATION_RECORD_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_RECORD_DATA_TYPE newObj = new APPLICATION_RECORD_DATA_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-RECORD-ELEMENT of the AUTOSAR r4.0 schema.</summary>
@@ -2143,21 +958,8 @@ namespace AR
 		public APPLICATION_RECORD_ELEMENT() { _elementName = "APPLICATION-RECORD-ELEMENT"; Init(); }
 		public APPLICATION_RECORD_ELEMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_RECORD_ELEMENT newObj = new APPLICATION_RECORD_ELEMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-RECORD-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2166,21 +968,8 @@ namespace AR
 		public APPLICATION_RECORD_ELEMENT_REF() { _elementName = "APPLICATION-RECORD-ELEMENT-REF"; Init(); }
 		public APPLICATION_RECORD_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_RECORD_ELEMENT_REF newObj = new APPLICATION_RECORD_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -2189,21 +978,8 @@ namespace AR
 		public APPLICATION_SW_COMPONENT_TYPE() { _elementName = "APPLICATION-SW-COMPONENT-TYPE"; Init(); }
 		public APPLICATION_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_SW_COMPONENT_TYPE newObj = new APPLICATION_SW_COMPONENT_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2212,21 +988,8 @@ namespace AR
 		public APPLICATION_TYPE_REF() { _elementName = "APPLICATION-TYPE-REF"; Init(); }
 		public APPLICATION_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_TYPE_REF newObj = new APPLICATION_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPLICATION-TYPE-TREF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2235,21 +998,8 @@ namespace AR
 		public APPLICATION_TYPE_TREF() { _elementName = "APPLICATION-TYPE-TREF"; Init(); }
 		public APPLICATION_TYPE_TREF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPLICATION_TYPE_TREF newObj = new APPLICATION_TYPE_TREF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element APPL-CONSTANT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2258,21 +1008,8 @@ namespace AR
 		public APPL_CONSTANT_REF() { _elementName = "APPL-CONSTANT-REF"; Init(); }
 		public APPL_CONSTANT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			APPL_CONSTANT_REF newObj = new APPL_CONSTANT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AP-APPLICATION-ERROR of the AUTOSAR r4.0 schema.</summary>
@@ -2281,21 +1018,8 @@ namespace AR
 		public AP_APPLICATION_ERROR() { _elementName = "AP-APPLICATION-ERROR"; Init(); }
 		public AP_APPLICATION_ERROR(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AP_APPLICATION_ERROR newObj = new AP_APPLICATION_ERROR(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AP-APPLICATION-ERROR-DOMAIN of the AUTOSAR r4.0 schema.</summary>
@@ -2304,21 +1028,8 @@ namespace AR
 		public AP_APPLICATION_ERROR_DOMAIN() { _elementName = "AP-APPLICATION-ERROR-DOMAIN"; Init(); }
 		public AP_APPLICATION_ERROR_DOMAIN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AP_APPLICATION_ERROR_DOMAIN newObj = new AP_APPLICATION_ERROR_DOMAIN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AP-APPLICATION-ERROR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2327,21 +1038,8 @@ namespace AR
 		public AP_APPLICATION_ERROR_REF() { _elementName = "AP-APPLICATION-ERROR-REF"; Init(); }
 		public AP_APPLICATION_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AP_APPLICATION_ERROR_REF newObj = new AP_APPLICATION_ERROR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AP-APPLICATION-ERROR-SET of the AUTOSAR r4.0 schema.</summary>
@@ -2350,21 +1048,8 @@ namespace AR
 		public AP_APPLICATION_ERROR_SET() { _elementName = "AP-APPLICATION-ERROR-SET"; Init(); }
 		public AP_APPLICATION_ERROR_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AP_APPLICATION_ERROR_SET newObj = new AP_APPLICATION_ERROR_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ARGUMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2373,21 +1058,8 @@ namespace AR
 		public ARGUMENT_REF() { _elementName = "ARGUMENT-REF"; Init(); }
 		public ARGUMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ARGUMENT_REF newObj = new ARGUMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ARRAY-VALUE-SPECIFICATION_SeqA_ELEMENTS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -2396,21 +1068,8 @@ namespace AR
 		public ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group() { _elementName = "ARRAY-VALUE-SPECIFICATION_SeqA_ELEMENTS_Group"; Init(); }
 		public ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group newObj = new ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AR-PACKAGE of the AUTOSAR r4.0 schema.</summary>
@@ -2475,8 +1134,6 @@ namespace AR
 				m_AR_PACKAGES = value;
 			}
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AR-TYPED-PER-INSTANCE-MEMORY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2485,21 +1142,8 @@ namespace AR
 		public AR_TYPED_PER_INSTANCE_MEMORY_REF() { _elementName = "AR-TYPED-PER-INSTANCE-MEMORY-REF"; Init(); }
 		public AR_TYPED_PER_INSTANCE_MEMORY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AR_TYPED_PER_INSTANCE_MEMORY_REF newObj = new AR_TYPED_PER_INSTANCE_MEMORY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AR-VARIABLE-IN-IMPLEMENTATION-DATA-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -2508,21 +1152,8 @@ namespace AR
 		public AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF() { _elementName = "AR-VARIABLE-IN-IMPLEMENTATION-DATA-INSTANCE-REF"; Init(); }
 		public AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF newObj = new AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ASSIGNED-CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2531,21 +1162,8 @@ namespace AR
 		public ASSIGNED_CONTROLLER_REF() { _elementName = "ASSIGNED-CONTROLLER-REF"; Init(); }
 		public ASSIGNED_CONTROLLER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ASSIGNED_CONTROLLER_REF newObj = new ASSIGNED_CONTROLLER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ASSIGNED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2554,21 +1172,8 @@ namespace AR
 		public ASSIGNED_ENTRY_REF() { _elementName = "ASSIGNED-ENTRY-REF"; Init(); }
 		public ASSIGNED_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ASSIGNED_ENTRY_REF newObj = new ASSIGNED_ENTRY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ASSIGNED-FRAME-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2577,21 +1182,8 @@ namespace AR
 		public ASSIGNED_FRAME_TRIGGERING_REF() { _elementName = "ASSIGNED-FRAME-TRIGGERING-REF"; Init(); }
 		public ASSIGNED_FRAME_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ASSIGNED_FRAME_TRIGGERING_REF newObj = new ASSIGNED_FRAME_TRIGGERING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ASSIGNED-LIN-SLAVE-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2600,21 +1192,8 @@ namespace AR
 		public ASSIGNED_LIN_SLAVE_CONFIG_REF() { _elementName = "ASSIGNED-LIN-SLAVE-CONFIG-REF"; Init(); }
 		public ASSIGNED_LIN_SLAVE_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ASSIGNED_LIN_SLAVE_CONFIG_REF newObj = new ASSIGNED_LIN_SLAVE_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ASSOCIATED-COM-I-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2623,21 +1202,8 @@ namespace AR
 		public ASSOCIATED_COM_I_PDU_GROUP_REF() { _elementName = "ASSOCIATED-COM-I-PDU-GROUP-REF"; Init(); }
 		public ASSOCIATED_COM_I_PDU_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ASSOCIATED_COM_I_PDU_GROUP_REF newObj = new ASSOCIATED_COM_I_PDU_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ASSOCIATED-CROSS-SW-CLUSTER-COM-RTE-PLUGIN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2646,21 +1212,8 @@ namespace AR
 		public ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF() { _elementName = "ASSOCIATED-CROSS-SW-CLUSTER-COM-RTE-PLUGIN-REF"; Init(); }
 		public ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF newObj = new ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ASSOCIATED-PDUR-I-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2669,21 +1222,8 @@ namespace AR
 		public ASSOCIATED_PDUR_I_PDU_GROUP_REF() { _elementName = "ASSOCIATED-PDUR-I-PDU-GROUP-REF"; Init(); }
 		public ASSOCIATED_PDUR_I_PDU_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ASSOCIATED_PDUR_I_PDU_GROUP_REF newObj = new ASSOCIATED_PDUR_I_PDU_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ASSOCIATED-RTE-PLUGIN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2692,21 +1232,8 @@ namespace AR
 		public ASSOCIATED_RTE_PLUGIN_REF() { _elementName = "ASSOCIATED-RTE-PLUGIN-REF"; Init(); }
 		public ASSOCIATED_RTE_PLUGIN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ASSOCIATED_RTE_PLUGIN_REF newObj = new ASSOCIATED_RTE_PLUGIN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ASYNCHRONOUS-SERVER-CALL-POINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2715,21 +1242,8 @@ namespace AR
 		public ASYNCHRONOUS_SERVER_CALL_POINT_REF() { _elementName = "ASYNCHRONOUS-SERVER-CALL-POINT-REF"; Init(); }
 		public ASYNCHRONOUS_SERVER_CALL_POINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ASYNCHRONOUS_SERVER_CALL_POINT_REF newObj = new ASYNCHRONOUS_SERVER_CALL_POINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -2738,21 +1252,8 @@ namespace AR
 		public ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT() { _elementName = "ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT"; Init(); }
 		public ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT newObj = new ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ATTRIBUTE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2761,21 +1262,8 @@ namespace AR
 		public ATTRIBUTE_REF() { _elementName = "ATTRIBUTE-REF"; Init(); }
 		public ATTRIBUTE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ATTRIBUTE_REF newObj = new ATTRIBUTE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AUTHENTICATION-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2784,21 +1272,8 @@ namespace AR
 		public AUTHENTICATION_PROPS_REF() { _elementName = "AUTHENTICATION-PROPS-REF"; Init(); }
 		public AUTHENTICATION_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AUTHENTICATION_PROPS_REF newObj = new AUTHENTICATION_PROPS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AUTHENTICATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2839,8 +1314,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AUTHENTIC-CONNECTION-PROPSS of the AUTOSAR r4.0 schema.</summary>
@@ -2849,21 +1322,8 @@ namespace AR
 		public AUTHENTIC_CONNECTION_PROPSS() { _elementName = "AUTHENTIC-CONNECTION-PROPSS"; Init(); }
 		public AUTHENTIC_CONNECTION_PROPSS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AUTHENTIC_CONNECTION_PROPSS newObj = new AUTHENTIC_CONNECTION_PROPSS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AUTOSAR of the AUTOSAR r4.0 schema.</summary>
@@ -2901,8 +1361,6 @@ namespace AR
 				m_AR_PACKAGES = value;
 			}
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element AUTOSAR-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2911,20 +1369,7 @@ namespace AR
 		public AUTOSAR_DATA_TYPE_REF() { _elementName = "AUTOSAR-DATA-TYPE-REF"; Init(); }
 		public AUTOSAR_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			AUTOSAR_DATA_TYPE_REF newObj = new AUTOSAR_DATA_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

@@ -8,21 +8,8 @@ namespace AR
 		public BACKGROUND_EVENT() { _elementName = "BACKGROUND-EVENT"; Init(); }
 		public BACKGROUND_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BACKGROUND_EVENT newObj = new BACKGROUND_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BASE-COMPOSITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public BASE_COMPOSITION_REF() { _elementName = "BASE-COMPOSITION-REF"; Init(); }
 		public BASE_COMPOSITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BASE_COMPOSITION_REF newObj = new BASE_COMPOSITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BASE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public BASE_REF() { _elementName = "BASE-REF"; Init(); }
 		public BASE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BASE_REF newObj = new BASE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BASE-REFERENCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public BASE_REFERENCE_REF() { _elementName = "BASE-REFERENCE-REF"; Init(); }
 		public BASE_REFERENCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BASE_REFERENCE_REF newObj = new BASE_REFERENCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BASE-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public BASE_TYPE_REF() { _elementName = "BASE-TYPE-REF"; Init(); }
 		public BASE_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BASE_TYPE_REF newObj = new BASE_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BEHAVIOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public BEHAVIOR_REF() { _elementName = "BEHAVIOR-REF"; Init(); }
 		public BEHAVIOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BEHAVIOR_REF newObj = new BEHAVIOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BLUEPRINT-FORMULA_Group_ChoiceA_Choice of the AUTOSAR r4.0 schema.</summary>
@@ -146,21 +68,8 @@ namespace AR
 		public BLUEPRINT_FORMULA_Group_ChoiceA_Choice() { _elementName = "BLUEPRINT-FORMULA_Group_ChoiceA_Choice"; Init(); }
 		public BLUEPRINT_FORMULA_Group_ChoiceA_Choice(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BLUEPRINT_FORMULA_Group_ChoiceA_Choice newObj = new BLUEPRINT_FORMULA_Group_ChoiceA_Choice(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BLUEPRINT-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -169,21 +78,8 @@ namespace AR
 		public BLUEPRINT_MAPPING_SET() { _elementName = "BLUEPRINT-MAPPING-SET"; Init(); }
 		public BLUEPRINT_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BLUEPRINT_MAPPING_SET newObj = new BLUEPRINT_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BLUEPRINT-POLICYSD of the AUTOSAR r4.0 schema.</summary>
@@ -192,21 +88,8 @@ namespace AR
 		public BLUEPRINT_POLICYSD() { _elementName = "BLUEPRINT-POLICYSD"; Init(); }
 		public BLUEPRINT_POLICYSD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BLUEPRINT_POLICYSD newObj = new BLUEPRINT_POLICYSD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BLUEPRINT-POLICYSX of the AUTOSAR r4.0 schema.</summary>
@@ -215,21 +98,8 @@ namespace AR
 		public BLUEPRINT_POLICYSX() { _elementName = "BLUEPRINT-POLICYSX"; Init(); }
 		public BLUEPRINT_POLICYSX(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BLUEPRINT_POLICYSX newObj = new BLUEPRINT_POLICYSX(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BLUEPRINT-POLICYSZ of the AUTOSAR r4.0 schema.</summary>
@@ -238,21 +108,8 @@ namespace AR
 		public BLUEPRINT_POLICYSZ() { _elementName = "BLUEPRINT-POLICYSZ"; Init(); }
 		public BLUEPRINT_POLICYSZ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BLUEPRINT_POLICYSZ newObj = new BLUEPRINT_POLICYSZ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BLUEPRINT-POLICY-LIST of the AUTOSAR r4.0 schema.</summary>
@@ -261,21 +118,8 @@ namespace AR
 		public BLUEPRINT_POLICY_LIST() { _elementName = "BLUEPRINT-POLICY-LIST"; Init(); }
 		public BLUEPRINT_POLICY_LIST(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BLUEPRINT_POLICY_LIST newObj = new BLUEPRINT_POLICY_LIST(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BLUEPRINT-POLICY-NOT-MODIFIABLE of the AUTOSAR r4.0 schema.</summary>
@@ -284,21 +128,8 @@ namespace AR
 		public BLUEPRINT_POLICY_NOT_MODIFIABLE() { _elementName = "BLUEPRINT-POLICY-NOT-MODIFIABLE"; Init(); }
 		public BLUEPRINT_POLICY_NOT_MODIFIABLE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BLUEPRINT_POLICY_NOT_MODIFIABLE newObj = new BLUEPRINT_POLICY_NOT_MODIFIABLE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BLUEPRINT-POLICY-SINGLE of the AUTOSAR r4.0 schema.</summary>
@@ -307,21 +138,8 @@ namespace AR
 		public BLUEPRINT_POLICY_SINGLE() { _elementName = "BLUEPRINT-POLICY-SINGLE"; Init(); }
 		public BLUEPRINT_POLICY_SINGLE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BLUEPRINT_POLICY_SINGLE newObj = new BLUEPRINT_POLICY_SINGLE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BLUEPRINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -330,21 +148,8 @@ namespace AR
 		public BLUEPRINT_REF() { _elementName = "BLUEPRINT-REF"; Init(); }
 		public BLUEPRINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BLUEPRINT_REF newObj = new BLUEPRINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BOOLEAN-VALUE-VARIATION-POINT of the AUTOSAR r4.0 schema.</summary>
@@ -353,21 +158,8 @@ namespace AR
 		public BOOLEAN_VALUE_VARIATION_POINT() { _elementName = "BOOLEAN-VALUE-VARIATION-POINT"; Init(); }
 		public BOOLEAN_VALUE_VARIATION_POINT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BOOLEAN_VALUE_VARIATION_POINT newObj = new BOOLEAN_VALUE_VARIATION_POINT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-BEHAVIOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -376,21 +168,8 @@ namespace AR
 		public BSW_BEHAVIOR_REF() { _elementName = "BSW-BEHAVIOR-REF"; Init(); }
 		public BSW_BEHAVIOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_BEHAVIOR_REF newObj = new BSW_BEHAVIOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-COMPOSITION-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -399,21 +178,8 @@ namespace AR
 		public BSW_COMPOSITION_TIMING() { _elementName = "BSW-COMPOSITION-TIMING"; Init(); }
 		public BSW_COMPOSITION_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_COMPOSITION_TIMING newObj = new BSW_COMPOSITION_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-COMPOSITION-TIMING_SeqD_TIMING-DESCRIPTIONS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -422,21 +188,8 @@ namespace AR
 		public BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group() { _elementName = "BSW-COMPOSITION-TIMING_SeqD_TIMING-DESCRIPTIONS_Group"; Init(); }
 		public BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group newObj = new BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-ENTITY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -445,21 +198,8 @@ namespace AR
 		public BSW_ENTITY_REF() { _elementName = "BSW-ENTITY-REF"; Init(); }
 		public BSW_ENTITY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_ENTITY_REF newObj = new BSW_ENTITY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-ENTRY-RELATIONSHIP-SET of the AUTOSAR r4.0 schema.</summary>
@@ -468,21 +208,8 @@ namespace AR
 		public BSW_ENTRY_RELATIONSHIP_SET() { _elementName = "BSW-ENTRY-RELATIONSHIP-SET"; Init(); }
 		public BSW_ENTRY_RELATIONSHIP_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_ENTRY_RELATIONSHIP_SET newObj = new BSW_ENTRY_RELATIONSHIP_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-IMPLEMENTATION of the AUTOSAR r4.0 schema.</summary>
@@ -491,21 +218,8 @@ namespace AR
 		public BSW_IMPLEMENTATION() { _elementName = "BSW-IMPLEMENTATION"; Init(); }
 		public BSW_IMPLEMENTATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_IMPLEMENTATION newObj = new BSW_IMPLEMENTATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-INTERNAL-TRIGGERING-POINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -514,21 +228,8 @@ namespace AR
 		public BSW_INTERNAL_TRIGGERING_POINT_REF() { _elementName = "BSW-INTERNAL-TRIGGERING-POINT-REF"; Init(); }
 		public BSW_INTERNAL_TRIGGERING_POINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_INTERNAL_TRIGGERING_POINT_REF newObj = new BSW_INTERNAL_TRIGGERING_POINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -537,21 +238,8 @@ namespace AR
 		public BSW_MODE_GROUP_REF() { _elementName = "BSW-MODE-GROUP-REF"; Init(); }
 		public BSW_MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_MODE_GROUP_REF newObj = new BSW_MODE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-MODULE-DEPENDENCY of the AUTOSAR r4.0 schema.</summary>
@@ -560,21 +248,8 @@ namespace AR
 		public BSW_MODULE_DEPENDENCY() { _elementName = "BSW-MODULE-DEPENDENCY"; Init(); }
 		public BSW_MODULE_DEPENDENCY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_MODULE_DEPENDENCY newObj = new BSW_MODULE_DEPENDENCY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-MODULE-DESCRIPTION of the AUTOSAR r4.0 schema.</summary>
@@ -583,21 +258,8 @@ namespace AR
 		public BSW_MODULE_DESCRIPTION() { _elementName = "BSW-MODULE-DESCRIPTION"; Init(); }
 		public BSW_MODULE_DESCRIPTION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_MODULE_DESCRIPTION newObj = new BSW_MODULE_DESCRIPTION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-MODULE-DESCRIPTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -606,21 +268,8 @@ namespace AR
 		public BSW_MODULE_DESCRIPTION_REF() { _elementName = "BSW-MODULE-DESCRIPTION-REF"; Init(); }
 		public BSW_MODULE_DESCRIPTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_MODULE_DESCRIPTION_REF newObj = new BSW_MODULE_DESCRIPTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-MODULE-ENTITY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -629,21 +278,8 @@ namespace AR
 		public BSW_MODULE_ENTITY_REF() { _elementName = "BSW-MODULE-ENTITY-REF"; Init(); }
 		public BSW_MODULE_ENTITY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_MODULE_ENTITY_REF newObj = new BSW_MODULE_ENTITY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-MODULE-ENTRY of the AUTOSAR r4.0 schema.</summary>
@@ -652,21 +288,8 @@ namespace AR
 		public BSW_MODULE_ENTRY() { _elementName = "BSW-MODULE-ENTRY"; Init(); }
 		public BSW_MODULE_ENTRY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_MODULE_ENTRY newObj = new BSW_MODULE_ENTRY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-MODULE-ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -675,21 +298,8 @@ namespace AR
 		public BSW_MODULE_ENTRY_REF() { _elementName = "BSW-MODULE-ENTRY-REF"; Init(); }
 		public BSW_MODULE_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_MODULE_ENTRY_REF newObj = new BSW_MODULE_ENTRY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-MODULE-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -698,21 +308,8 @@ namespace AR
 		public BSW_MODULE_INSTANCE_REF() { _elementName = "BSW-MODULE-INSTANCE-REF"; Init(); }
 		public BSW_MODULE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_MODULE_INSTANCE_REF newObj = new BSW_MODULE_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-MODULE-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -721,21 +318,8 @@ namespace AR
 		public BSW_MODULE_TIMING() { _elementName = "BSW-MODULE-TIMING"; Init(); }
 		public BSW_MODULE_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_MODULE_TIMING newObj = new BSW_MODULE_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-MODULE-TIMING_SeqD_TIMING-DESCRIPTIONS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -744,21 +328,8 @@ namespace AR
 		public BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group() { _elementName = "BSW-MODULE-TIMING_SeqD_TIMING-DESCRIPTIONS_Group"; Init(); }
 		public BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group newObj = new BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-SERVICE-DEPENDENCY of the AUTOSAR r4.0 schema.</summary>
@@ -767,21 +338,8 @@ namespace AR
 		public BSW_SERVICE_DEPENDENCY() { _elementName = "BSW-SERVICE-DEPENDENCY"; Init(); }
 		public BSW_SERVICE_DEPENDENCY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_SERVICE_DEPENDENCY newObj = new BSW_SERVICE_DEPENDENCY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-SERVICE-DEPENDENCY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -790,21 +348,8 @@ namespace AR
 		public BSW_SERVICE_DEPENDENCY_REF() { _elementName = "BSW-SERVICE-DEPENDENCY-REF"; Init(); }
 		public BSW_SERVICE_DEPENDENCY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_SERVICE_DEPENDENCY_REF newObj = new BSW_SERVICE_DEPENDENCY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BSW-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -813,21 +358,8 @@ namespace AR
 		public BSW_TRIGGER_REF() { _elementName = "BSW-TRIGGER-REF"; Init(); }
 		public BSW_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BSW_TRIGGER_REF newObj = new BSW_TRIGGER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BUILD-ACTION-IO-ELEMENT of the AUTOSAR r4.0 schema.</summary>
@@ -836,21 +368,8 @@ namespace AR
 		public BUILD_ACTION_IO_ELEMENT() { _elementName = "BUILD-ACTION-IO-ELEMENT"; Init(); }
 		public BUILD_ACTION_IO_ELEMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BUILD_ACTION_IO_ELEMENT newObj = new BUILD_ACTION_IO_ELEMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BUILD-ACTION-MANIFEST of the AUTOSAR r4.0 schema.</summary>
@@ -859,21 +378,8 @@ namespace AR
 		public BUILD_ACTION_MANIFEST() { _elementName = "BUILD-ACTION-MANIFEST"; Init(); }
 		public BUILD_ACTION_MANIFEST(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BUILD_ACTION_MANIFEST newObj = new BUILD_ACTION_MANIFEST(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BUILD-ACTION-MANIFEST-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -882,21 +388,8 @@ namespace AR
 		public BUILD_ACTION_MANIFEST_REF() { _elementName = "BUILD-ACTION-MANIFEST-REF"; Init(); }
 		public BUILD_ACTION_MANIFEST_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BUILD_ACTION_MANIFEST_REF newObj = new BUILD_ACTION_MANIFEST_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BUS-MIRROR-CHANNEL-MAPPING-CAN of the AUTOSAR r4.0 schema.</summary>
@@ -905,21 +398,8 @@ namespace AR
 		public BUS_MIRROR_CHANNEL_MAPPING_CAN() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-CAN"; Init(); }
 		public BUS_MIRROR_CHANNEL_MAPPING_CAN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BUS_MIRROR_CHANNEL_MAPPING_CAN newObj = new BUS_MIRROR_CHANNEL_MAPPING_CAN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY of the AUTOSAR r4.0 schema.</summary>
@@ -928,21 +408,8 @@ namespace AR
 		public BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY"; Init(); }
 		public BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY newObj = new BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BUS-MIRROR-CHANNEL-MAPPING-IP of the AUTOSAR r4.0 schema.</summary>
@@ -951,21 +418,8 @@ namespace AR
 		public BUS_MIRROR_CHANNEL_MAPPING_IP() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-IP"; Init(); }
 		public BUS_MIRROR_CHANNEL_MAPPING_IP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BUS_MIRROR_CHANNEL_MAPPING_IP newObj = new BUS_MIRROR_CHANNEL_MAPPING_IP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED of the AUTOSAR r4.0 schema.</summary>
@@ -974,21 +428,8 @@ namespace AR
 		public BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED() { _elementName = "BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED"; Init(); }
 		public BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED newObj = new BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element boolean of the AUTOSAR r4.0 schema.</summary>
@@ -1020,7 +461,5 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

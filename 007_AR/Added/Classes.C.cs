@@ -8,21 +8,8 @@ namespace AR
 		public CALIBRATION_PARAMETER_VALUE_SET() { _elementName = "CALIBRATION-PARAMETER-VALUE-SET"; Init(); }
 		public CALIBRATION_PARAMETER_VALUE_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CALIBRATION_PARAMETER_VALUE_SET newObj = new CALIBRATION_PARAMETER_VALUE_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CALIBRATION-PARAMETER-VALUE-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public CALIBRATION_PARAMETER_VALUE_SET_REF() { _elementName = "CALIBRATION-PARAMETER-VALUE-SET-REF"; Init(); }
 		public CALIBRATION_PARAMETER_VALUE_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CALIBRATION_PARAMETER_VALUE_SET_REF newObj = new CALIBRATION_PARAMETER_VALUE_SET_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CALLBACK-HEADER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public CALLBACK_HEADER_REF() { _elementName = "CALLBACK-HEADER-REF"; Init(); }
 		public CALLBACK_HEADER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CALLBACK_HEADER_REF newObj = new CALLBACK_HEADER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CALLED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public CALLED_ENTRY_REF() { _elementName = "CALLED-ENTRY-REF"; Init(); }
 		public CALLED_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CALLED_ENTRY_REF newObj = new CALLED_ENTRY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CALLED-FROM-WITHIN-EXCLUSIVE-AREA-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public CALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF() { _elementName = "CALLED-FROM-WITHIN-EXCLUSIVE-AREA-REF"; Init(); }
 		public CALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF newObj = new CALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CALL-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public CALL_SIGNAL_REF() { _elementName = "CALL-SIGNAL-REF"; Init(); }
 		public CALL_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CALL_SIGNAL_REF newObj = new CALL_SIGNAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CALL-SIGNAL-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -146,21 +68,8 @@ namespace AR
 		public CALL_SIGNAL_TRIGGERING_REF() { _elementName = "CALL-SIGNAL-TRIGGERING-REF"; Init(); }
 		public CALL_SIGNAL_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CALL_SIGNAL_TRIGGERING_REF newObj = new CALL_SIGNAL_TRIGGERING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CAN-CLUSTER of the AUTOSAR r4.0 schema.</summary>
@@ -169,21 +78,8 @@ namespace AR
 		public CAN_CLUSTER() { _elementName = "CAN-CLUSTER"; Init(); }
 		public CAN_CLUSTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CAN_CLUSTER newObj = new CAN_CLUSTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CAN-ENTER-EXCLUSIVE-AREA-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -192,21 +88,8 @@ namespace AR
 		public CAN_ENTER_EXCLUSIVE_AREA_REF() { _elementName = "CAN-ENTER-EXCLUSIVE-AREA-REF"; Init(); }
 		public CAN_ENTER_EXCLUSIVE_AREA_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CAN_ENTER_EXCLUSIVE_AREA_REF newObj = new CAN_ENTER_EXCLUSIVE_AREA_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CAN-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -215,21 +98,8 @@ namespace AR
 		public CAN_FRAME() { _elementName = "CAN-FRAME"; Init(); }
 		public CAN_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CAN_FRAME newObj = new CAN_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CAN-TP-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -238,21 +108,8 @@ namespace AR
 		public CAN_TP_ADDRESS_REF() { _elementName = "CAN-TP-ADDRESS-REF"; Init(); }
 		public CAN_TP_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CAN_TP_ADDRESS_REF newObj = new CAN_TP_ADDRESS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CAN-TP-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -261,21 +118,8 @@ namespace AR
 		public CAN_TP_CHANNEL_REF() { _elementName = "CAN-TP-CHANNEL-REF"; Init(); }
 		public CAN_TP_CHANNEL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CAN_TP_CHANNEL_REF newObj = new CAN_TP_CHANNEL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CAN-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -284,21 +128,8 @@ namespace AR
 		public CAN_TP_CONFIG() { _elementName = "CAN-TP-CONFIG"; Init(); }
 		public CAN_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CAN_TP_CONFIG newObj = new CAN_TP_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CHECKPOINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -307,21 +138,8 @@ namespace AR
 		public CHECKPOINT_REF() { _elementName = "CHECKPOINT-REF"; Init(); }
 		public CHECKPOINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CHECKPOINT_REF newObj = new CHECKPOINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CHECKPOINT-TRANSITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -330,21 +148,8 @@ namespace AR
 		public CHECKPOINT_TRANSITION_REF() { _elementName = "CHECKPOINT-TRANSITION-REF"; Init(); }
 		public CHECKPOINT_TRANSITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CHECKPOINT_TRANSITION_REF newObj = new CHECKPOINT_TRANSITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLAIMED-FUNCTION-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -353,21 +158,8 @@ namespace AR
 		public CLAIMED_FUNCTION_GROUP_REF() { _elementName = "CLAIMED-FUNCTION-GROUP-REF"; Init(); }
 		public CLAIMED_FUNCTION_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLAIMED_FUNCTION_GROUP_REF newObj = new CLAIMED_FUNCTION_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLEAR-CONDITION-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -376,21 +168,8 @@ namespace AR
 		public CLEAR_CONDITION_GROUP_REF() { _elementName = "CLEAR-CONDITION-GROUP-REF"; Init(); }
 		public CLEAR_CONDITION_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLEAR_CONDITION_GROUP_REF newObj = new CLEAR_CONDITION_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLEAR-CONDITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -399,21 +178,8 @@ namespace AR
 		public CLEAR_CONDITION_REF() { _elementName = "CLEAR-CONDITION-REF"; Init(); }
 		public CLEAR_CONDITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLEAR_CONDITION_REF newObj = new CLEAR_CONDITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLEAR-DIAGNOSTIC-INFORMATION-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -422,21 +188,8 @@ namespace AR
 		public CLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF() { _elementName = "CLEAR-DIAGNOSTIC-INFORMATION-CLASS-REF"; Init(); }
 		public CLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF newObj = new CLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLEAR-RESET-EMISSION-RELATED-DIAGNOSTIC-INFO-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -445,21 +198,8 @@ namespace AR
 		public CLEAR_RESET_EMISSION_RELATED_DIAGNOSTIC_INFO_CLASS_REF() { _elementName = "CLEAR-RESET-EMISSION-RELATED-DIAGNOSTIC-INFO-CLASS-REF"; Init(); }
 		public CLEAR_RESET_EMISSION_RELATED_DIAGNOSTIC_INFO_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLEAR_RESET_EMISSION_RELATED_DIAGNOSTIC_INFO_CLASS_REF newObj = new CLEAR_RESET_EMISSION_RELATED_DIAGNOSTIC_INFO_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLIENT-ID-DEFINITION-SET of the AUTOSAR r4.0 schema.</summary>
@@ -468,21 +208,8 @@ namespace AR
 		public CLIENT_ID_DEFINITION_SET() { _elementName = "CLIENT-ID-DEFINITION-SET"; Init(); }
 		public CLIENT_ID_DEFINITION_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLIENT_ID_DEFINITION_SET newObj = new CLIENT_ID_DEFINITION_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLIENT-ID-DEFINITION-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -491,21 +218,8 @@ namespace AR
 		public CLIENT_ID_DEFINITION_SET_REF() { _elementName = "CLIENT-ID-DEFINITION-SET-REF"; Init(); }
 		public CLIENT_ID_DEFINITION_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLIENT_ID_DEFINITION_SET_REF newObj = new CLIENT_ID_DEFINITION_SET_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLIENT-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -514,21 +228,8 @@ namespace AR
 		public CLIENT_PORT_REF() { _elementName = "CLIENT-PORT-REF"; Init(); }
 		public CLIENT_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLIENT_PORT_REF newObj = new CLIENT_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLIENT-SERVER-ARRAY-ELEMENT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -537,21 +238,8 @@ namespace AR
 		public CLIENT_SERVER_ARRAY_ELEMENT_MAPPING() { _elementName = "CLIENT-SERVER-ARRAY-ELEMENT-MAPPING"; Init(); }
 		public CLIENT_SERVER_ARRAY_ELEMENT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLIENT_SERVER_ARRAY_ELEMENT_MAPPING newObj = new CLIENT_SERVER_ARRAY_ELEMENT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLIENT-SERVER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -560,21 +248,8 @@ namespace AR
 		public CLIENT_SERVER_INTERFACE() { _elementName = "CLIENT-SERVER-INTERFACE"; Init(); }
 		public CLIENT_SERVER_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLIENT_SERVER_INTERFACE newObj = new CLIENT_SERVER_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLIENT-SERVER-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -583,21 +258,8 @@ namespace AR
 		public CLIENT_SERVER_INTERFACE_REF() { _elementName = "CLIENT-SERVER-INTERFACE-REF"; Init(); }
 		public CLIENT_SERVER_INTERFACE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLIENT_SERVER_INTERFACE_REF newObj = new CLIENT_SERVER_INTERFACE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLIENT-SERVER-INTERFACE-TO-BSW-MODULE-ENTRY-BLUEPRINT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -606,21 +268,8 @@ namespace AR
 		public CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING() { _elementName = "CLIENT-SERVER-INTERFACE-TO-BSW-MODULE-ENTRY-BLUEPRINT-MAPPING"; Init(); }
 		public CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING newObj = new CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CLIENT-SERVER-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -629,21 +278,8 @@ namespace AR
 		public CLIENT_SERVER_OPERATION_REF() { _elementName = "CLIENT-SERVER-OPERATION-REF"; Init(); }
 		public CLIENT_SERVER_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CLIENT_SERVER_OPERATION_REF newObj = new CLIENT_SERVER_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COLLECTION of the AUTOSAR r4.0 schema.</summary>
@@ -652,21 +288,8 @@ namespace AR
 		public COLLECTION() { _elementName = "COLLECTION"; Init(); }
 		public COLLECTION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COLLECTION newObj = new COLLECTION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COLLECTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -675,21 +298,8 @@ namespace AR
 		public COLLECTION_REF() { _elementName = "COLLECTION-REF"; Init(); }
 		public COLLECTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COLLECTION_REF newObj = new COLLECTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COLLISION-RESOLVING-SCHEDULE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -698,21 +308,8 @@ namespace AR
 		public COLLISION_RESOLVING_SCHEDULE_REF() { _elementName = "COLLISION-RESOLVING-SCHEDULE-REF"; Init(); }
 		public COLLISION_RESOLVING_SCHEDULE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COLLISION_RESOLVING_SCHEDULE_REF newObj = new COLLISION_RESOLVING_SCHEDULE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMMUNICATION-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -753,8 +350,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMMUNICATION-CLUSTER-REFF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -795,8 +390,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMMUNICATION-CONNECTOR-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -837,8 +430,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMMUNICATION-CONNECTOR-REFG of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -879,8 +470,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMMUNICATION-CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -889,21 +478,8 @@ namespace AR
 		public COMMUNICATION_CONTROLLER_REF() { _elementName = "COMMUNICATION-CONTROLLER-REF"; Init(); }
 		public COMMUNICATION_CONTROLLER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMMUNICATION_CONTROLLER_REF newObj = new COMMUNICATION_CONTROLLER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMMUNICATION-DIRECTION-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -912,21 +488,8 @@ namespace AR
 		public COMMUNICATION_DIRECTION_TYPE() { _elementName = "COMMUNICATION-DIRECTION-TYPE"; Init(); }
 		public COMMUNICATION_DIRECTION_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMMUNICATION_DIRECTION_TYPE newObj = new COMMUNICATION_DIRECTION_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMMUNICATION-RESOURCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -967,8 +530,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMM-CONNECTORSD of the AUTOSAR r4.0 schema.</summary>
@@ -977,21 +538,8 @@ namespace AR
 		public COMM_CONNECTORSD() { _elementName = "COMM-CONNECTORSD"; Init(); }
 		public COMM_CONNECTORSD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMM_CONNECTORSD newObj = new COMM_CONNECTORSD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMM-CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1000,21 +548,8 @@ namespace AR
 		public COMM_CONTROLLER_REF() { _elementName = "COMM-CONTROLLER-REF"; Init(); }
 		public COMM_CONTROLLER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMM_CONTROLLER_REF newObj = new COMM_CONTROLLER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -1023,21 +558,8 @@ namespace AR
 		public COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE() { _elementName = "COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE"; Init(); }
 		public COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE newObj = new COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPLEX-TYPE-MAPPINGA of the AUTOSAR r4.0 schema.</summary>
@@ -1046,21 +568,8 @@ namespace AR
 		public COMPLEX_TYPE_MAPPINGA() { _elementName = "COMPLEX-TYPE-MAPPINGA"; Init(); }
 		public COMPLEX_TYPE_MAPPINGA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPLEX_TYPE_MAPPINGA newObj = new COMPLEX_TYPE_MAPPINGA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPONENT-IMPLEMENTATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1069,21 +578,8 @@ namespace AR
 		public COMPONENT_IMPLEMENTATION_REF() { _elementName = "COMPONENT-IMPLEMENTATION-REF"; Init(); }
 		public COMPONENT_IMPLEMENTATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPONENT_IMPLEMENTATION_REF newObj = new COMPONENT_IMPLEMENTATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPONENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1092,21 +588,8 @@ namespace AR
 		public COMPONENT_REF() { _elementName = "COMPONENT-REF"; Init(); }
 		public COMPONENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPONENT_REF newObj = new COMPONENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPOSITE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -1115,21 +598,8 @@ namespace AR
 		public COMPOSITE_INTERFACE() { _elementName = "COMPOSITE-INTERFACE"; Init(); }
 		public COMPOSITE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPOSITE_INTERFACE newObj = new COMPOSITE_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPOSITE-NETWORK-REPRESENTATIONSA of the AUTOSAR r4.0 schema.</summary>
@@ -1138,21 +608,8 @@ namespace AR
 		public COMPOSITE_NETWORK_REPRESENTATIONSA() { _elementName = "COMPOSITE-NETWORK-REPRESENTATIONSA"; Init(); }
 		public COMPOSITE_NETWORK_REPRESENTATIONSA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPOSITE_NETWORK_REPRESENTATIONSA newObj = new COMPOSITE_NETWORK_REPRESENTATIONSA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPOSITE-NETWORK-REPRESENTATIONSB of the AUTOSAR r4.0 schema.</summary>
@@ -1161,21 +618,8 @@ namespace AR
 		public COMPOSITE_NETWORK_REPRESENTATIONSB() { _elementName = "COMPOSITE-NETWORK-REPRESENTATIONSB"; Init(); }
 		public COMPOSITE_NETWORK_REPRESENTATIONSB(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPOSITE_NETWORK_REPRESENTATIONSB newObj = new COMPOSITE_NETWORK_REPRESENTATIONSB(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPOSITE-NETWORK-REPRESENTATIONSC of the AUTOSAR r4.0 schema.</summary>
@@ -1184,21 +628,8 @@ namespace AR
 		public COMPOSITE_NETWORK_REPRESENTATIONSC() { _elementName = "COMPOSITE-NETWORK-REPRESENTATIONSC"; Init(); }
 		public COMPOSITE_NETWORK_REPRESENTATIONSC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPOSITE_NETWORK_REPRESENTATIONSC newObj = new COMPOSITE_NETWORK_REPRESENTATIONSC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPOSITE-SERVICE-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1207,21 +638,8 @@ namespace AR
 		public COMPOSITE_SERVICE_INTERFACE_REF() { _elementName = "COMPOSITE-SERVICE-INTERFACE-REF"; Init(); }
 		public COMPOSITE_SERVICE_INTERFACE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPOSITE_SERVICE_INTERFACE_REF newObj = new COMPOSITE_SERVICE_INTERFACE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPOSITION-P-PORT-TO-EXECUTABLE-P-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1230,21 +648,8 @@ namespace AR
 		public COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING() { _elementName = "COMPOSITION-P-PORT-TO-EXECUTABLE-P-PORT-MAPPING"; Init(); }
 		public COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING newObj = new COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPOSITION-R-PORT-TO-EXECUTABLE-R-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1253,21 +658,8 @@ namespace AR
 		public COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING() { _elementName = "COMPOSITION-R-PORT-TO-EXECUTABLE-R-PORT-MAPPING"; Init(); }
 		public COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING newObj = new COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPOSITION-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -1276,21 +668,8 @@ namespace AR
 		public COMPOSITION_SW_COMPONENT_TYPE() { _elementName = "COMPOSITION-SW-COMPONENT-TYPE"; Init(); }
 		public COMPOSITION_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPOSITION_SW_COMPONENT_TYPE newObj = new COMPOSITION_SW_COMPONENT_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPOSITION-SW-COMPONENT-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1299,21 +678,8 @@ namespace AR
 		public COMPOSITION_SW_COMPONENT_TYPE_REF() { _elementName = "COMPOSITION-SW-COMPONENT-TYPE-REF"; Init(); }
 		public COMPOSITION_SW_COMPONENT_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPOSITION_SW_COMPONENT_TYPE_REF newObj = new COMPOSITION_SW_COMPONENT_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPU-METHOD of the AUTOSAR r4.0 schema.</summary>
@@ -1322,21 +688,8 @@ namespace AR
 		public COMPU_METHOD() { _elementName = "COMPU-METHOD"; Init(); }
 		public COMPU_METHOD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPU_METHOD newObj = new COMPU_METHOD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COMPU-METHOD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1345,21 +698,8 @@ namespace AR
 		public COMPU_METHOD_REF() { _elementName = "COMPU-METHOD-REF"; Init(); }
 		public COMPU_METHOD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COMPU_METHOD_REF newObj = new COMPU_METHOD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-CERTIFICATE-TO-CRYPTO-CERTIFICATE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1368,21 +708,8 @@ namespace AR
 		public COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING() { _elementName = "COM-CERTIFICATE-TO-CRYPTO-CERTIFICATE-MAPPING"; Init(); }
 		public COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING newObj = new COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-CONTROL-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1391,21 +718,8 @@ namespace AR
 		public COM_CONTROL_CLASS_REF() { _elementName = "COM-CONTROL-CLASS-REF"; Init(); }
 		public COM_CONTROL_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_CONTROL_CLASS_REF newObj = new COM_CONTROL_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-EVENT-GRANT of the AUTOSAR r4.0 schema.</summary>
@@ -1414,21 +728,8 @@ namespace AR
 		public COM_EVENT_GRANT() { _elementName = "COM-EVENT-GRANT"; Init(); }
 		public COM_EVENT_GRANT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_EVENT_GRANT newObj = new COM_EVENT_GRANT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-FIELD-GRANT-DESIGN of the AUTOSAR r4.0 schema.</summary>
@@ -1437,21 +738,8 @@ namespace AR
 		public COM_FIELD_GRANT_DESIGN() { _elementName = "COM-FIELD-GRANT-DESIGN"; Init(); }
 		public COM_FIELD_GRANT_DESIGN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_FIELD_GRANT_DESIGN newObj = new COM_FIELD_GRANT_DESIGN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-FIND-SERVICE-GRANT of the AUTOSAR r4.0 schema.</summary>
@@ -1460,21 +748,8 @@ namespace AR
 		public COM_FIND_SERVICE_GRANT() { _elementName = "COM-FIND-SERVICE-GRANT"; Init(); }
 		public COM_FIND_SERVICE_GRANT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_FIND_SERVICE_GRANT newObj = new COM_FIND_SERVICE_GRANT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-MANAGEMENT-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1483,21 +758,8 @@ namespace AR
 		public COM_MANAGEMENT_GROUP_REF() { _elementName = "COM-MANAGEMENT-GROUP-REF"; Init(); }
 		public COM_MANAGEMENT_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_MANAGEMENT_GROUP_REF newObj = new COM_MANAGEMENT_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-MANAGEMENT-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -1506,21 +768,8 @@ namespace AR
 		public COM_MANAGEMENT_MAPPINGS() { _elementName = "COM-MANAGEMENT-MAPPINGS"; Init(); }
 		public COM_MANAGEMENT_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_MANAGEMENT_MAPPINGS newObj = new COM_MANAGEMENT_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-METHOD-GRANT of the AUTOSAR r4.0 schema.</summary>
@@ -1529,21 +778,8 @@ namespace AR
 		public COM_METHOD_GRANT() { _elementName = "COM-METHOD-GRANT"; Init(); }
 		public COM_METHOD_GRANT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_METHOD_GRANT newObj = new COM_METHOD_GRANT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-METHOD-GRANT-DESIGN of the AUTOSAR r4.0 schema.</summary>
@@ -1552,21 +788,8 @@ namespace AR
 		public COM_METHOD_GRANT_DESIGN() { _elementName = "COM-METHOD-GRANT-DESIGN"; Init(); }
 		public COM_METHOD_GRANT_DESIGN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_METHOD_GRANT_DESIGN newObj = new COM_METHOD_GRANT_DESIGN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-OFFER-SERVICE-GRANT of the AUTOSAR r4.0 schema.</summary>
@@ -1575,21 +798,8 @@ namespace AR
 		public COM_OFFER_SERVICE_GRANT() { _elementName = "COM-OFFER-SERVICE-GRANT"; Init(); }
 		public COM_OFFER_SERVICE_GRANT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_OFFER_SERVICE_GRANT newObj = new COM_OFFER_SERVICE_GRANT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COM-OFFER-SERVICE-GRANT-DESIGN of the AUTOSAR r4.0 schema.</summary>
@@ -1598,21 +808,8 @@ namespace AR
 		public COM_OFFER_SERVICE_GRANT_DESIGN() { _elementName = "COM-OFFER-SERVICE-GRANT-DESIGN"; Init(); }
 		public COM_OFFER_SERVICE_GRANT_DESIGN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COM_OFFER_SERVICE_GRANT_DESIGN newObj = new COM_OFFER_SERVICE_GRANT_DESIGN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONFIG-ELEMENT-DEF-GLOBAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1621,21 +818,8 @@ namespace AR
 		public CONFIG_ELEMENT_DEF_GLOBAL_REF() { _elementName = "CONFIG-ELEMENT-DEF-GLOBAL-REF"; Init(); }
 		public CONFIG_ELEMENT_DEF_GLOBAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONFIG_ELEMENT_DEF_GLOBAL_REF newObj = new CONFIG_ELEMENT_DEF_GLOBAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONFIG-ELEMENT-DEF-LOCAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1644,21 +828,8 @@ namespace AR
 		public CONFIG_ELEMENT_DEF_LOCAL_REF() { _elementName = "CONFIG-ELEMENT-DEF-LOCAL-REF"; Init(); }
 		public CONFIG_ELEMENT_DEF_LOCAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONFIG_ELEMENT_DEF_LOCAL_REF newObj = new CONFIG_ELEMENT_DEF_LOCAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONNECTOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1667,21 +838,8 @@ namespace AR
 		public CONNECTOR_REF() { _elementName = "CONNECTOR-REF"; Init(); }
 		public CONNECTOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONNECTOR_REF newObj = new CONNECTOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSISTENCY-NEEDS-BLUEPRINT-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1690,21 +848,8 @@ namespace AR
 		public CONSISTENCY_NEEDS_BLUEPRINT_SET() { _elementName = "CONSISTENCY-NEEDS-BLUEPRINT-SET"; Init(); }
 		public CONSISTENCY_NEEDS_BLUEPRINT_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSISTENCY_NEEDS_BLUEPRINT_SET newObj = new CONSISTENCY_NEEDS_BLUEPRINT_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSTANT-MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1713,21 +858,8 @@ namespace AR
 		public CONSTANT_MAPPING_REF() { _elementName = "CONSTANT-MAPPING-REF"; Init(); }
 		public CONSTANT_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSTANT_MAPPING_REF newObj = new CONSTANT_MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSTANT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1736,21 +868,8 @@ namespace AR
 		public CONSTANT_REF() { _elementName = "CONSTANT-REF"; Init(); }
 		public CONSTANT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSTANT_REF newObj = new CONSTANT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSTANT-SPECIFICATION of the AUTOSAR r4.0 schema.</summary>
@@ -1759,21 +878,8 @@ namespace AR
 		public CONSTANT_SPECIFICATION() { _elementName = "CONSTANT-SPECIFICATION"; Init(); }
 		public CONSTANT_SPECIFICATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSTANT_SPECIFICATION newObj = new CONSTANT_SPECIFICATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSTANT-SPECIFICATION-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1782,21 +888,8 @@ namespace AR
 		public CONSTANT_SPECIFICATION_MAPPING_SET() { _elementName = "CONSTANT-SPECIFICATION-MAPPING-SET"; Init(); }
 		public CONSTANT_SPECIFICATION_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSTANT_SPECIFICATION_MAPPING_SET newObj = new CONSTANT_SPECIFICATION_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSTANT-VALUE-MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1805,21 +898,8 @@ namespace AR
 		public CONSTANT_VALUE_MAPPING_REF() { _elementName = "CONSTANT-VALUE-MAPPING-REF"; Init(); }
 		public CONSTANT_VALUE_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSTANT_VALUE_MAPPING_REF newObj = new CONSTANT_VALUE_MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSTRAINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1828,21 +908,8 @@ namespace AR
 		public CONSTRAINT_REF() { _elementName = "CONSTRAINT-REF"; Init(); }
 		public CONSTRAINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSTRAINT_REF newObj = new CONSTRAINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSUMED-EVENT-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1851,21 +918,8 @@ namespace AR
 		public CONSUMED_EVENT_GROUP_REF() { _elementName = "CONSUMED-EVENT-GROUP-REF"; Init(); }
 		public CONSUMED_EVENT_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSUMED_EVENT_GROUP_REF newObj = new CONSUMED_EVENT_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -1874,21 +928,8 @@ namespace AR
 		public CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP() { _elementName = "CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP"; Init(); }
 		public CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP newObj = new CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1897,21 +938,8 @@ namespace AR
 		public CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF() { _elementName = "CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP-REF"; Init(); }
 		public CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF newObj = new CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONSUMED-SERVICE-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1920,21 +948,8 @@ namespace AR
 		public CONSUMED_SERVICE_INSTANCE_REF() { _elementName = "CONSUMED-SERVICE-INSTANCE-REF"; Init(); }
 		public CONSUMED_SERVICE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONSUMED_SERVICE_INSTANCE_REF newObj = new CONSUMED_SERVICE_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTAINED-AR-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1943,21 +958,8 @@ namespace AR
 		public CONTAINED_AR_ELEMENT_REF() { _elementName = "CONTAINED-AR-ELEMENT-REF"; Init(); }
 		public CONTAINED_AR_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTAINED_AR_ELEMENT_REF newObj = new CONTAINED_AR_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTAINED-FIBEX-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1966,21 +968,8 @@ namespace AR
 		public CONTAINED_FIBEX_ELEMENT_REF() { _elementName = "CONTAINED-FIBEX-ELEMENT-REF"; Init(); }
 		public CONTAINED_FIBEX_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTAINED_FIBEX_ELEMENT_REF newObj = new CONTAINED_FIBEX_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTAINED-I-SIGNAL-I-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1989,21 +978,8 @@ namespace AR
 		public CONTAINED_I_SIGNAL_I_PDU_GROUP_REF() { _elementName = "CONTAINED-I-SIGNAL-I-PDU-GROUP-REF"; Init(); }
 		public CONTAINED_I_SIGNAL_I_PDU_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTAINED_I_SIGNAL_I_PDU_GROUP_REF newObj = new CONTAINED_I_SIGNAL_I_PDU_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTAINED-PACKAGE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2012,21 +988,8 @@ namespace AR
 		public CONTAINED_PACKAGE_ELEMENT_REF() { _elementName = "CONTAINED-PACKAGE-ELEMENT-REF"; Init(); }
 		public CONTAINED_PACKAGE_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTAINED_PACKAGE_ELEMENT_REF newObj = new CONTAINED_PACKAGE_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTAINED-PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2035,21 +998,8 @@ namespace AR
 		public CONTAINED_PDU_TRIGGERING_REF() { _elementName = "CONTAINED-PDU-TRIGGERING-REF"; Init(); }
 		public CONTAINED_PDU_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTAINED_PDU_TRIGGERING_REF newObj = new CONTAINED_PDU_TRIGGERING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTAINED-PROCESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2058,21 +1008,8 @@ namespace AR
 		public CONTAINED_PROCESS_REF() { _elementName = "CONTAINED-PROCESS-REF"; Init(); }
 		public CONTAINED_PROCESS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTAINED_PROCESS_REF newObj = new CONTAINED_PROCESS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTAINER-I-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -2081,21 +1018,8 @@ namespace AR
 		public CONTAINER_I_PDU() { _elementName = "CONTAINER-I-PDU"; Init(); }
 		public CONTAINER_I_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTAINER_I_PDU newObj = new CONTAINER_I_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-ATOMIC-COMPONENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2104,21 +1028,8 @@ namespace AR
 		public CONTEXT_ATOMIC_COMPONENT_REF() { _elementName = "CONTEXT-ATOMIC-COMPONENT-REF"; Init(); }
 		public CONTEXT_ATOMIC_COMPONENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_ATOMIC_COMPONENT_REF newObj = new CONTEXT_ATOMIC_COMPONENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-BSW-IMPLEMENTATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2127,21 +1038,8 @@ namespace AR
 		public CONTEXT_BSW_IMPLEMENTATION_REF() { _elementName = "CONTEXT-BSW-IMPLEMENTATION-REF"; Init(); }
 		public CONTEXT_BSW_IMPLEMENTATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_BSW_IMPLEMENTATION_REF newObj = new CONTEXT_BSW_IMPLEMENTATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-COMPONENT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2150,21 +1048,8 @@ namespace AR
 		public CONTEXT_COMPONENT_PROTOTYPE_REF() { _elementName = "CONTEXT-COMPONENT-PROTOTYPE-REF"; Init(); }
 		public CONTEXT_COMPONENT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_COMPONENT_PROTOTYPE_REF newObj = new CONTEXT_COMPONENT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-COMPONENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2173,21 +1058,8 @@ namespace AR
 		public CONTEXT_COMPONENT_REF() { _elementName = "CONTEXT-COMPONENT-REF"; Init(); }
 		public CONTEXT_COMPONENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_COMPONENT_REF newObj = new CONTEXT_COMPONENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-COMPOSITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2196,21 +1068,8 @@ namespace AR
 		public CONTEXT_COMPOSITION_REF() { _elementName = "CONTEXT-COMPOSITION-REF"; Init(); }
 		public CONTEXT_COMPOSITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_COMPOSITION_REF newObj = new CONTEXT_COMPOSITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-DATA-PROTOTYPE-IN-CS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2219,21 +1078,8 @@ namespace AR
 		public CONTEXT_DATA_PROTOTYPE_IN_CS_REF() { _elementName = "CONTEXT-DATA-PROTOTYPE-IN-CS-REF"; Init(); }
 		public CONTEXT_DATA_PROTOTYPE_IN_CS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_DATA_PROTOTYPE_IN_CS_REF newObj = new CONTEXT_DATA_PROTOTYPE_IN_CS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-DATA-PROTOTYPE-IN-SR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2242,21 +1088,8 @@ namespace AR
 		public CONTEXT_DATA_PROTOTYPE_IN_SR_REF() { _elementName = "CONTEXT-DATA-PROTOTYPE-IN-SR-REF"; Init(); }
 		public CONTEXT_DATA_PROTOTYPE_IN_SR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_DATA_PROTOTYPE_IN_SR_REF newObj = new CONTEXT_DATA_PROTOTYPE_IN_SR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2297,8 +1130,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2339,8 +1170,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2381,8 +1210,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2423,8 +1250,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2433,21 +1258,8 @@ namespace AR
 		public CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF() { _elementName = "CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF"; Init(); }
 		public CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF newObj = new CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2488,8 +1300,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2530,8 +1340,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2572,8 +1380,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2614,8 +1420,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2656,8 +1460,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2698,8 +1500,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2740,8 +1540,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2782,8 +1580,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2824,8 +1620,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2866,8 +1660,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2908,8 +1700,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2950,8 +1740,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-LIMITATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2992,8 +1780,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3002,21 +1788,8 @@ namespace AR
 		public CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF() { _elementName = "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF"; Init(); }
 		public CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF newObj = new CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-MODE-DECLARATION-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3025,21 +1798,8 @@ namespace AR
 		public CONTEXT_MODE_DECLARATION_GROUP_REF() { _elementName = "CONTEXT-MODE-DECLARATION-GROUP-REF"; Init(); }
 		public CONTEXT_MODE_DECLARATION_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_MODE_DECLARATION_GROUP_REF newObj = new CONTEXT_MODE_DECLARATION_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3048,21 +1808,8 @@ namespace AR
 		public CONTEXT_OPERATION_REF() { _elementName = "CONTEXT-OPERATION-REF"; Init(); }
 		public CONTEXT_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_OPERATION_REF newObj = new CONTEXT_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3071,21 +1818,8 @@ namespace AR
 		public CONTEXT_PORT_PROTOTYPE_REF() { _elementName = "CONTEXT-PORT-PROTOTYPE-REF"; Init(); }
 		public CONTEXT_PORT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_PORT_PROTOTYPE_REF newObj = new CONTEXT_PORT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3094,21 +1828,8 @@ namespace AR
 		public CONTEXT_PORT_REF() { _elementName = "CONTEXT-PORT-REF"; Init(); }
 		public CONTEXT_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_PORT_REF newObj = new CONTEXT_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-P-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3117,21 +1838,8 @@ namespace AR
 		public CONTEXT_P_PORT_PROTOTYPE_REF() { _elementName = "CONTEXT-P-PORT-PROTOTYPE-REF"; Init(); }
 		public CONTEXT_P_PORT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_P_PORT_PROTOTYPE_REF newObj = new CONTEXT_P_PORT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-P-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3140,21 +1848,8 @@ namespace AR
 		public CONTEXT_P_PORT_REF() { _elementName = "CONTEXT-P-PORT-REF"; Init(); }
 		public CONTEXT_P_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_P_PORT_REF newObj = new CONTEXT_P_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3163,21 +1858,8 @@ namespace AR
 		public CONTEXT_REF() { _elementName = "CONTEXT-REF"; Init(); }
 		public CONTEXT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_REF newObj = new CONTEXT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-ROOT-COMPONENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3186,21 +1868,8 @@ namespace AR
 		public CONTEXT_ROOT_COMPONENT_REF() { _elementName = "CONTEXT-ROOT-COMPONENT-REF"; Init(); }
 		public CONTEXT_ROOT_COMPONENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_ROOT_COMPONENT_REF newObj = new CONTEXT_ROOT_COMPONENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-ROOT-COMPOSITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3209,21 +1878,8 @@ namespace AR
 		public CONTEXT_ROOT_COMPOSITION_REF() { _elementName = "CONTEXT-ROOT-COMPOSITION-REF"; Init(); }
 		public CONTEXT_ROOT_COMPOSITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_ROOT_COMPOSITION_REF newObj = new CONTEXT_ROOT_COMPOSITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3232,21 +1888,8 @@ namespace AR
 		public CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF() { _elementName = "CONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF"; Init(); }
 		public CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF newObj = new CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3255,21 +1898,8 @@ namespace AR
 		public CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF() { _elementName = "CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF"; Init(); }
 		public CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF newObj = new CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-ROOT-SW-COMPOSITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3278,21 +1908,8 @@ namespace AR
 		public CONTEXT_ROOT_SW_COMPOSITION_REF() { _elementName = "CONTEXT-ROOT-SW-COMPOSITION-REF"; Init(); }
 		public CONTEXT_ROOT_SW_COMPOSITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_ROOT_SW_COMPOSITION_REF newObj = new CONTEXT_ROOT_SW_COMPOSITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-R-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3301,21 +1918,8 @@ namespace AR
 		public CONTEXT_R_PORT_PROTOTYPE_REF() { _elementName = "CONTEXT-R-PORT-PROTOTYPE-REF"; Init(); }
 		public CONTEXT_R_PORT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_R_PORT_PROTOTYPE_REF newObj = new CONTEXT_R_PORT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-R-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3324,21 +1928,8 @@ namespace AR
 		public CONTEXT_R_PORT_REF() { _elementName = "CONTEXT-R-PORT-REF"; Init(); }
 		public CONTEXT_R_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_R_PORT_REF newObj = new CONTEXT_R_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-SWC-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3347,21 +1938,8 @@ namespace AR
 		public CONTEXT_SWC_PROTOTYPE_REF() { _elementName = "CONTEXT-SWC-PROTOTYPE-REF"; Init(); }
 		public CONTEXT_SWC_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_SWC_PROTOTYPE_REF newObj = new CONTEXT_SWC_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTEXT-SW-COMPONENT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3370,21 +1948,8 @@ namespace AR
 		public CONTEXT_SW_COMPONENT_PROTOTYPE_REF() { _elementName = "CONTEXT-SW-COMPONENT-PROTOTYPE-REF"; Init(); }
 		public CONTEXT_SW_COMPONENT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTEXT_SW_COMPONENT_PROTOTYPE_REF newObj = new CONTEXT_SW_COMPONENT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTROLLED-DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3393,21 +1958,8 @@ namespace AR
 		public CONTROLLED_DATA_ELEMENT_REF() { _elementName = "CONTROLLED-DATA-ELEMENT-REF"; Init(); }
 		public CONTROLLED_DATA_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTROLLED_DATA_ELEMENT_REF newObj = new CONTROLLED_DATA_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTROLLED-FID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3416,21 +1968,8 @@ namespace AR
 		public CONTROLLED_FID_REF() { _elementName = "CONTROLLED-FID-REF"; Init(); }
 		public CONTROLLED_FID_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTROLLED_FID_REF newObj = new CONTROLLED_FID_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTROLLED-HW-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3439,21 +1978,8 @@ namespace AR
 		public CONTROLLED_HW_ELEMENT_REF() { _elementName = "CONTROLLED-HW-ELEMENT-REF"; Init(); }
 		public CONTROLLED_HW_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTROLLED_HW_ELEMENT_REF newObj = new CONTROLLED_HW_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3494,8 +2020,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTROLLER-REFC of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3536,8 +2060,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTROL-CONSUMED-EVENT-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3546,21 +2068,8 @@ namespace AR
 		public CONTROL_CONSUMED_EVENT_GROUP_REF() { _elementName = "CONTROL-CONSUMED-EVENT-GROUP-REF"; Init(); }
 		public CONTROL_CONSUMED_EVENT_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTROL_CONSUMED_EVENT_GROUP_REF newObj = new CONTROL_CONSUMED_EVENT_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTROL-PNC-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3569,21 +2078,8 @@ namespace AR
 		public CONTROL_PNC_REF() { _elementName = "CONTROL-PNC-REF"; Init(); }
 		public CONTROL_PNC_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTROL_PNC_REF newObj = new CONTROL_PNC_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CONTROL-PROVIDED-EVENT-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3592,21 +2088,8 @@ namespace AR
 		public CONTROL_PROVIDED_EVENT_GROUP_REF() { _elementName = "CONTROL-PROVIDED-EVENT-GROUP-REF"; Init(); }
 		public CONTROL_PROVIDED_EVENT_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CONTROL_PROVIDED_EVENT_GROUP_REF newObj = new CONTROL_PROVIDED_EVENT_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COUPLED-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3615,21 +2098,8 @@ namespace AR
 		public COUPLED_CLUSTER_REF() { _elementName = "COUPLED-CLUSTER-REF"; Init(); }
 		public COUPLED_CLUSTER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COUPLED_CLUSTER_REF newObj = new COUPLED_CLUSTER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COUPLING-ELEMENT of the AUTOSAR r4.0 schema.</summary>
@@ -3638,21 +2108,8 @@ namespace AR
 		public COUPLING_ELEMENT() { _elementName = "COUPLING-ELEMENT"; Init(); }
 		public COUPLING_ELEMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COUPLING_ELEMENT newObj = new COUPLING_ELEMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COUPLING-PORT-FIFO of the AUTOSAR r4.0 schema.</summary>
@@ -3661,21 +2118,8 @@ namespace AR
 		public COUPLING_PORT_FIFO() { _elementName = "COUPLING-PORT-FIFO"; Init(); }
 		public COUPLING_PORT_FIFO(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COUPLING_PORT_FIFO newObj = new COUPLING_PORT_FIFO(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COUPLING-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3684,21 +2128,8 @@ namespace AR
 		public COUPLING_PORT_REF() { _elementName = "COUPLING-PORT-REF"; Init(); }
 		public COUPLING_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COUPLING_PORT_REF newObj = new COUPLING_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COUPLING-PORT-SCHEDULER of the AUTOSAR r4.0 schema.</summary>
@@ -3707,21 +2138,8 @@ namespace AR
 		public COUPLING_PORT_SCHEDULER() { _elementName = "COUPLING-PORT-SCHEDULER"; Init(); }
 		public COUPLING_PORT_SCHEDULER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COUPLING_PORT_SCHEDULER newObj = new COUPLING_PORT_SCHEDULER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COUPLING-PORT-SHAPER of the AUTOSAR r4.0 schema.</summary>
@@ -3730,21 +2148,8 @@ namespace AR
 		public COUPLING_PORT_SHAPER() { _elementName = "COUPLING-PORT-SHAPER"; Init(); }
 		public COUPLING_PORT_SHAPER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COUPLING_PORT_SHAPER newObj = new COUPLING_PORT_SHAPER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COUPLING-PORT-STRUCTURAL-ELEMENTS of the AUTOSAR r4.0 schema.</summary>
@@ -3753,21 +2158,8 @@ namespace AR
 		public COUPLING_PORT_STRUCTURAL_ELEMENTS() { _elementName = "COUPLING-PORT-STRUCTURAL-ELEMENTS"; Init(); }
 		public COUPLING_PORT_STRUCTURAL_ELEMENTS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COUPLING_PORT_STRUCTURAL_ELEMENTS newObj = new COUPLING_PORT_STRUCTURAL_ELEMENTS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element COUPLING-PORT-TRAFFIC-CLASS-ASSIGNMENT of the AUTOSAR r4.0 schema.</summary>
@@ -3776,21 +2168,8 @@ namespace AR
 		public COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT() { _elementName = "COUPLING-PORT-TRAFFIC-CLASS-ASSIGNMENT"; Init(); }
 		public COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT newObj = new COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CP-SOFTWARE-CLUSTER of the AUTOSAR r4.0 schema.</summary>
@@ -3799,21 +2178,8 @@ namespace AR
 		public CP_SOFTWARE_CLUSTER() { _elementName = "CP-SOFTWARE-CLUSTER"; Init(); }
 		public CP_SOFTWARE_CLUSTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CP_SOFTWARE_CLUSTER newObj = new CP_SOFTWARE_CLUSTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-CERTIFICATE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3854,8 +2220,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-PROVIDERS of the AUTOSAR r4.0 schema.</summary>
@@ -3864,21 +2228,8 @@ namespace AR
 		public CRYPTO_PROVIDERS() { _elementName = "CRYPTO-PROVIDERS"; Init(); }
 		public CRYPTO_PROVIDERS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_PROVIDERS newObj = new CRYPTO_PROVIDERS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-PROVIDER-DOCUMENTATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3887,21 +2238,8 @@ namespace AR
 		public CRYPTO_PROVIDER_DOCUMENTATION_REF() { _elementName = "CRYPTO-PROVIDER-DOCUMENTATION-REF"; Init(); }
 		public CRYPTO_PROVIDER_DOCUMENTATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_PROVIDER_DOCUMENTATION_REF newObj = new CRYPTO_PROVIDER_DOCUMENTATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-PROVIDER-TO-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3910,21 +2248,8 @@ namespace AR
 		public CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPING() { _elementName = "CRYPTO-PROVIDER-TO-PORT-PROTOTYPE-MAPPING"; Init(); }
 		public CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPING newObj = new CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-SERVICE-CERTIFICATE of the AUTOSAR r4.0 schema.</summary>
@@ -3933,21 +2258,8 @@ namespace AR
 		public CRYPTO_SERVICE_CERTIFICATE() { _elementName = "CRYPTO-SERVICE-CERTIFICATE"; Init(); }
 		public CRYPTO_SERVICE_CERTIFICATE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_SERVICE_CERTIFICATE newObj = new CRYPTO_SERVICE_CERTIFICATE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-SERVICE-CERTIFICATE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3956,21 +2268,8 @@ namespace AR
 		public CRYPTO_SERVICE_CERTIFICATE_REF() { _elementName = "CRYPTO-SERVICE-CERTIFICATE-REF"; Init(); }
 		public CRYPTO_SERVICE_CERTIFICATE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_SERVICE_CERTIFICATE_REF newObj = new CRYPTO_SERVICE_CERTIFICATE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-SERVICE-KEY of the AUTOSAR r4.0 schema.</summary>
@@ -3979,21 +2278,8 @@ namespace AR
 		public CRYPTO_SERVICE_KEY() { _elementName = "CRYPTO-SERVICE-KEY"; Init(); }
 		public CRYPTO_SERVICE_KEY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_SERVICE_KEY newObj = new CRYPTO_SERVICE_KEY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-SERVICE-KEY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -4034,8 +2320,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-SERVICE-KEY-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -4076,8 +2360,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-SERVICE-KEY-SeqD-DEVELOPMENT-VALUE-Group of the AUTOSAR r4.0 schema.</summary>
@@ -4086,21 +2368,8 @@ namespace AR
 		public CRYPTO_SERVICE_KEY_SeqD_DEVELOPMENT_VALUE_Group() { _elementName = "CRYPTO-SERVICE-KEY-SeqD-DEVELOPMENT-VALUE-Group"; Init(); }
 		public CRYPTO_SERVICE_KEY_SeqD_DEVELOPMENT_VALUE_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_SERVICE_KEY_SeqD_DEVELOPMENT_VALUE_Group newObj = new CRYPTO_SERVICE_KEY_SeqD_DEVELOPMENT_VALUE_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-SERVICE-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -4109,21 +2378,8 @@ namespace AR
 		public CRYPTO_SERVICE_MAPPINGS() { _elementName = "CRYPTO-SERVICE-MAPPINGS"; Init(); }
 		public CRYPTO_SERVICE_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_SERVICE_MAPPINGS newObj = new CRYPTO_SERVICE_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-SERVICE-PRIMITIVE of the AUTOSAR r4.0 schema.</summary>
@@ -4132,21 +2388,8 @@ namespace AR
 		public CRYPTO_SERVICE_PRIMITIVE() { _elementName = "CRYPTO-SERVICE-PRIMITIVE"; Init(); }
 		public CRYPTO_SERVICE_PRIMITIVE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_SERVICE_PRIMITIVE newObj = new CRYPTO_SERVICE_PRIMITIVE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-SERVICE-QUEUE of the AUTOSAR r4.0 schema.</summary>
@@ -4155,21 +2398,8 @@ namespace AR
 		public CRYPTO_SERVICE_QUEUE() { _elementName = "CRYPTO-SERVICE-QUEUE"; Init(); }
 		public CRYPTO_SERVICE_QUEUE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_SERVICE_QUEUE newObj = new CRYPTO_SERVICE_QUEUE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-SERVICE-QUEUE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4178,21 +2408,8 @@ namespace AR
 		public CRYPTO_SERVICE_QUEUE_REF() { _elementName = "CRYPTO-SERVICE-QUEUE-REF"; Init(); }
 		public CRYPTO_SERVICE_QUEUE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_SERVICE_QUEUE_REF newObj = new CRYPTO_SERVICE_QUEUE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CRYPTO-TRUST-MASTER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -4201,21 +2418,8 @@ namespace AR
 		public CRYPTO_TRUST_MASTER_INTERFACE() { _elementName = "CRYPTO-TRUST-MASTER-INTERFACE"; Init(); }
 		public CRYPTO_TRUST_MASTER_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CRYPTO_TRUST_MASTER_INTERFACE newObj = new CRYPTO_TRUST_MASTER_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CS-TRANSFORMER-ERROR-REACTION-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -4247,8 +2451,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CURRENT-VALUE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4257,21 +2459,8 @@ namespace AR
 		public CURRENT_VALUE_REF() { _elementName = "CURRENT-VALUE-REF"; Init(); }
 		public CURRENT_VALUE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CURRENT_VALUE_REF newObj = new CURRENT_VALUE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -4280,21 +2469,8 @@ namespace AR
 		public CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE() { _elementName = "CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE"; Init(); }
 		public CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE newObj = new CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -4303,21 +2479,8 @@ namespace AR
 		public CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group() { _elementName = "CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group"; Init(); }
 		public CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group newObj = new CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CUSTOM-DOCUMENTATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4326,21 +2489,8 @@ namespace AR
 		public CUSTOM_DOCUMENTATION_REF() { _elementName = "CUSTOM-DOCUMENTATION-REF"; Init(); }
 		public CUSTOM_DOCUMENTATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CUSTOM_DOCUMENTATION_REF newObj = new CUSTOM_DOCUMENTATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CUSTOM-DOCUMENT-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4349,21 +2499,8 @@ namespace AR
 		public CUSTOM_DOCUMENT_ELEMENT_REF() { _elementName = "CUSTOM-DOCUMENT-ELEMENT-REF"; Init(); }
 		public CUSTOM_DOCUMENT_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CUSTOM_DOCUMENT_ELEMENT_REF newObj = new CUSTOM_DOCUMENT_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CUSTOM-SDG-DEF-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4372,21 +2509,8 @@ namespace AR
 		public CUSTOM_SDG_DEF_REF() { _elementName = "CUSTOM-SDG-DEF-REF"; Init(); }
 		public CUSTOM_SDG_DEF_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CUSTOM_SDG_DEF_REF newObj = new CUSTOM_SDG_DEF_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CUSTOM-SERVICE-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4395,21 +2519,8 @@ namespace AR
 		public CUSTOM_SERVICE_CLASS_REF() { _elementName = "CUSTOM-SERVICE-CLASS-REF"; Init(); }
 		public CUSTOM_SERVICE_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CUSTOM_SERVICE_CLASS_REF newObj = new CUSTOM_SERVICE_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CUSTOM-SPECIFICATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4418,21 +2529,8 @@ namespace AR
 		public CUSTOM_SPECIFICATION_REF() { _elementName = "CUSTOM-SPECIFICATION-REF"; Init(); }
 		public CUSTOM_SPECIFICATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CUSTOM_SPECIFICATION_REF newObj = new CUSTOM_SPECIFICATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element CYCLIC-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -4441,20 +2539,7 @@ namespace AR
 		public CYCLIC_TIMING() { _elementName = "CYCLIC-TIMING"; Init(); }
 		public CYCLIC_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			CYCLIC_TIMING newObj = new CYCLIC_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

@@ -8,21 +8,8 @@ namespace AR
 		public DATA_COM_PROPS() { _elementName = "DATA-COM-PROPS"; Init(); }
 		public DATA_COM_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_COM_PROPS newObj = new DATA_COM_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-CONSTR of the AUTOSAR r4.0 schema.</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public DATA_CONSTR() { _elementName = "DATA-CONSTR"; Init(); }
 		public DATA_CONSTR(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_CONSTR newObj = new DATA_CONSTR(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-CONSTR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public DATA_CONSTR_REF() { _elementName = "DATA-CONSTR-REF"; Init(); }
 		public DATA_CONSTR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_CONSTR_REF newObj = new DATA_CONSTR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -109,8 +70,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-ELEMENT-REFH of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -151,8 +110,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-ELEMENT-REFI of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -193,8 +150,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-ELEMENT-REFK of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -235,8 +190,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-EXCHANGE-POINT of the AUTOSAR r4.0 schema.</summary>
@@ -245,21 +198,8 @@ namespace AR
 		public DATA_EXCHANGE_POINT() { _elementName = "DATA-EXCHANGE-POINT"; Init(); }
 		public DATA_EXCHANGE_POINT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_EXCHANGE_POINT newObj = new DATA_EXCHANGE_POINT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-FILTER of the AUTOSAR r4.0 schema.</summary>
@@ -268,21 +208,8 @@ namespace AR
 		public DATA_FILTER() { _elementName = "DATA-FILTER"; Init(); }
 		public DATA_FILTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_FILTER newObj = new DATA_FILTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -291,21 +218,8 @@ namespace AR
 		public DATA_IDENTIFIER_REF() { _elementName = "DATA-IDENTIFIER-REF"; Init(); }
 		public DATA_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_IDENTIFIER_REF newObj = new DATA_IDENTIFIER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-LIMIT-KIND-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -337,8 +251,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -347,21 +259,8 @@ namespace AR
 		public DATA_MAPPINGS() { _elementName = "DATA-MAPPINGS"; Init(); }
 		public DATA_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_MAPPINGS newObj = new DATA_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -370,21 +269,8 @@ namespace AR
 		public DATA_PDU_REF() { _elementName = "DATA-PDU-REF"; Init(); }
 		public DATA_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_PDU_REF newObj = new DATA_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -393,21 +279,8 @@ namespace AR
 		public DATA_PROTOTYPE_REF() { _elementName = "DATA-PROTOTYPE-REF"; Init(); }
 		public DATA_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_PROTOTYPE_REF newObj = new DATA_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-PROTOTYPE-TRANSFORMATION-PROPSS of the AUTOSAR r4.0 schema.</summary>
@@ -416,21 +289,8 @@ namespace AR
 		public DATA_PROTOTYPE_TRANSFORMATION_PROPSS() { _elementName = "DATA-PROTOTYPE-TRANSFORMATION-PROPSS"; Init(); }
 		public DATA_PROTOTYPE_TRANSFORMATION_PROPSS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_PROTOTYPE_TRANSFORMATION_PROPSS newObj = new DATA_PROTOTYPE_TRANSFORMATION_PROPSS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-RECEIVED-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -439,21 +299,8 @@ namespace AR
 		public DATA_RECEIVED_EVENT() { _elementName = "DATA-RECEIVED-EVENT"; Init(); }
 		public DATA_RECEIVED_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_RECEIVED_EVENT newObj = new DATA_RECEIVED_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-RECEIVE-ERROR-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -462,21 +309,8 @@ namespace AR
 		public DATA_RECEIVE_ERROR_EVENT() { _elementName = "DATA-RECEIVE-ERROR-EVENT"; Init(); }
 		public DATA_RECEIVE_ERROR_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_RECEIVE_ERROR_EVENT newObj = new DATA_RECEIVE_ERROR_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -485,21 +319,8 @@ namespace AR
 		public DATA_REF() { _elementName = "DATA-REF"; Init(); }
 		public DATA_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_REF newObj = new DATA_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-SEND-COMPLETED-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -508,21 +329,8 @@ namespace AR
 		public DATA_SEND_COMPLETED_EVENT() { _elementName = "DATA-SEND-COMPLETED-EVENT"; Init(); }
 		public DATA_SEND_COMPLETED_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_SEND_COMPLETED_EVENT newObj = new DATA_SEND_COMPLETED_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-TRANSFER-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -531,21 +339,8 @@ namespace AR
 		public DATA_TRANSFER_CLASS_REF() { _elementName = "DATA-TRANSFER-CLASS-REF"; Init(); }
 		public DATA_TRANSFER_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_TRANSFER_CLASS_REF newObj = new DATA_TRANSFER_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-TRANSFORMATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -554,21 +349,8 @@ namespace AR
 		public DATA_TRANSFORMATION_REF() { _elementName = "DATA-TRANSFORMATION-REF"; Init(); }
 		public DATA_TRANSFORMATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_TRANSFORMATION_REF newObj = new DATA_TRANSFORMATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-TRANSFORMATION-SET of the AUTOSAR r4.0 schema.</summary>
@@ -577,21 +359,8 @@ namespace AR
 		public DATA_TRANSFORMATION_SET() { _elementName = "DATA-TRANSFORMATION-SET"; Init(); }
 		public DATA_TRANSFORMATION_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_TRANSFORMATION_SET newObj = new DATA_TRANSFORMATION_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-TYPE-FOR-SERIALIZATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -600,21 +369,8 @@ namespace AR
 		public DATA_TYPE_FOR_SERIALIZATION_REF() { _elementName = "DATA-TYPE-FOR-SERIALIZATION-REF"; Init(); }
 		public DATA_TYPE_FOR_SERIALIZATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_TYPE_FOR_SERIALIZATION_REF newObj = new DATA_TYPE_FOR_SERIALIZATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-TYPE-MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -623,21 +379,8 @@ namespace AR
 		public DATA_TYPE_MAPPING_REF() { _elementName = "DATA-TYPE-MAPPING-REF"; Init(); }
 		public DATA_TYPE_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_TYPE_MAPPING_REF newObj = new DATA_TYPE_MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-TYPE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -646,21 +389,8 @@ namespace AR
 		public DATA_TYPE_MAPPING_SET() { _elementName = "DATA-TYPE-MAPPING-SET"; Init(); }
 		public DATA_TYPE_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_TYPE_MAPPING_SET newObj = new DATA_TYPE_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-TYPE-MAPPING-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -669,21 +399,8 @@ namespace AR
 		public DATA_TYPE_MAPPING_SET_REF() { _elementName = "DATA-TYPE-MAPPING-SET-REF"; Init(); }
 		public DATA_TYPE_MAPPING_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_TYPE_MAPPING_SET_REF newObj = new DATA_TYPE_MAPPING_SET_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -692,21 +409,8 @@ namespace AR
 		public DATA_TYPE_REF() { _elementName = "DATA-TYPE-REF"; Init(); }
 		public DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_TYPE_REF newObj = new DATA_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DATA-WRITE-COMPLETED-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -715,21 +419,8 @@ namespace AR
 		public DATA_WRITE_COMPLETED_EVENT() { _elementName = "DATA-WRITE-COMPLETED-EVENT"; Init(); }
 		public DATA_WRITE_COMPLETED_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DATA_WRITE_COMPLETED_EVENT newObj = new DATA_WRITE_COMPLETED_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DCM-I-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -738,21 +429,8 @@ namespace AR
 		public DCM_I_PDU() { _elementName = "DCM-I-PDU"; Init(); }
 		public DCM_I_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DCM_I_PDU newObj = new DCM_I_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DDS-EVENT-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
@@ -761,21 +439,8 @@ namespace AR
 		public DDS_EVENT_DEPLOYMENT() { _elementName = "DDS-EVENT-DEPLOYMENT"; Init(); }
 		public DDS_EVENT_DEPLOYMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DDS_EVENT_DEPLOYMENT newObj = new DDS_EVENT_DEPLOYMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DDS-PROVIDED-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
@@ -784,21 +449,8 @@ namespace AR
 		public DDS_PROVIDED_SERVICE_INSTANCE() { _elementName = "DDS-PROVIDED-SERVICE-INSTANCE"; Init(); }
 		public DDS_PROVIDED_SERVICE_INSTANCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DDS_PROVIDED_SERVICE_INSTANCE newObj = new DDS_PROVIDED_SERVICE_INSTANCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DDS-REQUIRED-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
@@ -807,21 +459,8 @@ namespace AR
 		public DDS_REQUIRED_SERVICE_INSTANCE() { _elementName = "DDS-REQUIRED-SERVICE-INSTANCE"; Init(); }
 		public DDS_REQUIRED_SERVICE_INSTANCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DDS_REQUIRED_SERVICE_INSTANCE newObj = new DDS_REQUIRED_SERVICE_INSTANCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DDS-SERVICE-INSTANCE-TO-MACHINE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -830,21 +469,8 @@ namespace AR
 		public DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING() { _elementName = "DDS-SERVICE-INSTANCE-TO-MACHINE-MAPPING"; Init(); }
 		public DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING newObj = new DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DDS-SERVICE-VERSION of the AUTOSAR r4.0 schema.</summary>
@@ -853,21 +479,8 @@ namespace AR
 		public DDS_SERVICE_VERSION() { _elementName = "DDS-SERVICE-VERSION"; Init(); }
 		public DDS_SERVICE_VERSION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DDS_SERVICE_VERSION newObj = new DDS_SERVICE_VERSION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEBOUNCE-ALGORITHM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -876,21 +489,8 @@ namespace AR
 		public DEBOUNCE_ALGORITHM_REF() { _elementName = "DEBOUNCE-ALGORITHM-REF"; Init(); }
 		public DEBOUNCE_ALGORITHM_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEBOUNCE_ALGORITHM_REF newObj = new DEBOUNCE_ALGORITHM_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEFAULT-LC-STATE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -899,21 +499,8 @@ namespace AR
 		public DEFAULT_LC_STATE_REF() { _elementName = "DEFAULT-LC-STATE-REF"; Init(); }
 		public DEFAULT_LC_STATE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEFAULT_LC_STATE_REF newObj = new DEFAULT_LC_STATE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEFAULT-MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -922,21 +509,8 @@ namespace AR
 		public DEFAULT_MODE_REF() { _elementName = "DEFAULT-MODE-REF"; Init(); }
 		public DEFAULT_MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEFAULT_MODE_REF newObj = new DEFAULT_MODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEFAULT-VALUE of the AUTOSAR r4.0 schema.</summary>
@@ -945,21 +519,8 @@ namespace AR
 		public DEFAULT_VALUE() { _elementName = "DEFAULT-VALUE"; Init(); }
 		public DEFAULT_VALUE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEFAULT_VALUE newObj = new DEFAULT_VALUE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEFAULT-VLAN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -968,21 +529,8 @@ namespace AR
 		public DEFAULT_VLAN_REF() { _elementName = "DEFAULT-VLAN-REF"; Init(); }
 		public DEFAULT_VLAN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEFAULT_VLAN_REF newObj = new DEFAULT_VLAN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEFERRING-FID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -991,21 +539,8 @@ namespace AR
 		public DEFERRING_FID_REF() { _elementName = "DEFERRING-FID-REF"; Init(); }
 		public DEFERRING_FID_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEFERRING_FID_REF newObj = new DEFERRING_FID_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEFINITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1014,21 +549,8 @@ namespace AR
 		public DEFINITION_REF() { _elementName = "DEFINITION-REF"; Init(); }
 		public DEFINITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEFINITION_REF newObj = new DEFINITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEPENDENT-RESOURCES of the AUTOSAR r4.0 schema.</summary>
@@ -1037,21 +559,8 @@ namespace AR
 		public DEPENDENT_RESOURCES() { _elementName = "DEPENDENT-RESOURCES"; Init(); }
 		public DEPENDENT_RESOURCES(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEPENDENT_RESOURCES newObj = new DEPENDENT_RESOURCES(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEPENDENT-RESOURCESA of the AUTOSAR r4.0 schema.</summary>
@@ -1060,21 +569,8 @@ namespace AR
 		public DEPENDENT_RESOURCESA() { _elementName = "DEPENDENT-RESOURCESA"; Init(); }
 		public DEPENDENT_RESOURCESA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEPENDENT_RESOURCESA newObj = new DEPENDENT_RESOURCESA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEPENDS-ON-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1083,21 +579,8 @@ namespace AR
 		public DEPENDS_ON_REF() { _elementName = "DEPENDS-ON-REF"; Init(); }
 		public DEPENDS_ON_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEPENDS_ON_REF newObj = new DEPENDS_ON_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEPLOYMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1106,21 +589,8 @@ namespace AR
 		public DEPLOYMENT_REF() { _elementName = "DEPLOYMENT-REF"; Init(); }
 		public DEPLOYMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEPLOYMENT_REF newObj = new DEPLOYMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DERIVED-FROM-BLUEPRINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1129,21 +599,8 @@ namespace AR
 		public DERIVED_FROM_BLUEPRINT_REF() { _elementName = "DERIVED-FROM-BLUEPRINT-REF"; Init(); }
 		public DERIVED_FROM_BLUEPRINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DERIVED_FROM_BLUEPRINT_REF newObj = new DERIVED_FROM_BLUEPRINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DERIVED-OBJECT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1152,21 +609,8 @@ namespace AR
 		public DERIVED_OBJECT_REF() { _elementName = "DERIVED-OBJECT-REF"; Init(); }
 		public DERIVED_OBJECT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DERIVED_OBJECT_REF newObj = new DERIVED_OBJECT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DERIVED-PORT-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1175,21 +619,8 @@ namespace AR
 		public DERIVED_PORT_INTERFACE_REF() { _elementName = "DERIVED-PORT-INTERFACE-REF"; Init(); }
 		public DERIVED_PORT_INTERFACE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DERIVED_PORT_INTERFACE_REF newObj = new DERIVED_PORT_INTERFACE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DERIVED-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1198,21 +629,8 @@ namespace AR
 		public DERIVED_PORT_PROTOTYPE_REF() { _elementName = "DERIVED-PORT-PROTOTYPE-REF"; Init(); }
 		public DERIVED_PORT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DERIVED_PORT_PROTOTYPE_REF newObj = new DERIVED_PORT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DESIGN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1253,8 +671,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DESIGN-REFD of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1295,8 +711,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DESTINATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1305,21 +719,8 @@ namespace AR
 		public DESTINATION_REF() { _elementName = "DESTINATION-REF"; Init(); }
 		public DESTINATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DESTINATION_REF newObj = new DESTINATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DESTINATION-URI-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1328,21 +729,8 @@ namespace AR
 		public DESTINATION_URI_REF() { _elementName = "DESTINATION-URI-REF"; Init(); }
 		public DESTINATION_URI_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DESTINATION_URI_REF newObj = new DESTINATION_URI_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DEST-SDG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1351,21 +739,8 @@ namespace AR
 		public DEST_SDG_REF() { _elementName = "DEST-SDG-REF"; Init(); }
 		public DEST_SDG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DEST_SDG_REF newObj = new DEST_SDG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DETERMINISTIC-CLIENT of the AUTOSAR r4.0 schema.</summary>
@@ -1374,21 +749,8 @@ namespace AR
 		public DETERMINISTIC_CLIENT() { _elementName = "DETERMINISTIC-CLIENT"; Init(); }
 		public DETERMINISTIC_CLIENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DETERMINISTIC_CLIENT newObj = new DETERMINISTIC_CLIENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DETERMINISTIC-CLIENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1429,8 +791,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ACCESS-PERMISSION of the AUTOSAR r4.0 schema.</summary>
@@ -1439,21 +799,8 @@ namespace AR
 		public DIAGNOSTIC_ACCESS_PERMISSION() { _elementName = "DIAGNOSTIC-ACCESS-PERMISSION"; Init(); }
 		public DIAGNOSTIC_ACCESS_PERMISSION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ACCESS_PERMISSION newObj = new DIAGNOSTIC_ACCESS_PERMISSION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-AGING of the AUTOSAR r4.0 schema.</summary>
@@ -1462,21 +809,8 @@ namespace AR
 		public DIAGNOSTIC_AGING() { _elementName = "DIAGNOSTIC-AGING"; Init(); }
 		public DIAGNOSTIC_AGING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_AGING newObj = new DIAGNOSTIC_AGING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CLEAR-CONDITION of the AUTOSAR r4.0 schema.</summary>
@@ -1485,21 +819,8 @@ namespace AR
 		public DIAGNOSTIC_CLEAR_CONDITION() { _elementName = "DIAGNOSTIC-CLEAR-CONDITION"; Init(); }
 		public DIAGNOSTIC_CLEAR_CONDITION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CLEAR_CONDITION newObj = new DIAGNOSTIC_CLEAR_CONDITION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CLEAR-CONDITION-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -1508,21 +829,8 @@ namespace AR
 		public DIAGNOSTIC_CLEAR_CONDITION_GROUP() { _elementName = "DIAGNOSTIC-CLEAR-CONDITION-GROUP"; Init(); }
 		public DIAGNOSTIC_CLEAR_CONDITION_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CLEAR_CONDITION_GROUP newObj = new DIAGNOSTIC_CLEAR_CONDITION_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1531,21 +839,8 @@ namespace AR
 		public DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING"; Init(); }
 		public DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING newObj = new DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION of the AUTOSAR r4.0 schema.</summary>
@@ -1554,21 +849,8 @@ namespace AR
 		public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION() { _elementName = "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION"; Init(); }
 		public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION newObj = new DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -1577,21 +859,8 @@ namespace AR
 		public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS() { _elementName = "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION-CLASS"; Init(); }
 		public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS newObj = new DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO of the AUTOSAR r4.0 schema.</summary>
@@ -1600,21 +869,8 @@ namespace AR
 		public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO() { _elementName = "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO"; Init(); }
 		public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO newObj = new DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -1623,21 +879,8 @@ namespace AR
 		public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS() { _elementName = "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS"; Init(); }
 		public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS newObj = new DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-COMMON-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1646,21 +889,8 @@ namespace AR
 		public DIAGNOSTIC_COMMON_ELEMENT_REF() { _elementName = "DIAGNOSTIC-COMMON-ELEMENT-REF"; Init(); }
 		public DIAGNOSTIC_COMMON_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_COMMON_ELEMENT_REF newObj = new DIAGNOSTIC_COMMON_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-COMMON-ELEMENT-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
@@ -1669,21 +899,8 @@ namespace AR
 		public DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL() { _elementName = "DIAGNOSTIC-COMMON-ELEMENT-REF-CONDITIONAL"; Init(); }
 		public DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL newObj = new DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-COM-CONTROL of the AUTOSAR r4.0 schema.</summary>
@@ -1692,21 +909,8 @@ namespace AR
 		public DIAGNOSTIC_COM_CONTROL() { _elementName = "DIAGNOSTIC-COM-CONTROL"; Init(); }
 		public DIAGNOSTIC_COM_CONTROL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_COM_CONTROL newObj = new DIAGNOSTIC_COM_CONTROL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-COM-CONTROL-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -1715,21 +919,8 @@ namespace AR
 		public DIAGNOSTIC_COM_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-COM-CONTROL-CLASS"; Init(); }
 		public DIAGNOSTIC_COM_CONTROL_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_COM_CONTROL_CLASS newObj = new DIAGNOSTIC_COM_CONTROL_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CONDITION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -1738,21 +929,8 @@ namespace AR
 		public DIAGNOSTIC_CONDITION_INTERFACE() { _elementName = "DIAGNOSTIC-CONDITION-INTERFACE"; Init(); }
 		public DIAGNOSTIC_CONDITION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CONDITION_INTERFACE newObj = new DIAGNOSTIC_CONDITION_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CONNECTION of the AUTOSAR r4.0 schema.</summary>
@@ -1761,21 +939,8 @@ namespace AR
 		public DIAGNOSTIC_CONNECTION() { _elementName = "DIAGNOSTIC-CONNECTION"; Init(); }
 		public DIAGNOSTIC_CONNECTION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CONNECTION newObj = new DIAGNOSTIC_CONNECTION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CONNECTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1784,21 +949,8 @@ namespace AR
 		public DIAGNOSTIC_CONNECTION_REF() { _elementName = "DIAGNOSTIC-CONNECTION-REF"; Init(); }
 		public DIAGNOSTIC_CONNECTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CONNECTION_REF newObj = new DIAGNOSTIC_CONNECTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CONTRIBUTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1807,21 +959,8 @@ namespace AR
 		public DIAGNOSTIC_CONTRIBUTION_REF() { _elementName = "DIAGNOSTIC-CONTRIBUTION-REF"; Init(); }
 		public DIAGNOSTIC_CONTRIBUTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CONTRIBUTION_REF newObj = new DIAGNOSTIC_CONTRIBUTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CONTRIBUTION-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1830,21 +969,8 @@ namespace AR
 		public DIAGNOSTIC_CONTRIBUTION_SET() { _elementName = "DIAGNOSTIC-CONTRIBUTION-SET"; Init(); }
 		public DIAGNOSTIC_CONTRIBUTION_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CONTRIBUTION_SET newObj = new DIAGNOSTIC_CONTRIBUTION_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CONTROL-DTC-SETTING of the AUTOSAR r4.0 schema.</summary>
@@ -1853,21 +979,8 @@ namespace AR
 		public DIAGNOSTIC_CONTROL_DTC_SETTING() { _elementName = "DIAGNOSTIC-CONTROL-DTC-SETTING"; Init(); }
 		public DIAGNOSTIC_CONTROL_DTC_SETTING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CONTROL_DTC_SETTING newObj = new DIAGNOSTIC_CONTROL_DTC_SETTING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -1876,21 +989,8 @@ namespace AR
 		public DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS() { _elementName = "DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS"; Init(); }
 		public DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS newObj = new DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CUSTOM-SERVICE-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -1899,21 +999,8 @@ namespace AR
 		public DIAGNOSTIC_CUSTOM_SERVICE_CLASS() { _elementName = "DIAGNOSTIC-CUSTOM-SERVICE-CLASS"; Init(); }
 		public DIAGNOSTIC_CUSTOM_SERVICE_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CUSTOM_SERVICE_CLASS newObj = new DIAGNOSTIC_CUSTOM_SERVICE_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-CUSTOM-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
@@ -1922,21 +1009,8 @@ namespace AR
 		public DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE() { _elementName = "DIAGNOSTIC-CUSTOM-SERVICE-INSTANCE"; Init(); }
 		public DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE newObj = new DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DATA-ELEMENT-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -1945,21 +1019,8 @@ namespace AR
 		public DIAGNOSTIC_DATA_ELEMENT_INTERFACE() { _elementName = "DIAGNOSTIC-DATA-ELEMENT-INTERFACE"; Init(); }
 		public DIAGNOSTIC_DATA_ELEMENT_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DATA_ELEMENT_INTERFACE newObj = new DIAGNOSTIC_DATA_ELEMENT_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1968,21 +1029,8 @@ namespace AR
 		public DIAGNOSTIC_DATA_ELEMENT_REF() { _elementName = "DIAGNOSTIC-DATA-ELEMENT-REF"; Init(); }
 		public DIAGNOSTIC_DATA_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DATA_ELEMENT_REF newObj = new DIAGNOSTIC_DATA_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -1991,21 +1039,8 @@ namespace AR
 		public DIAGNOSTIC_DATA_IDENTIFIER() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_DATA_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DATA_IDENTIFIER newObj = new DIAGNOSTIC_DATA_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -2014,21 +1049,8 @@ namespace AR
 		public DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE"; Init(); }
 		public DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE newObj = new DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -2037,21 +1059,8 @@ namespace AR
 		public DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE"; Init(); }
 		public DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE newObj = new DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2060,21 +1069,8 @@ namespace AR
 		public DIAGNOSTIC_DATA_IDENTIFIER_REF() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-REF"; Init(); }
 		public DIAGNOSTIC_DATA_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DATA_IDENTIFIER_REF newObj = new DIAGNOSTIC_DATA_IDENTIFIER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER-SET of the AUTOSAR r4.0 schema.</summary>
@@ -2083,21 +1079,8 @@ namespace AR
 		public DIAGNOSTIC_DATA_IDENTIFIER_SET() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-SET"; Init(); }
 		public DIAGNOSTIC_DATA_IDENTIFIER_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DATA_IDENTIFIER_SET newObj = new DIAGNOSTIC_DATA_IDENTIFIER_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DATA-IDENTIFIER-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2106,21 +1089,8 @@ namespace AR
 		public DIAGNOSTIC_DATA_IDENTIFIER_SET_REF() { _elementName = "DIAGNOSTIC-DATA-IDENTIFIER-SET-REF"; Init(); }
 		public DIAGNOSTIC_DATA_IDENTIFIER_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DATA_IDENTIFIER_SET_REF newObj = new DIAGNOSTIC_DATA_IDENTIFIER_SET_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DATA-TRANSFER of the AUTOSAR r4.0 schema.</summary>
@@ -2129,21 +1099,8 @@ namespace AR
 		public DIAGNOSTIC_DATA_TRANSFER() { _elementName = "DIAGNOSTIC-DATA-TRANSFER"; Init(); }
 		public DIAGNOSTIC_DATA_TRANSFER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DATA_TRANSFER newObj = new DIAGNOSTIC_DATA_TRANSFER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DATA-TRANSFER-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -2152,21 +1109,8 @@ namespace AR
 		public DIAGNOSTIC_DATA_TRANSFER_CLASS() { _elementName = "DIAGNOSTIC-DATA-TRANSFER-CLASS"; Init(); }
 		public DIAGNOSTIC_DATA_TRANSFER_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DATA_TRANSFER_CLASS newObj = new DIAGNOSTIC_DATA_TRANSFER_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DEM-PROVIDED-DATA-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -2175,21 +1119,8 @@ namespace AR
 		public DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING() { _elementName = "DIAGNOSTIC-DEM-PROVIDED-DATA-MAPPING"; Init(); }
 		public DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING newObj = new DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DOWNLOAD-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -2198,21 +1129,8 @@ namespace AR
 		public DIAGNOSTIC_DOWNLOAD_INTERFACE() { _elementName = "DIAGNOSTIC-DOWNLOAD-INTERFACE"; Init(); }
 		public DIAGNOSTIC_DOWNLOAD_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DOWNLOAD_INTERFACE newObj = new DIAGNOSTIC_DOWNLOAD_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DOWNLOAD-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -2221,21 +1139,8 @@ namespace AR
 		public DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "DIAGNOSTIC-DOWNLOAD-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
 		public DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group newObj = new DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -2244,21 +1149,8 @@ namespace AR
 		public DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE"; Init(); }
 		public DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE newObj = new DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -2267,21 +1159,8 @@ namespace AR
 		public DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE"; Init(); }
 		public DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE newObj = new DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -2290,21 +1169,8 @@ namespace AR
 		public DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE"; Init(); }
 		public DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE newObj = new DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -2313,21 +1179,8 @@ namespace AR
 		public DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE() { _elementName = "DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE"; Init(); }
 		public DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE newObj = new DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DTC-INFORMATION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -2336,21 +1189,8 @@ namespace AR
 		public DIAGNOSTIC_DTC_INFORMATION_INTERFACE() { _elementName = "DIAGNOSTIC-DTC-INFORMATION-INTERFACE"; Init(); }
 		public DIAGNOSTIC_DTC_INFORMATION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DTC_INFORMATION_INTERFACE newObj = new DIAGNOSTIC_DTC_INFORMATION_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -2359,21 +1199,8 @@ namespace AR
 		public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER() { _elementName = "DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER newObj = new DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -2382,21 +1209,8 @@ namespace AR
 		public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS"; Init(); }
 		public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS newObj = new DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-DYNAMIC-DATA-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -2405,21 +1219,8 @@ namespace AR
 		public DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER() { _elementName = "DIAGNOSTIC-DYNAMIC-DATA-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER newObj = new DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ECU-INSTANCE-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -2428,21 +1229,8 @@ namespace AR
 		public DIAGNOSTIC_ECU_INSTANCE_PROPS() { _elementName = "DIAGNOSTIC-ECU-INSTANCE-PROPS"; Init(); }
 		public DIAGNOSTIC_ECU_INSTANCE_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ECU_INSTANCE_PROPS newObj = new DIAGNOSTIC_ECU_INSTANCE_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ECU-RESET of the AUTOSAR r4.0 schema.</summary>
@@ -2451,21 +1239,8 @@ namespace AR
 		public DIAGNOSTIC_ECU_RESET() { _elementName = "DIAGNOSTIC-ECU-RESET"; Init(); }
 		public DIAGNOSTIC_ECU_RESET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ECU_RESET newObj = new DIAGNOSTIC_ECU_RESET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ECU-RESET-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -2474,21 +1249,8 @@ namespace AR
 		public DIAGNOSTIC_ECU_RESET_CLASS() { _elementName = "DIAGNOSTIC-ECU-RESET-CLASS"; Init(); }
 		public DIAGNOSTIC_ECU_RESET_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ECU_RESET_CLASS newObj = new DIAGNOSTIC_ECU_RESET_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ECU-RESET-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -2497,21 +1259,8 @@ namespace AR
 		public DIAGNOSTIC_ECU_RESET_INTERFACE() { _elementName = "DIAGNOSTIC-ECU-RESET-INTERFACE"; Init(); }
 		public DIAGNOSTIC_ECU_RESET_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ECU_RESET_INTERFACE newObj = new DIAGNOSTIC_ECU_RESET_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ENABLE-CONDITION of the AUTOSAR r4.0 schema.</summary>
@@ -2520,21 +1269,8 @@ namespace AR
 		public DIAGNOSTIC_ENABLE_CONDITION() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION"; Init(); }
 		public DIAGNOSTIC_ENABLE_CONDITION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ENABLE_CONDITION newObj = new DIAGNOSTIC_ENABLE_CONDITION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ENABLE-CONDITION-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -2543,21 +1279,8 @@ namespace AR
 		public DIAGNOSTIC_ENABLE_CONDITION_GROUP() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION-GROUP"; Init(); }
 		public DIAGNOSTIC_ENABLE_CONDITION_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ENABLE_CONDITION_GROUP newObj = new DIAGNOSTIC_ENABLE_CONDITION_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -2566,21 +1289,8 @@ namespace AR
 		public DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPING"; Init(); }
 		public DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING newObj = new DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ENABLE-CONDITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2589,21 +1299,8 @@ namespace AR
 		public DIAGNOSTIC_ENABLE_CONDITION_REF() { _elementName = "DIAGNOSTIC-ENABLE-CONDITION-REF"; Init(); }
 		public DIAGNOSTIC_ENABLE_CONDITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ENABLE_CONDITION_REF newObj = new DIAGNOSTIC_ENABLE_CONDITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ENVIRONMENTAL-CONDITION of the AUTOSAR r4.0 schema.</summary>
@@ -2612,21 +1309,8 @@ namespace AR
 		public DIAGNOSTIC_ENVIRONMENTAL_CONDITION() { _elementName = "DIAGNOSTIC-ENVIRONMENTAL-CONDITION"; Init(); }
 		public DIAGNOSTIC_ENVIRONMENTAL_CONDITION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ENVIRONMENTAL_CONDITION newObj = new DIAGNOSTIC_ENVIRONMENTAL_CONDITION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -2635,21 +1319,8 @@ namespace AR
 		public DIAGNOSTIC_EVENT() { _elementName = "DIAGNOSTIC-EVENT"; Init(); }
 		public DIAGNOSTIC_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EVENT newObj = new DIAGNOSTIC_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -2658,21 +1329,8 @@ namespace AR
 		public DIAGNOSTIC_EVENT_INTERFACE() { _elementName = "DIAGNOSTIC-EVENT-INTERFACE"; Init(); }
 		public DIAGNOSTIC_EVENT_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EVENT_INTERFACE newObj = new DIAGNOSTIC_EVENT_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT-NEEDS-SeqD-DIAG-EVENT-DEBOUNCE-ALGORITHM-Group of the AUTOSAR r4.0 schema.</summary>
@@ -2681,21 +1339,8 @@ namespace AR
 		public DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group() { _elementName = "DIAGNOSTIC-EVENT-NEEDS-SeqD-DIAG-EVENT-DEBOUNCE-ALGORITHM-Group"; Init(); }
 		public DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group newObj = new DIAGNOSTIC_EVENT_NEEDS_SeqD_DIAG_EVENT_DEBOUNCE_ALGORITHM_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -2704,21 +1349,8 @@ namespace AR
 		public DIAGNOSTIC_EVENT_PORT_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-PORT-MAPPING"; Init(); }
 		public DIAGNOSTIC_EVENT_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EVENT_PORT_MAPPING newObj = new DIAGNOSTIC_EVENT_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2759,8 +1391,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT-REFH of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2801,8 +1431,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT-TO-DEBOUNCE-ALGORITHM-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -2811,21 +1439,8 @@ namespace AR
 		public DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-DEBOUNCE-ALGORITHM-MAPPING"; Init(); }
 		public DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING newObj = new DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT-TO-ENABLE-CONDITION-GROUP-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -2834,21 +1449,8 @@ namespace AR
 		public DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-ENABLE-CONDITION-GROUP-MAPPING"; Init(); }
 		public DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING newObj = new DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT-TO-STORAGE-CONDITION-GROUP-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -2857,21 +1459,8 @@ namespace AR
 		public DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-STORAGE-CONDITION-GROUP-MAPPING"; Init(); }
 		public DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING newObj = new DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-J-1939-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -2880,21 +1469,8 @@ namespace AR
 		public DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-J-1939-MAPPING"; Init(); }
 		public DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING newObj = new DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-UDS-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -2903,21 +1479,8 @@ namespace AR
 		public DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING() { _elementName = "DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-UDS-MAPPING"; Init(); }
 		public DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING newObj = new DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EXTENDED-DATA-RECORD of the AUTOSAR r4.0 schema.</summary>
@@ -2926,21 +1489,8 @@ namespace AR
 		public DIAGNOSTIC_EXTENDED_DATA_RECORD() { _elementName = "DIAGNOSTIC-EXTENDED-DATA-RECORD"; Init(); }
 		public DIAGNOSTIC_EXTENDED_DATA_RECORD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EXTENDED_DATA_RECORD newObj = new DIAGNOSTIC_EXTENDED_DATA_RECORD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EXTENDED-DATA-RECORD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2949,21 +1499,8 @@ namespace AR
 		public DIAGNOSTIC_EXTENDED_DATA_RECORD_REF() { _elementName = "DIAGNOSTIC-EXTENDED-DATA-RECORD-REF"; Init(); }
 		public DIAGNOSTIC_EXTENDED_DATA_RECORD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EXTENDED_DATA_RECORD_REF newObj = new DIAGNOSTIC_EXTENDED_DATA_RECORD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-EXTRACT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2972,21 +1509,8 @@ namespace AR
 		public DIAGNOSTIC_EXTRACT_REF() { _elementName = "DIAGNOSTIC-EXTRACT-REF"; Init(); }
 		public DIAGNOSTIC_EXTRACT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_EXTRACT_REF newObj = new DIAGNOSTIC_EXTRACT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-FIM-ALIAS-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -2995,21 +1519,8 @@ namespace AR
 		public DIAGNOSTIC_FIM_ALIAS_EVENT() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT"; Init(); }
 		public DIAGNOSTIC_FIM_ALIAS_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_FIM_ALIAS_EVENT newObj = new DIAGNOSTIC_FIM_ALIAS_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -3018,21 +1529,8 @@ namespace AR
 		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP"; Init(); }
 		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP newObj = new DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3041,21 +1539,8 @@ namespace AR
 		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP-MAPPING"; Init(); }
 		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING newObj = new DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-FIM-ALIAS-EVENT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3064,21 +1549,8 @@ namespace AR
 		public DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING() { _elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT-MAPPING"; Init(); }
 		public DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING newObj = new DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-FIM-EVENT-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -3087,21 +1559,8 @@ namespace AR
 		public DIAGNOSTIC_FIM_EVENT_GROUP() { _elementName = "DIAGNOSTIC-FIM-EVENT-GROUP"; Init(); }
 		public DIAGNOSTIC_FIM_EVENT_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_FIM_EVENT_GROUP newObj = new DIAGNOSTIC_FIM_EVENT_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-FIM-FUNCTION-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3110,21 +1569,8 @@ namespace AR
 		public DIAGNOSTIC_FIM_FUNCTION_MAPPING() { _elementName = "DIAGNOSTIC-FIM-FUNCTION-MAPPING"; Init(); }
 		public DIAGNOSTIC_FIM_FUNCTION_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_FIM_FUNCTION_MAPPING newObj = new DIAGNOSTIC_FIM_FUNCTION_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-FREEZE-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -3133,21 +1579,8 @@ namespace AR
 		public DIAGNOSTIC_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-FREEZE-FRAME"; Init(); }
 		public DIAGNOSTIC_FREEZE_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_FREEZE_FRAME newObj = new DIAGNOSTIC_FREEZE_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-FREEZE-FRAME-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3156,21 +1589,8 @@ namespace AR
 		public DIAGNOSTIC_FREEZE_FRAME_REF() { _elementName = "DIAGNOSTIC-FREEZE-FRAME-REF"; Init(); }
 		public DIAGNOSTIC_FREEZE_FRAME_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_FREEZE_FRAME_REF newObj = new DIAGNOSTIC_FREEZE_FRAME_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-FUNCTION-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -3179,21 +1599,8 @@ namespace AR
 		public DIAGNOSTIC_FUNCTION_IDENTIFIER() { _elementName = "DIAGNOSTIC-FUNCTION-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_FUNCTION_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_FUNCTION_IDENTIFIER newObj = new DIAGNOSTIC_FUNCTION_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-FUNCTION-IDENTIFIER-INHIBIT of the AUTOSAR r4.0 schema.</summary>
@@ -3202,21 +1609,8 @@ namespace AR
 		public DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT() { _elementName = "DIAGNOSTIC-FUNCTION-IDENTIFIER-INHIBIT"; Init(); }
 		public DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT newObj = new DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-GENERIC-UDS-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -3225,21 +1619,8 @@ namespace AR
 		public DIAGNOSTIC_GENERIC_UDS_INTERFACE() { _elementName = "DIAGNOSTIC-GENERIC-UDS-INTERFACE"; Init(); }
 		public DIAGNOSTIC_GENERIC_UDS_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_GENERIC_UDS_INTERFACE newObj = new DIAGNOSTIC_GENERIC_UDS_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-INDICATOR of the AUTOSAR r4.0 schema.</summary>
@@ -3248,21 +1629,8 @@ namespace AR
 		public DIAGNOSTIC_INDICATOR() { _elementName = "DIAGNOSTIC-INDICATOR"; Init(); }
 		public DIAGNOSTIC_INDICATOR(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_INDICATOR newObj = new DIAGNOSTIC_INDICATOR(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-INDICATOR-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -3271,21 +1639,8 @@ namespace AR
 		public DIAGNOSTIC_INDICATOR_INTERFACE() { _elementName = "DIAGNOSTIC-INDICATOR-INTERFACE"; Init(); }
 		public DIAGNOSTIC_INDICATOR_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_INDICATOR_INTERFACE newObj = new DIAGNOSTIC_INDICATOR_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-INDICATOR-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -3294,21 +1649,8 @@ namespace AR
 		public DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "DIAGNOSTIC-INDICATOR-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
 		public DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group newObj = new DIAGNOSTIC_INDICATOR_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-INDICATOR-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3317,21 +1659,8 @@ namespace AR
 		public DIAGNOSTIC_INDICATOR_PORT_MAPPING() { _elementName = "DIAGNOSTIC-INDICATOR-PORT-MAPPING"; Init(); }
 		public DIAGNOSTIC_INDICATOR_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_INDICATOR_PORT_MAPPING newObj = new DIAGNOSTIC_INDICATOR_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-INFO-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -3340,21 +1669,8 @@ namespace AR
 		public DIAGNOSTIC_INFO_TYPE() { _elementName = "DIAGNOSTIC-INFO-TYPE"; Init(); }
 		public DIAGNOSTIC_INFO_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_INFO_TYPE newObj = new DIAGNOSTIC_INFO_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-INHIBIT-SOURCE-EVENT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3363,21 +1679,8 @@ namespace AR
 		public DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING() { _elementName = "DIAGNOSTIC-INHIBIT-SOURCE-EVENT-MAPPING"; Init(); }
 		public DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING newObj = new DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-IO-CONTROL of the AUTOSAR r4.0 schema.</summary>
@@ -3386,21 +1689,8 @@ namespace AR
 		public DIAGNOSTIC_IO_CONTROL() { _elementName = "DIAGNOSTIC-IO-CONTROL"; Init(); }
 		public DIAGNOSTIC_IO_CONTROL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_IO_CONTROL newObj = new DIAGNOSTIC_IO_CONTROL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-IO-CONTROL-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -3409,21 +1699,8 @@ namespace AR
 		public DIAGNOSTIC_IO_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-IO-CONTROL-CLASS"; Init(); }
 		public DIAGNOSTIC_IO_CONTROL_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_IO_CONTROL_CLASS newObj = new DIAGNOSTIC_IO_CONTROL_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-IUMPR of the AUTOSAR r4.0 schema.</summary>
@@ -3432,21 +1709,8 @@ namespace AR
 		public DIAGNOSTIC_IUMPR() { _elementName = "DIAGNOSTIC-IUMPR"; Init(); }
 		public DIAGNOSTIC_IUMPR(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_IUMPR newObj = new DIAGNOSTIC_IUMPR(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-IUMPR-DENOMINATOR-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -3455,21 +1719,8 @@ namespace AR
 		public DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP() { _elementName = "DIAGNOSTIC-IUMPR-DENOMINATOR-GROUP"; Init(); }
 		public DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP newObj = new DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-J-1939-EXPANDED-FREEZE-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -3478,21 +1729,8 @@ namespace AR
 		public DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-J-1939-EXPANDED-FREEZE-FRAME"; Init(); }
 		public DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME newObj = new DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-J-1939-FREEZE-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -3501,21 +1739,8 @@ namespace AR
 		public DIAGNOSTIC_J_1939_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-J-1939-FREEZE-FRAME"; Init(); }
 		public DIAGNOSTIC_J_1939_FREEZE_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_J_1939_FREEZE_FRAME newObj = new DIAGNOSTIC_J_1939_FREEZE_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-J-1939-NODE of the AUTOSAR r4.0 schema.</summary>
@@ -3524,21 +1749,8 @@ namespace AR
 		public DIAGNOSTIC_J_1939_NODE() { _elementName = "DIAGNOSTIC-J-1939-NODE"; Init(); }
 		public DIAGNOSTIC_J_1939_NODE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_J_1939_NODE newObj = new DIAGNOSTIC_J_1939_NODE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-J-1939-SPN of the AUTOSAR r4.0 schema.</summary>
@@ -3547,21 +1759,8 @@ namespace AR
 		public DIAGNOSTIC_J_1939_SPN() { _elementName = "DIAGNOSTIC-J-1939-SPN"; Init(); }
 		public DIAGNOSTIC_J_1939_SPN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_J_1939_SPN newObj = new DIAGNOSTIC_J_1939_SPN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-J-1939-SPN-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3570,21 +1769,8 @@ namespace AR
 		public DIAGNOSTIC_J_1939_SPN_MAPPING() { _elementName = "DIAGNOSTIC-J-1939-SPN-MAPPING"; Init(); }
 		public DIAGNOSTIC_J_1939_SPN_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_J_1939_SPN_MAPPING newObj = new DIAGNOSTIC_J_1939_SPN_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-J-1939-SW-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3593,21 +1779,8 @@ namespace AR
 		public DIAGNOSTIC_J_1939_SW_MAPPING() { _elementName = "DIAGNOSTIC-J-1939-SW-MAPPING"; Init(); }
 		public DIAGNOSTIC_J_1939_SW_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_J_1939_SW_MAPPING newObj = new DIAGNOSTIC_J_1939_SW_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3616,21 +1789,8 @@ namespace AR
 		public DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING() { _elementName = "DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING"; Init(); }
 		public DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING newObj = new DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -3639,21 +1799,8 @@ namespace AR
 		public DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET() { _elementName = "DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING-SET"; Init(); }
 		public DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET newObj = new DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-MEASUREMENT-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -3662,21 +1809,8 @@ namespace AR
 		public DIAGNOSTIC_MEASUREMENT_IDENTIFIER() { _elementName = "DIAGNOSTIC-MEASUREMENT-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_MEASUREMENT_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_MEASUREMENT_IDENTIFIER newObj = new DIAGNOSTIC_MEASUREMENT_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-MEMORY-DESTINATION-MIRROR of the AUTOSAR r4.0 schema.</summary>
@@ -3685,21 +1819,8 @@ namespace AR
 		public DIAGNOSTIC_MEMORY_DESTINATION_MIRROR() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-MIRROR"; Init(); }
 		public DIAGNOSTIC_MEMORY_DESTINATION_MIRROR(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_MEMORY_DESTINATION_MIRROR newObj = new DIAGNOSTIC_MEMORY_DESTINATION_MIRROR(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-MEMORY-DESTINATION-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3708,21 +1829,8 @@ namespace AR
 		public DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-PORT-MAPPING"; Init(); }
 		public DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING newObj = new DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-MEMORY-DESTINATION-PRIMARY of the AUTOSAR r4.0 schema.</summary>
@@ -3731,21 +1839,8 @@ namespace AR
 		public DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-PRIMARY"; Init(); }
 		public DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY newObj = new DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-MEMORY-DESTINATION-USER-DEFINED of the AUTOSAR r4.0 schema.</summary>
@@ -3754,21 +1849,8 @@ namespace AR
 		public DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED() { _elementName = "DIAGNOSTIC-MEMORY-DESTINATION-USER-DEFINED"; Init(); }
 		public DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED newObj = new DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-MEMORY-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -3777,21 +1859,8 @@ namespace AR
 		public DIAGNOSTIC_MEMORY_IDENTIFIER() { _elementName = "DIAGNOSTIC-MEMORY-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_MEMORY_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_MEMORY_IDENTIFIER newObj = new DIAGNOSTIC_MEMORY_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-MONITOR-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -3800,21 +1869,8 @@ namespace AR
 		public DIAGNOSTIC_MONITOR_INTERFACE() { _elementName = "DIAGNOSTIC-MONITOR-INTERFACE"; Init(); }
 		public DIAGNOSTIC_MONITOR_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_MONITOR_INTERFACE newObj = new DIAGNOSTIC_MONITOR_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-OPERATION-CYCLE of the AUTOSAR r4.0 schema.</summary>
@@ -3823,21 +1879,8 @@ namespace AR
 		public DIAGNOSTIC_OPERATION_CYCLE() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE"; Init(); }
 		public DIAGNOSTIC_OPERATION_CYCLE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_OPERATION_CYCLE newObj = new DIAGNOSTIC_OPERATION_CYCLE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-OPERATION-CYCLE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -3846,21 +1889,8 @@ namespace AR
 		public DIAGNOSTIC_OPERATION_CYCLE_INTERFACE() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE-INTERFACE"; Init(); }
 		public DIAGNOSTIC_OPERATION_CYCLE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_OPERATION_CYCLE_INTERFACE newObj = new DIAGNOSTIC_OPERATION_CYCLE_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-OPERATION-CYCLE-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3869,21 +1899,8 @@ namespace AR
 		public DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE-PORT-MAPPING"; Init(); }
 		public DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING newObj = new DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-OPERATION-CYCLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3892,21 +1909,8 @@ namespace AR
 		public DIAGNOSTIC_OPERATION_CYCLE_REF() { _elementName = "DIAGNOSTIC-OPERATION-CYCLE-REF"; Init(); }
 		public DIAGNOSTIC_OPERATION_CYCLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_OPERATION_CYCLE_REF newObj = new DIAGNOSTIC_OPERATION_CYCLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-PARAMETER-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -3915,21 +1919,8 @@ namespace AR
 		public DIAGNOSTIC_PARAMETER_IDENTIFIER() { _elementName = "DIAGNOSTIC-PARAMETER-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_PARAMETER_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_PARAMETER_IDENTIFIER newObj = new DIAGNOSTIC_PARAMETER_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-POWERTRAIN-FREEZE-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -3938,21 +1929,8 @@ namespace AR
 		public DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME() { _elementName = "DIAGNOSTIC-POWERTRAIN-FREEZE-FRAME"; Init(); }
 		public DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME newObj = new DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-PROTOCOL of the AUTOSAR r4.0 schema.</summary>
@@ -3961,21 +1939,8 @@ namespace AR
 		public DIAGNOSTIC_PROTOCOL() { _elementName = "DIAGNOSTIC-PROTOCOL"; Init(); }
 		public DIAGNOSTIC_PROTOCOL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_PROTOCOL newObj = new DIAGNOSTIC_PROTOCOL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-PROVIDED-DATA-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -3984,21 +1949,8 @@ namespace AR
 		public DIAGNOSTIC_PROVIDED_DATA_MAPPING() { _elementName = "DIAGNOSTIC-PROVIDED-DATA-MAPPING"; Init(); }
 		public DIAGNOSTIC_PROVIDED_DATA_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_PROVIDED_DATA_MAPPING newObj = new DIAGNOSTIC_PROVIDED_DATA_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-READ-DATA-BY-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -4007,21 +1959,8 @@ namespace AR
 		public DIAGNOSTIC_READ_DATA_BY_IDENTIFIER() { _elementName = "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_READ_DATA_BY_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_READ_DATA_BY_IDENTIFIER newObj = new DIAGNOSTIC_READ_DATA_BY_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-READ-DATA-BY-IDENTIFIER-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4030,21 +1969,8 @@ namespace AR
 		public DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER-CLASS"; Init(); }
 		public DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS newObj = new DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID of the AUTOSAR r4.0 schema.</summary>
@@ -4053,21 +1979,8 @@ namespace AR
 		public DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID() { _elementName = "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID"; Init(); }
 		public DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID newObj = new DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4076,21 +1989,8 @@ namespace AR
 		public DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS() { _elementName = "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS"; Init(); }
 		public DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS newObj = new DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-READ-DTC-INFORMATION of the AUTOSAR r4.0 schema.</summary>
@@ -4099,21 +1999,8 @@ namespace AR
 		public DIAGNOSTIC_READ_DTC_INFORMATION() { _elementName = "DIAGNOSTIC-READ-DTC-INFORMATION"; Init(); }
 		public DIAGNOSTIC_READ_DTC_INFORMATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_READ_DTC_INFORMATION newObj = new DIAGNOSTIC_READ_DTC_INFORMATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-READ-DTC-INFORMATION-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4122,21 +2009,8 @@ namespace AR
 		public DIAGNOSTIC_READ_DTC_INFORMATION_CLASS() { _elementName = "DIAGNOSTIC-READ-DTC-INFORMATION-CLASS"; Init(); }
 		public DIAGNOSTIC_READ_DTC_INFORMATION_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_READ_DTC_INFORMATION_CLASS newObj = new DIAGNOSTIC_READ_DTC_INFORMATION_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-READ-MEMORY-BY-ADDRESS of the AUTOSAR r4.0 schema.</summary>
@@ -4145,21 +2019,8 @@ namespace AR
 		public DIAGNOSTIC_READ_MEMORY_BY_ADDRESS() { _elementName = "DIAGNOSTIC-READ-MEMORY-BY-ADDRESS"; Init(); }
 		public DIAGNOSTIC_READ_MEMORY_BY_ADDRESS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_READ_MEMORY_BY_ADDRESS newObj = new DIAGNOSTIC_READ_MEMORY_BY_ADDRESS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-READ-MEMORY-BY-ADDRESS-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4168,21 +2029,8 @@ namespace AR
 		public DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS() { _elementName = "DIAGNOSTIC-READ-MEMORY-BY-ADDRESS-CLASS"; Init(); }
 		public DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS newObj = new DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -4191,21 +2039,8 @@ namespace AR
 		public DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER() { _elementName = "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER newObj = new DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4214,21 +2049,8 @@ namespace AR
 		public DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS"; Init(); }
 		public DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS newObj = new DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE of the AUTOSAR r4.0 schema.</summary>
@@ -4237,21 +2059,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE() { _elementName = "DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE"; Init(); }
 		public DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE newObj = new DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4260,21 +2069,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS"; Init(); }
 		public DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS newObj = new DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA of the AUTOSAR r4.0 schema.</summary>
@@ -4283,21 +2079,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA() { _elementName = "DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA"; Init(); }
 		public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA newObj = new DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4306,21 +2089,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA-CLASS"; Init(); }
 		public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS newObj = new DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-DOWNLOAD of the AUTOSAR r4.0 schema.</summary>
@@ -4329,21 +2099,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_DOWNLOAD() { _elementName = "DIAGNOSTIC-REQUEST-DOWNLOAD"; Init(); }
 		public DIAGNOSTIC_REQUEST_DOWNLOAD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_DOWNLOAD newObj = new DIAGNOSTIC_REQUEST_DOWNLOAD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-DOWNLOAD-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4352,21 +2109,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-DOWNLOAD-CLASS"; Init(); }
 		public DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS newObj = new DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC of the AUTOSAR r4.0 schema.</summary>
@@ -4375,21 +2119,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC"; Init(); }
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC newObj = new DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4398,21 +2129,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS"; Init(); }
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS newObj = new DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS of the AUTOSAR r4.0 schema.</summary>
@@ -4421,21 +2139,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS"; Init(); }
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS newObj = new DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4444,21 +2149,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS-CLASS"; Init(); }
 		public DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS newObj = new DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-FILE-TRANSFER of the AUTOSAR r4.0 schema.</summary>
@@ -4467,21 +2159,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_FILE_TRANSFER() { _elementName = "DIAGNOSTIC-REQUEST-FILE-TRANSFER"; Init(); }
 		public DIAGNOSTIC_REQUEST_FILE_TRANSFER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_FILE_TRANSFER newObj = new DIAGNOSTIC_REQUEST_FILE_TRANSFER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-FILE-TRANSFER-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4490,21 +2169,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-FILE-TRANSFER-CLASS"; Init(); }
 		public DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS newObj = new DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS of the AUTOSAR r4.0 schema.</summary>
@@ -4513,21 +2179,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS() { _elementName = "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS"; Init(); }
 		public DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS newObj = new DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4536,21 +2189,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS"; Init(); }
 		public DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS newObj = new DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA of the AUTOSAR r4.0 schema.</summary>
@@ -4559,21 +2199,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA() { _elementName = "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA"; Init(); }
 		public DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA newObj = new DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4582,21 +2209,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-CLASS"; Init(); }
 		public DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS newObj = new DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-UPLOAD of the AUTOSAR r4.0 schema.</summary>
@@ -4605,21 +2219,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_UPLOAD() { _elementName = "DIAGNOSTIC-REQUEST-UPLOAD"; Init(); }
 		public DIAGNOSTIC_REQUEST_UPLOAD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_UPLOAD newObj = new DIAGNOSTIC_REQUEST_UPLOAD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-UPLOAD-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4628,21 +2229,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_UPLOAD_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-UPLOAD-CLASS"; Init(); }
 		public DIAGNOSTIC_REQUEST_UPLOAD_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_UPLOAD_CLASS newObj = new DIAGNOSTIC_REQUEST_UPLOAD_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-VEHICLE-INFO of the AUTOSAR r4.0 schema.</summary>
@@ -4651,21 +2239,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_VEHICLE_INFO() { _elementName = "DIAGNOSTIC-REQUEST-VEHICLE-INFO"; Init(); }
 		public DIAGNOSTIC_REQUEST_VEHICLE_INFO(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_VEHICLE_INFO newObj = new DIAGNOSTIC_REQUEST_VEHICLE_INFO(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-REQUEST-VEHICLE-INFO-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4674,21 +2249,8 @@ namespace AR
 		public DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS() { _elementName = "DIAGNOSTIC-REQUEST-VEHICLE-INFO-CLASS"; Init(); }
 		public DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS newObj = new DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-RESPONSE-ON-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -4697,21 +2259,8 @@ namespace AR
 		public DIAGNOSTIC_RESPONSE_ON_EVENT() { _elementName = "DIAGNOSTIC-RESPONSE-ON-EVENT"; Init(); }
 		public DIAGNOSTIC_RESPONSE_ON_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_RESPONSE_ON_EVENT newObj = new DIAGNOSTIC_RESPONSE_ON_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-RESPONSE-ON-EVENT-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4720,21 +2269,8 @@ namespace AR
 		public DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS() { _elementName = "DIAGNOSTIC-RESPONSE-ON-EVENT-CLASS"; Init(); }
 		public DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS newObj = new DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ROUTINE of the AUTOSAR r4.0 schema.</summary>
@@ -4743,21 +2279,8 @@ namespace AR
 		public DIAGNOSTIC_ROUTINE() { _elementName = "DIAGNOSTIC-ROUTINE"; Init(); }
 		public DIAGNOSTIC_ROUTINE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ROUTINE newObj = new DIAGNOSTIC_ROUTINE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ROUTINE-CONTROL of the AUTOSAR r4.0 schema.</summary>
@@ -4766,21 +2289,8 @@ namespace AR
 		public DIAGNOSTIC_ROUTINE_CONTROL() { _elementName = "DIAGNOSTIC-ROUTINE-CONTROL"; Init(); }
 		public DIAGNOSTIC_ROUTINE_CONTROL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ROUTINE_CONTROL newObj = new DIAGNOSTIC_ROUTINE_CONTROL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ROUTINE-CONTROL-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4789,21 +2299,8 @@ namespace AR
 		public DIAGNOSTIC_ROUTINE_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-ROUTINE-CONTROL-CLASS"; Init(); }
 		public DIAGNOSTIC_ROUTINE_CONTROL_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ROUTINE_CONTROL_CLASS newObj = new DIAGNOSTIC_ROUTINE_CONTROL_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -4812,21 +2309,8 @@ namespace AR
 		public DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE() { _elementName = "DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE"; Init(); }
 		public DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE newObj = new DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-ROUTINE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -4835,21 +2319,8 @@ namespace AR
 		public DIAGNOSTIC_ROUTINE_INTERFACE() { _elementName = "DIAGNOSTIC-ROUTINE-INTERFACE"; Init(); }
 		public DIAGNOSTIC_ROUTINE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_ROUTINE_INTERFACE newObj = new DIAGNOSTIC_ROUTINE_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SECURITY-ACCESS of the AUTOSAR r4.0 schema.</summary>
@@ -4858,21 +2329,8 @@ namespace AR
 		public DIAGNOSTIC_SECURITY_ACCESS() { _elementName = "DIAGNOSTIC-SECURITY-ACCESS"; Init(); }
 		public DIAGNOSTIC_SECURITY_ACCESS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SECURITY_ACCESS newObj = new DIAGNOSTIC_SECURITY_ACCESS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SECURITY-ACCESS-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -4881,21 +2339,8 @@ namespace AR
 		public DIAGNOSTIC_SECURITY_ACCESS_CLASS() { _elementName = "DIAGNOSTIC-SECURITY-ACCESS-CLASS"; Init(); }
 		public DIAGNOSTIC_SECURITY_ACCESS_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SECURITY_ACCESS_CLASS newObj = new DIAGNOSTIC_SECURITY_ACCESS_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SECURITY-EVENT-REPORTING-MODE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -4904,21 +2349,8 @@ namespace AR
 		public DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING() { _elementName = "DIAGNOSTIC-SECURITY-EVENT-REPORTING-MODE-MAPPING"; Init(); }
 		public DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING newObj = new DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SECURITY-LEVEL of the AUTOSAR r4.0 schema.</summary>
@@ -4927,21 +2359,8 @@ namespace AR
 		public DIAGNOSTIC_SECURITY_LEVEL() { _elementName = "DIAGNOSTIC-SECURITY-LEVEL"; Init(); }
 		public DIAGNOSTIC_SECURITY_LEVEL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SECURITY_LEVEL newObj = new DIAGNOSTIC_SECURITY_LEVEL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SECURITY-LEVEL-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -4950,21 +2369,8 @@ namespace AR
 		public DIAGNOSTIC_SECURITY_LEVEL_INTERFACE() { _elementName = "DIAGNOSTIC-SECURITY-LEVEL-INTERFACE"; Init(); }
 		public DIAGNOSTIC_SECURITY_LEVEL_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SECURITY_LEVEL_INTERFACE newObj = new DIAGNOSTIC_SECURITY_LEVEL_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SECURITY-LEVEL-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -4973,21 +2379,8 @@ namespace AR
 		public DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING() { _elementName = "DIAGNOSTIC-SECURITY-LEVEL-PORT-MAPPING"; Init(); }
 		public DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING newObj = new DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -4996,21 +2389,8 @@ namespace AR
 		public DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING() { _elementName = "DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPING"; Init(); }
 		public DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING newObj = new DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SERVICE-DATA-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -5019,21 +2399,8 @@ namespace AR
 		public DIAGNOSTIC_SERVICE_DATA_MAPPING() { _elementName = "DIAGNOSTIC-SERVICE-DATA-MAPPING"; Init(); }
 		public DIAGNOSTIC_SERVICE_DATA_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SERVICE_DATA_MAPPING newObj = new DIAGNOSTIC_SERVICE_DATA_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SERVICE-SW-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -5042,21 +2409,8 @@ namespace AR
 		public DIAGNOSTIC_SERVICE_SW_MAPPING() { _elementName = "DIAGNOSTIC-SERVICE-SW-MAPPING"; Init(); }
 		public DIAGNOSTIC_SERVICE_SW_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SERVICE_SW_MAPPING newObj = new DIAGNOSTIC_SERVICE_SW_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SERVICE-TABLE of the AUTOSAR r4.0 schema.</summary>
@@ -5065,21 +2419,8 @@ namespace AR
 		public DIAGNOSTIC_SERVICE_TABLE() { _elementName = "DIAGNOSTIC-SERVICE-TABLE"; Init(); }
 		public DIAGNOSTIC_SERVICE_TABLE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SERVICE_TABLE newObj = new DIAGNOSTIC_SERVICE_TABLE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SERVICE-TABLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5088,21 +2429,8 @@ namespace AR
 		public DIAGNOSTIC_SERVICE_TABLE_REF() { _elementName = "DIAGNOSTIC-SERVICE-TABLE-REF"; Init(); }
 		public DIAGNOSTIC_SERVICE_TABLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SERVICE_TABLE_REF newObj = new DIAGNOSTIC_SERVICE_TABLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -5111,21 +2439,8 @@ namespace AR
 		public DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE() { _elementName = "DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE"; Init(); }
 		public DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE newObj = new DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SESSION of the AUTOSAR r4.0 schema.</summary>
@@ -5134,21 +2449,8 @@ namespace AR
 		public DIAGNOSTIC_SESSION() { _elementName = "DIAGNOSTIC-SESSION"; Init(); }
 		public DIAGNOSTIC_SESSION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SESSION newObj = new DIAGNOSTIC_SESSION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SESSION-CONTROL of the AUTOSAR r4.0 schema.</summary>
@@ -5157,21 +2459,8 @@ namespace AR
 		public DIAGNOSTIC_SESSION_CONTROL() { _elementName = "DIAGNOSTIC-SESSION-CONTROL"; Init(); }
 		public DIAGNOSTIC_SESSION_CONTROL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SESSION_CONTROL newObj = new DIAGNOSTIC_SESSION_CONTROL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SESSION-CONTROL-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -5180,21 +2469,8 @@ namespace AR
 		public DIAGNOSTIC_SESSION_CONTROL_CLASS() { _elementName = "DIAGNOSTIC-SESSION-CONTROL-CLASS"; Init(); }
 		public DIAGNOSTIC_SESSION_CONTROL_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SESSION_CONTROL_CLASS newObj = new DIAGNOSTIC_SESSION_CONTROL_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SESSION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5203,21 +2479,8 @@ namespace AR
 		public DIAGNOSTIC_SESSION_REF() { _elementName = "DIAGNOSTIC-SESSION-REF"; Init(); }
 		public DIAGNOSTIC_SESSION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SESSION_REF newObj = new DIAGNOSTIC_SESSION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-SOFTWARE-CLUSTER-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -5226,21 +2489,8 @@ namespace AR
 		public DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS() { _elementName = "DIAGNOSTIC-SOFTWARE-CLUSTER-PROPS"; Init(); }
 		public DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS newObj = new DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-STORAGE-CONDITION of the AUTOSAR r4.0 schema.</summary>
@@ -5249,21 +2499,8 @@ namespace AR
 		public DIAGNOSTIC_STORAGE_CONDITION() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION"; Init(); }
 		public DIAGNOSTIC_STORAGE_CONDITION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_STORAGE_CONDITION newObj = new DIAGNOSTIC_STORAGE_CONDITION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-STORAGE-CONDITION-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -5272,21 +2509,8 @@ namespace AR
 		public DIAGNOSTIC_STORAGE_CONDITION_GROUP() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION-GROUP"; Init(); }
 		public DIAGNOSTIC_STORAGE_CONDITION_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_STORAGE_CONDITION_GROUP newObj = new DIAGNOSTIC_STORAGE_CONDITION_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -5295,21 +2519,8 @@ namespace AR
 		public DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING"; Init(); }
 		public DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING newObj = new DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-STORAGE-CONDITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5318,21 +2529,8 @@ namespace AR
 		public DIAGNOSTIC_STORAGE_CONDITION_REF() { _elementName = "DIAGNOSTIC-STORAGE-CONDITION-REF"; Init(); }
 		public DIAGNOSTIC_STORAGE_CONDITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_STORAGE_CONDITION_REF newObj = new DIAGNOSTIC_STORAGE_CONDITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TEST-RESULT of the AUTOSAR r4.0 schema.</summary>
@@ -5341,21 +2539,8 @@ namespace AR
 		public DIAGNOSTIC_TEST_RESULT() { _elementName = "DIAGNOSTIC-TEST-RESULT"; Init(); }
 		public DIAGNOSTIC_TEST_RESULT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TEST_RESULT newObj = new DIAGNOSTIC_TEST_RESULT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TEST-RESULT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5364,21 +2549,8 @@ namespace AR
 		public DIAGNOSTIC_TEST_RESULT_REF() { _elementName = "DIAGNOSTIC-TEST-RESULT-REF"; Init(); }
 		public DIAGNOSTIC_TEST_RESULT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TEST_RESULT_REF newObj = new DIAGNOSTIC_TEST_RESULT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TEST-ROUTINE-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -5387,21 +2559,8 @@ namespace AR
 		public DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER() { _elementName = "DIAGNOSTIC-TEST-ROUTINE-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER newObj = new DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TRANSFER-EXIT of the AUTOSAR r4.0 schema.</summary>
@@ -5410,21 +2569,8 @@ namespace AR
 		public DIAGNOSTIC_TRANSFER_EXIT() { _elementName = "DIAGNOSTIC-TRANSFER-EXIT"; Init(); }
 		public DIAGNOSTIC_TRANSFER_EXIT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TRANSFER_EXIT newObj = new DIAGNOSTIC_TRANSFER_EXIT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TRANSFER-EXIT-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -5433,21 +2579,8 @@ namespace AR
 		public DIAGNOSTIC_TRANSFER_EXIT_CLASS() { _elementName = "DIAGNOSTIC-TRANSFER-EXIT-CLASS"; Init(); }
 		public DIAGNOSTIC_TRANSFER_EXIT_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TRANSFER_EXIT_CLASS newObj = new DIAGNOSTIC_TRANSFER_EXIT_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -5456,21 +2589,8 @@ namespace AR
 		public DIAGNOSTIC_TROUBLE_CODE_GROUP() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-GROUP"; Init(); }
 		public DIAGNOSTIC_TROUBLE_CODE_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TROUBLE_CODE_GROUP newObj = new DIAGNOSTIC_TROUBLE_CODE_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-J-1939 of the AUTOSAR r4.0 schema.</summary>
@@ -5479,21 +2599,8 @@ namespace AR
 		public DIAGNOSTIC_TROUBLE_CODE_J_1939() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-J-1939"; Init(); }
 		public DIAGNOSTIC_TROUBLE_CODE_J_1939(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TROUBLE_CODE_J_1939 newObj = new DIAGNOSTIC_TROUBLE_CODE_J_1939(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-OBD of the AUTOSAR r4.0 schema.</summary>
@@ -5502,21 +2609,8 @@ namespace AR
 		public DIAGNOSTIC_TROUBLE_CODE_OBD() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-OBD"; Init(); }
 		public DIAGNOSTIC_TROUBLE_CODE_OBD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TROUBLE_CODE_OBD newObj = new DIAGNOSTIC_TROUBLE_CODE_OBD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -5525,21 +2619,8 @@ namespace AR
 		public DIAGNOSTIC_TROUBLE_CODE_PROPS() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-PROPS"; Init(); }
 		public DIAGNOSTIC_TROUBLE_CODE_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TROUBLE_CODE_PROPS newObj = new DIAGNOSTIC_TROUBLE_CODE_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5548,21 +2629,8 @@ namespace AR
 		public DIAGNOSTIC_TROUBLE_CODE_REF() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-REF"; Init(); }
 		public DIAGNOSTIC_TROUBLE_CODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TROUBLE_CODE_REF newObj = new DIAGNOSTIC_TROUBLE_CODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-UDS of the AUTOSAR r4.0 schema.</summary>
@@ -5571,21 +2639,8 @@ namespace AR
 		public DIAGNOSTIC_TROUBLE_CODE_UDS() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-UDS"; Init(); }
 		public DIAGNOSTIC_TROUBLE_CODE_UDS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TROUBLE_CODE_UDS newObj = new DIAGNOSTIC_TROUBLE_CODE_UDS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-UDS-TO-CLEAR-CONDITION-GROUP-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -5594,21 +2649,8 @@ namespace AR
 		public DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-UDS-TO-CLEAR-CONDITION-GROUP-MAPPING"; Init(); }
 		public DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING newObj = new DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-TROUBLE-CODE-UDS-TO-TROUBLE-CODE-OBD-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -5617,21 +2659,8 @@ namespace AR
 		public DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING() { _elementName = "DIAGNOSTIC-TROUBLE-CODE-UDS-TO-TROUBLE-CODE-OBD-MAPPING"; Init(); }
 		public DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING newObj = new DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-UPLOAD-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -5640,21 +2669,8 @@ namespace AR
 		public DIAGNOSTIC_UPLOAD_INTERFACE() { _elementName = "DIAGNOSTIC-UPLOAD-INTERFACE"; Init(); }
 		public DIAGNOSTIC_UPLOAD_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_UPLOAD_INTERFACE newObj = new DIAGNOSTIC_UPLOAD_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER of the AUTOSAR r4.0 schema.</summary>
@@ -5663,21 +2679,8 @@ namespace AR
 		public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER() { _elementName = "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER"; Init(); }
 		public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER newObj = new DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -5686,21 +2689,8 @@ namespace AR
 		public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS() { _elementName = "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS"; Init(); }
 		public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS newObj = new DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS of the AUTOSAR r4.0 schema.</summary>
@@ -5709,21 +2699,8 @@ namespace AR
 		public DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS() { _elementName = "DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS"; Init(); }
 		public DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS newObj = new DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -5732,21 +2709,8 @@ namespace AR
 		public DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS() { _elementName = "DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS-CLASS"; Init(); }
 		public DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS newObj = new DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIRECT-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5755,21 +2719,8 @@ namespace AR
 		public DIRECT_PDU_REF() { _elementName = "DIRECT-PDU-REF"; Init(); }
 		public DIRECT_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIRECT_PDU_REF newObj = new DIRECT_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIRECT-SUCCESSOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5778,21 +2729,8 @@ namespace AR
 		public DIRECT_SUCCESSOR_REF() { _elementName = "DIRECT-SUCCESSOR-REF"; Init(); }
 		public DIRECT_SUCCESSOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIRECT_SUCCESSOR_REF newObj = new DIRECT_SUCCESSOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DIRECT-TP-SDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5801,21 +2739,8 @@ namespace AR
 		public DIRECT_TP_SDU_REF() { _elementName = "DIRECT-TP-SDU-REF"; Init(); }
 		public DIRECT_TP_SDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DIRECT_TP_SDU_REF newObj = new DIRECT_TP_SDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -5824,21 +2749,8 @@ namespace AR
 		public DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING() { _elementName = "DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING"; Init(); }
 		public DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING newObj = new DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DLT-LOG-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5847,21 +2759,8 @@ namespace AR
 		public DLT_LOG_CHANNEL_REF() { _elementName = "DLT-LOG-CHANNEL-REF"; Init(); }
 		public DLT_LOG_CHANNEL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DLT_LOG_CHANNEL_REF newObj = new DLT_LOG_CHANNEL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DLT-LOG-CHANNEL-TO-PROCESS-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -5870,21 +2769,8 @@ namespace AR
 		public DLT_LOG_CHANNEL_TO_PROCESS_MAPPING() { _elementName = "DLT-LOG-CHANNEL-TO-PROCESS-MAPPING"; Init(); }
 		public DLT_LOG_CHANNEL_TO_PROCESS_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DLT_LOG_CHANNEL_TO_PROCESS_MAPPING newObj = new DLT_LOG_CHANNEL_TO_PROCESS_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DLT-MESSAGE-COLLECTION-SET of the AUTOSAR r4.0 schema.</summary>
@@ -5893,21 +2779,8 @@ namespace AR
 		public DLT_MESSAGE_COLLECTION_SET() { _elementName = "DLT-MESSAGE-COLLECTION-SET"; Init(); }
 		public DLT_MESSAGE_COLLECTION_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DLT_MESSAGE_COLLECTION_SET newObj = new DLT_MESSAGE_COLLECTION_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DLT-MESSAGE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5916,21 +2789,8 @@ namespace AR
 		public DLT_MESSAGE_REF() { _elementName = "DLT-MESSAGE-REF"; Init(); }
 		public DLT_MESSAGE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DLT_MESSAGE_REF newObj = new DLT_MESSAGE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DLT-MESSAGE-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -5939,21 +2799,8 @@ namespace AR
 		public DLT_MESSAGE_REFS() { _elementName = "DLT-MESSAGE-REFS"; Init(); }
 		public DLT_MESSAGE_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DLT_MESSAGE_REFS newObj = new DLT_MESSAGE_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DLT-MESSAGE-REFSA of the AUTOSAR r4.0 schema.</summary>
@@ -5962,21 +2809,8 @@ namespace AR
 		public DLT_MESSAGE_REFSA() { _elementName = "DLT-MESSAGE-REFSA"; Init(); }
 		public DLT_MESSAGE_REFSA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DLT_MESSAGE_REFSA newObj = new DLT_MESSAGE_REFSA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DNS-SERVER-ADDRESSES of the AUTOSAR r4.0 schema.</summary>
@@ -5985,21 +2819,8 @@ namespace AR
 		public DNS_SERVER_ADDRESSES() { _elementName = "DNS-SERVER-ADDRESSES"; Init(); }
 		public DNS_SERVER_ADDRESSES(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DNS_SERVER_ADDRESSES newObj = new DNS_SERVER_ADDRESSES(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DNS-SERVER-ADDRESSESA of the AUTOSAR r4.0 schema.</summary>
@@ -6008,21 +2829,8 @@ namespace AR
 		public DNS_SERVER_ADDRESSESA() { _elementName = "DNS-SERVER-ADDRESSESA"; Init(); }
 		public DNS_SERVER_ADDRESSESA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DNS_SERVER_ADDRESSESA newObj = new DNS_SERVER_ADDRESSESA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DOCUMENTATION of the AUTOSAR r4.0 schema.</summary>
@@ -6031,21 +2839,8 @@ namespace AR
 		public DOCUMENTATION() { _elementName = "DOCUMENTATION"; Init(); }
 		public DOCUMENTATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DOCUMENTATION newObj = new DOCUMENTATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DOCUMENTATION-BLOCK of the AUTOSAR r4.0 schema.</summary>
@@ -6054,21 +2849,8 @@ namespace AR
 		public DOCUMENTATION_BLOCK() { _elementName = "DOCUMENTATION-BLOCK"; Init(); }
 		public DOCUMENTATION_BLOCK(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DOCUMENTATION_BLOCK newObj = new DOCUMENTATION_BLOCK(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DOCUMENTATION-BLOCK_Group_Choice_Choice of the AUTOSAR r4.0 schema.</summary>
@@ -6077,21 +2859,8 @@ namespace AR
 		public DOCUMENTATION_BLOCK_Group_Choice_Choice() { _elementName = "DOCUMENTATION-BLOCK_Group_Choice_Choice"; Init(); }
 		public DOCUMENTATION_BLOCK_Group_Choice_Choice(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DOCUMENTATION_BLOCK_Group_Choice_Choice newObj = new DOCUMENTATION_BLOCK_Group_Choice_Choice(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DOIP-CHANNEL-COLLECTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -6100,21 +2869,8 @@ namespace AR
 		public DOIP_CHANNEL_COLLECTION_REF() { _elementName = "DOIP-CHANNEL-COLLECTION-REF"; Init(); }
 		public DOIP_CHANNEL_COLLECTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DOIP_CHANNEL_COLLECTION_REF newObj = new DOIP_CHANNEL_COLLECTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DOIP-CONNECTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -6123,21 +2879,8 @@ namespace AR
 		public DOIP_CONNECTION_REF() { _elementName = "DOIP-CONNECTION-REF"; Init(); }
 		public DOIP_CONNECTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DOIP_CONNECTION_REF newObj = new DOIP_CONNECTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DO-IP-NETWORK-CONFIGURATION of the AUTOSAR r4.0 schema.</summary>
@@ -6146,21 +2889,8 @@ namespace AR
 		public DO_IP_NETWORK_CONFIGURATION() { _elementName = "DO-IP-NETWORK-CONFIGURATION"; Init(); }
 		public DO_IP_NETWORK_CONFIGURATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DO_IP_NETWORK_CONFIGURATION newObj = new DO_IP_NETWORK_CONFIGURATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DO-IP-SOURCE-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -6169,21 +2899,8 @@ namespace AR
 		public DO_IP_SOURCE_ADDRESS_REF() { _elementName = "DO-IP-SOURCE-ADDRESS-REF"; Init(); }
 		public DO_IP_SOURCE_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DO_IP_SOURCE_ADDRESS_REF newObj = new DO_IP_SOURCE_ADDRESS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DO-IP-TARGET-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -6224,8 +2941,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DO-IP-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -6234,21 +2949,8 @@ namespace AR
 		public DO_IP_TP_CONFIG() { _elementName = "DO-IP-TP-CONFIG"; Init(); }
 		public DO_IP_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DO_IP_TP_CONFIG newObj = new DO_IP_TP_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DTC-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -6257,21 +2959,8 @@ namespace AR
 		public DTC_PROPS_REF() { _elementName = "DTC-PROPS-REF"; Init(); }
 		public DTC_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DTC_PROPS_REF newObj = new DTC_PROPS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DTC-SETTING-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -6280,21 +2969,8 @@ namespace AR
 		public DTC_SETTING_CLASS_REF() { _elementName = "DTC-SETTING-CLASS-REF"; Init(); }
 		public DTC_SETTING_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DTC_SETTING_CLASS_REF newObj = new DTC_SETTING_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -6303,21 +2979,8 @@ namespace AR
 		public DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF() { _elementName = "DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF"; Init(); }
 		public DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF newObj = new DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DYNAMIC-ACTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -6326,21 +2989,8 @@ namespace AR
 		public DYNAMIC_ACTION_REF() { _elementName = "DYNAMIC-ACTION-REF"; Init(); }
 		public DYNAMIC_ACTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			DYNAMIC_ACTION_REF newObj = new DYNAMIC_ACTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element DYNAMIC-PNC-MAPPING-PDU-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -6381,7 +3031,5 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

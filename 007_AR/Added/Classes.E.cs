@@ -8,21 +8,8 @@ namespace AR
 		public ECUC_DEFINITION_COLLECTION() { _elementName = "ECUC-DEFINITION-COLLECTION"; Init(); }
 		public ECUC_DEFINITION_COLLECTION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_DEFINITION_COLLECTION newObj = new ECUC_DEFINITION_COLLECTION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-DEFINITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public ECUC_DEFINITION_REF() { _elementName = "ECUC-DEFINITION-REF"; Init(); }
 		public ECUC_DEFINITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_DEFINITION_REF newObj = new ECUC_DEFINITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-DESTINATION-URI-DEF-SET of the AUTOSAR r4.0 schema.</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public ECUC_DESTINATION_URI_DEF_SET() { _elementName = "ECUC-DESTINATION-URI-DEF-SET"; Init(); }
 		public ECUC_DESTINATION_URI_DEF_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_DESTINATION_URI_DEF_SET newObj = new ECUC_DESTINATION_URI_DEF_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-IMPLEMENTATION-CONFIGURATION-CLASS of the AUTOSAR r4.0 schema.</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public ECUC_IMPLEMENTATION_CONFIGURATION_CLASS() { _elementName = "ECUC-IMPLEMENTATION-CONFIGURATION-CLASS"; Init(); }
 		public ECUC_IMPLEMENTATION_CONFIGURATION_CLASS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_IMPLEMENTATION_CONFIGURATION_CLASS newObj = new ECUC_IMPLEMENTATION_CONFIGURATION_CLASS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-MODULE-CONFIGURATION-VALUES of the AUTOSAR r4.0 schema.</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public ECUC_MODULE_CONFIGURATION_VALUES() { _elementName = "ECUC-MODULE-CONFIGURATION-VALUES"; Init(); }
 		public ECUC_MODULE_CONFIGURATION_VALUES(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_MODULE_CONFIGURATION_VALUES newObj = new ECUC_MODULE_CONFIGURATION_VALUES(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-MODULE-CONFIGURATION-VALUES-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public ECUC_MODULE_CONFIGURATION_VALUES_REF() { _elementName = "ECUC-MODULE-CONFIGURATION-VALUES-REF"; Init(); }
 		public ECUC_MODULE_CONFIGURATION_VALUES_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_MODULE_CONFIGURATION_VALUES_REF newObj = new ECUC_MODULE_CONFIGURATION_VALUES_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-MODULE-DEF of the AUTOSAR r4.0 schema.</summary>
@@ -146,21 +68,8 @@ namespace AR
 		public ECUC_MODULE_DEF() { _elementName = "ECUC-MODULE-DEF"; Init(); }
 		public ECUC_MODULE_DEF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_MODULE_DEF newObj = new ECUC_MODULE_DEF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-QUERY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -169,21 +78,8 @@ namespace AR
 		public ECUC_QUERY_REF() { _elementName = "ECUC-QUERY-REF"; Init(); }
 		public ECUC_QUERY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_QUERY_REF newObj = new ECUC_QUERY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-QUERY-STRING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -192,21 +88,8 @@ namespace AR
 		public ECUC_QUERY_STRING_REF() { _elementName = "ECUC-QUERY-STRING-REF"; Init(); }
 		public ECUC_QUERY_STRING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_QUERY_STRING_REF newObj = new ECUC_QUERY_STRING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -215,21 +98,8 @@ namespace AR
 		public ECUC_REF() { _elementName = "ECUC-REF"; Init(); }
 		public ECUC_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_REF newObj = new ECUC_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-VALIDATION-CONDITION of the AUTOSAR r4.0 schema.</summary>
@@ -238,21 +108,8 @@ namespace AR
 		public ECUC_VALIDATION_CONDITION() { _elementName = "ECUC-VALIDATION-CONDITION"; Init(); }
 		public ECUC_VALIDATION_CONDITION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_VALIDATION_CONDITION newObj = new ECUC_VALIDATION_CONDITION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECUC-VALUE-COLLECTION of the AUTOSAR r4.0 schema.</summary>
@@ -261,21 +118,8 @@ namespace AR
 		public ECUC_VALUE_COLLECTION() { _elementName = "ECUC-VALUE-COLLECTION"; Init(); }
 		public ECUC_VALUE_COLLECTION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECUC_VALUE_COLLECTION newObj = new ECUC_VALUE_COLLECTION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-ABSTRACTION-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -284,21 +128,8 @@ namespace AR
 		public ECU_ABSTRACTION_SW_COMPONENT_TYPE() { _elementName = "ECU-ABSTRACTION-SW-COMPONENT-TYPE"; Init(); }
 		public ECU_ABSTRACTION_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_ABSTRACTION_SW_COMPONENT_TYPE newObj = new ECU_ABSTRACTION_SW_COMPONENT_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -307,21 +138,8 @@ namespace AR
 		public ECU_CONFIGURATION_REF() { _elementName = "ECU-CONFIGURATION-REF"; Init(); }
 		public ECU_CONFIGURATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_CONFIGURATION_REF newObj = new ECU_CONFIGURATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-EXTRACT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -330,21 +148,8 @@ namespace AR
 		public ECU_EXTRACT_REF() { _elementName = "ECU-EXTRACT-REF"; Init(); }
 		public ECU_EXTRACT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_EXTRACT_REF newObj = new ECU_EXTRACT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-INSTANCE of the AUTOSAR r4.0 schema.</summary>
@@ -353,21 +158,8 @@ namespace AR
 		public ECU_INSTANCE() { _elementName = "ECU-INSTANCE"; Init(); }
 		public ECU_INSTANCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_INSTANCE newObj = new ECU_INSTANCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-INSTANCES of the AUTOSAR r4.0 schema.</summary>
@@ -376,21 +168,8 @@ namespace AR
 		public ECU_INSTANCES() { _elementName = "ECU-INSTANCES"; Init(); }
 		public ECU_INSTANCES(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_INSTANCES newObj = new ECU_INSTANCES(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -431,8 +210,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-PARTITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -441,21 +218,8 @@ namespace AR
 		public ECU_PARTITION_REF() { _elementName = "ECU-PARTITION-REF"; Init(); }
 		public ECU_PARTITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_PARTITION_REF newObj = new ECU_PARTITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -464,21 +228,8 @@ namespace AR
 		public ECU_REF() { _elementName = "ECU-REF"; Init(); }
 		public ECU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_REF newObj = new ECU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-RESET-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -487,21 +238,8 @@ namespace AR
 		public ECU_RESET_CLASS_REF() { _elementName = "ECU-RESET-CLASS-REF"; Init(); }
 		public ECU_RESET_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_RESET_CLASS_REF newObj = new ECU_RESET_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-RESOURCE-ESTIMATION of the AUTOSAR r4.0 schema.</summary>
@@ -510,21 +248,8 @@ namespace AR
 		public ECU_RESOURCE_ESTIMATION() { _elementName = "ECU-RESOURCE-ESTIMATION"; Init(); }
 		public ECU_RESOURCE_ESTIMATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_RESOURCE_ESTIMATION newObj = new ECU_RESOURCE_ESTIMATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-RESOURCE-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -533,21 +258,8 @@ namespace AR
 		public ECU_RESOURCE_MAPPINGS() { _elementName = "ECU-RESOURCE-MAPPINGS"; Init(); }
 		public ECU_RESOURCE_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_RESOURCE_MAPPINGS newObj = new ECU_RESOURCE_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-SCOPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -556,21 +268,8 @@ namespace AR
 		public ECU_SCOPE_REF() { _elementName = "ECU-SCOPE-REF"; Init(); }
 		public ECU_SCOPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_SCOPE_REF newObj = new ECU_SCOPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-SCOPE-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -579,21 +278,8 @@ namespace AR
 		public ECU_SCOPE_REFS() { _elementName = "ECU-SCOPE-REFS"; Init(); }
 		public ECU_SCOPE_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_SCOPE_REFS newObj = new ECU_SCOPE_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -602,21 +288,8 @@ namespace AR
 		public ECU_TIMING() { _elementName = "ECU-TIMING"; Init(); }
 		public ECU_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_TIMING newObj = new ECU_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ECU-TIMING_SeqD_TIMING-DESCRIPTIONS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -625,21 +298,8 @@ namespace AR
 		public ECU_TIMING_SeqD_TIMING_DESCRIPTIONS_Group() { _elementName = "ECU-TIMING_SeqD_TIMING-DESCRIPTIONS_Group"; Init(); }
 		public ECU_TIMING_SeqD_TIMING_DESCRIPTIONS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ECU_TIMING_SeqD_TIMING_DESCRIPTIONS_Group newObj = new ECU_TIMING_SeqD_TIMING_DESCRIPTIONS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENABLE-CONDITION-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -648,21 +308,8 @@ namespace AR
 		public ENABLE_CONDITION_GROUP_REF() { _elementName = "ENABLE-CONDITION-GROUP-REF"; Init(); }
 		public ENABLE_CONDITION_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ENABLE_CONDITION_GROUP_REF newObj = new ENABLE_CONDITION_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENABLE-CONDITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -671,21 +318,8 @@ namespace AR
 		public ENABLE_CONDITION_REF() { _elementName = "ENABLE-CONDITION-REF"; Init(); }
 		public ENABLE_CONDITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ENABLE_CONDITION_REF newObj = new ENABLE_CONDITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENCAPSULATED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -694,21 +328,8 @@ namespace AR
 		public ENCAPSULATED_ENTRY_REF() { _elementName = "ENCAPSULATED-ENTRY-REF"; Init(); }
 		public ENCAPSULATED_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ENCAPSULATED_ENTRY_REF newObj = new ENCAPSULATED_ENTRY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENCRYPTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -717,21 +338,8 @@ namespace AR
 		public ENCRYPTION_REF() { _elementName = "ENCRYPTION-REF"; Init(); }
 		public ENCRYPTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ENCRYPTION_REF newObj = new ENCRYPTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENDPOINT-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -772,8 +380,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENDPOINT-CONFIGURATION-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -814,8 +420,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element END-2-END-EVENT-PROTECTION-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -824,21 +428,8 @@ namespace AR
 		public END_2_END_EVENT_PROTECTION_PROPS() { _elementName = "END-2-END-EVENT-PROTECTION-PROPS"; Init(); }
 		public END_2_END_EVENT_PROTECTION_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			END_2_END_EVENT_PROTECTION_PROPS newObj = new END_2_END_EVENT_PROTECTION_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element END-2-END-METHOD-PROTECTION-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -847,21 +438,8 @@ namespace AR
 		public END_2_END_METHOD_PROTECTION_PROPS() { _elementName = "END-2-END-METHOD-PROTECTION-PROPS"; Init(); }
 		public END_2_END_METHOD_PROTECTION_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			END_2_END_METHOD_PROTECTION_PROPS newObj = new END_2_END_METHOD_PROTECTION_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element END-TO-END-PROTECTION-SET of the AUTOSAR r4.0 schema.</summary>
@@ -870,21 +448,8 @@ namespace AR
 		public END_TO_END_PROTECTION_SET() { _elementName = "END-TO-END-PROTECTION-SET"; Init(); }
 		public END_TO_END_PROTECTION_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			END_TO_END_PROTECTION_SET newObj = new END_TO_END_PROTECTION_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element END-TO-END-TRANSFORMATION-COM-SPEC-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -893,21 +458,8 @@ namespace AR
 		public END_TO_END_TRANSFORMATION_COM_SPEC_PROPS() { _elementName = "END-TO-END-TRANSFORMATION-COM-SPEC-PROPS"; Init(); }
 		public END_TO_END_TRANSFORMATION_COM_SPEC_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			END_TO_END_TRANSFORMATION_COM_SPEC_PROPS newObj = new END_TO_END_TRANSFORMATION_COM_SPEC_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENTERED-MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -916,21 +468,8 @@ namespace AR
 		public ENTERED_MODE_REF() { _elementName = "ENTERED-MODE-REF"; Init(); }
 		public ENTERED_MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ENTERED_MODE_REF newObj = new ENTERED_MODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENTRY-MODE-DECLARATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -939,21 +478,8 @@ namespace AR
 		public ENTRY_MODE_DECLARATION_REF() { _elementName = "ENTRY-MODE-DECLARATION-REF"; Init(); }
 		public ENTRY_MODE_DECLARATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ENTRY_MODE_DECLARATION_REF newObj = new ENTRY_MODE_DECLARATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -962,21 +488,8 @@ namespace AR
 		public ENTRY_REF() { _elementName = "ENTRY-REF"; Init(); }
 		public ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ENTRY_REF newObj = new ENTRY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENUMERATION-MAPPING-TABLE of the AUTOSAR r4.0 schema.</summary>
@@ -985,21 +498,8 @@ namespace AR
 		public ENUMERATION_MAPPING_TABLE() { _elementName = "ENUMERATION-MAPPING-TABLE"; Init(); }
 		public ENUMERATION_MAPPING_TABLE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ENUMERATION_MAPPING_TABLE newObj = new ENUMERATION_MAPPING_TABLE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ENVIRONMENTAL-CONDITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1008,21 +508,8 @@ namespace AR
 		public ENVIRONMENTAL_CONDITION_REF() { _elementName = "ENVIRONMENTAL-CONDITION-REF"; Init(); }
 		public ENVIRONMENTAL_CONDITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ENVIRONMENTAL_CONDITION_REF newObj = new ENVIRONMENTAL_CONDITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ERROR-DOMAIN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1031,21 +518,8 @@ namespace AR
 		public ERROR_DOMAIN_REF() { _elementName = "ERROR-DOMAIN-REF"; Init(); }
 		public ERROR_DOMAIN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ERROR_DOMAIN_REF newObj = new ERROR_DOMAIN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ETHERNET-CLUSTER of the AUTOSAR r4.0 schema.</summary>
@@ -1054,21 +528,8 @@ namespace AR
 		public ETHERNET_CLUSTER() { _elementName = "ETHERNET-CLUSTER"; Init(); }
 		public ETHERNET_CLUSTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ETHERNET_CLUSTER newObj = new ETHERNET_CLUSTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ETHERNET-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -1077,21 +538,8 @@ namespace AR
 		public ETHERNET_FRAME() { _elementName = "ETHERNET-FRAME"; Init(); }
 		public ETHERNET_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ETHERNET_FRAME newObj = new ETHERNET_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ETHERNET-PRIORITY-REGENERATIONS of the AUTOSAR r4.0 schema.</summary>
@@ -1100,21 +548,8 @@ namespace AR
 		public ETHERNET_PRIORITY_REGENERATIONS() { _elementName = "ETHERNET-PRIORITY-REGENERATIONS"; Init(); }
 		public ETHERNET_PRIORITY_REGENERATIONS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ETHERNET_PRIORITY_REGENERATIONS newObj = new ETHERNET_PRIORITY_REGENERATIONS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ETHERNET-RAW-DATA-STREAM-GRANT of the AUTOSAR r4.0 schema.</summary>
@@ -1123,21 +558,8 @@ namespace AR
 		public ETHERNET_RAW_DATA_STREAM_GRANT() { _elementName = "ETHERNET-RAW-DATA-STREAM-GRANT"; Init(); }
 		public ETHERNET_RAW_DATA_STREAM_GRANT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ETHERNET_RAW_DATA_STREAM_GRANT newObj = new ETHERNET_RAW_DATA_STREAM_GRANT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ETHERNET-RAW-DATA-STREAM-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1146,21 +568,8 @@ namespace AR
 		public ETHERNET_RAW_DATA_STREAM_MAPPING() { _elementName = "ETHERNET-RAW-DATA-STREAM-MAPPING"; Init(); }
 		public ETHERNET_RAW_DATA_STREAM_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ETHERNET_RAW_DATA_STREAM_MAPPING newObj = new ETHERNET_RAW_DATA_STREAM_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ETHERNET-RAW-DATA-STREAM-MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1169,21 +578,8 @@ namespace AR
 		public ETHERNET_RAW_DATA_STREAM_MAPPING_REF() { _elementName = "ETHERNET-RAW-DATA-STREAM-MAPPING-REF"; Init(); }
 		public ETHERNET_RAW_DATA_STREAM_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ETHERNET_RAW_DATA_STREAM_MAPPING_REF newObj = new ETHERNET_RAW_DATA_STREAM_MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ETHERNET-WAKEUP-SLEEP-ON-DATALINE-CONFIG-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1192,21 +588,8 @@ namespace AR
 		public ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET() { _elementName = "ETHERNET-WAKEUP-SLEEP-ON-DATALINE-CONFIG-SET"; Init(); }
 		public ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET newObj = new ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ETH-IP-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -1215,21 +598,8 @@ namespace AR
 		public ETH_IP_PROPS() { _elementName = "ETH-IP-PROPS"; Init(); }
 		public ETH_IP_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ETH_IP_PROPS newObj = new ETH_IP_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ETH-IP-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1238,21 +608,8 @@ namespace AR
 		public ETH_IP_PROPS_REF() { _elementName = "ETH-IP-PROPS-REF"; Init(); }
 		public ETH_IP_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ETH_IP_PROPS_REF newObj = new ETH_IP_PROPS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ETH-TCP-IP-ICMP-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -1261,21 +618,8 @@ namespace AR
 		public ETH_TCP_IP_ICMP_PROPS() { _elementName = "ETH-TCP-IP-ICMP-PROPS"; Init(); }
 		public ETH_TCP_IP_ICMP_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ETH_TCP_IP_ICMP_PROPS newObj = new ETH_TCP_IP_ICMP_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVALUATED-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1284,21 +628,8 @@ namespace AR
 		public EVALUATED_ELEMENT_REF() { _elementName = "EVALUATED-ELEMENT-REF"; Init(); }
 		public EVALUATED_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVALUATED_ELEMENT_REF newObj = new EVALUATED_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVALUATED-VARIANT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1307,21 +638,8 @@ namespace AR
 		public EVALUATED_VARIANT_REF() { _elementName = "EVALUATED-VARIANT-REF"; Init(); }
 		public EVALUATED_VARIANT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVALUATED_VARIANT_REF newObj = new EVALUATED_VARIANT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVALUATED-VARIANT-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1330,21 +648,8 @@ namespace AR
 		public EVALUATED_VARIANT_SET() { _elementName = "EVALUATED-VARIANT-SET"; Init(); }
 		public EVALUATED_VARIANT_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVALUATED_VARIANT_SET newObj = new EVALUATED_VARIANT_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-CONTROLLED-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -1353,21 +658,8 @@ namespace AR
 		public EVENT_CONTROLLED_TIMING() { _elementName = "EVENT-CONTROLLED-TIMING"; Init(); }
 		public EVENT_CONTROLLED_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_CONTROLLED_TIMING newObj = new EVENT_CONTROLLED_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-DEPLOYMENTS of the AUTOSAR r4.0 schema.</summary>
@@ -1376,21 +668,8 @@ namespace AR
 		public EVENT_DEPLOYMENTS() { _elementName = "EVENT-DEPLOYMENTS"; Init(); }
 		public EVENT_DEPLOYMENTS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_DEPLOYMENTS newObj = new EVENT_DEPLOYMENTS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1399,21 +678,8 @@ namespace AR
 		public EVENT_GROUP_REF() { _elementName = "EVENT-GROUP-REF"; Init(); }
 		public EVENT_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_GROUP_REF newObj = new EVENT_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-GROUP-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -1422,21 +688,8 @@ namespace AR
 		public EVENT_GROUP_REFS() { _elementName = "EVENT-GROUP-REFS"; Init(); }
 		public EVENT_GROUP_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_GROUP_REFS newObj = new EVENT_GROUP_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-GROUP-REFSC of the AUTOSAR r4.0 schema.</summary>
@@ -1445,21 +698,8 @@ namespace AR
 		public EVENT_GROUP_REFSC() { _elementName = "EVENT-GROUP-REFSC"; Init(); }
 		public EVENT_GROUP_REFSC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_GROUP_REFSC newObj = new EVENT_GROUP_REFSC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-HANDLER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1468,21 +708,8 @@ namespace AR
 		public EVENT_HANDLER_REF() { _elementName = "EVENT-HANDLER-REF"; Init(); }
 		public EVENT_HANDLER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_HANDLER_REF newObj = new EVENT_HANDLER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-HANDLER-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -1491,21 +718,8 @@ namespace AR
 		public EVENT_HANDLER_REFS() { _elementName = "EVENT-HANDLER-REFS"; Init(); }
 		public EVENT_HANDLER_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_HANDLER_REFS newObj = new EVENT_HANDLER_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-HANDLER-REFSC of the AUTOSAR r4.0 schema.</summary>
@@ -1514,21 +728,8 @@ namespace AR
 		public EVENT_HANDLER_REFSC() { _elementName = "EVENT-HANDLER-REFSC"; Init(); }
 		public EVENT_HANDLER_REFSC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_HANDLER_REFSC newObj = new EVENT_HANDLER_REFSC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-IN-EXECUTABLE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -1537,21 +738,8 @@ namespace AR
 		public EVENT_IN_EXECUTABLE_INSTANCE_REF() { _elementName = "EVENT-IN-EXECUTABLE-INSTANCE-REF"; Init(); }
 		public EVENT_IN_EXECUTABLE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_IN_EXECUTABLE_INSTANCE_REF newObj = new EVENT_IN_EXECUTABLE_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-NEEDS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1560,21 +748,8 @@ namespace AR
 		public EVENT_NEEDS_REF() { _elementName = "EVENT-NEEDS-REF"; Init(); }
 		public EVENT_NEEDS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_NEEDS_REF newObj = new EVENT_NEEDS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1583,21 +758,8 @@ namespace AR
 		public EVENT_REF() { _elementName = "EVENT-REF"; Init(); }
 		public EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_REF newObj = new EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EVENT-SOURCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1606,21 +768,8 @@ namespace AR
 		public EVENT_SOURCE_REF() { _elementName = "EVENT-SOURCE-REF"; Init(); }
 		public EVENT_SOURCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EVENT_SOURCE_REF newObj = new EVENT_SOURCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXCLUSIVE-AREA-NESTING-ORDER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1629,21 +778,8 @@ namespace AR
 		public EXCLUSIVE_AREA_NESTING_ORDER_REF() { _elementName = "EXCLUSIVE-AREA-NESTING-ORDER-REF"; Init(); }
 		public EXCLUSIVE_AREA_NESTING_ORDER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXCLUSIVE_AREA_NESTING_ORDER_REF newObj = new EXCLUSIVE_AREA_NESTING_ORDER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXCLUSIVE-AREA-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1652,21 +788,8 @@ namespace AR
 		public EXCLUSIVE_AREA_REF() { _elementName = "EXCLUSIVE-AREA-REF"; Init(); }
 		public EXCLUSIVE_AREA_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXCLUSIVE_AREA_REF newObj = new EXCLUSIVE_AREA_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXECUTABLE of the AUTOSAR r4.0 schema.</summary>
@@ -1675,21 +798,8 @@ namespace AR
 		public EXECUTABLE() { _elementName = "EXECUTABLE"; Init(); }
 		public EXECUTABLE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXECUTABLE newObj = new EXECUTABLE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXECUTABLE-ENTITY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1698,21 +808,8 @@ namespace AR
 		public EXECUTABLE_ENTITY_REF() { _elementName = "EXECUTABLE-ENTITY-REF"; Init(); }
 		public EXECUTABLE_ENTITY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXECUTABLE_ENTITY_REF newObj = new EXECUTABLE_ENTITY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXECUTABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1753,8 +850,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXECUTABLE-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -1763,21 +858,8 @@ namespace AR
 		public EXECUTABLE_TIMING() { _elementName = "EXECUTABLE-TIMING"; Init(); }
 		public EXECUTABLE_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXECUTABLE_TIMING newObj = new EXECUTABLE_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXECUTION-CONTEXT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1786,21 +868,8 @@ namespace AR
 		public EXECUTION_CONTEXT_REF() { _elementName = "EXECUTION-CONTEXT-REF"; Init(); }
 		public EXECUTION_CONTEXT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXECUTION_CONTEXT_REF newObj = new EXECUTION_CONTEXT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXECUTION-ERROR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1809,21 +878,8 @@ namespace AR
 		public EXECUTION_ERROR_REF() { _elementName = "EXECUTION-ERROR-REF"; Init(); }
 		public EXECUTION_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXECUTION_ERROR_REF newObj = new EXECUTION_ERROR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXITED-MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1832,21 +888,8 @@ namespace AR
 		public EXITED_MODE_REF() { _elementName = "EXITED-MODE-REF"; Init(); }
 		public EXITED_MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXITED_MODE_REF newObj = new EXITED_MODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXIT-MODE-DECLARATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1855,21 +898,8 @@ namespace AR
 		public EXIT_MODE_DECLARATION_REF() { _elementName = "EXIT-MODE-DECLARATION-REF"; Init(); }
 		public EXIT_MODE_DECLARATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXIT_MODE_DECLARATION_REF newObj = new EXIT_MODE_DECLARATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXPLICIT-RPT-PROFILE-SELECTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1878,21 +908,8 @@ namespace AR
 		public EXPLICIT_RPT_PROFILE_SELECTION_REF() { _elementName = "EXPLICIT-RPT-PROFILE-SELECTION-REF"; Init(); }
 		public EXPLICIT_RPT_PROFILE_SELECTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXPLICIT_RPT_PROFILE_SELECTION_REF newObj = new EXPLICIT_RPT_PROFILE_SELECTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXTERNAL-REPLACEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1901,21 +918,8 @@ namespace AR
 		public EXTERNAL_REPLACEMENT_REF() { _elementName = "EXTERNAL-REPLACEMENT-REF"; Init(); }
 		public EXTERNAL_REPLACEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXTERNAL_REPLACEMENT_REF newObj = new EXTERNAL_REPLACEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element EXTERNAL-TRIGGER-OCCURRED-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -1924,21 +928,8 @@ namespace AR
 		public EXTERNAL_TRIGGER_OCCURRED_EVENT() { _elementName = "EXTERNAL-TRIGGER-OCCURRED-EVENT"; Init(); }
 		public EXTERNAL_TRIGGER_OCCURRED_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			EXTERNAL_TRIGGER_OCCURRED_EVENT newObj = new EXTERNAL_TRIGGER_OCCURRED_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element E-2-E-METHOD-PROTECTION-PROPSSD of the AUTOSAR r4.0 schema.</summary>
@@ -1947,21 +938,8 @@ namespace AR
 		public E_2_E_METHOD_PROTECTION_PROPSSD() { _elementName = "E-2-E-METHOD-PROTECTION-PROPSSD"; Init(); }
 		public E_2_E_METHOD_PROTECTION_PROPSSD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			E_2_E_METHOD_PROTECTION_PROPSSD newObj = new E_2_E_METHOD_PROTECTION_PROPSSD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element E-2-E-PROFILE-COMPATIBILITY-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -1970,21 +948,8 @@ namespace AR
 		public E_2_E_PROFILE_COMPATIBILITY_PROPS() { _elementName = "E-2-E-PROFILE-COMPATIBILITY-PROPS"; Init(); }
 		public E_2_E_PROFILE_COMPATIBILITY_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			E_2_E_PROFILE_COMPATIBILITY_PROPS newObj = new E_2_E_PROFILE_COMPATIBILITY_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element E-2-E-PROFILE-COMPATIBILITY-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1993,21 +958,8 @@ namespace AR
 		public E_2_E_PROFILE_COMPATIBILITY_PROPS_REF() { _elementName = "E-2-E-PROFILE-COMPATIBILITY-PROPS-REF"; Init(); }
 		public E_2_E_PROFILE_COMPATIBILITY_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			E_2_E_PROFILE_COMPATIBILITY_PROPS_REF newObj = new E_2_E_PROFILE_COMPATIBILITY_PROPS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element E-2-E-PROFILE-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2016,21 +968,8 @@ namespace AR
 		public E_2_E_PROFILE_CONFIGURATION_REF() { _elementName = "E-2-E-PROFILE-CONFIGURATION-REF"; Init(); }
 		public E_2_E_PROFILE_CONFIGURATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			E_2_E_PROFILE_CONFIGURATION_REF newObj = new E_2_E_PROFILE_CONFIGURATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element E-2-E-PROFILE-CONFIGURATION-SET of the AUTOSAR r4.0 schema.</summary>
@@ -2039,20 +978,7 @@ namespace AR
 		public E_2_E_PROFILE_CONFIGURATION_SET() { _elementName = "E-2-E-PROFILE-CONFIGURATION-SET"; Init(); }
 		public E_2_E_PROFILE_CONFIGURATION_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			E_2_E_PROFILE_CONFIGURATION_SET newObj = new E_2_E_PROFILE_CONFIGURATION_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

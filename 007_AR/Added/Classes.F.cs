@@ -8,21 +8,8 @@ namespace AR
 		public FAILURE_MONITORING_REF() { _elementName = "FAILURE-MONITORING-REF"; Init(); }
 		public FAILURE_MONITORING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FAILURE_MONITORING_REF newObj = new FAILURE_MONITORING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FEATURE-MODEL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public FEATURE_MODEL_REF() { _elementName = "FEATURE-MODEL-REF"; Init(); }
 		public FEATURE_MODEL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FEATURE_MODEL_REF newObj = new FEATURE_MODEL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FEATURE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public FEATURE_REF() { _elementName = "FEATURE-REF"; Init(); }
 		public FEATURE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FEATURE_REF newObj = new FEATURE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIBEX-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public FIBEX_ELEMENT_REF() { _elementName = "FIBEX-ELEMENT-REF"; Init(); }
 		public FIBEX_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIBEX_ELEMENT_REF newObj = new FIBEX_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIELD of the AUTOSAR r4.0 schema.</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public FIELD() { _elementName = "FIELD"; Init(); }
 		public FIELD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIELD newObj = new FIELD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIELD-ACCESS-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -146,8 +81,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIELD-DEPLOYMENTS of the AUTOSAR r4.0 schema.</summary>
@@ -156,21 +89,8 @@ namespace AR
 		public FIELD_DEPLOYMENTS() { _elementName = "FIELD-DEPLOYMENTS"; Init(); }
 		public FIELD_DEPLOYMENTS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIELD_DEPLOYMENTS newObj = new FIELD_DEPLOYMENTS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIELD-NOTIFIER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -179,21 +99,8 @@ namespace AR
 		public FIELD_NOTIFIER_REF() { _elementName = "FIELD-NOTIFIER-REF"; Init(); }
 		public FIELD_NOTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIELD_NOTIFIER_REF newObj = new FIELD_NOTIFIER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIELD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -202,21 +109,8 @@ namespace AR
 		public FIELD_REF() { _elementName = "FIELD-REF"; Init(); }
 		public FIELD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIELD_REF newObj = new FIELD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIRST-APPLICATION-ERROR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -225,21 +119,8 @@ namespace AR
 		public FIRST_APPLICATION_ERROR_REF() { _elementName = "FIRST-APPLICATION-ERROR-REF"; Init(); }
 		public FIRST_APPLICATION_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIRST_APPLICATION_ERROR_REF newObj = new FIRST_APPLICATION_ERROR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIRST-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -248,21 +129,8 @@ namespace AR
 		public FIRST_DATA_PROTOTYPE_REF() { _elementName = "FIRST-DATA-PROTOTYPE-REF"; Init(); }
 		public FIRST_DATA_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIRST_DATA_PROTOTYPE_REF newObj = new FIRST_DATA_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIRST-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -271,21 +139,8 @@ namespace AR
 		public FIRST_ELEMENT_REF() { _elementName = "FIRST-ELEMENT-REF"; Init(); }
 		public FIRST_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIRST_ELEMENT_REF newObj = new FIRST_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIRST-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -294,21 +149,8 @@ namespace AR
 		public FIRST_MODE_GROUP_REF() { _elementName = "FIRST-MODE-GROUP-REF"; Init(); }
 		public FIRST_MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIRST_MODE_GROUP_REF newObj = new FIRST_MODE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIRST-MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -317,21 +159,8 @@ namespace AR
 		public FIRST_MODE_REF() { _elementName = "FIRST-MODE-REF"; Init(); }
 		public FIRST_MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIRST_MODE_REF newObj = new FIRST_MODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIRST-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -340,21 +169,8 @@ namespace AR
 		public FIRST_OPERATION_REF() { _elementName = "FIRST-OPERATION-REF"; Init(); }
 		public FIRST_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIRST_OPERATION_REF newObj = new FIRST_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIRST-PHYSICAL-DIMENSION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -363,21 +179,8 @@ namespace AR
 		public FIRST_PHYSICAL_DIMENSION_REF() { _elementName = "FIRST-PHYSICAL-DIMENSION-REF"; Init(); }
 		public FIRST_PHYSICAL_DIMENSION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIRST_PHYSICAL_DIMENSION_REF newObj = new FIRST_PHYSICAL_DIMENSION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIRST-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -418,8 +221,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIRST-TO-SECOND-DATA-TRANSFORMATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -428,21 +229,8 @@ namespace AR
 		public FIRST_TO_SECOND_DATA_TRANSFORMATION_REF() { _elementName = "FIRST-TO-SECOND-DATA-TRANSFORMATION-REF"; Init(); }
 		public FIRST_TO_SECOND_DATA_TRANSFORMATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIRST_TO_SECOND_DATA_TRANSFORMATION_REF newObj = new FIRST_TO_SECOND_DATA_TRANSFORMATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FIRST-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -451,21 +239,8 @@ namespace AR
 		public FIRST_TRIGGER_REF() { _elementName = "FIRST-TRIGGER-REF"; Init(); }
 		public FIRST_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FIRST_TRIGGER_REF newObj = new FIRST_TRIGGER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLAT-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -474,21 +249,8 @@ namespace AR
 		public FLAT_INSTANCE_REF() { _elementName = "FLAT-INSTANCE-REF"; Init(); }
 		public FLAT_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLAT_INSTANCE_REF newObj = new FLAT_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLAT-MAP of the AUTOSAR r4.0 schema.</summary>
@@ -497,21 +259,8 @@ namespace AR
 		public FLAT_MAP() { _elementName = "FLAT-MAP"; Init(); }
 		public FLAT_MAP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLAT_MAP newObj = new FLAT_MAP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLAT-MAP-ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -520,21 +269,8 @@ namespace AR
 		public FLAT_MAP_ENTRY_REF() { _elementName = "FLAT-MAP-ENTRY-REF"; Init(); }
 		public FLAT_MAP_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLAT_MAP_ENTRY_REF newObj = new FLAT_MAP_ENTRY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLAT-MAP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -543,21 +279,8 @@ namespace AR
 		public FLAT_MAP_REF() { _elementName = "FLAT-MAP-REF"; Init(); }
 		public FLAT_MAP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLAT_MAP_REF newObj = new FLAT_MAP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -566,21 +289,8 @@ namespace AR
 		public FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING() { _elementName = "FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING"; Init(); }
 		public FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING newObj = new FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLEXRAY-AR-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -589,21 +299,8 @@ namespace AR
 		public FLEXRAY_AR_TP_CONFIG() { _elementName = "FLEXRAY-AR-TP-CONFIG"; Init(); }
 		public FLEXRAY_AR_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLEXRAY_AR_TP_CONFIG newObj = new FLEXRAY_AR_TP_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLEXRAY-CLUSTER of the AUTOSAR r4.0 schema.</summary>
@@ -612,21 +309,8 @@ namespace AR
 		public FLEXRAY_CLUSTER() { _elementName = "FLEXRAY-CLUSTER"; Init(); }
 		public FLEXRAY_CLUSTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLEXRAY_CLUSTER newObj = new FLEXRAY_CLUSTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLEXRAY-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -635,21 +319,8 @@ namespace AR
 		public FLEXRAY_FRAME() { _elementName = "FLEXRAY-FRAME"; Init(); }
 		public FLEXRAY_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLEXRAY_FRAME newObj = new FLEXRAY_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLEXRAY-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -658,21 +329,8 @@ namespace AR
 		public FLEXRAY_TP_CONFIG() { _elementName = "FLEXRAY-TP-CONFIG"; Init(); }
 		public FLEXRAY_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLEXRAY_TP_CONFIG newObj = new FLEXRAY_TP_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLOW-CONTROL-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -681,21 +339,8 @@ namespace AR
 		public FLOW_CONTROL_PDU_REF() { _elementName = "FLOW-CONTROL-PDU-REF"; Init(); }
 		public FLOW_CONTROL_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLOW_CONTROL_PDU_REF newObj = new FLOW_CONTROL_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FLOW-CONTROL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -704,21 +349,8 @@ namespace AR
 		public FLOW_CONTROL_REF() { _elementName = "FLOW-CONTROL-REF"; Init(); }
 		public FLOW_CONTROL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FLOW_CONTROL_REF newObj = new FLOW_CONTROL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FM-FEATURE of the AUTOSAR r4.0 schema.</summary>
@@ -727,21 +359,8 @@ namespace AR
 		public FM_FEATURE() { _elementName = "FM-FEATURE"; Init(); }
 		public FM_FEATURE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FM_FEATURE newObj = new FM_FEATURE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FM-FEATURE-MAP of the AUTOSAR r4.0 schema.</summary>
@@ -750,21 +369,8 @@ namespace AR
 		public FM_FEATURE_MAP() { _elementName = "FM-FEATURE-MAP"; Init(); }
 		public FM_FEATURE_MAP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FM_FEATURE_MAP newObj = new FM_FEATURE_MAP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FM-FEATURE-MODEL of the AUTOSAR r4.0 schema.</summary>
@@ -773,21 +379,8 @@ namespace AR
 		public FM_FEATURE_MODEL() { _elementName = "FM-FEATURE-MODEL"; Init(); }
 		public FM_FEATURE_MODEL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FM_FEATURE_MODEL newObj = new FM_FEATURE_MODEL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FM-FEATURE-SELECTION-SET of the AUTOSAR r4.0 schema.</summary>
@@ -796,21 +389,8 @@ namespace AR
 		public FM_FEATURE_SELECTION_SET() { _elementName = "FM-FEATURE-SELECTION-SET"; Init(); }
 		public FM_FEATURE_SELECTION_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FM_FEATURE_SELECTION_SET newObj = new FM_FEATURE_SELECTION_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FOLLOW-UP-ACTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -819,21 +399,8 @@ namespace AR
 		public FOLLOW_UP_ACTION_REF() { _elementName = "FOLLOW-UP-ACTION-REF"; Init(); }
 		public FOLLOW_UP_ACTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FOLLOW_UP_ACTION_REF newObj = new FOLLOW_UP_ACTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FRAME-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -842,21 +409,8 @@ namespace AR
 		public FRAME_PORT_REF() { _elementName = "FRAME-PORT-REF"; Init(); }
 		public FRAME_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FRAME_PORT_REF newObj = new FRAME_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FRAME-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -865,21 +419,8 @@ namespace AR
 		public FRAME_REF() { _elementName = "FRAME-REF"; Init(); }
 		public FRAME_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FRAME_REF newObj = new FRAME_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FRAME-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -888,21 +429,8 @@ namespace AR
 		public FRAME_TRIGGERING_REF() { _elementName = "FRAME-TRIGGERING-REF"; Init(); }
 		public FRAME_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FRAME_TRIGGERING_REF newObj = new FRAME_TRIGGERING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FREEZE-FRAME-CONTENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -911,21 +439,8 @@ namespace AR
 		public FREEZE_FRAME_CONTENT_REF() { _elementName = "FREEZE-FRAME-CONTENT-REF"; Init(); }
 		public FREEZE_FRAME_CONTENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FREEZE_FRAME_CONTENT_REF newObj = new FREEZE_FRAME_CONTENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FREEZE-FRAME-CONTENT-WWH-OBD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -934,21 +449,8 @@ namespace AR
 		public FREEZE_FRAME_CONTENT_WWH_OBD_REF() { _elementName = "FREEZE-FRAME-CONTENT-WWH-OBD-REF"; Init(); }
 		public FREEZE_FRAME_CONTENT_WWH_OBD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FREEZE_FRAME_CONTENT_WWH_OBD_REF newObj = new FREEZE_FRAME_CONTENT_WWH_OBD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FREEZE-FRAME-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -957,21 +459,8 @@ namespace AR
 		public FREEZE_FRAME_REF() { _elementName = "FREEZE-FRAME-REF"; Init(); }
 		public FREEZE_FRAME_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FREEZE_FRAME_REF newObj = new FREEZE_FRAME_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FRESHNESS-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -980,21 +469,8 @@ namespace AR
 		public FRESHNESS_PROPS_REF() { _elementName = "FRESHNESS-PROPS-REF"; Init(); }
 		public FRESHNESS_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FRESHNESS_PROPS_REF newObj = new FRESHNESS_PROPS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FROM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1003,21 +479,8 @@ namespace AR
 		public FROM_REF() { _elementName = "FROM-REF"; Init(); }
 		public FROM_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FROM_REF newObj = new FROM_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FR-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1026,21 +489,8 @@ namespace AR
 		public FR_CLUSTER_REF() { _elementName = "FR-CLUSTER-REF"; Init(); }
 		public FR_CLUSTER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FR_CLUSTER_REF newObj = new FR_CLUSTER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FUNCTIONAL-REQUEST-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1049,21 +499,8 @@ namespace AR
 		public FUNCTIONAL_REQUEST_REF() { _elementName = "FUNCTIONAL-REQUEST-REF"; Init(); }
 		public FUNCTIONAL_REQUEST_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FUNCTIONAL_REQUEST_REF newObj = new FUNCTIONAL_REQUEST_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FUNCTION-GROUP-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1072,21 +509,8 @@ namespace AR
 		public FUNCTION_GROUP_SET() { _elementName = "FUNCTION-GROUP-SET"; Init(); }
 		public FUNCTION_GROUP_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FUNCTION_GROUP_SET newObj = new FUNCTION_GROUP_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element BLOCK-IF-STATE-ACTIVE-AP-IREF of the AUTOSAR r4.0 schema.</summary>
@@ -1095,21 +519,8 @@ namespace AR
 		public FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF() { _elementName = "BLOCK-IF-STATE-ACTIVE-AP-IREF"; Init(); }
 		public FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF newObj = new FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FUNCTION-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1118,21 +529,8 @@ namespace AR
 		public FUNCTION_IDENTIFIER_REF() { _elementName = "FUNCTION-IDENTIFIER-REF"; Init(); }
 		public FUNCTION_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FUNCTION_IDENTIFIER_REF newObj = new FUNCTION_IDENTIFIER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element FUNCTION-POINTER-SIGNATURE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1141,21 +539,8 @@ namespace AR
 		public FUNCTION_POINTER_SIGNATURE_REF() { _elementName = "FUNCTION-POINTER-SIGNATURE-REF"; Init(); }
 		public FUNCTION_POINTER_SIGNATURE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			FUNCTION_POINTER_SIGNATURE_REF newObj = new FUNCTION_POINTER_SIGNATURE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element float of the AUTOSAR r4.0 schema.</summary>
@@ -1187,7 +572,5 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

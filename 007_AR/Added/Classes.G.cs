@@ -8,21 +8,8 @@ namespace AR
 		public GATEWAY() { _elementName = "GATEWAY"; Init(); }
 		public GATEWAY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GATEWAY newObj = new GATEWAY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GENERAL-PURPOSE-CONNECTION of the AUTOSAR r4.0 schema.</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public GENERAL_PURPOSE_CONNECTION() { _elementName = "GENERAL-PURPOSE-CONNECTION"; Init(); }
 		public GENERAL_PURPOSE_CONNECTION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GENERAL_PURPOSE_CONNECTION newObj = new GENERAL_PURPOSE_CONNECTION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GENERAL-PURPOSE-I-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public GENERAL_PURPOSE_I_PDU() { _elementName = "GENERAL-PURPOSE-I-PDU"; Init(); }
 		public GENERAL_PURPOSE_I_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GENERAL_PURPOSE_I_PDU newObj = new GENERAL_PURPOSE_I_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GENERAL-PURPOSE-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public GENERAL_PURPOSE_PDU() { _elementName = "GENERAL-PURPOSE-PDU"; Init(); }
 		public GENERAL_PURPOSE_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GENERAL_PURPOSE_PDU newObj = new GENERAL_PURPOSE_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GENERIC-ETHERNET-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public GENERIC_ETHERNET_FRAME() { _elementName = "GENERIC-ETHERNET-FRAME"; Init(); }
 		public GENERIC_ETHERNET_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GENERIC_ETHERNET_FRAME newObj = new GENERIC_ETHERNET_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GETTER-CALL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public GETTER_CALL_REF() { _elementName = "GETTER-CALL-REF"; Init(); }
 		public GETTER_CALL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GETTER_CALL_REF newObj = new GETTER_CALL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GETTER-CALL-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -146,21 +68,8 @@ namespace AR
 		public GETTER_CALL_SIGNAL_REF() { _elementName = "GETTER-CALL-SIGNAL-REF"; Init(); }
 		public GETTER_CALL_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GETTER_CALL_SIGNAL_REF newObj = new GETTER_CALL_SIGNAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GETTER-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -169,21 +78,8 @@ namespace AR
 		public GETTER_OPERATION_REF() { _elementName = "GETTER-OPERATION-REF"; Init(); }
 		public GETTER_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GETTER_OPERATION_REF newObj = new GETTER_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GETTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -224,8 +120,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GETTER-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -266,8 +160,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GETTER-RETURN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -276,21 +168,8 @@ namespace AR
 		public GETTER_RETURN_REF() { _elementName = "GETTER-RETURN-REF"; Init(); }
 		public GETTER_RETURN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GETTER_RETURN_REF newObj = new GETTER_RETURN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GETTER-RETURN-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -299,21 +178,8 @@ namespace AR
 		public GETTER_RETURN_SIGNAL_REF() { _elementName = "GETTER-RETURN-SIGNAL-REF"; Init(); }
 		public GETTER_RETURN_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GETTER_RETURN_SIGNAL_REF newObj = new GETTER_RETURN_SIGNAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GLOBAL-IN-PACKAGE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -322,21 +188,8 @@ namespace AR
 		public GLOBAL_IN_PACKAGE_REF() { _elementName = "GLOBAL-IN-PACKAGE-REF"; Init(); }
 		public GLOBAL_IN_PACKAGE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GLOBAL_IN_PACKAGE_REF newObj = new GLOBAL_IN_PACKAGE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GLOBAL-TIME-COUPLING-PORT-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -345,21 +198,8 @@ namespace AR
 		public GLOBAL_TIME_COUPLING_PORT_PROPS() { _elementName = "GLOBAL-TIME-COUPLING-PORT-PROPS"; Init(); }
 		public GLOBAL_TIME_COUPLING_PORT_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GLOBAL_TIME_COUPLING_PORT_PROPS newObj = new GLOBAL_TIME_COUPLING_PORT_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GLOBAL-TIME-DOMAIN of the AUTOSAR r4.0 schema.</summary>
@@ -368,21 +208,8 @@ namespace AR
 		public GLOBAL_TIME_DOMAIN() { _elementName = "GLOBAL-TIME-DOMAIN"; Init(); }
 		public GLOBAL_TIME_DOMAIN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GLOBAL_TIME_DOMAIN newObj = new GLOBAL_TIME_DOMAIN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GLOBAL-TIME-DOMAIN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -391,21 +218,8 @@ namespace AR
 		public GLOBAL_TIME_DOMAIN_REF() { _elementName = "GLOBAL-TIME-DOMAIN-REF"; Init(); }
 		public GLOBAL_TIME_DOMAIN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GLOBAL_TIME_DOMAIN_REF newObj = new GLOBAL_TIME_DOMAIN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GLOBAL-TIME-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -414,21 +228,8 @@ namespace AR
 		public GLOBAL_TIME_PDU_REF() { _elementName = "GLOBAL-TIME-PDU-REF"; Init(); }
 		public GLOBAL_TIME_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GLOBAL_TIME_PDU_REF newObj = new GLOBAL_TIME_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GLOBAL-TIME-PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -437,21 +238,8 @@ namespace AR
 		public GLOBAL_TIME_PDU_TRIGGERING_REF() { _elementName = "GLOBAL-TIME-PDU-TRIGGERING-REF"; Init(); }
 		public GLOBAL_TIME_PDU_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GLOBAL_TIME_PDU_TRIGGERING_REF newObj = new GLOBAL_TIME_PDU_TRIGGERING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GRANT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -460,21 +248,8 @@ namespace AR
 		public GRANT_REF() { _elementName = "GRANT-REF"; Init(); }
 		public GRANT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GRANT_REF newObj = new GRANT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GRANT-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -483,21 +258,8 @@ namespace AR
 		public GRANT_REFS() { _elementName = "GRANT-REFS"; Init(); }
 		public GRANT_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GRANT_REFS newObj = new GRANT_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element GROUPED-ALIAS-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -506,20 +268,7 @@ namespace AR
 		public GROUPED_ALIAS_EVENT_REF() { _elementName = "GROUPED-ALIAS-EVENT-REF"; Init(); }
 		public GROUPED_ALIAS_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			GROUPED_ALIAS_EVENT_REF newObj = new GROUPED_ALIAS_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

@@ -31,8 +31,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HARDWARE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -41,21 +39,8 @@ namespace AR
 		public HARDWARE_ELEMENT_REF() { _elementName = "HARDWARE-ELEMENT-REF"; Init(); }
 		public HARDWARE_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HARDWARE_ELEMENT_REF newObj = new HARDWARE_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HEALING-CYCLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -64,21 +49,8 @@ namespace AR
 		public HEALING_CYCLE_REF() { _elementName = "HEALING-CYCLE-REF"; Init(); }
 		public HEALING_CYCLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HEALING_CYCLE_REF newObj = new HEALING_CYCLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HOST-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -87,21 +59,8 @@ namespace AR
 		public HOST_REF() { _elementName = "HOST-REF"; Init(); }
 		public HOST_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HOST_REF newObj = new HOST_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HOST-SYSTEM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -110,21 +69,8 @@ namespace AR
 		public HOST_SYSTEM_REF() { _elementName = "HOST-SYSTEM-REF"; Init(); }
 		public HOST_SYSTEM_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HOST_SYSTEM_REF newObj = new HOST_SYSTEM_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-ATTRIBUTE-DEF-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -133,21 +79,8 @@ namespace AR
 		public HW_ATTRIBUTE_DEF_REF() { _elementName = "HW-ATTRIBUTE-DEF-REF"; Init(); }
 		public HW_ATTRIBUTE_DEF_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_ATTRIBUTE_DEF_REF newObj = new HW_ATTRIBUTE_DEF_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-CATEGORY of the AUTOSAR r4.0 schema.</summary>
@@ -156,21 +89,8 @@ namespace AR
 		public HW_CATEGORY() { _elementName = "HW-CATEGORY"; Init(); }
 		public HW_CATEGORY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_CATEGORY newObj = new HW_CATEGORY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-CATEGORY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -179,21 +99,8 @@ namespace AR
 		public HW_CATEGORY_REF() { _elementName = "HW-CATEGORY-REF"; Init(); }
 		public HW_CATEGORY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_CATEGORY_REF newObj = new HW_CATEGORY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-COMMUNICATION-CONTROLLER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -202,21 +109,8 @@ namespace AR
 		public HW_COMMUNICATION_CONTROLLER_REF() { _elementName = "HW-COMMUNICATION-CONTROLLER-REF"; Init(); }
 		public HW_COMMUNICATION_CONTROLLER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_COMMUNICATION_CONTROLLER_REF newObj = new HW_COMMUNICATION_CONTROLLER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-COMMUNICATION-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -225,21 +119,8 @@ namespace AR
 		public HW_COMMUNICATION_PORT_REF() { _elementName = "HW-COMMUNICATION-PORT-REF"; Init(); }
 		public HW_COMMUNICATION_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_COMMUNICATION_PORT_REF newObj = new HW_COMMUNICATION_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-ELEMENT of the AUTOSAR r4.0 schema.</summary>
@@ -248,21 +129,8 @@ namespace AR
 		public HW_ELEMENT() { _elementName = "HW-ELEMENT"; Init(); }
 		public HW_ELEMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_ELEMENT newObj = new HW_ELEMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -271,21 +139,8 @@ namespace AR
 		public HW_ELEMENT_REF() { _elementName = "HW-ELEMENT-REF"; Init(); }
 		public HW_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_ELEMENT_REF newObj = new HW_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-PIN-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -294,21 +149,8 @@ namespace AR
 		public HW_PIN_GROUP_REF() { _elementName = "HW-PIN-GROUP-REF"; Init(); }
 		public HW_PIN_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_PIN_GROUP_REF newObj = new HW_PIN_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-PIN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -317,21 +159,8 @@ namespace AR
 		public HW_PIN_REF() { _elementName = "HW-PIN-REF"; Init(); }
 		public HW_PIN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_PIN_REF newObj = new HW_PIN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -340,21 +169,8 @@ namespace AR
 		public HW_TYPE() { _elementName = "HW-TYPE"; Init(); }
 		public HW_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_TYPE newObj = new HW_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element HW-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -363,20 +179,7 @@ namespace AR
 		public HW_TYPE_REF() { _elementName = "HW-TYPE-REF"; Init(); }
 		public HW_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			HW_TYPE_REF newObj = new HW_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

@@ -40,8 +40,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IDSM-PROPERTIES of the AUTOSAR r4.0 schema.</summary>
@@ -50,21 +48,8 @@ namespace AR
 		public IDSM_PROPERTIES() { _elementName = "IDSM-PROPERTIES"; Init(); }
 		public IDSM_PROPERTIES(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IDSM_PROPERTIES newObj = new IDSM_PROPERTIES(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IDS-DESIGN of the AUTOSAR r4.0 schema.</summary>
@@ -73,21 +58,8 @@ namespace AR
 		public IDS_DESIGN() { _elementName = "IDS-DESIGN"; Init(); }
 		public IDS_DESIGN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IDS_DESIGN newObj = new IDS_DESIGN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IEEE-1722-TP-ETHERNET-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -96,21 +68,8 @@ namespace AR
 		public IEEE_1722_TP_ETHERNET_FRAME() { _elementName = "IEEE-1722-TP-ETHERNET-FRAME"; Init(); }
 		public IEEE_1722_TP_ETHERNET_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IEEE_1722_TP_ETHERNET_FRAME newObj = new IEEE_1722_TP_ETHERNET_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IKE-AUTHENTICATION-METHOD-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -142,8 +101,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IMPLEMENTATION-ARRAY-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -152,21 +109,8 @@ namespace AR
 		public IMPLEMENTATION_ARRAY_ELEMENT_REF() { _elementName = "IMPLEMENTATION-ARRAY-ELEMENT-REF"; Init(); }
 		public IMPLEMENTATION_ARRAY_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IMPLEMENTATION_ARRAY_ELEMENT_REF newObj = new IMPLEMENTATION_ARRAY_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IMPLEMENTATION-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -175,21 +119,8 @@ namespace AR
 		public IMPLEMENTATION_DATA_TYPE() { _elementName = "IMPLEMENTATION-DATA-TYPE"; Init(); }
 		public IMPLEMENTATION_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IMPLEMENTATION_DATA_TYPE newObj = new IMPLEMENTATION_DATA_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IMPLEMENTATION-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -198,21 +129,8 @@ namespace AR
 		public IMPLEMENTATION_DATA_TYPE_REF() { _elementName = "IMPLEMENTATION-DATA-TYPE-REF"; Init(); }
 		public IMPLEMENTATION_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IMPLEMENTATION_DATA_TYPE_REF newObj = new IMPLEMENTATION_DATA_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IMPLEMENTATION-RECORD-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -221,21 +139,8 @@ namespace AR
 		public IMPLEMENTATION_RECORD_ELEMENT_REF() { _elementName = "IMPLEMENTATION-RECORD-ELEMENT-REF"; Init(); }
 		public IMPLEMENTATION_RECORD_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IMPLEMENTATION_RECORD_ELEMENT_REF newObj = new IMPLEMENTATION_RECORD_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IMPLEMENTATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -244,21 +149,8 @@ namespace AR
 		public IMPLEMENTATION_REF() { _elementName = "IMPLEMENTATION-REF"; Init(); }
 		public IMPLEMENTATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IMPLEMENTATION_REF newObj = new IMPLEMENTATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IMPLEMENTED-ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -267,21 +159,8 @@ namespace AR
 		public IMPLEMENTED_ENTRY_REF() { _elementName = "IMPLEMENTED-ENTRY-REF"; Init(); }
 		public IMPLEMENTED_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IMPLEMENTED_ENTRY_REF newObj = new IMPLEMENTED_ENTRY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IMPLEMENTED-IN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -290,21 +169,8 @@ namespace AR
 		public IMPLEMENTED_IN_REF() { _elementName = "IMPLEMENTED-IN-REF"; Init(); }
 		public IMPLEMENTED_IN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IMPLEMENTED_IN_REF newObj = new IMPLEMENTED_IN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IMPLIED-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -313,21 +179,8 @@ namespace AR
 		public IMPLIED_OPERATION_REF() { _elementName = "IMPLIED-OPERATION-REF"; Init(); }
 		public IMPLIED_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IMPLIED_OPERATION_REF newObj = new IMPLIED_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IMPL-CONSTANT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -336,21 +189,8 @@ namespace AR
 		public IMPL_CONSTANT_REF() { _elementName = "IMPL-CONSTANT-REF"; Init(); }
 		public IMPL_CONSTANT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IMPL_CONSTANT_REF newObj = new IMPL_CONSTANT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INCLUDED-LIBRARY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -359,21 +199,8 @@ namespace AR
 		public INCLUDED_LIBRARY_REF() { _elementName = "INCLUDED-LIBRARY-REF"; Init(); }
 		public INCLUDED_LIBRARY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INCLUDED_LIBRARY_REF newObj = new INCLUDED_LIBRARY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INCLUDED-VARIANT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -382,21 +209,8 @@ namespace AR
 		public INCLUDED_VARIANT_REF() { _elementName = "INCLUDED-VARIANT-REF"; Init(); }
 		public INCLUDED_VARIANT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INCLUDED_VARIANT_REF newObj = new INCLUDED_VARIANT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INCLUDE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -405,21 +219,8 @@ namespace AR
 		public INCLUDE_REF() { _elementName = "INCLUDE-REF"; Init(); }
 		public INCLUDE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INCLUDE_REF newObj = new INCLUDE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INDEXED-ARRAY-ELEMENT of the AUTOSAR r4.0 schema.</summary>
@@ -428,21 +229,8 @@ namespace AR
 		public INDEXED_ARRAY_ELEMENT() { _elementName = "INDEXED-ARRAY-ELEMENT"; Init(); }
 		public INDEXED_ARRAY_ELEMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INDEXED_ARRAY_ELEMENT newObj = new INDEXED_ARRAY_ELEMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INDEX-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -451,21 +239,8 @@ namespace AR
 		public INDEX_DATA_TYPE_REF() { _elementName = "INDEX-DATA-TYPE-REF"; Init(); }
 		public INDEX_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INDEX_DATA_TYPE_REF newObj = new INDEX_DATA_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INDICATOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -474,21 +249,8 @@ namespace AR
 		public INDICATOR_REF() { _elementName = "INDICATOR-REF"; Init(); }
 		public INDICATOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INDICATOR_REF newObj = new INDICATOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INFO-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -497,21 +259,8 @@ namespace AR
 		public INFO_TYPE_REF() { _elementName = "INFO-TYPE-REF"; Init(); }
 		public INFO_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INFO_TYPE_REF newObj = new INFO_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INHIBITING-FID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -520,21 +269,8 @@ namespace AR
 		public INHIBITING_FID_REF() { _elementName = "INHIBITING-FID-REF"; Init(); }
 		public INHIBITING_FID_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INHIBITING_FID_REF newObj = new INHIBITING_FID_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INHIBITING-SECONDARY-FID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -543,21 +279,8 @@ namespace AR
 		public INHIBITING_SECONDARY_FID_REF() { _elementName = "INHIBITING-SECONDARY-FID-REF"; Init(); }
 		public INHIBITING_SECONDARY_FID_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INHIBITING_SECONDARY_FID_REF newObj = new INHIBITING_SECONDARY_FID_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INHIBITION-SOURCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -566,21 +289,8 @@ namespace AR
 		public INHIBITION_SOURCE_REF() { _elementName = "INHIBITION-SOURCE-REF"; Init(); }
 		public INHIBITION_SOURCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INHIBITION_SOURCE_REF newObj = new INHIBITION_SOURCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INITIALIZED-PARAMETER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -589,21 +299,8 @@ namespace AR
 		public INITIALIZED_PARAMETER_REF() { _elementName = "INITIALIZED-PARAMETER-REF"; Init(); }
 		public INITIALIZED_PARAMETER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INITIALIZED_PARAMETER_REF newObj = new INITIALIZED_PARAMETER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INITIAL-CHECKPOINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -612,21 +309,8 @@ namespace AR
 		public INITIAL_CHECKPOINT_REF() { _elementName = "INITIAL-CHECKPOINT-REF"; Init(); }
 		public INITIAL_CHECKPOINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INITIAL_CHECKPOINT_REF newObj = new INITIAL_CHECKPOINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INITIAL-MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -635,21 +319,8 @@ namespace AR
 		public INITIAL_MODE_REF() { _elementName = "INITIAL-MODE-REF"; Init(); }
 		public INITIAL_MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INITIAL_MODE_REF newObj = new INITIAL_MODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INIT-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -658,21 +329,8 @@ namespace AR
 		public INIT_EVENT() { _elementName = "INIT-EVENT"; Init(); }
 		public INIT_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INIT_EVENT newObj = new INIT_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INIT-VALUEA of the AUTOSAR r4.0 schema.</summary>
@@ -681,21 +339,8 @@ namespace AR
 		public INIT_VALUEA() { _elementName = "INIT-VALUEA"; Init(); }
 		public INIT_VALUEA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INIT_VALUEA newObj = new INIT_VALUEA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INIT-VALUED of the AUTOSAR r4.0 schema.</summary>
@@ -704,21 +349,8 @@ namespace AR
 		public INIT_VALUED() { _elementName = "INIT-VALUED"; Init(); }
 		public INIT_VALUED(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INIT_VALUED newObj = new INIT_VALUED(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INIT-VALUEH of the AUTOSAR r4.0 schema.</summary>
@@ -727,21 +359,8 @@ namespace AR
 		public INIT_VALUEH() { _elementName = "INIT-VALUEH"; Init(); }
 		public INIT_VALUEH(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INIT_VALUEH newObj = new INIT_VALUEH(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INPUT-VARIABLE-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -750,21 +369,8 @@ namespace AR
 		public INPUT_VARIABLE_TYPE_REF() { _elementName = "INPUT-VARIABLE-TYPE-REF"; Init(); }
 		public INPUT_VARIABLE_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INPUT_VARIABLE_TYPE_REF newObj = new INPUT_VARIABLE_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INTEGER of the AUTOSAR r4.0 schema.</summary>
@@ -796,8 +402,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INTENDED-TARGET-MACHINE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -806,21 +410,8 @@ namespace AR
 		public INTENDED_TARGET_MACHINE_REF() { _elementName = "INTENDED-TARGET-MACHINE-REF"; Init(); }
 		public INTENDED_TARGET_MACHINE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INTENDED_TARGET_MACHINE_REF newObj = new INTENDED_TARGET_MACHINE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INTERFACE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -829,21 +420,8 @@ namespace AR
 		public INTERFACE_MAPPING_SET() { _elementName = "INTERFACE-MAPPING-SET"; Init(); }
 		public INTERFACE_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INTERFACE_MAPPING_SET newObj = new INTERFACE_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INTERFACE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -852,21 +430,8 @@ namespace AR
 		public INTERFACE_REF() { _elementName = "INTERFACE-REF"; Init(); }
 		public INTERFACE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INTERFACE_REF newObj = new INTERFACE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INTERNAL-TRIGGER-OCCURRED-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -875,21 +440,8 @@ namespace AR
 		public INTERNAL_TRIGGER_OCCURRED_EVENT() { _elementName = "INTERNAL-TRIGGER-OCCURRED-EVENT"; Init(); }
 		public INTERNAL_TRIGGER_OCCURRED_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INTERNAL_TRIGGER_OCCURRED_EVENT newObj = new INTERNAL_TRIGGER_OCCURRED_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INTERPOLATION-ROUTINE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -898,21 +450,8 @@ namespace AR
 		public INTERPOLATION_ROUTINE_MAPPING_SET() { _elementName = "INTERPOLATION-ROUTINE-MAPPING-SET"; Init(); }
 		public INTERPOLATION_ROUTINE_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INTERPOLATION_ROUTINE_MAPPING_SET newObj = new INTERPOLATION_ROUTINE_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INTERPOLATION-ROUTINE-MAPPING-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -921,21 +460,8 @@ namespace AR
 		public INTERPOLATION_ROUTINE_MAPPING_SET_REF() { _elementName = "INTERPOLATION-ROUTINE-MAPPING-SET-REF"; Init(); }
 		public INTERPOLATION_ROUTINE_MAPPING_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INTERPOLATION_ROUTINE_MAPPING_SET_REF newObj = new INTERPOLATION_ROUTINE_MAPPING_SET_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element INTERPOLATION-ROUTINE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -944,21 +470,8 @@ namespace AR
 		public INTERPOLATION_ROUTINE_REF() { _elementName = "INTERPOLATION-ROUTINE-REF"; Init(); }
 		public INTERPOLATION_ROUTINE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			INTERPOLATION_ROUTINE_REF newObj = new INTERPOLATION_ROUTINE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IO-CONTROL-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -967,21 +480,8 @@ namespace AR
 		public IO_CONTROL_CLASS_REF() { _elementName = "IO-CONTROL-CLASS-REF"; Init(); }
 		public IO_CONTROL_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IO_CONTROL_CLASS_REF newObj = new IO_CONTROL_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IP4-ADDRESS-STRING of the AUTOSAR r4.0 schema.</summary>
@@ -1013,8 +513,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IPV-6-DHCP-SERVER-CONFIGURATION of the AUTOSAR r4.0 schema.</summary>
@@ -1023,21 +521,8 @@ namespace AR
 		public IPV_6_DHCP_SERVER_CONFIGURATION() { _elementName = "IPV-6-DHCP-SERVER-CONFIGURATION"; Init(); }
 		public IPV_6_DHCP_SERVER_CONFIGURATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IPV_6_DHCP_SERVER_CONFIGURATION newObj = new IPV_6_DHCP_SERVER_CONFIGURATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IP-ADDRESS-KEEP-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -1069,8 +554,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IP-SEC-CONFIG-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -1079,21 +562,8 @@ namespace AR
 		public IP_SEC_CONFIG_PROPS() { _elementName = "IP-SEC-CONFIG-PROPS"; Init(); }
 		public IP_SEC_CONFIG_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IP_SEC_CONFIG_PROPS newObj = new IP_SEC_CONFIG_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IP-SEC-CONFIG-PROPS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1134,8 +604,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IP-SEC-IAM-REMOTE-SUBJECT of the AUTOSAR r4.0 schema.</summary>
@@ -1144,21 +612,8 @@ namespace AR
 		public IP_SEC_IAM_REMOTE_SUBJECT() { _elementName = "IP-SEC-IAM-REMOTE-SUBJECT"; Init(); }
 		public IP_SEC_IAM_REMOTE_SUBJECT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IP_SEC_IAM_REMOTE_SUBJECT newObj = new IP_SEC_IAM_REMOTE_SUBJECT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IUMPR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1167,21 +622,8 @@ namespace AR
 		public IUMPR_REF() { _elementName = "IUMPR-REF"; Init(); }
 		public IUMPR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IUMPR_REF newObj = new IUMPR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element IUMPR-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -1190,21 +632,8 @@ namespace AR
 		public IUMPR_REFS() { _elementName = "IUMPR-REFS"; Init(); }
 		public IUMPR_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			IUMPR_REFS newObj = new IUMPR_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-PDU-IDENTIFIER-TCP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1213,21 +642,8 @@ namespace AR
 		public I_PDU_IDENTIFIER_TCP_REF() { _elementName = "I-PDU-IDENTIFIER-TCP-REF"; Init(); }
 		public I_PDU_IDENTIFIER_TCP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_PDU_IDENTIFIER_TCP_REF newObj = new I_PDU_IDENTIFIER_TCP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-PDU-IDENTIFIER-UDP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1236,21 +652,8 @@ namespace AR
 		public I_PDU_IDENTIFIER_UDP_REF() { _elementName = "I-PDU-IDENTIFIER-UDP-REF"; Init(); }
 		public I_PDU_IDENTIFIER_UDP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_PDU_IDENTIFIER_UDP_REF newObj = new I_PDU_IDENTIFIER_UDP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-PDU-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1259,21 +662,8 @@ namespace AR
 		public I_PDU_PORT_REF() { _elementName = "I-PDU-PORT-REF"; Init(); }
 		public I_PDU_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_PDU_PORT_REF newObj = new I_PDU_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1282,21 +672,8 @@ namespace AR
 		public I_PDU_REF() { _elementName = "I-PDU-REF"; Init(); }
 		public I_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_PDU_REF newObj = new I_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-PSEC-HEADER-TYPE-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -1328,8 +705,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-PSEC-IP-PROTOCOL-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -1361,8 +736,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-PSEC-MODE-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -1394,8 +767,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-PSEC-POLICY-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -1427,8 +798,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-PV-6-EXT-HEADER-FILTER-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1437,21 +806,8 @@ namespace AR
 		public I_PV_6_EXT_HEADER_FILTER_SET() { _elementName = "I-PV-6-EXT-HEADER-FILTER-SET"; Init(); }
 		public I_PV_6_EXT_HEADER_FILTER_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_PV_6_EXT_HEADER_FILTER_SET newObj = new I_PV_6_EXT_HEADER_FILTER_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL of the AUTOSAR r4.0 schema.</summary>
@@ -1460,21 +816,8 @@ namespace AR
 		public I_SIGNAL() { _elementName = "I-SIGNAL"; Init(); }
 		public I_SIGNAL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_SIGNAL newObj = new I_SIGNAL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -1483,21 +826,8 @@ namespace AR
 		public I_SIGNAL_GROUP() { _elementName = "I-SIGNAL-GROUP"; Init(); }
 		public I_SIGNAL_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_SIGNAL_GROUP newObj = new I_SIGNAL_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1506,21 +836,8 @@ namespace AR
 		public I_SIGNAL_GROUP_REF() { _elementName = "I-SIGNAL-GROUP-REF"; Init(); }
 		public I_SIGNAL_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_SIGNAL_GROUP_REF newObj = new I_SIGNAL_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL-IN-I-PDU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1561,8 +878,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL-I-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -1571,21 +886,8 @@ namespace AR
 		public I_SIGNAL_I_PDU() { _elementName = "I-SIGNAL-I-PDU"; Init(); }
 		public I_SIGNAL_I_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_SIGNAL_I_PDU newObj = new I_SIGNAL_I_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL-I-PDU-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -1594,21 +896,8 @@ namespace AR
 		public I_SIGNAL_I_PDU_GROUP() { _elementName = "I-SIGNAL-I-PDU-GROUP"; Init(); }
 		public I_SIGNAL_I_PDU_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_SIGNAL_I_PDU_GROUP newObj = new I_SIGNAL_I_PDU_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL-I-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1617,21 +906,8 @@ namespace AR
 		public I_SIGNAL_I_PDU_REF() { _elementName = "I-SIGNAL-I-PDU-REF"; Init(); }
 		public I_SIGNAL_I_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_SIGNAL_I_PDU_REF newObj = new I_SIGNAL_I_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1640,21 +916,8 @@ namespace AR
 		public I_SIGNAL_PORT_REF() { _elementName = "I-SIGNAL-PORT-REF"; Init(); }
 		public I_SIGNAL_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_SIGNAL_PORT_REF newObj = new I_SIGNAL_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1663,21 +926,8 @@ namespace AR
 		public I_SIGNAL_REF() { _elementName = "I-SIGNAL-REF"; Init(); }
 		public I_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_SIGNAL_REF newObj = new I_SIGNAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL-SeqD-TIMEOUT-SUBSTITUTION-VALUE-Group of the AUTOSAR r4.0 schema.</summary>
@@ -1686,21 +936,8 @@ namespace AR
 		public I_SIGNAL_SeqD_TIMEOUT_SUBSTITUTION_VALUE_Group() { _elementName = "I-SIGNAL-SeqD-TIMEOUT-SUBSTITUTION-VALUE-Group"; Init(); }
 		public I_SIGNAL_SeqD_TIMEOUT_SUBSTITUTION_VALUE_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_SIGNAL_SeqD_TIMEOUT_SUBSTITUTION_VALUE_Group newObj = new I_SIGNAL_SeqD_TIMEOUT_SUBSTITUTION_VALUE_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element I-SIGNAL-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1709,20 +946,7 @@ namespace AR
 		public I_SIGNAL_TRIGGERING_REF() { _elementName = "I-SIGNAL-TRIGGERING-REF"; Init(); }
 		public I_SIGNAL_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			I_SIGNAL_TRIGGERING_REF newObj = new I_SIGNAL_TRIGGERING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

@@ -8,21 +8,8 @@ namespace AR
 		public J_1939_CLUSTER() { _elementName = "J-1939-CLUSTER"; Init(); }
 		public J_1939_CLUSTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			J_1939_CLUSTER newObj = new J_1939_CLUSTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element J-1939-CONTROLLER-APPLICATION of the AUTOSAR r4.0 schema.</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public J_1939_CONTROLLER_APPLICATION() { _elementName = "J-1939-CONTROLLER-APPLICATION"; Init(); }
 		public J_1939_CONTROLLER_APPLICATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			J_1939_CONTROLLER_APPLICATION newObj = new J_1939_CONTROLLER_APPLICATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element J-1939-CONTROLLER-APPLICATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public J_1939_CONTROLLER_APPLICATION_REF() { _elementName = "J-1939-CONTROLLER-APPLICATION-REF"; Init(); }
 		public J_1939_CONTROLLER_APPLICATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			J_1939_CONTROLLER_APPLICATION_REF newObj = new J_1939_CONTROLLER_APPLICATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element J-1939-CONTROLLER-APPLICATION-TO-J-1939-NM-NODE-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS() { _elementName = "J-1939-CONTROLLER-APPLICATION-TO-J-1939-NM-NODE-MAPPINGS"; Init(); }
 		public J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS newObj = new J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element J-1939-DCM-I-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public J_1939_DCM_I_PDU() { _elementName = "J-1939-DCM-I-PDU"; Init(); }
 		public J_1939_DCM_I_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			J_1939_DCM_I_PDU newObj = new J_1939_DCM_I_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element J-1939-NM-NODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public J_1939_NM_NODE_REF() { _elementName = "J-1939-NM-NODE-REF"; Init(); }
 		public J_1939_NM_NODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			J_1939_NM_NODE_REF newObj = new J_1939_NM_NODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element J-1939-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -146,20 +68,7 @@ namespace AR
 		public J_1939_TP_CONFIG() { _elementName = "J-1939-TP-CONFIG"; Init(); }
 		public J_1939_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			J_1939_TP_CONFIG newObj = new J_1939_TP_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

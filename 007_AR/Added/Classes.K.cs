@@ -8,21 +8,8 @@ namespace AR
 		public KEYWORD_SET() { _elementName = "KEYWORD-SET"; Init(); }
 		public KEYWORD_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			KEYWORD_SET newObj = new KEYWORD_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element KEY-VALUE-STORAGE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,20 +18,7 @@ namespace AR
 		public KEY_VALUE_STORAGE_REF() { _elementName = "KEY-VALUE-STORAGE-REF"; Init(); }
 		public KEY_VALUE_STORAGE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			KEY_VALUE_STORAGE_REF newObj = new KEY_VALUE_STORAGE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

@@ -40,8 +40,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LC-OBJECT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -50,21 +48,8 @@ namespace AR
 		public LC_OBJECT_REF() { _elementName = "LC-OBJECT-REF"; Init(); }
 		public LC_OBJECT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LC_OBJECT_REF newObj = new LC_OBJECT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LC-STATE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -73,21 +58,8 @@ namespace AR
 		public LC_STATE_REF() { _elementName = "LC-STATE-REF"; Init(); }
 		public LC_STATE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LC_STATE_REF newObj = new LC_STATE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LET-INTERVAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -96,21 +68,8 @@ namespace AR
 		public LET_INTERVAL_REF() { _elementName = "LET-INTERVAL-REF"; Init(); }
 		public LET_INTERVAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LET_INTERVAL_REF newObj = new LET_INTERVAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LICENSE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -119,21 +78,8 @@ namespace AR
 		public LICENSE_REF() { _elementName = "LICENSE-REF"; Init(); }
 		public LICENSE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LICENSE_REF newObj = new LICENSE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LIFE-CYCLE-INFO-SET of the AUTOSAR r4.0 schema.</summary>
@@ -142,21 +88,8 @@ namespace AR
 		public LIFE_CYCLE_INFO_SET() { _elementName = "LIFE-CYCLE-INFO-SET"; Init(); }
 		public LIFE_CYCLE_INFO_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LIFE_CYCLE_INFO_SET newObj = new LIFE_CYCLE_INFO_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LIFE-CYCLE-STATE-DEFINITION-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -165,21 +98,8 @@ namespace AR
 		public LIFE_CYCLE_STATE_DEFINITION_GROUP() { _elementName = "LIFE-CYCLE-STATE-DEFINITION-GROUP"; Init(); }
 		public LIFE_CYCLE_STATE_DEFINITION_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LIFE_CYCLE_STATE_DEFINITION_GROUP newObj = new LIFE_CYCLE_STATE_DEFINITION_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LIN-CLUSTER of the AUTOSAR r4.0 schema.</summary>
@@ -188,21 +108,8 @@ namespace AR
 		public LIN_CLUSTER() { _elementName = "LIN-CLUSTER"; Init(); }
 		public LIN_CLUSTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LIN_CLUSTER newObj = new LIN_CLUSTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LIN-EVENT-TRIGGERED-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -211,21 +118,8 @@ namespace AR
 		public LIN_EVENT_TRIGGERED_FRAME() { _elementName = "LIN-EVENT-TRIGGERED-FRAME"; Init(); }
 		public LIN_EVENT_TRIGGERED_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LIN_EVENT_TRIGGERED_FRAME newObj = new LIN_EVENT_TRIGGERED_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LIN-SLAVE-ECU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -234,21 +128,8 @@ namespace AR
 		public LIN_SLAVE_ECU_REF() { _elementName = "LIN-SLAVE-ECU-REF"; Init(); }
 		public LIN_SLAVE_ECU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LIN_SLAVE_ECU_REF newObj = new LIN_SLAVE_ECU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LIN-SPORADIC-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -257,21 +138,8 @@ namespace AR
 		public LIN_SPORADIC_FRAME() { _elementName = "LIN-SPORADIC-FRAME"; Init(); }
 		public LIN_SPORADIC_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LIN_SPORADIC_FRAME newObj = new LIN_SPORADIC_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LIN-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -280,21 +148,8 @@ namespace AR
 		public LIN_TP_CONFIG() { _elementName = "LIN-TP-CONFIG"; Init(); }
 		public LIN_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LIN_TP_CONFIG newObj = new LIN_TP_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LIN-TP-N-SDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -303,21 +158,8 @@ namespace AR
 		public LIN_TP_N_SDU_REF() { _elementName = "LIN-TP-N-SDU-REF"; Init(); }
 		public LIN_TP_N_SDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LIN_TP_N_SDU_REF newObj = new LIN_TP_N_SDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LIN-UNCONDITIONAL-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -326,21 +168,8 @@ namespace AR
 		public LIN_UNCONDITIONAL_FRAME() { _elementName = "LIN-UNCONDITIONAL-FRAME"; Init(); }
 		public LIN_UNCONDITIONAL_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LIN_UNCONDITIONAL_FRAME newObj = new LIN_UNCONDITIONAL_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LIN-UNCONDITIONAL-FRAME-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -349,21 +178,8 @@ namespace AR
 		public LIN_UNCONDITIONAL_FRAME_REF() { _elementName = "LIN-UNCONDITIONAL-FRAME-REF"; Init(); }
 		public LIN_UNCONDITIONAL_FRAME_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LIN_UNCONDITIONAL_FRAME_REF newObj = new LIN_UNCONDITIONAL_FRAME_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LOCAL-CERTIFICATE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -372,21 +188,8 @@ namespace AR
 		public LOCAL_CERTIFICATE_REF() { _elementName = "LOCAL-CERTIFICATE-REF"; Init(); }
 		public LOCAL_CERTIFICATE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LOCAL_CERTIFICATE_REF newObj = new LOCAL_CERTIFICATE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LOCAL-CERTIFICATE-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -395,21 +198,8 @@ namespace AR
 		public LOCAL_CERTIFICATE_REFS() { _elementName = "LOCAL-CERTIFICATE-REFS"; Init(); }
 		public LOCAL_CERTIFICATE_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LOCAL_CERTIFICATE_REFS newObj = new LOCAL_CERTIFICATE_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LOCAL-SUPERVISION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -418,21 +208,8 @@ namespace AR
 		public LOCAL_SUPERVISION_REF() { _elementName = "LOCAL-SUPERVISION-REF"; Init(); }
 		public LOCAL_SUPERVISION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LOCAL_SUPERVISION_REF newObj = new LOCAL_SUPERVISION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LOCAL-VARIABLE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -473,8 +250,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LOG-TRACE-DEFAULT-LOG-LEVEL-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -506,8 +281,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element LOG-TRACE-LOG-MODES of the AUTOSAR r4.0 schema.</summary>
@@ -516,20 +289,7 @@ namespace AR
 		public LOG_TRACE_LOG_MODES() { _elementName = "LOG-TRACE-LOG-MODES"; Init(); }
 		public LOG_TRACE_LOG_MODES(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			LOG_TRACE_LOG_MODES newObj = new LOG_TRACE_LOG_MODES(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

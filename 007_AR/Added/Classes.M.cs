@@ -8,21 +8,8 @@ namespace AR
 		public MACHINE() { _elementName = "MACHINE"; Init(); }
 		public MACHINE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MACHINE newObj = new MACHINE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MACHINE-DESIGN of the AUTOSAR r4.0 schema.</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public MACHINE_DESIGN() { _elementName = "MACHINE-DESIGN"; Init(); }
 		public MACHINE_DESIGN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MACHINE_DESIGN newObj = new MACHINE_DESIGN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MACHINE-DESIGN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public MACHINE_DESIGN_REF() { _elementName = "MACHINE-DESIGN-REF"; Init(); }
 		public MACHINE_DESIGN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MACHINE_DESIGN_REF newObj = new MACHINE_DESIGN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MACHINE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -109,8 +70,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MACHINE-REFF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -151,8 +110,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MACHINE-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -161,21 +118,8 @@ namespace AR
 		public MACHINE_TIMING() { _elementName = "MACHINE-TIMING"; Init(); }
 		public MACHINE_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MACHINE_TIMING newObj = new MACHINE_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MAC-MULTICAST-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -184,21 +128,8 @@ namespace AR
 		public MAC_MULTICAST_ADDRESS_REF() { _elementName = "MAC-MULTICAST-ADDRESS-REF"; Init(); }
 		public MAC_MULTICAST_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MAC_MULTICAST_ADDRESS_REF newObj = new MAC_MULTICAST_ADDRESS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MAC-MULTICAST-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -207,21 +138,8 @@ namespace AR
 		public MAC_MULTICAST_GROUP_REF() { _elementName = "MAC-MULTICAST-GROUP-REF"; Init(); }
 		public MAC_MULTICAST_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MAC_MULTICAST_GROUP_REF newObj = new MAC_MULTICAST_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MANAGED-PHYSICAL-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -230,21 +148,8 @@ namespace AR
 		public MANAGED_PHYSICAL_CHANNEL_REF() { _elementName = "MANAGED-PHYSICAL-CHANNEL-REF"; Init(); }
 		public MANAGED_PHYSICAL_CHANNEL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MANAGED_PHYSICAL_CHANNEL_REF newObj = new MANAGED_PHYSICAL_CHANNEL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MAPPED-BSW-SERVICE-DEPENDENCY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -253,21 +158,8 @@ namespace AR
 		public MAPPED_BSW_SERVICE_DEPENDENCY_REF() { _elementName = "MAPPED-BSW-SERVICE-DEPENDENCY-REF"; Init(); }
 		public MAPPED_BSW_SERVICE_DEPENDENCY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MAPPED_BSW_SERVICE_DEPENDENCY_REF newObj = new MAPPED_BSW_SERVICE_DEPENDENCY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MAPPING-CONSTRAINTS of the AUTOSAR r4.0 schema.</summary>
@@ -276,21 +168,8 @@ namespace AR
 		public MAPPING_CONSTRAINTS() { _elementName = "MAPPING-CONSTRAINTS"; Init(); }
 		public MAPPING_CONSTRAINTS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MAPPING_CONSTRAINTS newObj = new MAPPING_CONSTRAINTS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -299,21 +178,8 @@ namespace AR
 		public MAPPING_REF() { _elementName = "MAPPING-REF"; Init(); }
 		public MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MAPPING_REF newObj = new MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MASTERED-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -322,21 +188,8 @@ namespace AR
 		public MASTERED_TRIGGER_REF() { _elementName = "MASTERED-TRIGGER-REF"; Init(); }
 		public MASTERED_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MASTERED_TRIGGER_REF newObj = new MASTERED_TRIGGER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MASTER-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -345,21 +198,8 @@ namespace AR
 		public MASTER_EVENT_REF() { _elementName = "MASTER-EVENT-REF"; Init(); }
 		public MASTER_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MASTER_EVENT_REF newObj = new MASTER_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MASTER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -368,21 +208,8 @@ namespace AR
 		public MASTER_REF() { _elementName = "MASTER-REF"; Init(); }
 		public MASTER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MASTER_REF newObj = new MASTER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MATCHING-CRITERION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -391,21 +218,8 @@ namespace AR
 		public MATCHING_CRITERION_REF() { _elementName = "MATCHING-CRITERION-REF"; Init(); }
 		public MATCHING_CRITERION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MATCHING_CRITERION_REF newObj = new MATCHING_CRITERION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MC-DATA-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -414,21 +228,8 @@ namespace AR
 		public MC_DATA_INSTANCE_REF() { _elementName = "MC-DATA-INSTANCE-REF"; Init(); }
 		public MC_DATA_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MC_DATA_INSTANCE_REF newObj = new MC_DATA_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MC-DATA-INSTANCE-VAR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -437,21 +238,8 @@ namespace AR
 		public MC_DATA_INSTANCE_VAR_REF() { _elementName = "MC-DATA-INSTANCE-VAR-REF"; Init(); }
 		public MC_DATA_INSTANCE_VAR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MC_DATA_INSTANCE_VAR_REF newObj = new MC_DATA_INSTANCE_VAR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MC-FUNCTION of the AUTOSAR r4.0 schema.</summary>
@@ -460,21 +248,8 @@ namespace AR
 		public MC_FUNCTION() { _elementName = "MC-FUNCTION"; Init(); }
 		public MC_FUNCTION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MC_FUNCTION newObj = new MC_FUNCTION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MC-FUNCTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -483,21 +258,8 @@ namespace AR
 		public MC_FUNCTION_REF() { _elementName = "MC-FUNCTION-REF"; Init(); }
 		public MC_FUNCTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MC_FUNCTION_REF newObj = new MC_FUNCTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MC-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -506,21 +268,8 @@ namespace AR
 		public MC_GROUP() { _elementName = "MC-GROUP"; Init(); }
 		public MC_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MC_GROUP newObj = new MC_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MEASURABLE-SYSTEM-CONSTANT-VALUES-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -529,21 +278,8 @@ namespace AR
 		public MEASURABLE_SYSTEM_CONSTANT_VALUES_REF() { _elementName = "MEASURABLE-SYSTEM-CONSTANT-VALUES-REF"; Init(); }
 		public MEASURABLE_SYSTEM_CONSTANT_VALUES_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MEASURABLE_SYSTEM_CONSTANT_VALUES_REF newObj = new MEASURABLE_SYSTEM_CONSTANT_VALUES_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MEASURED-STACK-USAGE of the AUTOSAR r4.0 schema.</summary>
@@ -552,21 +288,8 @@ namespace AR
 		public MEASURED_STACK_USAGE() { _elementName = "MEASURED-STACK-USAGE"; Init(); }
 		public MEASURED_STACK_USAGE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MEASURED_STACK_USAGE newObj = new MEASURED_STACK_USAGE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MEMORY-DESTINATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -575,21 +298,8 @@ namespace AR
 		public MEMORY_DESTINATION_REF() { _elementName = "MEMORY-DESTINATION-REF"; Init(); }
 		public MEMORY_DESTINATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MEMORY_DESTINATION_REF newObj = new MEMORY_DESTINATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MEMORY-RANGE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -598,21 +308,8 @@ namespace AR
 		public MEMORY_RANGE_REF() { _elementName = "MEMORY-RANGE-REF"; Init(); }
 		public MEMORY_RANGE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MEMORY_RANGE_REF newObj = new MEMORY_RANGE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element META-DATA-FIELDS of the AUTOSAR r4.0 schema.</summary>
@@ -621,21 +318,8 @@ namespace AR
 		public META_DATA_FIELDS() { _elementName = "META-DATA-FIELDS"; Init(); }
 		public META_DATA_FIELDS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			META_DATA_FIELDS newObj = new META_DATA_FIELDS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element METHOD-CALL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -644,21 +328,8 @@ namespace AR
 		public METHOD_CALL_REF() { _elementName = "METHOD-CALL-REF"; Init(); }
 		public METHOD_CALL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			METHOD_CALL_REF newObj = new METHOD_CALL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element METHOD-DEPLOYMENTS of the AUTOSAR r4.0 schema.</summary>
@@ -667,21 +338,8 @@ namespace AR
 		public METHOD_DEPLOYMENTS() { _elementName = "METHOD-DEPLOYMENTS"; Init(); }
 		public METHOD_DEPLOYMENTS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			METHOD_DEPLOYMENTS newObj = new METHOD_DEPLOYMENTS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element METHOD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -690,21 +348,8 @@ namespace AR
 		public METHOD_REF() { _elementName = "METHOD-REF"; Init(); }
 		public METHOD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			METHOD_REF newObj = new METHOD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element METHOD-RETURN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -713,21 +358,8 @@ namespace AR
 		public METHOD_RETURN_REF() { _elementName = "METHOD-RETURN-REF"; Init(); }
 		public METHOD_RETURN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			METHOD_RETURN_REF newObj = new METHOD_RETURN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-DECLARATION-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -736,21 +368,8 @@ namespace AR
 		public MODE_DECLARATION_GROUP() { _elementName = "MODE-DECLARATION-GROUP"; Init(); }
 		public MODE_DECLARATION_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_DECLARATION_GROUP newObj = new MODE_DECLARATION_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-DECLARATION-GROUP-PROTOTYPE of the AUTOSAR r4.0 schema.</summary>
@@ -759,21 +378,8 @@ namespace AR
 		public MODE_DECLARATION_GROUP_PROTOTYPE() { _elementName = "MODE-DECLARATION-GROUP-PROTOTYPE"; Init(); }
 		public MODE_DECLARATION_GROUP_PROTOTYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_DECLARATION_GROUP_PROTOTYPE newObj = new MODE_DECLARATION_GROUP_PROTOTYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-DECLARATION-GROUP-PROTOTYPE-IN-SYSTEM-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -782,21 +388,8 @@ namespace AR
 		public MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF() { _elementName = "MODE-DECLARATION-GROUP-PROTOTYPE-IN-SYSTEM-INSTANCE-REF"; Init(); }
 		public MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF newObj = new MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-DECLARATION-GROUP-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -805,21 +398,8 @@ namespace AR
 		public MODE_DECLARATION_GROUP_PROTOTYPE_REF() { _elementName = "MODE-DECLARATION-GROUP-PROTOTYPE-REF"; Init(); }
 		public MODE_DECLARATION_GROUP_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_DECLARATION_GROUP_PROTOTYPE_REF newObj = new MODE_DECLARATION_GROUP_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-DECLARATION-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -828,21 +408,8 @@ namespace AR
 		public MODE_DECLARATION_GROUP_REF() { _elementName = "MODE-DECLARATION-GROUP-REF"; Init(); }
 		public MODE_DECLARATION_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_DECLARATION_GROUP_REF newObj = new MODE_DECLARATION_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-DECLARATION-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -851,21 +418,8 @@ namespace AR
 		public MODE_DECLARATION_MAPPING_SET() { _elementName = "MODE-DECLARATION-MAPPING-SET"; Init(); }
 		public MODE_DECLARATION_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_DECLARATION_MAPPING_SET newObj = new MODE_DECLARATION_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-DECLARATION-MAPPING-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -874,21 +428,8 @@ namespace AR
 		public MODE_DECLARATION_MAPPING_SET_REF() { _elementName = "MODE-DECLARATION-MAPPING-SET-REF"; Init(); }
 		public MODE_DECLARATION_MAPPING_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_DECLARATION_MAPPING_SET_REF newObj = new MODE_DECLARATION_MAPPING_SET_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-DECLARATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -897,21 +438,8 @@ namespace AR
 		public MODE_DECLARATION_REF() { _elementName = "MODE-DECLARATION-REF"; Init(); }
 		public MODE_DECLARATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_DECLARATION_REF newObj = new MODE_DECLARATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-DRIVEN-FALSE-CONDITIONS of the AUTOSAR r4.0 schema.</summary>
@@ -920,21 +448,8 @@ namespace AR
 		public MODE_DRIVEN_FALSE_CONDITIONS() { _elementName = "MODE-DRIVEN-FALSE-CONDITIONS"; Init(); }
 		public MODE_DRIVEN_FALSE_CONDITIONS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_DRIVEN_FALSE_CONDITIONS newObj = new MODE_DRIVEN_FALSE_CONDITIONS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-DRIVEN-TRUE-CONDITIONS of the AUTOSAR r4.0 schema.</summary>
@@ -943,21 +458,8 @@ namespace AR
 		public MODE_DRIVEN_TRUE_CONDITIONS() { _elementName = "MODE-DRIVEN-TRUE-CONDITIONS"; Init(); }
 		public MODE_DRIVEN_TRUE_CONDITIONS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_DRIVEN_TRUE_CONDITIONS newObj = new MODE_DRIVEN_TRUE_CONDITIONS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -966,21 +468,8 @@ namespace AR
 		public MODE_ELEMENT_REF() { _elementName = "MODE-ELEMENT-REF"; Init(); }
 		public MODE_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_ELEMENT_REF newObj = new MODE_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -989,21 +478,8 @@ namespace AR
 		public MODE_GROUP_REF() { _elementName = "MODE-GROUP-REF"; Init(); }
 		public MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_GROUP_REF newObj = new MODE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1012,21 +488,8 @@ namespace AR
 		public MODE_REF() { _elementName = "MODE-REF"; Init(); }
 		public MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_REF newObj = new MODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-SWITCHED-ACK-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -1035,21 +498,8 @@ namespace AR
 		public MODE_SWITCHED_ACK_EVENT() { _elementName = "MODE-SWITCHED-ACK-EVENT"; Init(); }
 		public MODE_SWITCHED_ACK_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_SWITCHED_ACK_EVENT newObj = new MODE_SWITCHED_ACK_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODE-SWITCH-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -1058,21 +508,8 @@ namespace AR
 		public MODE_SWITCH_INTERFACE() { _elementName = "MODE-SWITCH-INTERFACE"; Init(); }
 		public MODE_SWITCH_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODE_SWITCH_INTERFACE newObj = new MODE_SWITCH_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODULE-DESCRIPTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1081,21 +518,8 @@ namespace AR
 		public MODULE_DESCRIPTION_REF() { _elementName = "MODULE-DESCRIPTION-REF"; Init(); }
 		public MODULE_DESCRIPTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODULE_DESCRIPTION_REF newObj = new MODULE_DESCRIPTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODULE-INSTANTIATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1104,21 +528,8 @@ namespace AR
 		public MODULE_INSTANTIATION_REF() { _elementName = "MODULE-INSTANTIATION-REF"; Init(); }
 		public MODULE_INSTANTIATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODULE_INSTANTIATION_REF newObj = new MODULE_INSTANTIATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MODULE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1127,21 +538,8 @@ namespace AR
 		public MODULE_REF() { _elementName = "MODULE-REF"; Init(); }
 		public MODULE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MODULE_REF newObj = new MODULE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MONITORED-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1150,21 +548,8 @@ namespace AR
 		public MONITORED_IDENTIFIER_REF() { _elementName = "MONITORED-IDENTIFIER-REF"; Init(); }
 		public MONITORED_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MONITORED_IDENTIFIER_REF newObj = new MONITORED_IDENTIFIER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MULTICAST-CONNECTOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1173,21 +558,8 @@ namespace AR
 		public MULTICAST_CONNECTOR_REF() { _elementName = "MULTICAST-CONNECTOR-REF"; Init(); }
 		public MULTICAST_CONNECTOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MULTICAST_CONNECTOR_REF newObj = new MULTICAST_CONNECTOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MULTICAST-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1196,21 +568,8 @@ namespace AR
 		public MULTICAST_REF() { _elementName = "MULTICAST-REF"; Init(); }
 		public MULTICAST_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MULTICAST_REF newObj = new MULTICAST_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MULTICAST-SD-IP-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1219,21 +578,8 @@ namespace AR
 		public MULTICAST_SD_IP_ADDRESS_REF() { _elementName = "MULTICAST-SD-IP-ADDRESS-REF"; Init(); }
 		public MULTICAST_SD_IP_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MULTICAST_SD_IP_ADDRESS_REF newObj = new MULTICAST_SD_IP_ADDRESS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MULTICAST-SECURE-COM-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1242,21 +588,8 @@ namespace AR
 		public MULTICAST_SECURE_COM_PROPS_REF() { _elementName = "MULTICAST-SECURE-COM-PROPS-REF"; Init(); }
 		public MULTICAST_SECURE_COM_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MULTICAST_SECURE_COM_PROPS_REF newObj = new MULTICAST_SECURE_COM_PROPS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MULTILANGUAGE-LONG-NAME of the AUTOSAR r4.0 schema.</summary>
@@ -1265,21 +598,8 @@ namespace AR
 		public MULTILANGUAGE_LONG_NAME() { _elementName = "MULTILANGUAGE-LONG-NAME"; Init(); }
 		public MULTILANGUAGE_LONG_NAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MULTILANGUAGE_LONG_NAME newObj = new MULTILANGUAGE_LONG_NAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MULTIPLEXED-I-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -1288,21 +608,8 @@ namespace AR
 		public MULTIPLEXED_I_PDU() { _elementName = "MULTIPLEXED-I-PDU"; Init(); }
 		public MULTIPLEXED_I_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MULTIPLEXED_I_PDU newObj = new MULTIPLEXED_I_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element MULTI-LANGUAGE-OVERVIEW-PARAGRAPH of the AUTOSAR r4.0 schema.</summary>
@@ -1311,20 +618,7 @@ namespace AR
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH() { _elementName = "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH"; Init(); }
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			MULTI_LANGUAGE_OVERVIEW_PARAGRAPH newObj = new MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

@@ -8,21 +8,8 @@ namespace AR
 		public NAME_TOKEN_VALUE_VARIATION_POINT() { _elementName = "NAME-TOKEN-VALUE-VARIATION-POINT"; Init(); }
 		public NAME_TOKEN_VALUE_VARIATION_POINT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NAME_TOKEN_VALUE_VARIATION_POINT newObj = new NAME_TOKEN_VALUE_VARIATION_POINT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NESTED-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public NESTED_ELEMENT_REF() { _elementName = "NESTED-ELEMENT-REF"; Init(); }
 		public NESTED_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NESTED_ELEMENT_REF newObj = new NESTED_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NETWORK-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public NETWORK_CONFIGURATION_REF() { _elementName = "NETWORK-CONFIGURATION-REF"; Init(); }
 		public NETWORK_CONFIGURATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NETWORK_CONFIGURATION_REF newObj = new NETWORK_CONFIGURATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NETWORK-ENDPOINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public NETWORK_ENDPOINT_REF() { _elementName = "NETWORK-ENDPOINT-REF"; Init(); }
 		public NETWORK_ENDPOINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NETWORK_ENDPOINT_REF newObj = new NETWORK_ENDPOINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NETWORK-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -132,8 +80,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NMTOKEN-STRING of the AUTOSAR r4.0 schema.</summary>
@@ -165,8 +111,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NM-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -175,21 +119,8 @@ namespace AR
 		public NM_CONFIG() { _elementName = "NM-CONFIG"; Init(); }
 		public NM_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NM_CONFIG newObj = new NM_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NM-COORDINATOR-ROLE-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -221,8 +152,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NM-IF-ECU-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -263,8 +192,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NM-IF-ECU-REFC of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -305,8 +232,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NM-NODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -315,21 +240,8 @@ namespace AR
 		public NM_NODE_REF() { _elementName = "NM-NODE-REF"; Init(); }
 		public NM_NODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NM_NODE_REF newObj = new NM_NODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NM-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -338,21 +250,8 @@ namespace AR
 		public NM_PDU() { _elementName = "NM-PDU"; Init(); }
 		public NM_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NM_PDU newObj = new NM_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NM-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -361,21 +260,8 @@ namespace AR
 		public NM_PDU_REF() { _elementName = "NM-PDU-REF"; Init(); }
 		public NM_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NM_PDU_REF newObj = new NM_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NODE-PORTS of the AUTOSAR r4.0 schema.</summary>
@@ -384,21 +270,8 @@ namespace AR
 		public NODE_PORTS() { _elementName = "NODE-PORTS"; Init(); }
 		public NODE_PORTS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NODE_PORTS newObj = new NODE_PORTS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -407,21 +280,8 @@ namespace AR
 		public NODE_REF() { _elementName = "NODE-REF"; Init(); }
 		public NODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NODE_REF newObj = new NODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NONQUEUED-RECEIVER-COM-SPEC-SeqA-TIMEOUT-SUBSTITUTION-VALUE-Group of the AUTOSAR r4.0 schema.</summary>
@@ -430,21 +290,8 @@ namespace AR
 		public NONQUEUED_RECEIVER_COM_SPEC_SeqA_TIMEOUT_SUBSTITUTION_VALUE_Group() { _elementName = "NONQUEUED-RECEIVER-COM-SPEC-SeqA-TIMEOUT-SUBSTITUTION-VALUE-Group"; Init(); }
 		public NONQUEUED_RECEIVER_COM_SPEC_SeqA_TIMEOUT_SUBSTITUTION_VALUE_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NONQUEUED_RECEIVER_COM_SPEC_SeqA_TIMEOUT_SUBSTITUTION_VALUE_Group newObj = new NONQUEUED_RECEIVER_COM_SPEC_SeqA_TIMEOUT_SUBSTITUTION_VALUE_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NON-OS-MODULE-INSTANTIATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -453,21 +300,8 @@ namespace AR
 		public NON_OS_MODULE_INSTANTIATION_REF() { _elementName = "NON-OS-MODULE-INSTANTIATION-REF"; Init(); }
 		public NON_OS_MODULE_INSTANTIATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NON_OS_MODULE_INSTANTIATION_REF newObj = new NON_OS_MODULE_INSTANTIATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NOTIFIED-STATUSS of the AUTOSAR r4.0 schema.</summary>
@@ -476,21 +310,8 @@ namespace AR
 		public NOTIFIED_STATUSS() { _elementName = "NOTIFIED-STATUSS"; Init(); }
 		public NOTIFIED_STATUSS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NOTIFIED_STATUSS newObj = new NOTIFIED_STATUSS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NOTIFIER-DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -499,21 +320,8 @@ namespace AR
 		public NOTIFIER_DATA_ELEMENT_REF() { _elementName = "NOTIFIER-DATA-ELEMENT-REF"; Init(); }
 		public NOTIFIER_DATA_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NOTIFIER_DATA_ELEMENT_REF newObj = new NOTIFIER_DATA_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NOTIFIER-SIGNAL-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -522,21 +330,8 @@ namespace AR
 		public NOTIFIER_SIGNAL_TRIGGERING_REF() { _elementName = "NOTIFIER-SIGNAL-TRIGGERING-REF"; Init(); }
 		public NOTIFIER_SIGNAL_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NOTIFIER_SIGNAL_TRIGGERING_REF newObj = new NOTIFIER_SIGNAL_TRIGGERING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NUMERICAL-VALUE of the AUTOSAR r4.0 schema.</summary>
@@ -568,8 +363,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice of the AUTOSAR r4.0 schema.</summary>
@@ -578,21 +371,8 @@ namespace AR
 		public NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice() { _elementName = "NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice"; Init(); }
 		public NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice newObj = new NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NV-BLOCK-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -601,21 +381,8 @@ namespace AR
 		public NV_BLOCK_SW_COMPONENT_TYPE() { _elementName = "NV-BLOCK-SW-COMPONENT-TYPE"; Init(); }
 		public NV_BLOCK_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NV_BLOCK_SW_COMPONENT_TYPE newObj = new NV_BLOCK_SW_COMPONENT_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NV-DATA-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -624,21 +391,8 @@ namespace AR
 		public NV_DATA_INTERFACE() { _elementName = "NV-DATA-INTERFACE"; Init(); }
 		public NV_DATA_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NV_DATA_INTERFACE newObj = new NV_DATA_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NV-PROVIDE-COM-SPEC-Seq-RAM-BLOCK-INIT-VALUE-Group of the AUTOSAR r4.0 schema.</summary>
@@ -647,21 +401,8 @@ namespace AR
 		public NV_PROVIDE_COM_SPEC_Seq_RAM_BLOCK_INIT_VALUE_Group() { _elementName = "NV-PROVIDE-COM-SPEC-Seq-RAM-BLOCK-INIT-VALUE-Group"; Init(); }
 		public NV_PROVIDE_COM_SPEC_Seq_RAM_BLOCK_INIT_VALUE_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NV_PROVIDE_COM_SPEC_Seq_RAM_BLOCK_INIT_VALUE_Group newObj = new NV_PROVIDE_COM_SPEC_Seq_RAM_BLOCK_INIT_VALUE_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element NV-PROVIDE-COM-SPEC-Seq-ROM-BLOCK-INIT-VALUE-Group of the AUTOSAR r4.0 schema.</summary>
@@ -670,21 +411,8 @@ namespace AR
 		public NV_PROVIDE_COM_SPEC_Seq_ROM_BLOCK_INIT_VALUE_Group() { _elementName = "NV-PROVIDE-COM-SPEC-Seq-ROM-BLOCK-INIT-VALUE-Group"; Init(); }
 		public NV_PROVIDE_COM_SPEC_Seq_ROM_BLOCK_INIT_VALUE_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			NV_PROVIDE_COM_SPEC_Seq_ROM_BLOCK_INIT_VALUE_Group newObj = new NV_PROVIDE_COM_SPEC_Seq_ROM_BLOCK_INIT_VALUE_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element N-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -693,21 +421,8 @@ namespace AR
 		public N_PDU() { _elementName = "N-PDU"; Init(); }
 		public N_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			N_PDU newObj = new N_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element N-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -716,20 +431,7 @@ namespace AR
 		public N_PDU_REF() { _elementName = "N-PDU-REF"; Init(); }
 		public N_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			N_PDU_REF newObj = new N_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

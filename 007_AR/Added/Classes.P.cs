@@ -8,21 +8,8 @@ namespace AR
 		public PACKAGER_SIGNATURE_REF() { _elementName = "PACKAGER-SIGNATURE-REF"; Init(); }
 		public PACKAGER_SIGNATURE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PACKAGER_SIGNATURE_REF newObj = new PACKAGER_SIGNATURE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PACKAGE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public PACKAGE_REF() { _elementName = "PACKAGE-REF"; Init(); }
 		public PACKAGE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PACKAGE_REF newObj = new PACKAGE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PARAMETER-ACCESSED-FOR-DEBUG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public PARAMETER_ACCESSED_FOR_DEBUG_REF() { _elementName = "PARAMETER-ACCESSED-FOR-DEBUG-REF"; Init(); }
 		public PARAMETER_ACCESSED_FOR_DEBUG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PARAMETER_ACCESSED_FOR_DEBUG_REF newObj = new PARAMETER_ACCESSED_FOR_DEBUG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PARAMETER-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF() { _elementName = "PARAMETER-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF"; Init(); }
 		public PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF newObj = new PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PARAMETER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public PARAMETER_INTERFACE() { _elementName = "PARAMETER-INTERFACE"; Init(); }
 		public PARAMETER_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PARAMETER_INTERFACE newObj = new PARAMETER_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PARAMETER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public PARAMETER_REF() { _elementName = "PARAMETER-REF"; Init(); }
 		public PARAMETER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PARAMETER_REF newObj = new PARAMETER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PARAMETER-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -146,21 +68,8 @@ namespace AR
 		public PARAMETER_SW_COMPONENT_TYPE() { _elementName = "PARAMETER-SW-COMPONENT-TYPE"; Init(); }
 		public PARAMETER_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PARAMETER_SW_COMPONENT_TYPE newObj = new PARAMETER_SW_COMPONENT_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PARTIAL-NETWORK-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -169,21 +78,8 @@ namespace AR
 		public PARTIAL_NETWORK_REF() { _elementName = "PARTIAL-NETWORK-REF"; Init(); }
 		public PARTIAL_NETWORK_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PARTIAL_NETWORK_REF newObj = new PARTIAL_NETWORK_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PARTICIPATING-J-1939-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -192,21 +88,8 @@ namespace AR
 		public PARTICIPATING_J_1939_CLUSTER_REF() { _elementName = "PARTICIPATING-J-1939-CLUSTER-REF"; Init(); }
 		public PARTICIPATING_J_1939_CLUSTER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PARTICIPATING_J_1939_CLUSTER_REF newObj = new PARTICIPATING_J_1939_CLUSTER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PARTITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -215,21 +98,8 @@ namespace AR
 		public PARTITION_REF() { _elementName = "PARTITION-REF"; Init(); }
 		public PARTITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PARTITION_REF newObj = new PARTITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PARTS of the AUTOSAR r4.0 schema.</summary>
@@ -238,21 +108,8 @@ namespace AR
 		public PARTS() { _elementName = "PARTS"; Init(); }
 		public PARTS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PARTS newObj = new PARTS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PAYLOAD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -261,21 +118,8 @@ namespace AR
 		public PAYLOAD_REF() { _elementName = "PAYLOAD-REF"; Init(); }
 		public PAYLOAD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PAYLOAD_REF newObj = new PAYLOAD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PDUR-I-PDU-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -284,21 +128,8 @@ namespace AR
 		public PDUR_I_PDU_GROUP() { _elementName = "PDUR-I-PDU-GROUP"; Init(); }
 		public PDUR_I_PDU_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PDUR_I_PDU_GROUP newObj = new PDUR_I_PDU_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PDU-MAPPING-DEFAULT-VALUE of the AUTOSAR r4.0 schema.</summary>
@@ -307,21 +138,8 @@ namespace AR
 		public PDU_MAPPING_DEFAULT_VALUE() { _elementName = "PDU-MAPPING-DEFAULT-VALUE"; Init(); }
 		public PDU_MAPPING_DEFAULT_VALUE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PDU_MAPPING_DEFAULT_VALUE newObj = new PDU_MAPPING_DEFAULT_VALUE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -330,21 +148,8 @@ namespace AR
 		public PDU_REF() { _elementName = "PDU-REF"; Init(); }
 		public PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PDU_REF newObj = new PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PDU-TRIGGERING of the AUTOSAR r4.0 schema.</summary>
@@ -353,21 +158,8 @@ namespace AR
 		public PDU_TRIGGERING() { _elementName = "PDU-TRIGGERING"; Init(); }
 		public PDU_TRIGGERING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PDU_TRIGGERING newObj = new PDU_TRIGGERING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -376,21 +168,8 @@ namespace AR
 		public PDU_TRIGGERING_REF() { _elementName = "PDU-TRIGGERING-REF"; Init(); }
 		public PDU_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PDU_TRIGGERING_REF newObj = new PDU_TRIGGERING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PDU-TRIGGERING-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
@@ -399,21 +178,8 @@ namespace AR
 		public PDU_TRIGGERING_REF_CONDITIONAL() { _elementName = "PDU-TRIGGERING-REF-CONDITIONAL"; Init(); }
 		public PDU_TRIGGERING_REF_CONDITIONAL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PDU_TRIGGERING_REF_CONDITIONAL newObj = new PDU_TRIGGERING_REF_CONDITIONAL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERIODIC-RESPONSE-UUDT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -422,21 +188,8 @@ namespace AR
 		public PERIODIC_RESPONSE_UUDT_REF() { _elementName = "PERIODIC-RESPONSE-UUDT-REF"; Init(); }
 		public PERIODIC_RESPONSE_UUDT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERIODIC_RESPONSE_UUDT_REF newObj = new PERIODIC_RESPONSE_UUDT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-DEPLOYMENT-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -477,8 +230,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-DEPLOYMENT-TO-DLT-LOG-CHANNEL-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -487,21 +238,8 @@ namespace AR
 		public PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING() { _elementName = "PERSISTENCY-DEPLOYMENT-TO-DLT-LOG-CHANNEL-MAPPING"; Init(); }
 		public PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING newObj = new PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-ELEMENT-LEVEL-UPDATE-STRATEGY-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -533,8 +271,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-FILE of the AUTOSAR r4.0 schema.</summary>
@@ -543,21 +279,8 @@ namespace AR
 		public PERSISTENCY_FILE() { _elementName = "PERSISTENCY-FILE"; Init(); }
 		public PERSISTENCY_FILE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERSISTENCY_FILE newObj = new PERSISTENCY_FILE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-FILE-STORAGE of the AUTOSAR r4.0 schema.</summary>
@@ -566,21 +289,8 @@ namespace AR
 		public PERSISTENCY_FILE_STORAGE() { _elementName = "PERSISTENCY-FILE-STORAGE"; Init(); }
 		public PERSISTENCY_FILE_STORAGE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERSISTENCY_FILE_STORAGE newObj = new PERSISTENCY_FILE_STORAGE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-FILE-STORAGE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -589,21 +299,8 @@ namespace AR
 		public PERSISTENCY_FILE_STORAGE_INTERFACE() { _elementName = "PERSISTENCY-FILE-STORAGE-INTERFACE"; Init(); }
 		public PERSISTENCY_FILE_STORAGE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERSISTENCY_FILE_STORAGE_INTERFACE newObj = new PERSISTENCY_FILE_STORAGE_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-KEY-VALUE-STORAGE of the AUTOSAR r4.0 schema.</summary>
@@ -612,21 +309,8 @@ namespace AR
 		public PERSISTENCY_KEY_VALUE_STORAGE() { _elementName = "PERSISTENCY-KEY-VALUE-STORAGE"; Init(); }
 		public PERSISTENCY_KEY_VALUE_STORAGE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERSISTENCY_KEY_VALUE_STORAGE newObj = new PERSISTENCY_KEY_VALUE_STORAGE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-KEY-VALUE-STORAGE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -635,21 +319,8 @@ namespace AR
 		public PERSISTENCY_KEY_VALUE_STORAGE_INTERFACE() { _elementName = "PERSISTENCY-KEY-VALUE-STORAGE-INTERFACE"; Init(); }
 		public PERSISTENCY_KEY_VALUE_STORAGE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERSISTENCY_KEY_VALUE_STORAGE_INTERFACE newObj = new PERSISTENCY_KEY_VALUE_STORAGE_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-PORT-PROTOTYPE-TO-KEY-VALUE-STORAGE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -658,21 +329,8 @@ namespace AR
 		public PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPING() { _elementName = "PERSISTENCY-PORT-PROTOTYPE-TO-KEY-VALUE-STORAGE-MAPPING"; Init(); }
 		public PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPING newObj = new PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-REDUNDANCY-CRC of the AUTOSAR r4.0 schema.</summary>
@@ -681,21 +339,8 @@ namespace AR
 		public PERSISTENCY_REDUNDANCY_CRC() { _elementName = "PERSISTENCY-REDUNDANCY-CRC"; Init(); }
 		public PERSISTENCY_REDUNDANCY_CRC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERSISTENCY_REDUNDANCY_CRC newObj = new PERSISTENCY_REDUNDANCY_CRC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-REDUNDANCY-HASH of the AUTOSAR r4.0 schema.</summary>
@@ -704,21 +349,8 @@ namespace AR
 		public PERSISTENCY_REDUNDANCY_HASH() { _elementName = "PERSISTENCY-REDUNDANCY-HASH"; Init(); }
 		public PERSISTENCY_REDUNDANCY_HASH(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERSISTENCY_REDUNDANCY_HASH newObj = new PERSISTENCY_REDUNDANCY_HASH(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PERSISTENCY-REDUNDANCY-M-OUT-OF-N of the AUTOSAR r4.0 schema.</summary>
@@ -727,21 +359,8 @@ namespace AR
 		public PERSISTENCY_REDUNDANCY_M_OUT_OF_N() { _elementName = "PERSISTENCY-REDUNDANCY-M-OUT-OF-N"; Init(); }
 		public PERSISTENCY_REDUNDANCY_M_OUT_OF_N(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PERSISTENCY_REDUNDANCY_M_OUT_OF_N newObj = new PERSISTENCY_REDUNDANCY_M_OUT_OF_N(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PER-INSTANCE-MEMORY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -750,21 +369,8 @@ namespace AR
 		public PER_INSTANCE_MEMORY_REF() { _elementName = "PER-INSTANCE-MEMORY-REF"; Init(); }
 		public PER_INSTANCE_MEMORY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PER_INSTANCE_MEMORY_REF newObj = new PER_INSTANCE_MEMORY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PER-INSTANCE-PARAMETER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -773,21 +379,8 @@ namespace AR
 		public PER_INSTANCE_PARAMETER_REF() { _elementName = "PER-INSTANCE-PARAMETER-REF"; Init(); }
 		public PER_INSTANCE_PARAMETER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PER_INSTANCE_PARAMETER_REF newObj = new PER_INSTANCE_PARAMETER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHM-CONTRIBUTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -796,21 +389,8 @@ namespace AR
 		public PHM_CONTRIBUTION_REF() { _elementName = "PHM-CONTRIBUTION-REF"; Init(); }
 		public PHM_CONTRIBUTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHM_CONTRIBUTION_REF newObj = new PHM_CONTRIBUTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHM-CONTRIBUTION-TO-MACHINE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -819,21 +399,8 @@ namespace AR
 		public PHM_CONTRIBUTION_TO_MACHINE_MAPPING() { _elementName = "PHM-CONTRIBUTION-TO-MACHINE-MAPPING"; Init(); }
 		public PHM_CONTRIBUTION_TO_MACHINE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHM_CONTRIBUTION_TO_MACHINE_MAPPING newObj = new PHM_CONTRIBUTION_TO_MACHINE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHM-HEALTH-CHANNEL-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -842,21 +409,8 @@ namespace AR
 		public PHM_HEALTH_CHANNEL_INTERFACE() { _elementName = "PHM-HEALTH-CHANNEL-INTERFACE"; Init(); }
 		public PHM_HEALTH_CHANNEL_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHM_HEALTH_CHANNEL_INTERFACE newObj = new PHM_HEALTH_CHANNEL_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHM-HEALTH-CHANNEL-IN-EXECUTABLE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -865,21 +419,8 @@ namespace AR
 		public PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF() { _elementName = "PHM-HEALTH-CHANNEL-IN-EXECUTABLE-INSTANCE-REF"; Init(); }
 		public PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF newObj = new PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHM-HEALTH-CHANNEL-RECOVERY-NOTIFICATION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -888,21 +429,8 @@ namespace AR
 		public PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACE() { _elementName = "PHM-HEALTH-CHANNEL-RECOVERY-NOTIFICATION-INTERFACE"; Init(); }
 		public PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACE newObj = new PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHM-RECOVERY-ACTION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -911,21 +439,8 @@ namespace AR
 		public PHM_RECOVERY_ACTION_INTERFACE() { _elementName = "PHM-RECOVERY-ACTION-INTERFACE"; Init(); }
 		public PHM_RECOVERY_ACTION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHM_RECOVERY_ACTION_INTERFACE newObj = new PHM_RECOVERY_ACTION_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHM-RECOVERY-ACTION-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -934,21 +449,8 @@ namespace AR
 		public PHM_RECOVERY_ACTION_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "PHM-RECOVERY-ACTION-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
 		public PHM_RECOVERY_ACTION_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHM_RECOVERY_ACTION_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group newObj = new PHM_RECOVERY_ACTION_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHM-SUPERVISED-ENTITY-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -957,21 +459,8 @@ namespace AR
 		public PHM_SUPERVISED_ENTITY_INTERFACE() { _elementName = "PHM-SUPERVISED-ENTITY-INTERFACE"; Init(); }
 		public PHM_SUPERVISED_ENTITY_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHM_SUPERVISED_ENTITY_INTERFACE newObj = new PHM_SUPERVISED_ENTITY_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHM-SUPERVISION-RECOVERY-NOTIFICATION-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -980,21 +469,8 @@ namespace AR
 		public PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACE() { _elementName = "PHM-SUPERVISION-RECOVERY-NOTIFICATION-INTERFACE"; Init(); }
 		public PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACE newObj = new PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHYSICAL-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1003,21 +479,8 @@ namespace AR
 		public PHYSICAL_CHANNEL_REF() { _elementName = "PHYSICAL-CHANNEL-REF"; Init(); }
 		public PHYSICAL_CHANNEL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHYSICAL_CHANNEL_REF newObj = new PHYSICAL_CHANNEL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHYSICAL-CHANNEL-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
@@ -1026,21 +489,8 @@ namespace AR
 		public PHYSICAL_CHANNEL_REF_CONDITIONAL() { _elementName = "PHYSICAL-CHANNEL-REF-CONDITIONAL"; Init(); }
 		public PHYSICAL_CHANNEL_REF_CONDITIONAL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHYSICAL_CHANNEL_REF_CONDITIONAL newObj = new PHYSICAL_CHANNEL_REF_CONDITIONAL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHYSICAL-DIMENSION of the AUTOSAR r4.0 schema.</summary>
@@ -1049,21 +499,8 @@ namespace AR
 		public PHYSICAL_DIMENSION() { _elementName = "PHYSICAL-DIMENSION"; Init(); }
 		public PHYSICAL_DIMENSION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHYSICAL_DIMENSION newObj = new PHYSICAL_DIMENSION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHYSICAL-DIMENSION-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1072,21 +509,8 @@ namespace AR
 		public PHYSICAL_DIMENSION_MAPPING_SET() { _elementName = "PHYSICAL-DIMENSION-MAPPING-SET"; Init(); }
 		public PHYSICAL_DIMENSION_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHYSICAL_DIMENSION_MAPPING_SET newObj = new PHYSICAL_DIMENSION_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHYSICAL-DIMENSION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1095,21 +519,8 @@ namespace AR
 		public PHYSICAL_DIMENSION_REF() { _elementName = "PHYSICAL-DIMENSION-REF"; Init(); }
 		public PHYSICAL_DIMENSION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHYSICAL_DIMENSION_REF newObj = new PHYSICAL_DIMENSION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PHYSICAL-REQUEST-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1118,21 +529,8 @@ namespace AR
 		public PHYSICAL_REQUEST_REF() { _elementName = "PHYSICAL-REQUEST-REF"; Init(); }
 		public PHYSICAL_REQUEST_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PHYSICAL_REQUEST_REF newObj = new PHYSICAL_REQUEST_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1141,21 +539,8 @@ namespace AR
 		public PID_REF() { _elementName = "PID-REF"; Init(); }
 		public PID_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PID_REF newObj = new PID_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION of the AUTOSAR r4.0 schema.</summary>
@@ -1164,21 +549,8 @@ namespace AR
 		public PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION() { _elementName = "PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION"; Init(); }
 		public PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION newObj = new PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION_SeqD_HEALTH-CHANNELS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -1187,21 +559,8 @@ namespace AR
 		public PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_HEALTH_CHANNELS_Group() { _elementName = "PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION_SeqD_HEALTH-CHANNELS_Group"; Init(); }
 		public PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_HEALTH_CHANNELS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_HEALTH_CHANNELS_Group newObj = new PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_HEALTH_CHANNELS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PLATFORM-MODULE-ETHERNET-ENDPOINT-CONFIGURATION of the AUTOSAR r4.0 schema.</summary>
@@ -1210,21 +569,8 @@ namespace AR
 		public PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION() { _elementName = "PLATFORM-MODULE-ETHERNET-ENDPOINT-CONFIGURATION"; Init(); }
 		public PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION newObj = new PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PNC-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1233,21 +579,8 @@ namespace AR
 		public PNC_GROUP_REF() { _elementName = "PNC-GROUP-REF"; Init(); }
 		public PNC_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PNC_GROUP_REF newObj = new PNC_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PNC-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -1256,21 +589,8 @@ namespace AR
 		public PNC_MAPPINGS() { _elementName = "PNC-MAPPINGS"; Init(); }
 		public PNC_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PNC_MAPPINGS newObj = new PNC_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PNC-MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1279,21 +599,8 @@ namespace AR
 		public PNC_MAPPING_REF() { _elementName = "PNC-MAPPING-REF"; Init(); }
 		public PNC_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PNC_MAPPING_REF newObj = new PNC_MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PNC-PDUR-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1302,21 +609,8 @@ namespace AR
 		public PNC_PDUR_GROUP_REF() { _elementName = "PNC-PDUR-GROUP-REF"; Init(); }
 		public PNC_PDUR_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PNC_PDUR_GROUP_REF newObj = new PNC_PDUR_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-INTERFACE-BLUEPRINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1325,21 +619,8 @@ namespace AR
 		public PORT_INTERFACE_BLUEPRINT_REF() { _elementName = "PORT-INTERFACE-BLUEPRINT-REF"; Init(); }
 		public PORT_INTERFACE_BLUEPRINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PORT_INTERFACE_BLUEPRINT_REF newObj = new PORT_INTERFACE_BLUEPRINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-INTERFACE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1348,21 +629,8 @@ namespace AR
 		public PORT_INTERFACE_MAPPING_SET() { _elementName = "PORT-INTERFACE-MAPPING-SET"; Init(); }
 		public PORT_INTERFACE_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PORT_INTERFACE_MAPPING_SET newObj = new PORT_INTERFACE_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-INTERFACE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -1371,21 +639,8 @@ namespace AR
 		public PORT_INTERFACE_MAPPING_SET_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "PORT-INTERFACE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
 		public PORT_INTERFACE_MAPPING_SET_SeqD_BLUEPRINT_POLICYS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PORT_INTERFACE_MAPPING_SET_SeqD_BLUEPRINT_POLICYS_Group newObj = new PORT_INTERFACE_MAPPING_SET_SeqD_BLUEPRINT_POLICYS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1394,21 +649,8 @@ namespace AR
 		public PORT_INTERFACE_REF() { _elementName = "PORT-INTERFACE-REF"; Init(); }
 		public PORT_INTERFACE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PORT_INTERFACE_REF newObj = new PORT_INTERFACE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-INTERFACE-TO-DATA-TYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1417,21 +659,8 @@ namespace AR
 		public PORT_INTERFACE_TO_DATA_TYPE_MAPPING() { _elementName = "PORT-INTERFACE-TO-DATA-TYPE-MAPPING"; Init(); }
 		public PORT_INTERFACE_TO_DATA_TYPE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PORT_INTERFACE_TO_DATA_TYPE_MAPPING newObj = new PORT_INTERFACE_TO_DATA_TYPE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-PROTOTYPE-BLUEPRINT of the AUTOSAR r4.0 schema.</summary>
@@ -1440,21 +669,8 @@ namespace AR
 		public PORT_PROTOTYPE_BLUEPRINT() { _elementName = "PORT-PROTOTYPE-BLUEPRINT"; Init(); }
 		public PORT_PROTOTYPE_BLUEPRINT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PORT_PROTOTYPE_BLUEPRINT newObj = new PORT_PROTOTYPE_BLUEPRINT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-PROTOTYPE-BLUEPRINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1463,21 +679,8 @@ namespace AR
 		public PORT_PROTOTYPE_BLUEPRINT_REF() { _elementName = "PORT-PROTOTYPE-BLUEPRINT-REF"; Init(); }
 		public PORT_PROTOTYPE_BLUEPRINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PORT_PROTOTYPE_BLUEPRINT_REF newObj = new PORT_PROTOTYPE_BLUEPRINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -1486,21 +689,8 @@ namespace AR
 		public PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF() { _elementName = "PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF"; Init(); }
 		public PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF newObj = new PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1541,8 +731,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-PROTOTYPE-REFC of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1583,8 +771,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-PROTOTYPE-REFF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1625,8 +811,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1635,21 +819,8 @@ namespace AR
 		public PORT_REF() { _elementName = "PORT-REF"; Init(); }
 		public PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PORT_REF newObj = new PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element POSITIVE-INTEGER of the AUTOSAR r4.0 schema.</summary>
@@ -1681,8 +852,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element POSSIBLE-AP-ERROR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1691,21 +860,8 @@ namespace AR
 		public POSSIBLE_AP_ERROR_REF() { _elementName = "POSSIBLE-AP-ERROR-REF"; Init(); }
 		public POSSIBLE_AP_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			POSSIBLE_AP_ERROR_REF newObj = new POSSIBLE_AP_ERROR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element POSSIBLE-AP-ERROR-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1714,21 +870,8 @@ namespace AR
 		public POSSIBLE_AP_ERROR_SET_REF() { _elementName = "POSSIBLE-AP-ERROR-SET-REF"; Init(); }
 		public POSSIBLE_AP_ERROR_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			POSSIBLE_AP_ERROR_SET_REF newObj = new POSSIBLE_AP_ERROR_SET_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element POSSIBLE-ERROR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1737,21 +880,8 @@ namespace AR
 		public POSSIBLE_ERROR_REF() { _elementName = "POSSIBLE-ERROR-REF"; Init(); }
 		public POSSIBLE_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			POSSIBLE_ERROR_REF newObj = new POSSIBLE_ERROR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element POST-BUILD-VALUE-ACCESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1760,21 +890,8 @@ namespace AR
 		public POST_BUILD_VALUE_ACCESS_REF() { _elementName = "POST-BUILD-VALUE-ACCESS-REF"; Init(); }
 		public POST_BUILD_VALUE_ACCESS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			POST_BUILD_VALUE_ACCESS_REF newObj = new POST_BUILD_VALUE_ACCESS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element POST-BUILD-VARIANT-CRITERION of the AUTOSAR r4.0 schema.</summary>
@@ -1783,21 +900,8 @@ namespace AR
 		public POST_BUILD_VARIANT_CRITERION() { _elementName = "POST-BUILD-VARIANT-CRITERION"; Init(); }
 		public POST_BUILD_VARIANT_CRITERION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			POST_BUILD_VARIANT_CRITERION newObj = new POST_BUILD_VARIANT_CRITERION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element POST-BUILD-VARIANT-CRITERION-VALUE-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1806,21 +910,8 @@ namespace AR
 		public POST_BUILD_VARIANT_CRITERION_VALUE_SET() { _elementName = "POST-BUILD-VARIANT-CRITERION-VALUE-SET"; Init(); }
 		public POST_BUILD_VARIANT_CRITERION_VALUE_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			POST_BUILD_VARIANT_CRITERION_VALUE_SET newObj = new POST_BUILD_VARIANT_CRITERION_VALUE_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1829,21 +920,8 @@ namespace AR
 		public POST_BUILD_VARIANT_CRITERION_VALUE_SET_REF() { _elementName = "POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF"; Init(); }
 		public POST_BUILD_VARIANT_CRITERION_VALUE_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			POST_BUILD_VARIANT_CRITERION_VALUE_SET_REF newObj = new POST_BUILD_VARIANT_CRITERION_VALUE_SET_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PRECONFIGURED-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1852,21 +930,8 @@ namespace AR
 		public PRECONFIGURED_CONFIGURATION_REF() { _elementName = "PRECONFIGURED-CONFIGURATION-REF"; Init(); }
 		public PRECONFIGURED_CONFIGURATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PRECONFIGURED_CONFIGURATION_REF newObj = new PRECONFIGURED_CONFIGURATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PREDECESSOR-ACTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1875,21 +940,8 @@ namespace AR
 		public PREDECESSOR_ACTION_REF() { _elementName = "PREDECESSOR-ACTION-REF"; Init(); }
 		public PREDECESSOR_ACTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PREDECESSOR_ACTION_REF newObj = new PREDECESSOR_ACTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PREDECESSOR-FIFO-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1898,21 +950,8 @@ namespace AR
 		public PREDECESSOR_FIFO_REF() { _elementName = "PREDECESSOR-FIFO-REF"; Init(); }
 		public PREDECESSOR_FIFO_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PREDECESSOR_FIFO_REF newObj = new PREDECESSOR_FIFO_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PREDECESSOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1921,21 +960,8 @@ namespace AR
 		public PREDECESSOR_REF() { _elementName = "PREDECESSOR-REF"; Init(); }
 		public PREDECESSOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PREDECESSOR_REF newObj = new PREDECESSOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PREDEFINED-VARIANT of the AUTOSAR r4.0 schema.</summary>
@@ -1944,21 +970,8 @@ namespace AR
 		public PREDEFINED_VARIANT() { _elementName = "PREDEFINED-VARIANT"; Init(); }
 		public PREDEFINED_VARIANT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PREDEFINED_VARIANT newObj = new PREDEFINED_VARIANT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PREFIX-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1967,21 +980,8 @@ namespace AR
 		public PREFIX_REF() { _elementName = "PREFIX-REF"; Init(); }
 		public PREFIX_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PREFIX_REF newObj = new PREFIX_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PRE-ACTIVATE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1990,21 +990,8 @@ namespace AR
 		public PRE_ACTIVATE_REF() { _elementName = "PRE-ACTIVATE-REF"; Init(); }
 		public PRE_ACTIVATE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PRE_ACTIVATE_REF newObj = new PRE_ACTIVATE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PRE-SHARED-KEY-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2045,8 +1032,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESSING-UNIT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2055,21 +1040,8 @@ namespace AR
 		public PROCESSING_UNIT_REF() { _elementName = "PROCESSING-UNIT-REF"; Init(); }
 		public PROCESSING_UNIT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROCESSING_UNIT_REF newObj = new PROCESSING_UNIT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-DESIGN of the AUTOSAR r4.0 schema.</summary>
@@ -2078,21 +1050,8 @@ namespace AR
 		public PROCESS_DESIGN() { _elementName = "PROCESS-DESIGN"; Init(); }
 		public PROCESS_DESIGN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROCESS_DESIGN newObj = new PROCESS_DESIGN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-DESIGN-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2133,8 +1092,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-DESIGN-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2175,8 +1132,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-DESIGN-REFC of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2217,8 +1172,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -2227,21 +1180,8 @@ namespace AR
 		public PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS() { _elementName = "PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPINGS"; Init(); }
 		public PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS newObj = new PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2282,8 +1222,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2324,8 +1262,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-REFE of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2366,8 +1302,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-REFI of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2408,8 +1342,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-REFU of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2450,8 +1382,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-REFV of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2492,8 +1422,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROCESS-TO-MACHINE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -2502,21 +1430,8 @@ namespace AR
 		public PROCESS_TO_MACHINE_MAPPING_SET() { _elementName = "PROCESS-TO-MACHINE-MAPPING-SET"; Init(); }
 		public PROCESS_TO_MACHINE_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROCESS_TO_MACHINE_MAPPING_SET newObj = new PROCESS_TO_MACHINE_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIDED-DATA-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2525,21 +1440,8 @@ namespace AR
 		public PROVIDED_DATA_REF() { _elementName = "PROVIDED-DATA-REF"; Init(); }
 		public PROVIDED_DATA_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROVIDED_DATA_REF newObj = new PROVIDED_DATA_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIDED-INTERFACE-TREF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2548,21 +1450,8 @@ namespace AR
 		public PROVIDED_INTERFACE_TREF() { _elementName = "PROVIDED-INTERFACE-TREF"; Init(); }
 		public PROVIDED_INTERFACE_TREF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROVIDED_INTERFACE_TREF newObj = new PROVIDED_INTERFACE_TREF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIDED-MEMORY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2571,21 +1460,8 @@ namespace AR
 		public PROVIDED_MEMORY_REF() { _elementName = "PROVIDED-MEMORY-REF"; Init(); }
 		public PROVIDED_MEMORY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROVIDED_MEMORY_REF newObj = new PROVIDED_MEMORY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIDED-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2594,21 +1470,8 @@ namespace AR
 		public PROVIDED_MODE_GROUP_REF() { _elementName = "PROVIDED-MODE-GROUP-REF"; Init(); }
 		public PROVIDED_MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROVIDED_MODE_GROUP_REF newObj = new PROVIDED_MODE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIDED-OUTER-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2617,21 +1480,8 @@ namespace AR
 		public PROVIDED_OUTER_PORT_REF() { _elementName = "PROVIDED-OUTER-PORT-REF"; Init(); }
 		public PROVIDED_OUTER_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROVIDED_OUTER_PORT_REF newObj = new PROVIDED_OUTER_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIDED-REQUIRED-INTERFACE-TREF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2640,21 +1490,8 @@ namespace AR
 		public PROVIDED_REQUIRED_INTERFACE_TREF() { _elementName = "PROVIDED-REQUIRED-INTERFACE-TREF"; Init(); }
 		public PROVIDED_REQUIRED_INTERFACE_TREF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROVIDED_REQUIRED_INTERFACE_TREF newObj = new PROVIDED_REQUIRED_INTERFACE_TREF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIDED-SERVICE-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2663,21 +1500,8 @@ namespace AR
 		public PROVIDED_SERVICE_INSTANCE_REF() { _elementName = "PROVIDED-SERVICE-INSTANCE-REF"; Init(); }
 		public PROVIDED_SERVICE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROVIDED_SERVICE_INSTANCE_REF newObj = new PROVIDED_SERVICE_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIDED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-P-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -2686,21 +1510,8 @@ namespace AR
 		public PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPING() { _elementName = "PROVIDED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-P-PORT-PROTOTYPE-MAPPING"; Init(); }
 		public PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPING newObj = new PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIDED-SOMEIP-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
@@ -2709,21 +1520,8 @@ namespace AR
 		public PROVIDED_SOMEIP_SERVICE_INSTANCE() { _elementName = "PROVIDED-SOMEIP-SERVICE-INSTANCE"; Init(); }
 		public PROVIDED_SOMEIP_SERVICE_INSTANCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROVIDED_SOMEIP_SERVICE_INSTANCE newObj = new PROVIDED_SOMEIP_SERVICE_INSTANCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIDER-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2764,8 +1562,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PROVIEDE-DATA-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2774,21 +1570,8 @@ namespace AR
 		public PROVIEDE_DATA_REF() { _elementName = "PROVIEDE-DATA-REF"; Init(); }
 		public PROVIEDE_DATA_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PROVIEDE_DATA_REF newObj = new PROVIEDE_DATA_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element PR-PORT-PROTOTYPE of the AUTOSAR r4.0 schema.</summary>
@@ -2797,21 +1580,8 @@ namespace AR
 		public PR_PORT_PROTOTYPE() { _elementName = "PR-PORT-PROTOTYPE"; Init(); }
 		public PR_PORT_PROTOTYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			PR_PORT_PROTOTYPE newObj = new PR_PORT_PROTOTYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element P-PORT-PROTOTYPE of the AUTOSAR r4.0 schema.</summary>
@@ -2820,20 +1590,7 @@ namespace AR
 		public P_PORT_PROTOTYPE() { _elementName = "P-PORT-PROTOTYPE"; Init(); }
 		public P_PORT_PROTOTYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			P_PORT_PROTOTYPE newObj = new P_PORT_PROTOTYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

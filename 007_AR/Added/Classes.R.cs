@@ -8,21 +8,8 @@ namespace AR
 		public RAPID_PROTOTYPING_SCENARIO() { _elementName = "RAPID-PROTOTYPING-SCENARIO"; Init(); }
 		public RAPID_PROTOTYPING_SCENARIO(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RAPID_PROTOTYPING_SCENARIO newObj = new RAPID_PROTOTYPING_SCENARIO(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RATE-BASED-MONITORED-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public RATE_BASED_MONITORED_EVENT_REF() { _elementName = "RATE-BASED-MONITORED-EVENT-REF"; Init(); }
 		public RATE_BASED_MONITORED_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RATE_BASED_MONITORED_EVENT_REF newObj = new RATE_BASED_MONITORED_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RATE-LIMITATION-FILTERS of the AUTOSAR r4.0 schema.</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public RATE_LIMITATION_FILTERS() { _elementName = "RATE-LIMITATION-FILTERS"; Init(); }
 		public RATE_LIMITATION_FILTERS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RATE_LIMITATION_FILTERS newObj = new RATE_LIMITATION_FILTERS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RATE-POLICYS of the AUTOSAR r4.0 schema.</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public RATE_POLICYS() { _elementName = "RATE-POLICYS"; Init(); }
 		public RATE_POLICYS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RATE_POLICYS newObj = new RATE_POLICYS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RAW-DATA-STREAM-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public RAW_DATA_STREAM_DEPLOYMENT() { _elementName = "RAW-DATA-STREAM-DEPLOYMENT"; Init(); }
 		public RAW_DATA_STREAM_DEPLOYMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RAW_DATA_STREAM_DEPLOYMENT newObj = new RAW_DATA_STREAM_DEPLOYMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RAW-DATA-STREAM-GRANT-DESIGN of the AUTOSAR r4.0 schema.</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public RAW_DATA_STREAM_GRANT_DESIGN() { _elementName = "RAW-DATA-STREAM-GRANT-DESIGN"; Init(); }
 		public RAW_DATA_STREAM_GRANT_DESIGN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RAW_DATA_STREAM_GRANT_DESIGN newObj = new RAW_DATA_STREAM_GRANT_DESIGN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RAW-DATA-STREAM-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -146,21 +68,8 @@ namespace AR
 		public RAW_DATA_STREAM_INTERFACE_REF() { _elementName = "RAW-DATA-STREAM-INTERFACE-REF"; Init(); }
 		public RAW_DATA_STREAM_INTERFACE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RAW_DATA_STREAM_INTERFACE_REF newObj = new RAW_DATA_STREAM_INTERFACE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RAW-DATA-STREAM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -169,21 +78,8 @@ namespace AR
 		public RAW_DATA_STREAM_REF() { _elementName = "RAW-DATA-STREAM-REF"; Init(); }
 		public RAW_DATA_STREAM_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RAW_DATA_STREAM_REF newObj = new RAW_DATA_STREAM_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RAW-DATA-STREAM-SERVER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -192,21 +88,8 @@ namespace AR
 		public RAW_DATA_STREAM_SERVER_INTERFACE() { _elementName = "RAW-DATA-STREAM-SERVER-INTERFACE"; Init(); }
 		public RAW_DATA_STREAM_SERVER_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RAW_DATA_STREAM_SERVER_INTERFACE newObj = new RAW_DATA_STREAM_SERVER_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RAW-DATA-STREAM-SERVER-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -215,21 +98,8 @@ namespace AR
 		public RAW_DATA_STREAM_SERVER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "RAW-DATA-STREAM-SERVER-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
 		public RAW_DATA_STREAM_SERVER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RAW_DATA_STREAM_SERVER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group newObj = new RAW_DATA_STREAM_SERVER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element READ-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -238,21 +108,8 @@ namespace AR
 		public READ_CLASS_REF() { _elementName = "READ-CLASS-REF"; Init(); }
 		public READ_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			READ_CLASS_REF newObj = new READ_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element READ-DATA-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -261,21 +118,8 @@ namespace AR
 		public READ_DATA_CLASS_REF() { _elementName = "READ-DATA-CLASS-REF"; Init(); }
 		public READ_DATA_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			READ_DATA_CLASS_REF newObj = new READ_DATA_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element READ-DTC-INFORMATION-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -284,21 +128,8 @@ namespace AR
 		public READ_DTC_INFORMATION_CLASS_REF() { _elementName = "READ-DTC-INFORMATION-CLASS-REF"; Init(); }
 		public READ_DTC_INFORMATION_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			READ_DTC_INFORMATION_CLASS_REF newObj = new READ_DTC_INFORMATION_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element READ-SCALING-DATA-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -307,21 +138,8 @@ namespace AR
 		public READ_SCALING_DATA_CLASS_REF() { _elementName = "READ-SCALING-DATA-CLASS-REF"; Init(); }
 		public READ_SCALING_DATA_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			READ_SCALING_DATA_CLASS_REF newObj = new READ_SCALING_DATA_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RECEIVED-DATA-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -330,21 +148,8 @@ namespace AR
 		public RECEIVED_DATA_REF() { _elementName = "RECEIVED-DATA-REF"; Init(); }
 		public RECEIVED_DATA_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RECEIVED_DATA_REF newObj = new RECEIVED_DATA_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RECEIVER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -353,21 +158,8 @@ namespace AR
 		public RECEIVER_REF() { _elementName = "RECEIVER-REF"; Init(); }
 		public RECEIVER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RECEIVER_REF newObj = new RECEIVER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RECOMMENDED-CONFIGURATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -376,21 +168,8 @@ namespace AR
 		public RECOMMENDED_CONFIGURATION_REF() { _elementName = "RECOMMENDED-CONFIGURATION-REF"; Init(); }
 		public RECOMMENDED_CONFIGURATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RECOMMENDED_CONFIGURATION_REF newObj = new RECOMMENDED_CONFIGURATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RECOVERY-NOTIFICATION-TO-P-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -399,21 +178,8 @@ namespace AR
 		public RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPING() { _elementName = "RECOVERY-NOTIFICATION-TO-P-PORT-PROTOTYPE-MAPPING"; Init(); }
 		public RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPING newObj = new RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REFERENCED-TD-EVENT-SWC-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -422,21 +188,8 @@ namespace AR
 		public REFERENCED_TD_EVENT_SWC_REF() { _elementName = "REFERENCED-TD-EVENT-SWC-REF"; Init(); }
 		public REFERENCED_TD_EVENT_SWC_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REFERENCED_TD_EVENT_SWC_REF newObj = new REFERENCED_TD_EVENT_SWC_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REFERENCED-TD-EVENT-VFB-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -445,21 +198,8 @@ namespace AR
 		public REFERENCED_TD_EVENT_VFB_REF() { _elementName = "REFERENCED-TD-EVENT-VFB-REF"; Init(); }
 		public REFERENCED_TD_EVENT_VFB_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REFERENCED_TD_EVENT_VFB_REF newObj = new REFERENCED_TD_EVENT_VFB_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REFERENCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -468,21 +208,8 @@ namespace AR
 		public REFERENCE_REF() { _elementName = "REFERENCE-REF"; Init(); }
 		public REFERENCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REFERENCE_REF newObj = new REFERENCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REFERENCE-TABLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -491,21 +218,8 @@ namespace AR
 		public REFERENCE_TABLE_REF() { _elementName = "REFERENCE-TABLE-REF"; Init(); }
 		public REFERENCE_TABLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REFERENCE_TABLE_REF newObj = new REFERENCE_TABLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REFERENCE-VALUE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -514,21 +228,8 @@ namespace AR
 		public REFERENCE_VALUE_REF() { _elementName = "REFERENCE-VALUE-REF"; Init(); }
 		public REFERENCE_VALUE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REFERENCE_VALUE_REF newObj = new REFERENCE_VALUE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REFERRABLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -537,21 +238,8 @@ namespace AR
 		public REFERRABLE_REF() { _elementName = "REFERRABLE-REF"; Init(); }
 		public REFERRABLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REFERRABLE_REF newObj = new REFERRABLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REFINED-MODULE-DEF-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -560,21 +248,8 @@ namespace AR
 		public REFINED_MODULE_DEF_REF() { _elementName = "REFINED-MODULE-DEF-REF"; Init(); }
 		public REFINED_MODULE_DEF_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REFINED_MODULE_DEF_REF newObj = new REFINED_MODULE_DEF_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RELATED-TRACE-ITEM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -583,21 +258,8 @@ namespace AR
 		public RELATED_TRACE_ITEM_REF() { _elementName = "RELATED-TRACE-ITEM-REF"; Init(); }
 		public RELATED_TRACE_ITEM_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RELATED_TRACE_ITEM_REF newObj = new RELATED_TRACE_ITEM_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RELATIVE-TOLERANCE of the AUTOSAR r4.0 schema.</summary>
@@ -606,21 +268,8 @@ namespace AR
 		public RELATIVE_TOLERANCE() { _elementName = "RELATIVE-TOLERANCE"; Init(); }
 		public RELATIVE_TOLERANCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RELATIVE_TOLERANCE newObj = new RELATIVE_TOLERANCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RELEASED-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -629,21 +278,8 @@ namespace AR
 		public RELEASED_TRIGGER_REF() { _elementName = "RELEASED-TRIGGER-REF"; Init(); }
 		public RELEASED_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RELEASED_TRIGGER_REF newObj = new RELEASED_TRIGGER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REPORTABLE-SECURITY-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -652,21 +288,8 @@ namespace AR
 		public REPORTABLE_SECURITY_EVENT_REF() { _elementName = "REPORTABLE-SECURITY-EVENT-REF"; Init(); }
 		public REPORTABLE_SECURITY_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REPORTABLE_SECURITY_EVENT_REF newObj = new REPORTABLE_SECURITY_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REPORTABLE-SECURITY-EVENT-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -675,21 +298,8 @@ namespace AR
 		public REPORTABLE_SECURITY_EVENT_REFS() { _elementName = "REPORTABLE-SECURITY-EVENT-REFS"; Init(); }
 		public REPORTABLE_SECURITY_EVENT_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REPORTABLE_SECURITY_EVENT_REFS newObj = new REPORTABLE_SECURITY_EVENT_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REPRESENTED-PORT-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -698,21 +308,8 @@ namespace AR
 		public REPRESENTED_PORT_GROUP_REF() { _elementName = "REPRESENTED-PORT-GROUP-REF"; Init(); }
 		public REPRESENTED_PORT_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REPRESENTED_PORT_GROUP_REF newObj = new REPRESENTED_PORT_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUESTOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -721,21 +318,8 @@ namespace AR
 		public REQUESTOR_REF() { _elementName = "REQUESTOR-REF"; Init(); }
 		public REQUESTOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUESTOR_REF newObj = new REQUESTOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUESTOR-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -744,21 +328,8 @@ namespace AR
 		public REQUESTOR_REFS() { _elementName = "REQUESTOR-REFS"; Init(); }
 		public REQUESTOR_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUESTOR_REFS newObj = new REQUESTOR_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -767,21 +338,8 @@ namespace AR
 		public REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF() { _elementName = "REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS-REF"; Init(); }
 		public REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF newObj = new REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUEST-CURRENT-POWERTRAIN-DIAGNOSTIC-DATA-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -790,21 +348,8 @@ namespace AR
 		public REQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF() { _elementName = "REQUEST-CURRENT-POWERTRAIN-DIAGNOSTIC-DATA-CLASS-REF"; Init(); }
 		public REQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF newObj = new REQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUEST-DOWNLOAD-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -813,21 +358,8 @@ namespace AR
 		public REQUEST_DOWNLOAD_CLASS_REF() { _elementName = "REQUEST-DOWNLOAD-CLASS-REF"; Init(); }
 		public REQUEST_DOWNLOAD_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUEST_DOWNLOAD_CLASS_REF newObj = new REQUEST_DOWNLOAD_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUEST-EMISSION-RELATED-DTC-CLASS-PERMANENT-STATUS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -836,21 +368,8 @@ namespace AR
 		public REQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF() { _elementName = "REQUEST-EMISSION-RELATED-DTC-CLASS-PERMANENT-STATUS-REF"; Init(); }
 		public REQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF newObj = new REQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUEST-EMISSION-RELATED-DTC-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -859,21 +378,8 @@ namespace AR
 		public REQUEST_EMISSION_RELATED_DTC_CLASS_REF() { _elementName = "REQUEST-EMISSION-RELATED-DTC-CLASS-REF"; Init(); }
 		public REQUEST_EMISSION_RELATED_DTC_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUEST_EMISSION_RELATED_DTC_CLASS_REF newObj = new REQUEST_EMISSION_RELATED_DTC_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -882,21 +388,8 @@ namespace AR
 		public REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF() { _elementName = "REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS-REF"; Init(); }
 		public REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF newObj = new REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -905,21 +398,8 @@ namespace AR
 		public REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_REF() { _elementName = "REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-REF"; Init(); }
 		public REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_REF newObj = new REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUEST-UPLOAD-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -928,21 +408,8 @@ namespace AR
 		public REQUEST_UPLOAD_CLASS_REF() { _elementName = "REQUEST-UPLOAD-CLASS-REF"; Init(); }
 		public REQUEST_UPLOAD_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUEST_UPLOAD_CLASS_REF newObj = new REQUEST_UPLOAD_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUEST-VEHICLE-INFORMATION-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -951,21 +418,8 @@ namespace AR
 		public REQUEST_VEHICLE_INFORMATION_CLASS_REF() { _elementName = "REQUEST-VEHICLE-INFORMATION-CLASS-REF"; Init(); }
 		public REQUEST_VEHICLE_INFORMATION_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUEST_VEHICLE_INFORMATION_CLASS_REF newObj = new REQUEST_VEHICLE_INFORMATION_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-AR-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -974,21 +428,8 @@ namespace AR
 		public REQUIRED_AR_ELEMENT_REF() { _elementName = "REQUIRED-AR-ELEMENT-REF"; Init(); }
 		public REQUIRED_AR_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_AR_ELEMENT_REF newObj = new REQUIRED_AR_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-CLIENT-SERVER-ENTRY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -997,21 +438,8 @@ namespace AR
 		public REQUIRED_CLIENT_SERVER_ENTRY_REF() { _elementName = "REQUIRED-CLIENT-SERVER-ENTRY-REF"; Init(); }
 		public REQUIRED_CLIENT_SERVER_ENTRY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_CLIENT_SERVER_ENTRY_REF newObj = new REQUIRED_CLIENT_SERVER_ENTRY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-ENVIRONMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1020,21 +448,8 @@ namespace AR
 		public REQUIRED_ENVIRONMENT_REF() { _elementName = "REQUIRED-ENVIRONMENT-REF"; Init(); }
 		public REQUIRED_ENVIRONMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_ENVIRONMENT_REF newObj = new REQUIRED_ENVIRONMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-FIBEX-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1043,21 +458,8 @@ namespace AR
 		public REQUIRED_FIBEX_ELEMENT_REF() { _elementName = "REQUIRED-FIBEX-ELEMENT-REF"; Init(); }
 		public REQUIRED_FIBEX_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_FIBEX_ELEMENT_REF newObj = new REQUIRED_FIBEX_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-INTERFACE-TREF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1066,21 +468,8 @@ namespace AR
 		public REQUIRED_INTERFACE_TREF() { _elementName = "REQUIRED-INTERFACE-TREF"; Init(); }
 		public REQUIRED_INTERFACE_TREF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_INTERFACE_TREF newObj = new REQUIRED_INTERFACE_TREF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1089,21 +478,8 @@ namespace AR
 		public REQUIRED_MODE_GROUP_REF() { _elementName = "REQUIRED-MODE-GROUP-REF"; Init(); }
 		public REQUIRED_MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_MODE_GROUP_REF newObj = new REQUIRED_MODE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-OUTER-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1112,21 +488,8 @@ namespace AR
 		public REQUIRED_OUTER_PORT_REF() { _elementName = "REQUIRED-OUTER-PORT-REF"; Init(); }
 		public REQUIRED_OUTER_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_OUTER_PORT_REF newObj = new REQUIRED_OUTER_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-PACKAGE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1135,21 +498,8 @@ namespace AR
 		public REQUIRED_PACKAGE_ELEMENT_REF() { _elementName = "REQUIRED-PACKAGE-ELEMENT-REF"; Init(); }
 		public REQUIRED_PACKAGE_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_PACKAGE_ELEMENT_REF newObj = new REQUIRED_PACKAGE_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-SERVICE-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1158,21 +508,8 @@ namespace AR
 		public REQUIRED_SERVICE_INSTANCE_REF() { _elementName = "REQUIRED-SERVICE-INSTANCE-REF"; Init(); }
 		public REQUIRED_SERVICE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_SERVICE_INSTANCE_REF newObj = new REQUIRED_SERVICE_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-R-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1181,21 +518,8 @@ namespace AR
 		public REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPING() { _elementName = "REQUIRED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-R-PORT-PROTOTYPE-MAPPING"; Init(); }
 		public REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPING newObj = new REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-SOMEIP-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
@@ -1204,21 +528,8 @@ namespace AR
 		public REQUIRED_SOMEIP_SERVICE_INSTANCE() { _elementName = "REQUIRED-SOMEIP-SERVICE-INSTANCE"; Init(); }
 		public REQUIRED_SOMEIP_SERVICE_INSTANCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_SOMEIP_SERVICE_INSTANCE newObj = new REQUIRED_SOMEIP_SERVICE_INSTANCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRED-USER-DEFINED-SERVICE-INSTANCE of the AUTOSAR r4.0 schema.</summary>
@@ -1227,21 +538,8 @@ namespace AR
 		public REQUIRED_USER_DEFINED_SERVICE_INSTANCE() { _elementName = "REQUIRED-USER-DEFINED-SERVICE-INSTANCE"; Init(); }
 		public REQUIRED_USER_DEFINED_SERVICE_INSTANCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRED_USER_DEFINED_SERVICE_INSTANCE newObj = new REQUIRED_USER_DEFINED_SERVICE_INSTANCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REQUIRE-RESOURCES of the AUTOSAR r4.0 schema.</summary>
@@ -1250,21 +548,8 @@ namespace AR
 		public REQUIRE_RESOURCES() { _elementName = "REQUIRE-RESOURCES"; Init(); }
 		public REQUIRE_RESOURCES(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REQUIRE_RESOURCES newObj = new REQUIRE_RESOURCES(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESOURCESA of the AUTOSAR r4.0 schema.</summary>
@@ -1273,21 +558,8 @@ namespace AR
 		public RESOURCESA() { _elementName = "RESOURCESA"; Init(); }
 		public RESOURCESA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESOURCESA newObj = new RESOURCESA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESOURCE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1296,21 +568,8 @@ namespace AR
 		public RESOURCE_GROUP_REF() { _elementName = "RESOURCE-GROUP-REF"; Init(); }
 		public RESOURCE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESOURCE_GROUP_REF newObj = new RESOURCE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESOURCE-NEEDS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1319,21 +578,8 @@ namespace AR
 		public RESOURCE_NEEDS_REF() { _elementName = "RESOURCE-NEEDS-REF"; Init(); }
 		public RESOURCE_NEEDS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESOURCE_NEEDS_REF newObj = new RESOURCE_NEEDS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESOURCE-NEEDS-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -1342,21 +588,8 @@ namespace AR
 		public RESOURCE_NEEDS_REFS() { _elementName = "RESOURCE-NEEDS-REFS"; Init(); }
 		public RESOURCE_NEEDS_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESOURCE_NEEDS_REFS newObj = new RESOURCE_NEEDS_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESOURCE-REFD of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1397,8 +630,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESOURCE-TO-APPLICATION-PARTITION-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -1407,21 +638,8 @@ namespace AR
 		public RESOURCE_TO_APPLICATION_PARTITION_MAPPINGS() { _elementName = "RESOURCE-TO-APPLICATION-PARTITION-MAPPINGS"; Init(); }
 		public RESOURCE_TO_APPLICATION_PARTITION_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESOURCE_TO_APPLICATION_PARTITION_MAPPINGS newObj = new RESOURCE_TO_APPLICATION_PARTITION_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESOURCE-TO-APPLICATION-PARTITION-MAPPINGSA of the AUTOSAR r4.0 schema.</summary>
@@ -1430,21 +648,8 @@ namespace AR
 		public RESOURCE_TO_APPLICATION_PARTITION_MAPPINGSA() { _elementName = "RESOURCE-TO-APPLICATION-PARTITION-MAPPINGSA"; Init(); }
 		public RESOURCE_TO_APPLICATION_PARTITION_MAPPINGSA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESOURCE_TO_APPLICATION_PARTITION_MAPPINGSA newObj = new RESOURCE_TO_APPLICATION_PARTITION_MAPPINGSA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESPONSE-ERROR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1453,21 +658,8 @@ namespace AR
 		public RESPONSE_ERROR_REF() { _elementName = "RESPONSE-ERROR-REF"; Init(); }
 		public RESPONSE_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESPONSE_ERROR_REF newObj = new RESPONSE_ERROR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESPONSE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1476,21 +668,8 @@ namespace AR
 		public RESPONSE_GROUP_REF() { _elementName = "RESPONSE-GROUP-REF"; Init(); }
 		public RESPONSE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESPONSE_GROUP_REF newObj = new RESPONSE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESPONSE-ON-EVENT-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1499,21 +678,8 @@ namespace AR
 		public RESPONSE_ON_EVENT_CLASS_REF() { _elementName = "RESPONSE-ON-EVENT-CLASS-REF"; Init(); }
 		public RESPONSE_ON_EVENT_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESPONSE_ON_EVENT_CLASS_REF newObj = new RESPONSE_ON_EVENT_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESPONSE-ON-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1522,21 +688,8 @@ namespace AR
 		public RESPONSE_ON_EVENT_REF() { _elementName = "RESPONSE-ON-EVENT-REF"; Init(); }
 		public RESPONSE_ON_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESPONSE_ON_EVENT_REF newObj = new RESPONSE_ON_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RESPONSE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1545,21 +698,8 @@ namespace AR
 		public RESPONSE_REF() { _elementName = "RESPONSE-REF"; Init(); }
 		public RESPONSE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RESPONSE_REF newObj = new RESPONSE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REST-ELEMENT-DEF of the AUTOSAR r4.0 schema.</summary>
@@ -1568,21 +708,8 @@ namespace AR
 		public REST_ELEMENT_DEF() { _elementName = "REST-ELEMENT-DEF"; Init(); }
 		public REST_ELEMENT_DEF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REST_ELEMENT_DEF newObj = new REST_ELEMENT_DEF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REST-HTTP-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1591,21 +718,8 @@ namespace AR
 		public REST_HTTP_PORT_PROTOTYPE_MAPPING() { _elementName = "REST-HTTP-PORT-PROTOTYPE-MAPPING"; Init(); }
 		public REST_HTTP_PORT_PROTOTYPE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REST_HTTP_PORT_PROTOTYPE_MAPPING newObj = new REST_HTTP_PORT_PROTOTYPE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REST-SERVICE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -1614,21 +728,8 @@ namespace AR
 		public REST_SERVICE_INTERFACE() { _elementName = "REST-SERVICE-INTERFACE"; Init(); }
 		public REST_SERVICE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REST_SERVICE_INTERFACE newObj = new REST_SERVICE_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RETURN-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1637,21 +738,8 @@ namespace AR
 		public RETURN_SIGNAL_REF() { _elementName = "RETURN-SIGNAL-REF"; Init(); }
 		public RETURN_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RETURN_SIGNAL_REF newObj = new RETURN_SIGNAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RETURN-SIGNAL-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1660,21 +748,8 @@ namespace AR
 		public RETURN_SIGNAL_TRIGGERING_REF() { _elementName = "RETURN-SIGNAL-TRIGGERING-REF"; Init(); }
 		public RETURN_SIGNAL_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RETURN_SIGNAL_TRIGGERING_REF newObj = new RETURN_SIGNAL_TRIGGERING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REVERSED-TP-SDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1683,21 +758,8 @@ namespace AR
 		public REVERSED_TP_SDU_REF() { _elementName = "REVERSED-TP-SDU-REF"; Init(); }
 		public REVERSED_TP_SDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			REVERSED_TP_SDU_REF newObj = new REVERSED_TP_SDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROOT-DATA-PROTOTYPE-IN-CS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1706,21 +768,8 @@ namespace AR
 		public ROOT_DATA_PROTOTYPE_IN_CS_REF() { _elementName = "ROOT-DATA-PROTOTYPE-IN-CS-REF"; Init(); }
 		public ROOT_DATA_PROTOTYPE_IN_CS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ROOT_DATA_PROTOTYPE_IN_CS_REF newObj = new ROOT_DATA_PROTOTYPE_IN_CS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROOT-DATA-PROTOTYPE-IN-SR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1729,21 +778,8 @@ namespace AR
 		public ROOT_DATA_PROTOTYPE_IN_SR_REF() { _elementName = "ROOT-DATA-PROTOTYPE-IN-SR-REF"; Init(); }
 		public ROOT_DATA_PROTOTYPE_IN_SR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ROOT_DATA_PROTOTYPE_IN_SR_REF newObj = new ROOT_DATA_PROTOTYPE_IN_SR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROOT-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1752,21 +788,8 @@ namespace AR
 		public ROOT_DATA_PROTOTYPE_REF() { _elementName = "ROOT-DATA-PROTOTYPE-REF"; Init(); }
 		public ROOT_DATA_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ROOT_DATA_PROTOTYPE_REF newObj = new ROOT_DATA_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROOT-PARAMETER-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1807,8 +830,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROOT-PARAMETER-DATA-PROTOTYPE-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1849,8 +870,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROOT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1859,21 +878,8 @@ namespace AR
 		public ROOT_REF() { _elementName = "ROOT-REF"; Init(); }
 		public ROOT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ROOT_REF newObj = new ROOT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROOT-VARIABLE-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1882,21 +888,8 @@ namespace AR
 		public ROOT_VARIABLE_DATA_PROTOTYPE_REF() { _elementName = "ROOT-VARIABLE-DATA-PROTOTYPE-REF"; Init(); }
 		public ROOT_VARIABLE_DATA_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ROOT_VARIABLE_DATA_PROTOTYPE_REF newObj = new ROOT_VARIABLE_DATA_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROUGH-ESTIMATE-STACK-USAGE of the AUTOSAR r4.0 schema.</summary>
@@ -1905,21 +898,8 @@ namespace AR
 		public ROUGH_ESTIMATE_STACK_USAGE() { _elementName = "ROUGH-ESTIMATE-STACK-USAGE"; Init(); }
 		public ROUGH_ESTIMATE_STACK_USAGE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ROUGH_ESTIMATE_STACK_USAGE newObj = new ROUGH_ESTIMATE_STACK_USAGE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROUTINE-CONTROL-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1928,21 +908,8 @@ namespace AR
 		public ROUTINE_CONTROL_CLASS_REF() { _elementName = "ROUTINE-CONTROL-CLASS-REF"; Init(); }
 		public ROUTINE_CONTROL_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ROUTINE_CONTROL_CLASS_REF newObj = new ROUTINE_CONTROL_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROUTINE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1951,21 +918,8 @@ namespace AR
 		public ROUTINE_REF() { _elementName = "ROUTINE-REF"; Init(); }
 		public ROUTINE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ROUTINE_REF newObj = new ROUTINE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROUTING-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1974,21 +928,8 @@ namespace AR
 		public ROUTING_GROUP_REF() { _elementName = "ROUTING-GROUP-REF"; Init(); }
 		public ROUTING_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ROUTING_GROUP_REF newObj = new ROUTING_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element ROW of the AUTOSAR r4.0 schema.</summary>
@@ -1997,21 +938,8 @@ namespace AR
 		public ROW() { _elementName = "ROW"; Init(); }
 		public ROW(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			ROW newObj = new ROW(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RPT-SERVICE-POINT-POST-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2020,21 +948,8 @@ namespace AR
 		public RPT_SERVICE_POINT_POST_REF() { _elementName = "RPT-SERVICE-POINT-POST-REF"; Init(); }
 		public RPT_SERVICE_POINT_POST_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RPT_SERVICE_POINT_POST_REF newObj = new RPT_SERVICE_POINT_POST_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RPT-SERVICE-POINT-PRE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2043,21 +958,8 @@ namespace AR
 		public RPT_SERVICE_POINT_PRE_REF() { _elementName = "RPT-SERVICE-POINT-PRE-REF"; Init(); }
 		public RPT_SERVICE_POINT_PRE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RPT_SERVICE_POINT_PRE_REF newObj = new RPT_SERVICE_POINT_PRE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RPT-SYSTEM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2066,21 +968,8 @@ namespace AR
 		public RPT_SYSTEM_REF() { _elementName = "RPT-SYSTEM-REF"; Init(); }
 		public RPT_SYSTEM_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RPT_SYSTEM_REF newObj = new RPT_SYSTEM_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RTP-TP-Seq-TCP-UDP-CONFIG-Group of the AUTOSAR r4.0 schema.</summary>
@@ -2089,21 +978,8 @@ namespace AR
 		public RTP_TP_Seq_TCP_UDP_CONFIG_Group() { _elementName = "RTP-TP-Seq-TCP-UDP-CONFIG-Group"; Init(); }
 		public RTP_TP_Seq_TCP_UDP_CONFIG_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RTP_TP_Seq_TCP_UDP_CONFIG_Group newObj = new RTP_TP_Seq_TCP_UDP_CONFIG_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RUNNABLE-ENTITY_SeqD_SERVER-CALL-POINTS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -2112,21 +988,8 @@ namespace AR
 		public RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group() { _elementName = "RUNNABLE-ENTITY_SeqD_SERVER-CALL-POINTS_Group"; Init(); }
 		public RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group newObj = new RUNNABLE_ENTITY_SeqD_SERVER_CALL_POINTS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RUNNABLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2135,21 +998,8 @@ namespace AR
 		public RUNNABLE_REF() { _elementName = "RUNNABLE-REF"; Init(); }
 		public RUNNABLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RUNNABLE_REF newObj = new RUNNABLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RUNS-INSIDE-EXCLUSIVE-AREA-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2158,21 +1008,8 @@ namespace AR
 		public RUNS_INSIDE_EXCLUSIVE_AREA_REF() { _elementName = "RUNS-INSIDE-EXCLUSIVE-AREA-REF"; Init(); }
 		public RUNS_INSIDE_EXCLUSIVE_AREA_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RUNS_INSIDE_EXCLUSIVE_AREA_REF newObj = new RUNS_INSIDE_EXCLUSIVE_AREA_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RX-NM-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2181,21 +1018,8 @@ namespace AR
 		public RX_NM_PDU_REF() { _elementName = "RX-NM-PDU-REF"; Init(); }
 		public RX_NM_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RX_NM_PDU_REF newObj = new RX_NM_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RX-NM-PDU-REFSC of the AUTOSAR r4.0 schema.</summary>
@@ -2204,21 +1028,8 @@ namespace AR
 		public RX_NM_PDU_REFSC() { _elementName = "RX-NM-PDU-REFSC"; Init(); }
 		public RX_NM_PDU_REFSC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RX_NM_PDU_REFSC newObj = new RX_NM_PDU_REFSC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RX-PDU-POOL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2227,21 +1038,8 @@ namespace AR
 		public RX_PDU_POOL_REF() { _elementName = "RX-PDU-POOL-REF"; Init(); }
 		public RX_PDU_POOL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			RX_PDU_POOL_REF newObj = new RX_PDU_POOL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element RX-PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2282,8 +1080,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element R-PORT-IN-COMPOSITION-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -2292,21 +1088,8 @@ namespace AR
 		public R_PORT_IN_COMPOSITION_INSTANCE_REF() { _elementName = "R-PORT-IN-COMPOSITION-INSTANCE-REF"; Init(); }
 		public R_PORT_IN_COMPOSITION_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			R_PORT_IN_COMPOSITION_INSTANCE_REF newObj = new R_PORT_IN_COMPOSITION_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element R-PORT-PROTOTYPE of the AUTOSAR r4.0 schema.</summary>
@@ -2315,21 +1098,8 @@ namespace AR
 		public R_PORT_PROTOTYPE() { _elementName = "R-PORT-PROTOTYPE"; Init(); }
 		public R_PORT_PROTOTYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			R_PORT_PROTOTYPE newObj = new R_PORT_PROTOTYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element R-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -2338,21 +1108,8 @@ namespace AR
 		public R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF() { _elementName = "R-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF"; Init(); }
 		public R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF newObj = new R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element R-PORT-PROTOTYPE_SeqC_SENDER-RECEIVER-ANNOTATIONS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -2361,21 +1118,8 @@ namespace AR
 		public R_PORT_PROTOTYPE_SeqC_SENDER_RECEIVER_ANNOTATIONS_Group() { _elementName = "R-PORT-PROTOTYPE_SeqC_SENDER-RECEIVER-ANNOTATIONS_Group"; Init(); }
 		public R_PORT_PROTOTYPE_SeqC_SENDER_RECEIVER_ANNOTATIONS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			R_PORT_PROTOTYPE_SeqC_SENDER_RECEIVER_ANNOTATIONS_Group newObj = new R_PORT_PROTOTYPE_SeqC_SENDER_RECEIVER_ANNOTATIONS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2416,7 +1160,5 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

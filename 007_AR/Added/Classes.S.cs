@@ -8,21 +8,8 @@ namespace AR
 		public SCHEDULER_NAME_PREFIX_REF() { _elementName = "SCHEDULER-NAME-PREFIX-REF"; Init(); }
 		public SCHEDULER_NAME_PREFIX_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SCHEDULER_NAME_PREFIX_REF newObj = new SCHEDULER_NAME_PREFIX_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SCOPE-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public SCOPE_EVENT_REF() { _elementName = "SCOPE-EVENT-REF"; Init(); }
 		public SCOPE_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SCOPE_EVENT_REF newObj = new SCOPE_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SCOPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public SCOPE_REF() { _elementName = "SCOPE-REF"; Init(); }
 		public SCOPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SCOPE_REF newObj = new SCOPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SDG-CAPTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public SDG_CAPTION_REF() { _elementName = "SDG-CAPTION-REF"; Init(); }
 		public SDG_CAPTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SDG_CAPTION_REF newObj = new SDG_CAPTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SDG-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public SDG_CLASS_REF() { _elementName = "SDG-CLASS-REF"; Init(); }
 		public SDG_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SDG_CLASS_REF newObj = new SDG_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SDG-CONSTRAINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public SDG_CONSTRAINT_REF() { _elementName = "SDG-CONSTRAINT-REF"; Init(); }
 		public SDG_CONSTRAINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SDG_CONSTRAINT_REF newObj = new SDG_CONSTRAINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SDG-DEF of the AUTOSAR r4.0 schema.</summary>
@@ -146,21 +68,8 @@ namespace AR
 		public SDG_DEF() { _elementName = "SDG-DEF"; Init(); }
 		public SDG_DEF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SDG_DEF newObj = new SDG_DEF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -169,21 +78,8 @@ namespace AR
 		public SDU_REF() { _elementName = "SDU-REF"; Init(); }
 		public SDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SDU_REF newObj = new SDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SDX-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -192,21 +88,8 @@ namespace AR
 		public SDX_REF() { _elementName = "SDX-REF"; Init(); }
 		public SDX_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SDX_REF newObj = new SDX_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SD-CLIENT-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -215,21 +98,8 @@ namespace AR
 		public SD_CLIENT_CONFIG_REF() { _elementName = "SD-CLIENT-CONFIG-REF"; Init(); }
 		public SD_CLIENT_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SD_CLIENT_CONFIG_REF newObj = new SD_CLIENT_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -238,21 +108,8 @@ namespace AR
 		public SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF() { _elementName = "SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF"; Init(); }
 		public SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF newObj = new SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SD-SERVER-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -261,21 +118,8 @@ namespace AR
 		public SD_SERVER_CONFIG_REF() { _elementName = "SD-SERVER-CONFIG-REF"; Init(); }
 		public SD_SERVER_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SD_SERVER_CONFIG_REF newObj = new SD_SERVER_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -284,21 +128,8 @@ namespace AR
 		public SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF() { _elementName = "SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF"; Init(); }
 		public SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF newObj = new SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECOND-APPLICATION-ERROR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -307,21 +138,8 @@ namespace AR
 		public SECOND_APPLICATION_ERROR_REF() { _elementName = "SECOND-APPLICATION-ERROR-REF"; Init(); }
 		public SECOND_APPLICATION_ERROR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECOND_APPLICATION_ERROR_REF newObj = new SECOND_APPLICATION_ERROR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECOND-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -330,21 +148,8 @@ namespace AR
 		public SECOND_DATA_PROTOTYPE_REF() { _elementName = "SECOND-DATA-PROTOTYPE-REF"; Init(); }
 		public SECOND_DATA_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECOND_DATA_PROTOTYPE_REF newObj = new SECOND_DATA_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECOND-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -353,21 +158,8 @@ namespace AR
 		public SECOND_ELEMENT_REF() { _elementName = "SECOND-ELEMENT-REF"; Init(); }
 		public SECOND_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECOND_ELEMENT_REF newObj = new SECOND_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECOND-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -376,21 +168,8 @@ namespace AR
 		public SECOND_MODE_GROUP_REF() { _elementName = "SECOND-MODE-GROUP-REF"; Init(); }
 		public SECOND_MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECOND_MODE_GROUP_REF newObj = new SECOND_MODE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECOND-MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -399,21 +178,8 @@ namespace AR
 		public SECOND_MODE_REF() { _elementName = "SECOND-MODE-REF"; Init(); }
 		public SECOND_MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECOND_MODE_REF newObj = new SECOND_MODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECOND-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -422,21 +188,8 @@ namespace AR
 		public SECOND_OPERATION_REF() { _elementName = "SECOND-OPERATION-REF"; Init(); }
 		public SECOND_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECOND_OPERATION_REF newObj = new SECOND_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECOND-PHYSICAL-DIMENSION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -445,21 +198,8 @@ namespace AR
 		public SECOND_PHYSICAL_DIMENSION_REF() { _elementName = "SECOND-PHYSICAL-DIMENSION-REF"; Init(); }
 		public SECOND_PHYSICAL_DIMENSION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECOND_PHYSICAL_DIMENSION_REF newObj = new SECOND_PHYSICAL_DIMENSION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECOND-PORT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -500,8 +240,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECOND-TO-FIRST-DATA-TRANSFORMATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -510,21 +248,8 @@ namespace AR
 		public SECOND_TO_FIRST_DATA_TRANSFORMATION_REF() { _elementName = "SECOND-TO-FIRST-DATA-TRANSFORMATION-REF"; Init(); }
 		public SECOND_TO_FIRST_DATA_TRANSFORMATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECOND_TO_FIRST_DATA_TRANSFORMATION_REF newObj = new SECOND_TO_FIRST_DATA_TRANSFORMATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECOND-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -533,21 +258,8 @@ namespace AR
 		public SECOND_TRIGGER_REF() { _elementName = "SECOND-TRIGGER-REF"; Init(); }
 		public SECOND_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECOND_TRIGGER_REF newObj = new SECOND_TRIGGER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECURED-I-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -556,21 +268,8 @@ namespace AR
 		public SECURED_I_PDU() { _elementName = "SECURED-I-PDU"; Init(); }
 		public SECURED_I_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECURED_I_PDU newObj = new SECURED_I_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECURE-COMMUNICATION-PROPS-SET of the AUTOSAR r4.0 schema.</summary>
@@ -579,21 +278,8 @@ namespace AR
 		public SECURE_COMMUNICATION_PROPS_SET() { _elementName = "SECURE-COMMUNICATION-PROPS-SET"; Init(); }
 		public SECURE_COMMUNICATION_PROPS_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECURE_COMMUNICATION_PROPS_SET newObj = new SECURE_COMMUNICATION_PROPS_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECURE-COM-CONFIGSD of the AUTOSAR r4.0 schema.</summary>
@@ -602,21 +288,8 @@ namespace AR
 		public SECURE_COM_CONFIGSD() { _elementName = "SECURE-COM-CONFIGSD"; Init(); }
 		public SECURE_COM_CONFIGSD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECURE_COM_CONFIGSD newObj = new SECURE_COM_CONFIGSD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECURE-COM-PROPS-FOR-TCP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -625,21 +298,8 @@ namespace AR
 		public SECURE_COM_PROPS_FOR_TCP_REF() { _elementName = "SECURE-COM-PROPS-FOR-TCP-REF"; Init(); }
 		public SECURE_COM_PROPS_FOR_TCP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECURE_COM_PROPS_FOR_TCP_REF newObj = new SECURE_COM_PROPS_FOR_TCP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECURE-COM-PROPS-FOR-UDP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -648,21 +308,8 @@ namespace AR
 		public SECURE_COM_PROPS_FOR_UDP_REF() { _elementName = "SECURE-COM-PROPS-FOR-UDP-REF"; Init(); }
 		public SECURE_COM_PROPS_FOR_UDP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECURE_COM_PROPS_FOR_UDP_REF newObj = new SECURE_COM_PROPS_FOR_UDP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECURE-COM-PROPS-SET of the AUTOSAR r4.0 schema.</summary>
@@ -671,21 +318,8 @@ namespace AR
 		public SECURE_COM_PROPS_SET() { _elementName = "SECURE-COM-PROPS-SET"; Init(); }
 		public SECURE_COM_PROPS_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECURE_COM_PROPS_SET newObj = new SECURE_COM_PROPS_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECURITY-EVENT-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -694,21 +328,8 @@ namespace AR
 		public SECURITY_EVENT_MAPPING() { _elementName = "SECURITY-EVENT-MAPPING"; Init(); }
 		public SECURITY_EVENT_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECURITY_EVENT_MAPPING newObj = new SECURITY_EVENT_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECURITY-EVENT-ONE-EVERY-N-FILTER of the AUTOSAR r4.0 schema.</summary>
@@ -717,21 +338,8 @@ namespace AR
 		public SECURITY_EVENT_ONE_EVERY_N_FILTER() { _elementName = "SECURITY-EVENT-ONE-EVERY-N-FILTER"; Init(); }
 		public SECURITY_EVENT_ONE_EVERY_N_FILTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECURITY_EVENT_ONE_EVERY_N_FILTER newObj = new SECURITY_EVENT_ONE_EVERY_N_FILTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECURITY-EVENT-REPORT-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -740,21 +348,8 @@ namespace AR
 		public SECURITY_EVENT_REPORT_INTERFACE() { _elementName = "SECURITY-EVENT-REPORT-INTERFACE"; Init(); }
 		public SECURITY_EVENT_REPORT_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECURITY_EVENT_REPORT_INTERFACE newObj = new SECURITY_EVENT_REPORT_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SECURITY-EVENT-REPORT-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -763,21 +358,8 @@ namespace AR
 		public SECURITY_EVENT_REPORT_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "SECURITY-EVENT-REPORT-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
 		public SECURITY_EVENT_REPORT_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SECURITY_EVENT_REPORT_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group newObj = new SECURITY_EVENT_REPORT_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SEC-OC-COM-PROPS-FOR-MULTICAST-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -786,21 +368,8 @@ namespace AR
 		public SEC_OC_COM_PROPS_FOR_MULTICAST_REF() { _elementName = "SEC-OC-COM-PROPS-FOR-MULTICAST-REF"; Init(); }
 		public SEC_OC_COM_PROPS_FOR_MULTICAST_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SEC_OC_COM_PROPS_FOR_MULTICAST_REF newObj = new SEC_OC_COM_PROPS_FOR_MULTICAST_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SEC-OC-CRYPTO-MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -809,21 +378,8 @@ namespace AR
 		public SEC_OC_CRYPTO_MAPPING_REF() { _elementName = "SEC-OC-CRYPTO-MAPPING-REF"; Init(); }
 		public SEC_OC_CRYPTO_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SEC_OC_CRYPTO_MAPPING_REF newObj = new SEC_OC_CRYPTO_MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SEC-OC-JOB-REQUIREMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -832,21 +388,8 @@ namespace AR
 		public SEC_OC_JOB_REQUIREMENT_REF() { _elementName = "SEC-OC-JOB-REQUIREMENT-REF"; Init(); }
 		public SEC_OC_JOB_REQUIREMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SEC_OC_JOB_REQUIREMENT_REF newObj = new SEC_OC_JOB_REQUIREMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SEGMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -855,21 +398,8 @@ namespace AR
 		public SEGMENT_REF() { _elementName = "SEGMENT-REF"; Init(); }
 		public SEGMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SEGMENT_REF newObj = new SEGMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SENDER-RECEIVER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -878,21 +408,8 @@ namespace AR
 		public SENDER_RECEIVER_INTERFACE() { _elementName = "SENDER-RECEIVER-INTERFACE"; Init(); }
 		public SENDER_RECEIVER_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SENDER_RECEIVER_INTERFACE newObj = new SENDER_RECEIVER_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SENDER-REC-RECORD-TYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -901,21 +418,8 @@ namespace AR
 		public SENDER_REC_RECORD_TYPE_MAPPING() { _elementName = "SENDER-REC-RECORD-TYPE-MAPPING"; Init(); }
 		public SENDER_REC_RECORD_TYPE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SENDER_REC_RECORD_TYPE_MAPPING newObj = new SENDER_REC_RECORD_TYPE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SENDING-NODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -924,21 +428,8 @@ namespace AR
 		public SENDING_NODE_REF() { _elementName = "SENDING-NODE-REF"; Init(); }
 		public SENDING_NODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SENDING_NODE_REF newObj = new SENDING_NODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SENSOR-ACTUATOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -947,21 +438,8 @@ namespace AR
 		public SENSOR_ACTUATOR_REF() { _elementName = "SENSOR-ACTUATOR-REF"; Init(); }
 		public SENSOR_ACTUATOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SENSOR_ACTUATOR_REF newObj = new SENSOR_ACTUATOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SENSOR-ACTUATOR-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -970,21 +448,8 @@ namespace AR
 		public SENSOR_ACTUATOR_SW_COMPONENT_TYPE() { _elementName = "SENSOR-ACTUATOR-SW-COMPONENT-TYPE"; Init(); }
 		public SENSOR_ACTUATOR_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SENSOR_ACTUATOR_SW_COMPONENT_TYPE newObj = new SENSOR_ACTUATOR_SW_COMPONENT_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SENSOR-ACTUATOR-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -993,21 +458,8 @@ namespace AR
 		public SENSOR_ACTUATOR_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group() { _elementName = "SENSOR-ACTUATOR-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group"; Init(); }
 		public SENSOR_ACTUATOR_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SENSOR_ACTUATOR_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group newObj = new SENSOR_ACTUATOR_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERIALIZATION-TECHNOLOGY of the AUTOSAR r4.0 schema.</summary>
@@ -1016,21 +468,8 @@ namespace AR
 		public SERIALIZATION_TECHNOLOGY() { _elementName = "SERIALIZATION-TECHNOLOGY"; Init(); }
 		public SERIALIZATION_TECHNOLOGY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERIALIZATION_TECHNOLOGY newObj = new SERIALIZATION_TECHNOLOGY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERIALIZATION-TECHNOLOGY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1039,21 +478,8 @@ namespace AR
 		public SERIALIZATION_TECHNOLOGY_REF() { _elementName = "SERIALIZATION-TECHNOLOGY-REF"; Init(); }
 		public SERIALIZATION_TECHNOLOGY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERIALIZATION_TECHNOLOGY_REF newObj = new SERIALIZATION_TECHNOLOGY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERIALIZER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1062,21 +488,8 @@ namespace AR
 		public SERIALIZER_REF() { _elementName = "SERIALIZER-REF"; Init(); }
 		public SERIALIZER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERIALIZER_REF newObj = new SERIALIZER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-DEPLOYMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1117,8 +530,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-ELEMENT-MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1127,21 +538,8 @@ namespace AR
 		public SERVICE_ELEMENT_MAPPING_REF() { _elementName = "SERVICE-ELEMENT-MAPPING-REF"; Init(); }
 		public SERVICE_ELEMENT_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_ELEMENT_MAPPING_REF newObj = new SERVICE_ELEMENT_MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-ELEMENT-SECURE-COM-CONFIG-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1182,8 +580,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INSTANCE-COLLECTION-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1192,21 +588,8 @@ namespace AR
 		public SERVICE_INSTANCE_COLLECTION_SET() { _elementName = "SERVICE-INSTANCE-COLLECTION-SET"; Init(); }
 		public SERVICE_INSTANCE_COLLECTION_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_INSTANCE_COLLECTION_SET newObj = new SERVICE_INSTANCE_COLLECTION_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INSTANCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1247,8 +630,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INSTANCE-REFD of the AUTOSAR r4.0 schema.</summary>
@@ -1257,21 +638,8 @@ namespace AR
 		public SERVICE_INSTANCE_REFD() { _elementName = "SERVICE-INSTANCE-REFD"; Init(); }
 		public SERVICE_INSTANCE_REFD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_INSTANCE_REFD newObj = new SERVICE_INSTANCE_REFD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INSTANCE-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -1280,21 +648,8 @@ namespace AR
 		public SERVICE_INSTANCE_REFS() { _elementName = "SERVICE-INSTANCE-REFS"; Init(); }
 		public SERVICE_INSTANCE_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_INSTANCE_REFS newObj = new SERVICE_INSTANCE_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INSTANCE-REFSG of the AUTOSAR r4.0 schema.</summary>
@@ -1303,21 +658,8 @@ namespace AR
 		public SERVICE_INSTANCE_REFSG() { _elementName = "SERVICE-INSTANCE-REFSG"; Init(); }
 		public SERVICE_INSTANCE_REFSG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_INSTANCE_REFSG newObj = new SERVICE_INSTANCE_REFSG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1326,21 +668,8 @@ namespace AR
 		public SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING() { _elementName = "SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING"; Init(); }
 		public SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING newObj = new SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1381,8 +710,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REFB of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1423,8 +750,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INSTANCE-TO-SIGNAL-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1433,21 +758,8 @@ namespace AR
 		public SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET() { _elementName = "SERVICE-INSTANCE-TO-SIGNAL-MAPPING-SET"; Init(); }
 		public SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET newObj = new SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -1456,21 +768,8 @@ namespace AR
 		public SERVICE_INTERFACE() { _elementName = "SERVICE-INTERFACE"; Init(); }
 		public SERVICE_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_INTERFACE newObj = new SERVICE_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INTERFACE-DEPLOYMENT-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1511,8 +810,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INTERFACE-DEPLOYMENT-REFD of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1553,8 +850,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INTERFACE-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -1563,21 +858,8 @@ namespace AR
 		public SERVICE_INTERFACE_MAPPING_SET() { _elementName = "SERVICE-INTERFACE-MAPPING-SET"; Init(); }
 		public SERVICE_INTERFACE_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_INTERFACE_MAPPING_SET newObj = new SERVICE_INTERFACE_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INTERFACE-PEDIGREE of the AUTOSAR r4.0 schema.</summary>
@@ -1586,21 +868,8 @@ namespace AR
 		public SERVICE_INTERFACE_PEDIGREE() { _elementName = "SERVICE-INTERFACE-PEDIGREE"; Init(); }
 		public SERVICE_INTERFACE_PEDIGREE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_INTERFACE_PEDIGREE newObj = new SERVICE_INTERFACE_PEDIGREE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1641,8 +910,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-PROVIDER-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -1674,8 +941,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-PROXY-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -1684,21 +949,8 @@ namespace AR
 		public SERVICE_PROXY_SW_COMPONENT_TYPE() { _elementName = "SERVICE-PROXY-SW-COMPONENT-TYPE"; Init(); }
 		public SERVICE_PROXY_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_PROXY_SW_COMPONENT_TYPE newObj = new SERVICE_PROXY_SW_COMPONENT_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-SW-COMPONENT-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -1707,21 +959,8 @@ namespace AR
 		public SERVICE_SW_COMPONENT_TYPE() { _elementName = "SERVICE-SW-COMPONENT-TYPE"; Init(); }
 		public SERVICE_SW_COMPONENT_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_SW_COMPONENT_TYPE newObj = new SERVICE_SW_COMPONENT_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SERVICE-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -1730,21 +969,8 @@ namespace AR
 		public SERVICE_TIMING() { _elementName = "SERVICE-TIMING"; Init(); }
 		public SERVICE_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SERVICE_TIMING newObj = new SERVICE_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SESSION-CONTROL-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1753,21 +979,8 @@ namespace AR
 		public SESSION_CONTROL_CLASS_REF() { _elementName = "SESSION-CONTROL-CLASS-REF"; Init(); }
 		public SESSION_CONTROL_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SESSION_CONTROL_CLASS_REF newObj = new SESSION_CONTROL_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SETTER-CALL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1776,21 +989,8 @@ namespace AR
 		public SETTER_CALL_REF() { _elementName = "SETTER-CALL-REF"; Init(); }
 		public SETTER_CALL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SETTER_CALL_REF newObj = new SETTER_CALL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SETTER-CALL-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1799,21 +999,8 @@ namespace AR
 		public SETTER_CALL_SIGNAL_REF() { _elementName = "SETTER-CALL-SIGNAL-REF"; Init(); }
 		public SETTER_CALL_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SETTER_CALL_SIGNAL_REF newObj = new SETTER_CALL_SIGNAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SETTER-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1822,21 +1009,8 @@ namespace AR
 		public SETTER_OPERATION_REF() { _elementName = "SETTER-OPERATION-REF"; Init(); }
 		public SETTER_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SETTER_OPERATION_REF newObj = new SETTER_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SETTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1877,8 +1051,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SETTER-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1919,8 +1091,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SETTER-RETURN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1929,21 +1099,8 @@ namespace AR
 		public SETTER_RETURN_REF() { _elementName = "SETTER-RETURN-REF"; Init(); }
 		public SETTER_RETURN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SETTER_RETURN_REF newObj = new SETTER_RETURN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SETTER-RETURN-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1952,21 +1109,8 @@ namespace AR
 		public SETTER_RETURN_SIGNAL_REF() { _elementName = "SETTER-RETURN-SIGNAL-REF"; Init(); }
 		public SETTER_RETURN_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SETTER_RETURN_SIGNAL_REF newObj = new SETTER_RETURN_SIGNAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHALL-NOT-RUN-ON-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1975,21 +1119,8 @@ namespace AR
 		public SHALL_NOT_RUN_ON_REF() { _elementName = "SHALL-NOT-RUN-ON-REF"; Init(); }
 		public SHALL_NOT_RUN_ON_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHALL_NOT_RUN_ON_REF newObj = new SHALL_NOT_RUN_ON_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHALL-RUN-ON-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1998,21 +1129,8 @@ namespace AR
 		public SHALL_RUN_ON_REF() { _elementName = "SHALL-RUN-ON-REF"; Init(); }
 		public SHALL_RUN_ON_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHALL_RUN_ON_REF newObj = new SHALL_RUN_ON_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHARED-AXIS-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2021,21 +1139,8 @@ namespace AR
 		public SHARED_AXIS_TYPE_REF() { _elementName = "SHARED-AXIS-TYPE-REF"; Init(); }
 		public SHARED_AXIS_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHARED_AXIS_TYPE_REF newObj = new SHARED_AXIS_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENT of the AUTOSAR r4.0 schema.</summary>
@@ -2044,21 +1149,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENT() { _elementName = "SHORT-NAME-FRAGMENT"; Init(); }
 		public SHORT_NAME_FRAGMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENT newObj = new SHORT_NAME_FRAGMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSBF of the AUTOSAR r4.0 schema.</summary>
@@ -2067,21 +1159,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSBF() { _elementName = "SHORT-NAME-FRAGMENTSBF"; Init(); }
 		public SHORT_NAME_FRAGMENTSBF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSBF newObj = new SHORT_NAME_FRAGMENTSBF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSBJ of the AUTOSAR r4.0 schema.</summary>
@@ -2090,21 +1169,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSBJ() { _elementName = "SHORT-NAME-FRAGMENTSBJ"; Init(); }
 		public SHORT_NAME_FRAGMENTSBJ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSBJ newObj = new SHORT_NAME_FRAGMENTSBJ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSB-DA of the AUTOSAR r4.0 schema.</summary>
@@ -2113,21 +1179,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSB_DA() { _elementName = "SHORT-NAME-FRAGMENTSB-DA"; Init(); }
 		public SHORT_NAME_FRAGMENTSB_DA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSB_DA newObj = new SHORT_NAME_FRAGMENTSB_DA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSB-DD of the AUTOSAR r4.0 schema.</summary>
@@ -2136,21 +1189,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSB_DD() { _elementName = "SHORT-NAME-FRAGMENTSB-DD"; Init(); }
 		public SHORT_NAME_FRAGMENTSB_DD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSB_DD newObj = new SHORT_NAME_FRAGMENTSB_DD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSB-G of the AUTOSAR r4.0 schema.</summary>
@@ -2159,21 +1199,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSB_G() { _elementName = "SHORT-NAME-FRAGMENTSB-G"; Init(); }
 		public SHORT_NAME_FRAGMENTSB_G(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSB_G newObj = new SHORT_NAME_FRAGMENTSB_G(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSB-IA of the AUTOSAR r4.0 schema.</summary>
@@ -2182,21 +1209,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSB_IA() { _elementName = "SHORT-NAME-FRAGMENTSB-IA"; Init(); }
 		public SHORT_NAME_FRAGMENTSB_IA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSB_IA newObj = new SHORT_NAME_FRAGMENTSB_IA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSB-O of the AUTOSAR r4.0 schema.</summary>
@@ -2205,21 +1219,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSB_O() { _elementName = "SHORT-NAME-FRAGMENTSB-O"; Init(); }
 		public SHORT_NAME_FRAGMENTSB_O(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSB_O newObj = new SHORT_NAME_FRAGMENTSB_O(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSB-SB of the AUTOSAR r4.0 schema.</summary>
@@ -2228,21 +1229,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSB_SB() { _elementName = "SHORT-NAME-FRAGMENTSB-SB"; Init(); }
 		public SHORT_NAME_FRAGMENTSB_SB(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSB_SB newObj = new SHORT_NAME_FRAGMENTSB_SB(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSB-VC of the AUTOSAR r4.0 schema.</summary>
@@ -2251,21 +1239,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSB_VC() { _elementName = "SHORT-NAME-FRAGMENTSB-VC"; Init(); }
 		public SHORT_NAME_FRAGMENTSB_VC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSB_VC newObj = new SHORT_NAME_FRAGMENTSB_VC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSBaC of the AUTOSAR r4.0 schema.</summary>
@@ -2274,21 +1249,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSBaC() { _elementName = "SHORT-NAME-FRAGMENTSBaC"; Init(); }
 		public SHORT_NAME_FRAGMENTSBaC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSBaC newObj = new SHORT_NAME_FRAGMENTSBaC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSBaG of the AUTOSAR r4.0 schema.</summary>
@@ -2297,21 +1259,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSBaG() { _elementName = "SHORT-NAME-FRAGMENTSBaG"; Init(); }
 		public SHORT_NAME_FRAGMENTSBaG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSBaG newObj = new SHORT_NAME_FRAGMENTSBaG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSBcD of the AUTOSAR r4.0 schema.</summary>
@@ -2320,21 +1269,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSBcD() { _elementName = "SHORT-NAME-FRAGMENTSBcD"; Init(); }
 		public SHORT_NAME_FRAGMENTSBcD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSBcD newObj = new SHORT_NAME_FRAGMENTSBcD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSBcT of the AUTOSAR r4.0 schema.</summary>
@@ -2343,21 +1279,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSBcT() { _elementName = "SHORT-NAME-FRAGMENTSBcT"; Init(); }
 		public SHORT_NAME_FRAGMENTSBcT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSBcT newObj = new SHORT_NAME_FRAGMENTSBcT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSBeS of the AUTOSAR r4.0 schema.</summary>
@@ -2366,21 +1289,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSBeS() { _elementName = "SHORT-NAME-FRAGMENTSBeS"; Init(); }
 		public SHORT_NAME_FRAGMENTSBeS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSBeS newObj = new SHORT_NAME_FRAGMENTSBeS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSCP of the AUTOSAR r4.0 schema.</summary>
@@ -2389,21 +1299,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSCP() { _elementName = "SHORT-NAME-FRAGMENTSCP"; Init(); }
 		public SHORT_NAME_FRAGMENTSCP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSCP newObj = new SHORT_NAME_FRAGMENTSCP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSCW of the AUTOSAR r4.0 schema.</summary>
@@ -2412,21 +1309,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSCW() { _elementName = "SHORT-NAME-FRAGMENTSCW"; Init(); }
 		public SHORT_NAME_FRAGMENTSCW(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSCW newObj = new SHORT_NAME_FRAGMENTSCW(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSCiA of the AUTOSAR r4.0 schema.</summary>
@@ -2435,21 +1319,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSCiA() { _elementName = "SHORT-NAME-FRAGMENTSCiA"; Init(); }
 		public SHORT_NAME_FRAGMENTSCiA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSCiA newObj = new SHORT_NAME_FRAGMENTSCiA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSDJ of the AUTOSAR r4.0 schema.</summary>
@@ -2458,21 +1329,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSDJ() { _elementName = "SHORT-NAME-FRAGMENTSDJ"; Init(); }
 		public SHORT_NAME_FRAGMENTSDJ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSDJ newObj = new SHORT_NAME_FRAGMENTSDJ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSED of the AUTOSAR r4.0 schema.</summary>
@@ -2481,21 +1339,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSED() { _elementName = "SHORT-NAME-FRAGMENTSED"; Init(); }
 		public SHORT_NAME_FRAGMENTSED(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSED newObj = new SHORT_NAME_FRAGMENTSED(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSEJ of the AUTOSAR r4.0 schema.</summary>
@@ -2504,21 +1349,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSEJ() { _elementName = "SHORT-NAME-FRAGMENTSEJ"; Init(); }
 		public SHORT_NAME_FRAGMENTSEJ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSEJ newObj = new SHORT_NAME_FRAGMENTSEJ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSGM of the AUTOSAR r4.0 schema.</summary>
@@ -2527,21 +1359,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSGM() { _elementName = "SHORT-NAME-FRAGMENTSGM"; Init(); }
 		public SHORT_NAME_FRAGMENTSGM(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSGM newObj = new SHORT_NAME_FRAGMENTSGM(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSI of the AUTOSAR r4.0 schema.</summary>
@@ -2550,21 +1369,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSI() { _elementName = "SHORT-NAME-FRAGMENTSI"; Init(); }
 		public SHORT_NAME_FRAGMENTSI(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSI newObj = new SHORT_NAME_FRAGMENTSI(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSIE of the AUTOSAR r4.0 schema.</summary>
@@ -2573,21 +1379,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSIE() { _elementName = "SHORT-NAME-FRAGMENTSIE"; Init(); }
 		public SHORT_NAME_FRAGMENTSIE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSIE newObj = new SHORT_NAME_FRAGMENTSIE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSJK of the AUTOSAR r4.0 schema.</summary>
@@ -2596,21 +1389,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSJK() { _elementName = "SHORT-NAME-FRAGMENTSJK"; Init(); }
 		public SHORT_NAME_FRAGMENTSJK(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSJK newObj = new SHORT_NAME_FRAGMENTSJK(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSJN of the AUTOSAR r4.0 schema.</summary>
@@ -2619,21 +1399,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSJN() { _elementName = "SHORT-NAME-FRAGMENTSJN"; Init(); }
 		public SHORT_NAME_FRAGMENTSJN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSJN newObj = new SHORT_NAME_FRAGMENTSJN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSKP of the AUTOSAR r4.0 schema.</summary>
@@ -2642,21 +1409,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSKP() { _elementName = "SHORT-NAME-FRAGMENTSKP"; Init(); }
 		public SHORT_NAME_FRAGMENTSKP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSKP newObj = new SHORT_NAME_FRAGMENTSKP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSKS of the AUTOSAR r4.0 schema.</summary>
@@ -2665,21 +1419,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSKS() { _elementName = "SHORT-NAME-FRAGMENTSKS"; Init(); }
 		public SHORT_NAME_FRAGMENTSKS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSKS newObj = new SHORT_NAME_FRAGMENTSKS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSLJ of the AUTOSAR r4.0 schema.</summary>
@@ -2688,21 +1429,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSLJ() { _elementName = "SHORT-NAME-FRAGMENTSLJ"; Init(); }
 		public SHORT_NAME_FRAGMENTSLJ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSLJ newObj = new SHORT_NAME_FRAGMENTSLJ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSM of the AUTOSAR r4.0 schema.</summary>
@@ -2711,21 +1439,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSM() { _elementName = "SHORT-NAME-FRAGMENTSM"; Init(); }
 		public SHORT_NAME_FRAGMENTSM(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSM newObj = new SHORT_NAME_FRAGMENTSM(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSMC of the AUTOSAR r4.0 schema.</summary>
@@ -2734,21 +1449,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSMC() { _elementName = "SHORT-NAME-FRAGMENTSMC"; Init(); }
 		public SHORT_NAME_FRAGMENTSMC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSMC newObj = new SHORT_NAME_FRAGMENTSMC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSMF of the AUTOSAR r4.0 schema.</summary>
@@ -2757,21 +1459,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSMF() { _elementName = "SHORT-NAME-FRAGMENTSMF"; Init(); }
 		public SHORT_NAME_FRAGMENTSMF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSMF newObj = new SHORT_NAME_FRAGMENTSMF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSMZ of the AUTOSAR r4.0 schema.</summary>
@@ -2780,21 +1469,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSMZ() { _elementName = "SHORT-NAME-FRAGMENTSMZ"; Init(); }
 		public SHORT_NAME_FRAGMENTSMZ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSMZ newObj = new SHORT_NAME_FRAGMENTSMZ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSNF of the AUTOSAR r4.0 schema.</summary>
@@ -2803,21 +1479,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSNF() { _elementName = "SHORT-NAME-FRAGMENTSNF"; Init(); }
 		public SHORT_NAME_FRAGMENTSNF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSNF newObj = new SHORT_NAME_FRAGMENTSNF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSNJ of the AUTOSAR r4.0 schema.</summary>
@@ -2826,21 +1489,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSNJ() { _elementName = "SHORT-NAME-FRAGMENTSNJ"; Init(); }
 		public SHORT_NAME_FRAGMENTSNJ(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSNJ newObj = new SHORT_NAME_FRAGMENTSNJ(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSNO of the AUTOSAR r4.0 schema.</summary>
@@ -2849,21 +1499,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSNO() { _elementName = "SHORT-NAME-FRAGMENTSNO"; Init(); }
 		public SHORT_NAME_FRAGMENTSNO(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSNO newObj = new SHORT_NAME_FRAGMENTSNO(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSOB of the AUTOSAR r4.0 schema.</summary>
@@ -2872,21 +1509,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSOB() { _elementName = "SHORT-NAME-FRAGMENTSOB"; Init(); }
 		public SHORT_NAME_FRAGMENTSOB(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSOB newObj = new SHORT_NAME_FRAGMENTSOB(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSOC of the AUTOSAR r4.0 schema.</summary>
@@ -2895,21 +1519,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSOC() { _elementName = "SHORT-NAME-FRAGMENTSOC"; Init(); }
 		public SHORT_NAME_FRAGMENTSOC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSOC newObj = new SHORT_NAME_FRAGMENTSOC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSOX of the AUTOSAR r4.0 schema.</summary>
@@ -2918,21 +1529,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSOX() { _elementName = "SHORT-NAME-FRAGMENTSOX"; Init(); }
 		public SHORT_NAME_FRAGMENTSOX(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSOX newObj = new SHORT_NAME_FRAGMENTSOX(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSPD of the AUTOSAR r4.0 schema.</summary>
@@ -2941,21 +1539,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSPD() { _elementName = "SHORT-NAME-FRAGMENTSPD"; Init(); }
 		public SHORT_NAME_FRAGMENTSPD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSPD newObj = new SHORT_NAME_FRAGMENTSPD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSRS of the AUTOSAR r4.0 schema.</summary>
@@ -2964,21 +1549,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSRS() { _elementName = "SHORT-NAME-FRAGMENTSRS"; Init(); }
 		public SHORT_NAME_FRAGMENTSRS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSRS newObj = new SHORT_NAME_FRAGMENTSRS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSSA of the AUTOSAR r4.0 schema.</summary>
@@ -2987,21 +1559,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSSA() { _elementName = "SHORT-NAME-FRAGMENTSSA"; Init(); }
 		public SHORT_NAME_FRAGMENTSSA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSSA newObj = new SHORT_NAME_FRAGMENTSSA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSTP of the AUTOSAR r4.0 schema.</summary>
@@ -3010,21 +1569,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSTP() { _elementName = "SHORT-NAME-FRAGMENTSTP"; Init(); }
 		public SHORT_NAME_FRAGMENTSTP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSTP newObj = new SHORT_NAME_FRAGMENTSTP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSUD of the AUTOSAR r4.0 schema.</summary>
@@ -3033,21 +1579,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSUD() { _elementName = "SHORT-NAME-FRAGMENTSUD"; Init(); }
 		public SHORT_NAME_FRAGMENTSUD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSUD newObj = new SHORT_NAME_FRAGMENTSUD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSVG of the AUTOSAR r4.0 schema.</summary>
@@ -3056,21 +1589,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSVG() { _elementName = "SHORT-NAME-FRAGMENTSVG"; Init(); }
 		public SHORT_NAME_FRAGMENTSVG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSVG newObj = new SHORT_NAME_FRAGMENTSVG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSVO of the AUTOSAR r4.0 schema.</summary>
@@ -3079,21 +1599,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSVO() { _elementName = "SHORT-NAME-FRAGMENTSVO"; Init(); }
 		public SHORT_NAME_FRAGMENTSVO(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSVO newObj = new SHORT_NAME_FRAGMENTSVO(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSVX of the AUTOSAR r4.0 schema.</summary>
@@ -3102,21 +1609,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSVX() { _elementName = "SHORT-NAME-FRAGMENTSVX"; Init(); }
 		public SHORT_NAME_FRAGMENTSVX(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSVX newObj = new SHORT_NAME_FRAGMENTSVX(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSWD of the AUTOSAR r4.0 schema.</summary>
@@ -3125,21 +1619,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSWD() { _elementName = "SHORT-NAME-FRAGMENTSWD"; Init(); }
 		public SHORT_NAME_FRAGMENTSWD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSWD newObj = new SHORT_NAME_FRAGMENTSWD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSWP of the AUTOSAR r4.0 schema.</summary>
@@ -3148,21 +1629,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSWP() { _elementName = "SHORT-NAME-FRAGMENTSWP"; Init(); }
 		public SHORT_NAME_FRAGMENTSWP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSWP newObj = new SHORT_NAME_FRAGMENTSWP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSYB of the AUTOSAR r4.0 schema.</summary>
@@ -3171,21 +1639,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSYB() { _elementName = "SHORT-NAME-FRAGMENTSYB"; Init(); }
 		public SHORT_NAME_FRAGMENTSYB(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSYB newObj = new SHORT_NAME_FRAGMENTSYB(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSZP of the AUTOSAR r4.0 schema.</summary>
@@ -3194,21 +1649,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSZP() { _elementName = "SHORT-NAME-FRAGMENTSZP"; Init(); }
 		public SHORT_NAME_FRAGMENTSZP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSZP newObj = new SHORT_NAME_FRAGMENTSZP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSZS of the AUTOSAR r4.0 schema.</summary>
@@ -3217,21 +1659,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSZS() { _elementName = "SHORT-NAME-FRAGMENTSZS"; Init(); }
 		public SHORT_NAME_FRAGMENTSZS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSZS newObj = new SHORT_NAME_FRAGMENTSZS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSZT of the AUTOSAR r4.0 schema.</summary>
@@ -3240,21 +1669,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSZT() { _elementName = "SHORT-NAME-FRAGMENTSZT"; Init(); }
 		public SHORT_NAME_FRAGMENTSZT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSZT newObj = new SHORT_NAME_FRAGMENTSZT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSZU of the AUTOSAR r4.0 schema.</summary>
@@ -3263,21 +1679,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSZU() { _elementName = "SHORT-NAME-FRAGMENTSZU"; Init(); }
 		public SHORT_NAME_FRAGMENTSZU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSZU newObj = new SHORT_NAME_FRAGMENTSZU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SHORT-NAME-FRAGMENTSZV of the AUTOSAR r4.0 schema.</summary>
@@ -3286,21 +1689,8 @@ namespace AR
 		public SHORT_NAME_FRAGMENTSZV() { _elementName = "SHORT-NAME-FRAGMENTSZV"; Init(); }
 		public SHORT_NAME_FRAGMENTSZV(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SHORT_NAME_FRAGMENTSZV newObj = new SHORT_NAME_FRAGMENTSZV(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SIGNAL-GROUP-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3341,8 +1731,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SIGNAL-PATH-CONSTRAINTS of the AUTOSAR r4.0 schema.</summary>
@@ -3351,21 +1739,8 @@ namespace AR
 		public SIGNAL_PATH_CONSTRAINTS() { _elementName = "SIGNAL-PATH-CONSTRAINTS"; Init(); }
 		public SIGNAL_PATH_CONSTRAINTS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SIGNAL_PATH_CONSTRAINTS newObj = new SIGNAL_PATH_CONSTRAINTS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SIGNAL-SERVICE-TRANSLATION-PROPS-SET of the AUTOSAR r4.0 schema.</summary>
@@ -3374,21 +1749,8 @@ namespace AR
 		public SIGNAL_SERVICE_TRANSLATION_PROPS_SET() { _elementName = "SIGNAL-SERVICE-TRANSLATION-PROPS-SET"; Init(); }
 		public SIGNAL_SERVICE_TRANSLATION_PROPS_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SIGNAL_SERVICE_TRANSLATION_PROPS_SET newObj = new SIGNAL_SERVICE_TRANSLATION_PROPS_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SLAVE-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3397,21 +1759,8 @@ namespace AR
 		public SLAVE_EVENT_REF() { _elementName = "SLAVE-EVENT-REF"; Init(); }
 		public SLAVE_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SLAVE_EVENT_REF newObj = new SLAVE_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SLAVE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3420,21 +1769,8 @@ namespace AR
 		public SLAVE_REF() { _elementName = "SLAVE-REF"; Init(); }
 		public SLAVE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SLAVE_REF newObj = new SLAVE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOCKET-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3443,21 +1779,8 @@ namespace AR
 		public SOCKET_ADDRESS_REF() { _elementName = "SOCKET-ADDRESS-REF"; Init(); }
 		public SOCKET_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOCKET_ADDRESS_REF newObj = new SOCKET_ADDRESS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOCKET-ADDRESS-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
@@ -3466,21 +1789,8 @@ namespace AR
 		public SOCKET_ADDRESS_REF_CONDITIONAL() { _elementName = "SOCKET-ADDRESS-REF-CONDITIONAL"; Init(); }
 		public SOCKET_ADDRESS_REF_CONDITIONAL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOCKET_ADDRESS_REF_CONDITIONAL newObj = new SOCKET_ADDRESS_REF_CONDITIONAL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOCKET-CONNECTION-BUNDLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3489,21 +1799,8 @@ namespace AR
 		public SOCKET_CONNECTION_BUNDLE_REF() { _elementName = "SOCKET-CONNECTION-BUNDLE-REF"; Init(); }
 		public SOCKET_CONNECTION_BUNDLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOCKET_CONNECTION_BUNDLE_REF newObj = new SOCKET_CONNECTION_BUNDLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOCKET-CONNECTION-IPDU-IDENTIFIER-SET of the AUTOSAR r4.0 schema.</summary>
@@ -3512,21 +1809,8 @@ namespace AR
 		public SOCKET_CONNECTION_IPDU_IDENTIFIER_SET() { _elementName = "SOCKET-CONNECTION-IPDU-IDENTIFIER-SET"; Init(); }
 		public SOCKET_CONNECTION_IPDU_IDENTIFIER_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOCKET_CONNECTION_IPDU_IDENTIFIER_SET newObj = new SOCKET_CONNECTION_IPDU_IDENTIFIER_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOCKET-CONNECTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3535,21 +1819,8 @@ namespace AR
 		public SOCKET_CONNECTION_REF() { _elementName = "SOCKET-CONNECTION-REF"; Init(); }
 		public SOCKET_CONNECTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOCKET_CONNECTION_REF newObj = new SOCKET_CONNECTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOFTWARE-CLUSTER of the AUTOSAR r4.0 schema.</summary>
@@ -3558,21 +1829,8 @@ namespace AR
 		public SOFTWARE_CLUSTER() { _elementName = "SOFTWARE-CLUSTER"; Init(); }
 		public SOFTWARE_CLUSTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOFTWARE_CLUSTER newObj = new SOFTWARE_CLUSTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOFTWARE-CLUSTER-DESIGN of the AUTOSAR r4.0 schema.</summary>
@@ -3581,21 +1839,8 @@ namespace AR
 		public SOFTWARE_CLUSTER_DESIGN() { _elementName = "SOFTWARE-CLUSTER-DESIGN"; Init(); }
 		public SOFTWARE_CLUSTER_DESIGN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOFTWARE_CLUSTER_DESIGN newObj = new SOFTWARE_CLUSTER_DESIGN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOFTWARE-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3636,8 +1881,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOFTWARE-CLUSTER-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3678,8 +1921,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -3688,21 +1929,8 @@ namespace AR
 		public SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS() { _elementName = "SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGS"; Init(); }
 		public SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS newObj = new SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGSA of the AUTOSAR r4.0 schema.</summary>
@@ -3711,21 +1939,8 @@ namespace AR
 		public SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSA() { _elementName = "SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGSA"; Init(); }
 		public SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSA newObj = new SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOFTWARE-COMPOSITION-TREF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3734,21 +1949,8 @@ namespace AR
 		public SOFTWARE_COMPOSITION_TREF() { _elementName = "SOFTWARE-COMPOSITION-TREF"; Init(); }
 		public SOFTWARE_COMPOSITION_TREF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOFTWARE_COMPOSITION_TREF newObj = new SOFTWARE_COMPOSITION_TREF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOFTWARE-MEMORY-SECTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3757,21 +1959,8 @@ namespace AR
 		public SOFTWARE_MEMORY_SECTION_REF() { _elementName = "SOFTWARE-MEMORY-SECTION-REF"; Init(); }
 		public SOFTWARE_MEMORY_SECTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOFTWARE_MEMORY_SECTION_REF newObj = new SOFTWARE_MEMORY_SECTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOFTWARE-PACKAGE of the AUTOSAR r4.0 schema.</summary>
@@ -3780,21 +1969,8 @@ namespace AR
 		public SOFTWARE_PACKAGE() { _elementName = "SOFTWARE-PACKAGE"; Init(); }
 		public SOFTWARE_PACKAGE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOFTWARE_PACKAGE newObj = new SOFTWARE_PACKAGE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-DATA-PROTOTYPE-TRANSFORMATION-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -3803,21 +1979,8 @@ namespace AR
 		public SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPS() { _elementName = "SOMEIP-DATA-PROTOTYPE-TRANSFORMATION-PROPS"; Init(); }
 		public SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPS newObj = new SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-EVENT-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
@@ -3826,21 +1989,8 @@ namespace AR
 		public SOMEIP_EVENT_DEPLOYMENT() { _elementName = "SOMEIP-EVENT-DEPLOYMENT"; Init(); }
 		public SOMEIP_EVENT_DEPLOYMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_EVENT_DEPLOYMENT newObj = new SOMEIP_EVENT_DEPLOYMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-MESSAGE-TYPE-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -3872,8 +2022,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -3882,21 +2030,8 @@ namespace AR
 		public SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG() { _elementName = "SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG"; Init(); }
 		public SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG newObj = new SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3905,21 +2040,8 @@ namespace AR
 		public SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF() { _elementName = "SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF"; Init(); }
 		public SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF newObj = new SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -3928,21 +2050,8 @@ namespace AR
 		public SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG() { _elementName = "SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG"; Init(); }
 		public SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG newObj = new SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3951,21 +2060,8 @@ namespace AR
 		public SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF() { _elementName = "SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG-REF"; Init(); }
 		public SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF newObj = new SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -3974,21 +2070,8 @@ namespace AR
 		public SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG() { _elementName = "SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG"; Init(); }
 		public SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG newObj = new SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3997,21 +2080,8 @@ namespace AR
 		public SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF() { _elementName = "SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF"; Init(); }
 		public SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF newObj = new SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -4020,21 +2090,8 @@ namespace AR
 		public SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG() { _elementName = "SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG"; Init(); }
 		public SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG newObj = new SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4043,21 +2100,8 @@ namespace AR
 		public SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF() { _elementName = "SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF"; Init(); }
 		public SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF newObj = new SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -4066,21 +2110,8 @@ namespace AR
 		public SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING() { _elementName = "SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING"; Init(); }
 		public SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING newObj = new SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SERVICE-INTERFACE-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
@@ -4089,21 +2120,8 @@ namespace AR
 		public SOMEIP_SERVICE_INTERFACE_DEPLOYMENT() { _elementName = "SOMEIP-SERVICE-INTERFACE-DEPLOYMENT"; Init(); }
 		public SOMEIP_SERVICE_INTERFACE_DEPLOYMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SERVICE_INTERFACE_DEPLOYMENT newObj = new SOMEIP_SERVICE_INTERFACE_DEPLOYMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-SERVICE-VERSION of the AUTOSAR r4.0 schema.</summary>
@@ -4112,21 +2130,8 @@ namespace AR
 		public SOMEIP_SERVICE_VERSION() { _elementName = "SOMEIP-SERVICE-VERSION"; Init(); }
 		public SOMEIP_SERVICE_VERSION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_SERVICE_VERSION newObj = new SOMEIP_SERVICE_VERSION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-TP-CONFIG of the AUTOSAR r4.0 schema.</summary>
@@ -4135,21 +2140,8 @@ namespace AR
 		public SOMEIP_TP_CONFIG() { _elementName = "SOMEIP-TP-CONFIG"; Init(); }
 		public SOMEIP_TP_CONFIG(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_TP_CONFIG newObj = new SOMEIP_TP_CONFIG(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS-VARIANTS of the AUTOSAR r4.0 schema.</summary>
@@ -4158,21 +2150,8 @@ namespace AR
 		public SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS() { _elementName = "SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS-VARIANTS"; Init(); }
 		public SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS newObj = new SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-TRANSFORMATION-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4181,21 +2160,8 @@ namespace AR
 		public SOMEIP_TRANSFORMATION_PROPS_REF() { _elementName = "SOMEIP-TRANSFORMATION-PROPS-REF"; Init(); }
 		public SOMEIP_TRANSFORMATION_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOMEIP_TRANSFORMATION_PROPS_REF newObj = new SOMEIP_TRANSFORMATION_PROPS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOMEIP-TRANSFORMER-SESSION-HANDLING-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -4227,8 +2193,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOUCE-CAN-ID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4237,21 +2201,8 @@ namespace AR
 		public SOUCE_CAN_ID_REF() { _elementName = "SOUCE-CAN-ID-REF"; Init(); }
 		public SOUCE_CAN_ID_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOUCE_CAN_ID_REF newObj = new SOUCE_CAN_ID_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-EEC-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4260,21 +2211,8 @@ namespace AR
 		public SOURCE_EEC_REF() { _elementName = "SOURCE-EEC-REF"; Init(); }
 		public SOURCE_EEC_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_EEC_REF newObj = new SOURCE_EEC_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4283,21 +2221,8 @@ namespace AR
 		public SOURCE_ELEMENT_REF() { _elementName = "SOURCE-ELEMENT-REF"; Init(); }
 		public SOURCE_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_ELEMENT_REF newObj = new SOURCE_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4306,21 +2231,8 @@ namespace AR
 		public SOURCE_EVENT_REF() { _elementName = "SOURCE-EVENT-REF"; Init(); }
 		public SOURCE_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_EVENT_REF newObj = new SOURCE_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-FIELD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4329,21 +2241,8 @@ namespace AR
 		public SOURCE_FIELD_REF() { _elementName = "SOURCE-FIELD-REF"; Init(); }
 		public SOURCE_FIELD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_FIELD_REF newObj = new SOURCE_FIELD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-FRAME-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4352,21 +2251,8 @@ namespace AR
 		public SOURCE_FRAME_REF() { _elementName = "SOURCE-FRAME-REF"; Init(); }
 		public SOURCE_FRAME_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_FRAME_REF newObj = new SOURCE_FRAME_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-I-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4375,21 +2261,8 @@ namespace AR
 		public SOURCE_I_PDU_REF() { _elementName = "SOURCE-I-PDU-REF"; Init(); }
 		public SOURCE_I_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_I_PDU_REF newObj = new SOURCE_I_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-LIN-PID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4398,21 +2271,8 @@ namespace AR
 		public SOURCE_LIN_PID_REF() { _elementName = "SOURCE-LIN-PID-REF"; Init(); }
 		public SOURCE_LIN_PID_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_LIN_PID_REF newObj = new SOURCE_LIN_PID_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-METHOD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4421,21 +2281,8 @@ namespace AR
 		public SOURCE_METHOD_REF() { _elementName = "SOURCE-METHOD-REF"; Init(); }
 		public SOURCE_METHOD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_METHOD_REF newObj = new SOURCE_METHOD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4444,21 +2291,8 @@ namespace AR
 		public SOURCE_REF() { _elementName = "SOURCE-REF"; Init(); }
 		public SOURCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_REF newObj = new SOURCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-SERVICE-INTERFACE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4467,21 +2301,8 @@ namespace AR
 		public SOURCE_SERVICE_INTERFACE_REF() { _elementName = "SOURCE-SERVICE-INTERFACE-REF"; Init(); }
 		public SOURCE_SERVICE_INTERFACE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_SERVICE_INTERFACE_REF newObj = new SOURCE_SERVICE_INTERFACE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SOURCE-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4490,21 +2311,8 @@ namespace AR
 		public SOURCE_SIGNAL_REF() { _elementName = "SOURCE-SIGNAL-REF"; Init(); }
 		public SOURCE_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SOURCE_SIGNAL_REF newObj = new SOURCE_SIGNAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SO-AD-ROUTING-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -4513,21 +2321,8 @@ namespace AR
 		public SO_AD_ROUTING_GROUP() { _elementName = "SO-AD-ROUTING-GROUP"; Init(); }
 		public SO_AD_ROUTING_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SO_AD_ROUTING_GROUP newObj = new SO_AD_ROUTING_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SO-CON-I-PDU-IDENTIFIER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4536,21 +2331,8 @@ namespace AR
 		public SO_CON_I_PDU_IDENTIFIER_REF() { _elementName = "SO-CON-I-PDU-IDENTIFIER-REF"; Init(); }
 		public SO_CON_I_PDU_IDENTIFIER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SO_CON_I_PDU_IDENTIFIER_REF newObj = new SO_CON_I_PDU_IDENTIFIER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SPECIFIC-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4559,21 +2341,8 @@ namespace AR
 		public SPECIFIC_CHANNEL_REF() { _elementName = "SPECIFIC-CHANNEL-REF"; Init(); }
 		public SPECIFIC_CHANNEL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SPECIFIC_CHANNEL_REF newObj = new SPECIFIC_CHANNEL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SPN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4582,21 +2351,8 @@ namespace AR
 		public SPN_REF() { _elementName = "SPN-REF"; Init(); }
 		public SPN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SPN_REF newObj = new SPN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element STARTS-ON-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4605,21 +2361,8 @@ namespace AR
 		public STARTS_ON_EVENT_REF() { _elementName = "STARTS-ON-EVENT-REF"; Init(); }
 		public STARTS_ON_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			STARTS_ON_EVENT_REF newObj = new STARTS_ON_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element STARTUP-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4628,21 +2371,8 @@ namespace AR
 		public STARTUP_CONFIG_REF() { _elementName = "STARTUP-CONFIG-REF"; Init(); }
 		public STARTUP_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			STARTUP_CONFIG_REF newObj = new STARTUP_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element STARTUP-CONFIG-SET of the AUTOSAR r4.0 schema.</summary>
@@ -4651,21 +2381,8 @@ namespace AR
 		public STARTUP_CONFIG_SET() { _elementName = "STARTUP-CONFIG-SET"; Init(); }
 		public STARTUP_CONFIG_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			STARTUP_CONFIG_SET newObj = new STARTUP_CONFIG_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element START-ACTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4674,21 +2391,8 @@ namespace AR
 		public START_ACTION_REF() { _elementName = "START-ACTION-REF"; Init(); }
 		public START_ACTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			START_ACTION_REF newObj = new START_ACTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element START-ON-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4697,21 +2401,8 @@ namespace AR
 		public START_ON_EVENT_REF() { _elementName = "START-ON-EVENT-REF"; Init(); }
 		public START_ON_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			START_ON_EVENT_REF newObj = new START_ON_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element STATE-DEPENDENT-STARTUP-CONFIGS of the AUTOSAR r4.0 schema.</summary>
@@ -4720,21 +2411,8 @@ namespace AR
 		public STATE_DEPENDENT_STARTUP_CONFIGS() { _elementName = "STATE-DEPENDENT-STARTUP-CONFIGS"; Init(); }
 		public STATE_DEPENDENT_STARTUP_CONFIGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			STATE_DEPENDENT_STARTUP_CONFIGS newObj = new STATE_DEPENDENT_STARTUP_CONFIGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element STATIC-SOCKET-CONNECTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4743,21 +2421,8 @@ namespace AR
 		public STATIC_SOCKET_CONNECTION_REF() { _elementName = "STATIC-SOCKET-CONNECTION-REF"; Init(); }
 		public STATIC_SOCKET_CONNECTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			STATIC_SOCKET_CONNECTION_REF newObj = new STATIC_SOCKET_CONNECTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element STATUS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4766,21 +2431,8 @@ namespace AR
 		public STATUS_REF() { _elementName = "STATUS-REF"; Init(); }
 		public STATUS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			STATUS_REF newObj = new STATUS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element STD-CPP-IMPLEMENTATION-DATA-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -4789,21 +2441,8 @@ namespace AR
 		public STD_CPP_IMPLEMENTATION_DATA_TYPE() { _elementName = "STD-CPP-IMPLEMENTATION-DATA-TYPE"; Init(); }
 		public STD_CPP_IMPLEMENTATION_DATA_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			STD_CPP_IMPLEMENTATION_DATA_TYPE newObj = new STD_CPP_IMPLEMENTATION_DATA_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element STIMULUS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4812,21 +2451,8 @@ namespace AR
 		public STIMULUS_REF() { _elementName = "STIMULUS-REF"; Init(); }
 		public STIMULUS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			STIMULUS_REF newObj = new STIMULUS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element STORAGE-CONDITION-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4835,21 +2461,8 @@ namespace AR
 		public STORAGE_CONDITION_GROUP_REF() { _elementName = "STORAGE-CONDITION-GROUP-REF"; Init(); }
 		public STORAGE_CONDITION_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			STORAGE_CONDITION_GROUP_REF newObj = new STORAGE_CONDITION_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element STRONG-REVISION-LABEL-STRING of the AUTOSAR r4.0 schema.</summary>
@@ -4881,8 +2494,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SUBSTITUTED-FRAME-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4891,21 +2502,8 @@ namespace AR
 		public SUBSTITUTED_FRAME_REF() { _elementName = "SUBSTITUTED-FRAME-REF"; Init(); }
 		public SUBSTITUTED_FRAME_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SUBSTITUTED_FRAME_REF newObj = new SUBSTITUTED_FRAME_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SUB-DOMAIN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4914,21 +2512,8 @@ namespace AR
 		public SUB_DOMAIN_REF() { _elementName = "SUB-DOMAIN-REF"; Init(); }
 		public SUB_DOMAIN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SUB_DOMAIN_REF newObj = new SUB_DOMAIN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SUB-FUNCTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4937,21 +2522,8 @@ namespace AR
 		public SUB_FUNCTION_REF() { _elementName = "SUB-FUNCTION-REF"; Init(); }
 		public SUB_FUNCTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SUB_FUNCTION_REF newObj = new SUB_FUNCTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SUB-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4960,21 +2532,8 @@ namespace AR
 		public SUB_GROUP_REF() { _elementName = "SUB-GROUP-REF"; Init(); }
 		public SUB_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SUB_GROUP_REF newObj = new SUB_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SUB-NODE-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -4983,21 +2542,8 @@ namespace AR
 		public SUB_NODE_CHANNEL_REF() { _elementName = "SUB-NODE-CHANNEL-REF"; Init(); }
 		public SUB_NODE_CHANNEL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SUB_NODE_CHANNEL_REF newObj = new SUB_NODE_CHANNEL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SUB-SDG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5006,21 +2552,8 @@ namespace AR
 		public SUB_SDG_REF() { _elementName = "SUB-SDG-REF"; Init(); }
 		public SUB_SDG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SUB_SDG_REF newObj = new SUB_SDG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SUB-SOFTWARE-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5029,21 +2562,8 @@ namespace AR
 		public SUB_SOFTWARE_CLUSTER_REF() { _elementName = "SUB-SOFTWARE-CLUSTER-REF"; Init(); }
 		public SUB_SOFTWARE_CLUSTER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SUB_SOFTWARE_CLUSTER_REF newObj = new SUB_SOFTWARE_CLUSTER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SUCCESSOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5052,21 +2572,8 @@ namespace AR
 		public SUCCESSOR_REF() { _elementName = "SUCCESSOR-REF"; Init(); }
 		public SUCCESSOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SUCCESSOR_REF newObj = new SUCCESSOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5075,21 +2582,8 @@ namespace AR
 		public SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF() { _elementName = "SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF"; Init(); }
 		public SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF newObj = new SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SUPERVISION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -5130,8 +2624,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-BEHAVIOR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5140,21 +2632,8 @@ namespace AR
 		public SWC_BEHAVIOR_REF() { _elementName = "SWC-BEHAVIOR-REF"; Init(); }
 		public SWC_BEHAVIOR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_BEHAVIOR_REF newObj = new SWC_BEHAVIOR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-BSW-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -5163,21 +2642,8 @@ namespace AR
 		public SWC_BSW_MAPPING() { _elementName = "SWC-BSW-MAPPING"; Init(); }
 		public SWC_BSW_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_BSW_MAPPING newObj = new SWC_BSW_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-BSW-MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5186,21 +2652,8 @@ namespace AR
 		public SWC_BSW_MAPPING_REF() { _elementName = "SWC-BSW-MAPPING-REF"; Init(); }
 		public SWC_BSW_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_BSW_MAPPING_REF newObj = new SWC_BSW_MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-FLAT-SERVICE-DEPENDENCY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5209,21 +2662,8 @@ namespace AR
 		public SWC_FLAT_SERVICE_DEPENDENCY_REF() { _elementName = "SWC-FLAT-SERVICE-DEPENDENCY-REF"; Init(); }
 		public SWC_FLAT_SERVICE_DEPENDENCY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_FLAT_SERVICE_DEPENDENCY_REF newObj = new SWC_FLAT_SERVICE_DEPENDENCY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-IMPLEMENTATION of the AUTOSAR r4.0 schema.</summary>
@@ -5232,21 +2672,8 @@ namespace AR
 		public SWC_IMPLEMENTATION() { _elementName = "SWC-IMPLEMENTATION"; Init(); }
 		public SWC_IMPLEMENTATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_IMPLEMENTATION newObj = new SWC_IMPLEMENTATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-MODE-MANAGER-ERROR-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -5255,21 +2682,8 @@ namespace AR
 		public SWC_MODE_MANAGER_ERROR_EVENT() { _elementName = "SWC-MODE-MANAGER-ERROR-EVENT"; Init(); }
 		public SWC_MODE_MANAGER_ERROR_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_MODE_MANAGER_ERROR_EVENT newObj = new SWC_MODE_MANAGER_ERROR_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-MODE-SWITCH-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -5278,21 +2692,8 @@ namespace AR
 		public SWC_MODE_SWITCH_EVENT() { _elementName = "SWC-MODE-SWITCH-EVENT"; Init(); }
 		public SWC_MODE_SWITCH_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_MODE_SWITCH_EVENT newObj = new SWC_MODE_SWITCH_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-MODE-SWITCH-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5301,21 +2702,8 @@ namespace AR
 		public SWC_MODE_SWITCH_EVENT_REF() { _elementName = "SWC-MODE-SWITCH-EVENT-REF"; Init(); }
 		public SWC_MODE_SWITCH_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_MODE_SWITCH_EVENT_REF newObj = new SWC_MODE_SWITCH_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-RUNNABLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5324,21 +2712,8 @@ namespace AR
 		public SWC_RUNNABLE_REF() { _elementName = "SWC-RUNNABLE-REF"; Init(); }
 		public SWC_RUNNABLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_RUNNABLE_REF newObj = new SWC_RUNNABLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-SERVICE-DEPENDENCY of the AUTOSAR r4.0 schema.</summary>
@@ -5347,21 +2722,8 @@ namespace AR
 		public SWC_SERVICE_DEPENDENCY() { _elementName = "SWC-SERVICE-DEPENDENCY"; Init(); }
 		public SWC_SERVICE_DEPENDENCY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_SERVICE_DEPENDENCY newObj = new SWC_SERVICE_DEPENDENCY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-SERVICE-DEPENDENCY-IN-EXECUTABLE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -5370,21 +2732,8 @@ namespace AR
 		public SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF() { _elementName = "SWC-SERVICE-DEPENDENCY-IN-EXECUTABLE-INSTANCE-REF"; Init(); }
 		public SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF newObj = new SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -5393,21 +2742,8 @@ namespace AR
 		public SWC_TIMING() { _elementName = "SWC-TIMING"; Init(); }
 		public SWC_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_TIMING newObj = new SWC_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-TO-APPLICATION-PARTITION-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -5416,21 +2752,8 @@ namespace AR
 		public SWC_TO_APPLICATION_PARTITION_MAPPINGS() { _elementName = "SWC-TO-APPLICATION-PARTITION-MAPPINGS"; Init(); }
 		public SWC_TO_APPLICATION_PARTITION_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_TO_APPLICATION_PARTITION_MAPPINGS newObj = new SWC_TO_APPLICATION_PARTITION_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SWC-TO-APPLICATION-PARTITION-MAPPINGSA of the AUTOSAR r4.0 schema.</summary>
@@ -5439,21 +2762,8 @@ namespace AR
 		public SWC_TO_APPLICATION_PARTITION_MAPPINGSA() { _elementName = "SWC-TO-APPLICATION-PARTITION-MAPPINGSA"; Init(); }
 		public SWC_TO_APPLICATION_PARTITION_MAPPINGSA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SWC_TO_APPLICATION_PARTITION_MAPPINGSA newObj = new SWC_TO_APPLICATION_PARTITION_MAPPINGSA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-ADDRMETHOD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5462,21 +2772,8 @@ namespace AR
 		public SW_ADDRMETHOD_REF() { _elementName = "SW-ADDRMETHOD-REF"; Init(); }
 		public SW_ADDRMETHOD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_ADDRMETHOD_REF newObj = new SW_ADDRMETHOD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-ADDR-METHOD of the AUTOSAR r4.0 schema.</summary>
@@ -5485,21 +2782,8 @@ namespace AR
 		public SW_ADDR_METHOD() { _elementName = "SW-ADDR-METHOD"; Init(); }
 		public SW_ADDR_METHOD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_ADDR_METHOD newObj = new SW_ADDR_METHOD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-ADDR-METHOD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5508,21 +2792,8 @@ namespace AR
 		public SW_ADDR_METHOD_REF() { _elementName = "SW-ADDR-METHOD-REF"; Init(); }
 		public SW_ADDR_METHOD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_ADDR_METHOD_REF newObj = new SW_ADDR_METHOD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-AXIS-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -5531,21 +2802,8 @@ namespace AR
 		public SW_AXIS_TYPE() { _elementName = "SW-AXIS-TYPE"; Init(); }
 		public SW_AXIS_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_AXIS_TYPE newObj = new SW_AXIS_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-AXIS-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5554,21 +2812,8 @@ namespace AR
 		public SW_AXIS_TYPE_REF() { _elementName = "SW-AXIS-TYPE-REF"; Init(); }
 		public SW_AXIS_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_AXIS_TYPE_REF newObj = new SW_AXIS_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-BASE-TYPE of the AUTOSAR r4.0 schema.</summary>
@@ -5577,21 +2822,8 @@ namespace AR
 		public SW_BASE_TYPE() { _elementName = "SW-BASE-TYPE"; Init(); }
 		public SW_BASE_TYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_BASE_TYPE newObj = new SW_BASE_TYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-CLUSTER-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -5600,21 +2832,8 @@ namespace AR
 		public SW_CLUSTER_REFS() { _elementName = "SW-CLUSTER-REFS"; Init(); }
 		public SW_CLUSTER_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_CLUSTER_REFS newObj = new SW_CLUSTER_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-COMP-TO-ECU-MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5623,21 +2842,8 @@ namespace AR
 		public SW_COMP_TO_ECU_MAPPING_REF() { _elementName = "SW-COMP-TO-ECU-MAPPING-REF"; Init(); }
 		public SW_COMP_TO_ECU_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_COMP_TO_ECU_MAPPING_REF newObj = new SW_COMP_TO_ECU_MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-DATA-DEF-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -5646,21 +2852,8 @@ namespace AR
 		public SW_DATA_DEF_PROPS() { _elementName = "SW-DATA-DEF-PROPS"; Init(); }
 		public SW_DATA_DEF_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_DATA_DEF_PROPS newObj = new SW_DATA_DEF_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-GENERIC-AXIS-PARAM-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5669,21 +2862,8 @@ namespace AR
 		public SW_GENERIC_AXIS_PARAM_TYPE_REF() { _elementName = "SW-GENERIC-AXIS-PARAM-TYPE-REF"; Init(); }
 		public SW_GENERIC_AXIS_PARAM_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_GENERIC_AXIS_PARAM_TYPE_REF newObj = new SW_GENERIC_AXIS_PARAM_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-IMPL-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -5692,21 +2872,8 @@ namespace AR
 		public SW_IMPL_MAPPINGS() { _elementName = "SW-IMPL-MAPPINGS"; Init(); }
 		public SW_IMPL_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_IMPL_MAPPINGS newObj = new SW_IMPL_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -5715,21 +2882,8 @@ namespace AR
 		public SW_MAPPINGS() { _elementName = "SW-MAPPINGS"; Init(); }
 		public SW_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_MAPPINGS newObj = new SW_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-RECORD-LAYOUT of the AUTOSAR r4.0 schema.</summary>
@@ -5738,21 +2892,8 @@ namespace AR
 		public SW_RECORD_LAYOUT() { _elementName = "SW-RECORD-LAYOUT"; Init(); }
 		public SW_RECORD_LAYOUT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_RECORD_LAYOUT newObj = new SW_RECORD_LAYOUT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-RECORD-LAYOUT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5761,21 +2902,8 @@ namespace AR
 		public SW_RECORD_LAYOUT_REF() { _elementName = "SW-RECORD-LAYOUT-REF"; Init(); }
 		public SW_RECORD_LAYOUT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_RECORD_LAYOUT_REF newObj = new SW_RECORD_LAYOUT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-SYSTEMCONST of the AUTOSAR r4.0 schema.</summary>
@@ -5784,21 +2912,8 @@ namespace AR
 		public SW_SYSTEMCONST() { _elementName = "SW-SYSTEMCONST"; Init(); }
 		public SW_SYSTEMCONST(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_SYSTEMCONST newObj = new SW_SYSTEMCONST(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-SYSTEMCONSTANT-VALUE-SET of the AUTOSAR r4.0 schema.</summary>
@@ -5807,21 +2922,8 @@ namespace AR
 		public SW_SYSTEMCONSTANT_VALUE_SET() { _elementName = "SW-SYSTEMCONSTANT-VALUE-SET"; Init(); }
 		public SW_SYSTEMCONSTANT_VALUE_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_SYSTEMCONSTANT_VALUE_SET newObj = new SW_SYSTEMCONSTANT_VALUE_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-SYSTEMCONSTANT-VALUE-SET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5830,21 +2932,8 @@ namespace AR
 		public SW_SYSTEMCONSTANT_VALUE_SET_REF() { _elementName = "SW-SYSTEMCONSTANT-VALUE-SET-REF"; Init(); }
 		public SW_SYSTEMCONSTANT_VALUE_SET_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_SYSTEMCONSTANT_VALUE_SET_REF newObj = new SW_SYSTEMCONSTANT_VALUE_SET_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SW-SYSTEMCONST-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5853,21 +2942,8 @@ namespace AR
 		public SW_SYSTEMCONST_REF() { _elementName = "SW-SYSTEMCONST-REF"; Init(); }
 		public SW_SYSTEMCONST_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SW_SYSTEMCONST_REF newObj = new SW_SYSTEMCONST_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYMBOL-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -5876,21 +2952,8 @@ namespace AR
 		public SYMBOL_PROPS() { _elementName = "SYMBOL-PROPS"; Init(); }
 		public SYMBOL_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYMBOL_PROPS newObj = new SYMBOL_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYMBOL-STRING of the AUTOSAR r4.0 schema.</summary>
@@ -5922,8 +2985,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYNCHRONIZED-TIME-BASE-CONSUMER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -5932,21 +2993,8 @@ namespace AR
 		public SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACE() { _elementName = "SYNCHRONIZED-TIME-BASE-CONSUMER-INTERFACE"; Init(); }
 		public SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACE newObj = new SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYNCHRONIZED-TIME-BASE-PROVIDER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -5955,21 +3003,8 @@ namespace AR
 		public SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACE() { _elementName = "SYNCHRONIZED-TIME-BASE-PROVIDER-INTERFACE"; Init(); }
 		public SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACE newObj = new SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSC-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -5978,21 +3013,8 @@ namespace AR
 		public SYSC_REF() { _elementName = "SYSC-REF"; Init(); }
 		public SYSC_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYSC_REF newObj = new SYSC_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSC-STRING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -6001,21 +3023,8 @@ namespace AR
 		public SYSC_STRING_REF() { _elementName = "SYSC-STRING-REF"; Init(); }
 		public SYSC_STRING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYSC_STRING_REF newObj = new SYSC_STRING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSTEM of the AUTOSAR r4.0 schema.</summary>
@@ -6024,21 +3033,8 @@ namespace AR
 		public SYSTEM() { _elementName = "SYSTEM"; Init(); }
 		public SYSTEM(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYSTEM newObj = new SYSTEM(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSTEM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -6047,21 +3043,8 @@ namespace AR
 		public SYSTEM_REF() { _elementName = "SYSTEM-REF"; Init(); }
 		public SYSTEM_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYSTEM_REF newObj = new SYSTEM_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSTEM-SIGNAL of the AUTOSAR r4.0 schema.</summary>
@@ -6070,21 +3053,8 @@ namespace AR
 		public SYSTEM_SIGNAL() { _elementName = "SYSTEM-SIGNAL"; Init(); }
 		public SYSTEM_SIGNAL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYSTEM_SIGNAL newObj = new SYSTEM_SIGNAL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSTEM-SIGNAL-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -6093,21 +3063,8 @@ namespace AR
 		public SYSTEM_SIGNAL_GROUP() { _elementName = "SYSTEM-SIGNAL-GROUP"; Init(); }
 		public SYSTEM_SIGNAL_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYSTEM_SIGNAL_GROUP newObj = new SYSTEM_SIGNAL_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSTEM-SIGNAL-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -6116,21 +3073,8 @@ namespace AR
 		public SYSTEM_SIGNAL_GROUP_REF() { _elementName = "SYSTEM-SIGNAL-GROUP-REF"; Init(); }
 		public SYSTEM_SIGNAL_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYSTEM_SIGNAL_GROUP_REF newObj = new SYSTEM_SIGNAL_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSTEM-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -6171,8 +3115,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSTEM-SIGNAL-REFB of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -6213,8 +3155,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSTEM-SIGNAL-REFK of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -6255,8 +3195,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element SYSTEM-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -6265,21 +3203,8 @@ namespace AR
 		public SYSTEM_TIMING() { _elementName = "SYSTEM-TIMING"; Init(); }
 		public SYSTEM_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			SYSTEM_TIMING newObj = new SYSTEM_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element string of the AUTOSAR r4.0 schema.</summary>
@@ -6311,7 +3236,5 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

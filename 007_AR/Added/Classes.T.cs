@@ -8,21 +8,8 @@ namespace AR
 		public TAILORING_REF() { _elementName = "TAILORING-REF"; Init(); }
 		public TAILORING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TAILORING_REF newObj = new TAILORING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-COMPONENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public TARGET_COMPONENT_REF() { _elementName = "TARGET-COMPONENT-REF"; Init(); }
 		public TARGET_COMPONENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_COMPONENT_REF newObj = new TARGET_COMPONENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-DATA-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public TARGET_DATA_ELEMENT_REF() { _elementName = "TARGET-DATA-ELEMENT-REF"; Init(); }
 		public TARGET_DATA_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_DATA_ELEMENT_REF newObj = new TARGET_DATA_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-DATA-PROTOTYPE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public TARGET_DATA_PROTOTYPE_GROUP_REF() { _elementName = "TARGET-DATA-PROTOTYPE-GROUP-REF"; Init(); }
 		public TARGET_DATA_PROTOTYPE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_DATA_PROTOTYPE_GROUP_REF newObj = new TARGET_DATA_PROTOTYPE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-DATA-PROTOTYPE-IN-CS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public TARGET_DATA_PROTOTYPE_IN_CS_REF() { _elementName = "TARGET-DATA-PROTOTYPE-IN-CS-REF"; Init(); }
 		public TARGET_DATA_PROTOTYPE_IN_CS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_DATA_PROTOTYPE_IN_CS_REF newObj = new TARGET_DATA_PROTOTYPE_IN_CS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-DATA-PROTOTYPE-IN-SR-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public TARGET_DATA_PROTOTYPE_IN_SR_REF() { _elementName = "TARGET-DATA-PROTOTYPE-IN-SR-REF"; Init(); }
 		public TARGET_DATA_PROTOTYPE_IN_SR_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_DATA_PROTOTYPE_IN_SR_REF newObj = new TARGET_DATA_PROTOTYPE_IN_SR_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -178,8 +100,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-DATA-PROTOTYPE-REFE of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -220,8 +140,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-DATA-PROTOYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -230,21 +148,8 @@ namespace AR
 		public TARGET_DATA_PROTOYPE_REF() { _elementName = "TARGET-DATA-PROTOYPE-REF"; Init(); }
 		public TARGET_DATA_PROTOYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_DATA_PROTOYPE_REF newObj = new TARGET_DATA_PROTOYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-EEC-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -253,21 +158,8 @@ namespace AR
 		public TARGET_EEC_REF() { _elementName = "TARGET-EEC-REF"; Init(); }
 		public TARGET_EEC_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_EEC_REF newObj = new TARGET_EEC_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -276,21 +168,8 @@ namespace AR
 		public TARGET_EVENT_REF() { _elementName = "TARGET-EVENT-REF"; Init(); }
 		public TARGET_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_EVENT_REF newObj = new TARGET_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-FIELD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -299,21 +178,8 @@ namespace AR
 		public TARGET_FIELD_REF() { _elementName = "TARGET-FIELD-REF"; Init(); }
 		public TARGET_FIELD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_FIELD_REF newObj = new TARGET_FIELD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-FRAME-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -322,21 +188,8 @@ namespace AR
 		public TARGET_FRAME_REF() { _elementName = "TARGET-FRAME-REF"; Init(); }
 		public TARGET_FRAME_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_FRAME_REF newObj = new TARGET_FRAME_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-METHOD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -345,21 +198,8 @@ namespace AR
 		public TARGET_METHOD_REF() { _elementName = "TARGET-METHOD-REF"; Init(); }
 		public TARGET_METHOD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_METHOD_REF newObj = new TARGET_METHOD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-MODE-DECLARATION-GROUP-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -368,21 +208,8 @@ namespace AR
 		public TARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF() { _elementName = "TARGET-MODE-DECLARATION-GROUP-PROTOTYPE-REF"; Init(); }
 		public TARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF newObj = new TARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-MODE-DECLARATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -391,21 +218,8 @@ namespace AR
 		public TARGET_MODE_DECLARATION_REF() { _elementName = "TARGET-MODE-DECLARATION-REF"; Init(); }
 		public TARGET_MODE_DECLARATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_MODE_DECLARATION_REF newObj = new TARGET_MODE_DECLARATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-MODE-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -414,21 +228,8 @@ namespace AR
 		public TARGET_MODE_GROUP_REF() { _elementName = "TARGET-MODE-GROUP-REF"; Init(); }
 		public TARGET_MODE_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_MODE_GROUP_REF newObj = new TARGET_MODE_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -437,21 +238,8 @@ namespace AR
 		public TARGET_MODE_REF() { _elementName = "TARGET-MODE-REF"; Init(); }
 		public TARGET_MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_MODE_REF newObj = new TARGET_MODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -460,21 +248,8 @@ namespace AR
 		public TARGET_OPERATION_REF() { _elementName = "TARGET-OPERATION-REF"; Init(); }
 		public TARGET_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_OPERATION_REF newObj = new TARGET_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-PARAMETER-DATA-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -483,21 +258,8 @@ namespace AR
 		public TARGET_PARAMETER_DATA_PROTOTYPE_REF() { _elementName = "TARGET-PARAMETER-DATA-PROTOTYPE-REF"; Init(); }
 		public TARGET_PARAMETER_DATA_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_PARAMETER_DATA_PROTOTYPE_REF newObj = new TARGET_PARAMETER_DATA_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-PHM-CHECKPOINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -506,21 +268,8 @@ namespace AR
 		public TARGET_PHM_CHECKPOINT_REF() { _elementName = "TARGET-PHM-CHECKPOINT-REF"; Init(); }
 		public TARGET_PHM_CHECKPOINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_PHM_CHECKPOINT_REF newObj = new TARGET_PHM_CHECKPOINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -529,21 +278,8 @@ namespace AR
 		public TARGET_PORT_PROTOTYPE_REF() { _elementName = "TARGET-PORT-PROTOTYPE-REF"; Init(); }
 		public TARGET_PORT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_PORT_PROTOTYPE_REF newObj = new TARGET_PORT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-PROVIDED-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -552,21 +288,8 @@ namespace AR
 		public TARGET_PROVIDED_OPERATION_REF() { _elementName = "TARGET-PROVIDED-OPERATION-REF"; Init(); }
 		public TARGET_PROVIDED_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_PROVIDED_OPERATION_REF newObj = new TARGET_PROVIDED_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-P-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -575,21 +298,8 @@ namespace AR
 		public TARGET_P_PORT_PROTOTYPE_REF() { _elementName = "TARGET-P-PORT-PROTOTYPE-REF"; Init(); }
 		public TARGET_P_PORT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_P_PORT_PROTOTYPE_REF newObj = new TARGET_P_PORT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-P-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -598,21 +308,8 @@ namespace AR
 		public TARGET_P_PORT_REF() { _elementName = "TARGET-P-PORT-REF"; Init(); }
 		public TARGET_P_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_P_PORT_REF newObj = new TARGET_P_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -621,21 +318,8 @@ namespace AR
 		public TARGET_REF() { _elementName = "TARGET-REF"; Init(); }
 		public TARGET_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_REF newObj = new TARGET_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-REQUIRED-OPERATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -644,21 +328,8 @@ namespace AR
 		public TARGET_REQUIRED_OPERATION_REF() { _elementName = "TARGET-REQUIRED-OPERATION-REF"; Init(); }
 		public TARGET_REQUIRED_OPERATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_REQUIRED_OPERATION_REF newObj = new TARGET_REQUIRED_OPERATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-RTE-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -667,21 +338,8 @@ namespace AR
 		public TARGET_RTE_EVENT_REF() { _elementName = "TARGET-RTE-EVENT-REF"; Init(); }
 		public TARGET_RTE_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_RTE_EVENT_REF newObj = new TARGET_RTE_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-RUNNABLE-ENTITY-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -690,21 +348,8 @@ namespace AR
 		public TARGET_RUNNABLE_ENTITY_GROUP_REF() { _elementName = "TARGET-RUNNABLE-ENTITY-GROUP-REF"; Init(); }
 		public TARGET_RUNNABLE_ENTITY_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_RUNNABLE_ENTITY_GROUP_REF newObj = new TARGET_RUNNABLE_ENTITY_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-RUNNABLE-ENTITY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -713,21 +358,8 @@ namespace AR
 		public TARGET_RUNNABLE_ENTITY_REF() { _elementName = "TARGET-RUNNABLE-ENTITY-REF"; Init(); }
 		public TARGET_RUNNABLE_ENTITY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_RUNNABLE_ENTITY_REF newObj = new TARGET_RUNNABLE_ENTITY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-R-PORT-PROTOTYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -736,21 +368,8 @@ namespace AR
 		public TARGET_R_PORT_PROTOTYPE_REF() { _elementName = "TARGET-R-PORT-PROTOTYPE-REF"; Init(); }
 		public TARGET_R_PORT_PROTOTYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_R_PORT_PROTOTYPE_REF newObj = new TARGET_R_PORT_PROTOTYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-R-PORT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -759,21 +378,8 @@ namespace AR
 		public TARGET_R_PORT_REF() { _elementName = "TARGET-R-PORT-REF"; Init(); }
 		public TARGET_R_PORT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_R_PORT_REF newObj = new TARGET_R_PORT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -782,21 +388,8 @@ namespace AR
 		public TARGET_SIGNAL_REF() { _elementName = "TARGET-SIGNAL-REF"; Init(); }
 		public TARGET_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_SIGNAL_REF newObj = new TARGET_SIGNAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-SWC-SERVICE-DEPENDENCY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -805,21 +398,8 @@ namespace AR
 		public TARGET_SWC_SERVICE_DEPENDENCY_REF() { _elementName = "TARGET-SWC-SERVICE-DEPENDENCY-REF"; Init(); }
 		public TARGET_SWC_SERVICE_DEPENDENCY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_SWC_SERVICE_DEPENDENCY_REF newObj = new TARGET_SWC_SERVICE_DEPENDENCY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-TRIGGER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -828,21 +408,8 @@ namespace AR
 		public TARGET_TRIGGER_REF() { _elementName = "TARGET-TRIGGER-REF"; Init(); }
 		public TARGET_TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_TRIGGER_REF newObj = new TARGET_TRIGGER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TARGET-VARIABLE-ACCESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -851,21 +418,8 @@ namespace AR
 		public TARGET_VARIABLE_ACCESS_REF() { _elementName = "TARGET-VARIABLE-ACCESS-REF"; Init(); }
 		public TARGET_VARIABLE_ACCESS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TARGET_VARIABLE_ACCESS_REF newObj = new TARGET_VARIABLE_ACCESS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TCP-OPTION-FILTER-SET of the AUTOSAR r4.0 schema.</summary>
@@ -874,21 +428,8 @@ namespace AR
 		public TCP_OPTION_FILTER_SET() { _elementName = "TCP-OPTION-FILTER-SET"; Init(); }
 		public TCP_OPTION_FILTER_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TCP_OPTION_FILTER_SET newObj = new TCP_OPTION_FILTER_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-CP-SOFTWARE-CLUSTER-RESOURCE-TO-TD-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -897,21 +438,8 @@ namespace AR
 		public TD_CP_SOFTWARE_CLUSTER_RESOURCE_TO_TD_MAPPINGS() { _elementName = "TD-CP-SOFTWARE-CLUSTER-RESOURCE-TO-TD-MAPPINGS"; Init(); }
 		public TD_CP_SOFTWARE_CLUSTER_RESOURCE_TO_TD_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_CP_SOFTWARE_CLUSTER_RESOURCE_TO_TD_MAPPINGS newObj = new TD_CP_SOFTWARE_CLUSTER_RESOURCE_TO_TD_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-CP-SOFTWARE-CLUSTER-TO-TD-MAPPINGS of the AUTOSAR r4.0 schema.</summary>
@@ -920,21 +448,8 @@ namespace AR
 		public TD_CP_SOFTWARE_CLUSTER_TO_TD_MAPPINGS() { _elementName = "TD-CP-SOFTWARE-CLUSTER-TO-TD-MAPPINGS"; Init(); }
 		public TD_CP_SOFTWARE_CLUSTER_TO_TD_MAPPINGS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_CP_SOFTWARE_CLUSTER_TO_TD_MAPPINGS newObj = new TD_CP_SOFTWARE_CLUSTER_TO_TD_MAPPINGS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-BSW-INTERNAL-BEHAVIOR of the AUTOSAR r4.0 schema.</summary>
@@ -943,21 +458,8 @@ namespace AR
 		public TD_EVENT_BSW_INTERNAL_BEHAVIOR() { _elementName = "TD-EVENT-BSW-INTERNAL-BEHAVIOR"; Init(); }
 		public TD_EVENT_BSW_INTERNAL_BEHAVIOR(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_BSW_INTERNAL_BEHAVIOR newObj = new TD_EVENT_BSW_INTERNAL_BEHAVIOR(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-BSW-MODE-DECLARATION of the AUTOSAR r4.0 schema.</summary>
@@ -966,21 +468,8 @@ namespace AR
 		public TD_EVENT_BSW_MODE_DECLARATION() { _elementName = "TD-EVENT-BSW-MODE-DECLARATION"; Init(); }
 		public TD_EVENT_BSW_MODE_DECLARATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_BSW_MODE_DECLARATION newObj = new TD_EVENT_BSW_MODE_DECLARATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-BSW-MODULE of the AUTOSAR r4.0 schema.</summary>
@@ -989,21 +478,8 @@ namespace AR
 		public TD_EVENT_BSW_MODULE() { _elementName = "TD-EVENT-BSW-MODULE"; Init(); }
 		public TD_EVENT_BSW_MODULE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_BSW_MODULE newObj = new TD_EVENT_BSW_MODULE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-COMPLEX of the AUTOSAR r4.0 schema.</summary>
@@ -1012,21 +488,8 @@ namespace AR
 		public TD_EVENT_COMPLEX() { _elementName = "TD-EVENT-COMPLEX"; Init(); }
 		public TD_EVENT_COMPLEX(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_COMPLEX newObj = new TD_EVENT_COMPLEX(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -1035,21 +498,8 @@ namespace AR
 		public TD_EVENT_FRAME() { _elementName = "TD-EVENT-FRAME"; Init(); }
 		public TD_EVENT_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_FRAME newObj = new TD_EVENT_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-FRAME-ETHERNET of the AUTOSAR r4.0 schema.</summary>
@@ -1058,21 +508,8 @@ namespace AR
 		public TD_EVENT_FRAME_ETHERNET() { _elementName = "TD-EVENT-FRAME-ETHERNET"; Init(); }
 		public TD_EVENT_FRAME_ETHERNET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_FRAME_ETHERNET newObj = new TD_EVENT_FRAME_ETHERNET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-FR-CLUSTER-CYCLE-START of the AUTOSAR r4.0 schema.</summary>
@@ -1081,21 +518,8 @@ namespace AR
 		public TD_EVENT_FR_CLUSTER_CYCLE_START() { _elementName = "TD-EVENT-FR-CLUSTER-CYCLE-START"; Init(); }
 		public TD_EVENT_FR_CLUSTER_CYCLE_START(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_FR_CLUSTER_CYCLE_START newObj = new TD_EVENT_FR_CLUSTER_CYCLE_START(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-I-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -1104,21 +528,8 @@ namespace AR
 		public TD_EVENT_I_PDU() { _elementName = "TD-EVENT-I-PDU"; Init(); }
 		public TD_EVENT_I_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_I_PDU newObj = new TD_EVENT_I_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-I-SIGNAL of the AUTOSAR r4.0 schema.</summary>
@@ -1127,21 +538,8 @@ namespace AR
 		public TD_EVENT_I_SIGNAL() { _elementName = "TD-EVENT-I-SIGNAL"; Init(); }
 		public TD_EVENT_I_SIGNAL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_I_SIGNAL newObj = new TD_EVENT_I_SIGNAL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-MODE-DECLARATION of the AUTOSAR r4.0 schema.</summary>
@@ -1150,21 +548,8 @@ namespace AR
 		public TD_EVENT_MODE_DECLARATION() { _elementName = "TD-EVENT-MODE-DECLARATION"; Init(); }
 		public TD_EVENT_MODE_DECLARATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_MODE_DECLARATION newObj = new TD_EVENT_MODE_DECLARATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-OPERATION of the AUTOSAR r4.0 schema.</summary>
@@ -1173,21 +558,8 @@ namespace AR
 		public TD_EVENT_OPERATION() { _elementName = "TD-EVENT-OPERATION"; Init(); }
 		public TD_EVENT_OPERATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_OPERATION newObj = new TD_EVENT_OPERATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-SERVICE-INSTANCE-DISCOVERY of the AUTOSAR r4.0 schema.</summary>
@@ -1196,21 +568,8 @@ namespace AR
 		public TD_EVENT_SERVICE_INSTANCE_DISCOVERY() { _elementName = "TD-EVENT-SERVICE-INSTANCE-DISCOVERY"; Init(); }
 		public TD_EVENT_SERVICE_INSTANCE_DISCOVERY(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_SERVICE_INSTANCE_DISCOVERY newObj = new TD_EVENT_SERVICE_INSTANCE_DISCOVERY(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-SERVICE-INSTANCE-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -1219,21 +578,8 @@ namespace AR
 		public TD_EVENT_SERVICE_INSTANCE_EVENT() { _elementName = "TD-EVENT-SERVICE-INSTANCE-EVENT"; Init(); }
 		public TD_EVENT_SERVICE_INSTANCE_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_SERVICE_INSTANCE_EVENT newObj = new TD_EVENT_SERVICE_INSTANCE_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-SERVICE-INSTANCE-FIELD of the AUTOSAR r4.0 schema.</summary>
@@ -1242,21 +588,8 @@ namespace AR
 		public TD_EVENT_SERVICE_INSTANCE_FIELD() { _elementName = "TD-EVENT-SERVICE-INSTANCE-FIELD"; Init(); }
 		public TD_EVENT_SERVICE_INSTANCE_FIELD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_SERVICE_INSTANCE_FIELD newObj = new TD_EVENT_SERVICE_INSTANCE_FIELD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-SERVICE-INSTANCE-METHOD of the AUTOSAR r4.0 schema.</summary>
@@ -1265,21 +598,8 @@ namespace AR
 		public TD_EVENT_SERVICE_INSTANCE_METHOD() { _elementName = "TD-EVENT-SERVICE-INSTANCE-METHOD"; Init(); }
 		public TD_EVENT_SERVICE_INSTANCE_METHOD(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_SERVICE_INSTANCE_METHOD newObj = new TD_EVENT_SERVICE_INSTANCE_METHOD(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-SWC-INTERNAL-BEHAVIOR of the AUTOSAR r4.0 schema.</summary>
@@ -1288,21 +608,8 @@ namespace AR
 		public TD_EVENT_SWC_INTERNAL_BEHAVIOR() { _elementName = "TD-EVENT-SWC-INTERNAL-BEHAVIOR"; Init(); }
 		public TD_EVENT_SWC_INTERNAL_BEHAVIOR(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_SWC_INTERNAL_BEHAVIOR newObj = new TD_EVENT_SWC_INTERNAL_BEHAVIOR(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE of the AUTOSAR r4.0 schema.</summary>
@@ -1311,21 +618,8 @@ namespace AR
 		public TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE() { _elementName = "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE"; Init(); }
 		public TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE newObj = new TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-TRIGGER of the AUTOSAR r4.0 schema.</summary>
@@ -1334,21 +628,8 @@ namespace AR
 		public TD_EVENT_TRIGGER() { _elementName = "TD-EVENT-TRIGGER"; Init(); }
 		public TD_EVENT_TRIGGER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_TRIGGER newObj = new TD_EVENT_TRIGGER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-TT-CAN-CYCLE-START of the AUTOSAR r4.0 schema.</summary>
@@ -1357,21 +638,8 @@ namespace AR
 		public TD_EVENT_TT_CAN_CYCLE_START() { _elementName = "TD-EVENT-TT-CAN-CYCLE-START"; Init(); }
 		public TD_EVENT_TT_CAN_CYCLE_START(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_TT_CAN_CYCLE_START newObj = new TD_EVENT_TT_CAN_CYCLE_START(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-VARIABLE-DATA-PROTOTYPE of the AUTOSAR r4.0 schema.</summary>
@@ -1380,21 +648,8 @@ namespace AR
 		public TD_EVENT_VARIABLE_DATA_PROTOTYPE() { _elementName = "TD-EVENT-VARIABLE-DATA-PROTOTYPE"; Init(); }
 		public TD_EVENT_VARIABLE_DATA_PROTOTYPE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_VARIABLE_DATA_PROTOTYPE newObj = new TD_EVENT_VARIABLE_DATA_PROTOTYPE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-EVENT-VFB-REFERENCE of the AUTOSAR r4.0 schema.</summary>
@@ -1403,21 +658,8 @@ namespace AR
 		public TD_EVENT_VFB_REFERENCE() { _elementName = "TD-EVENT-VFB-REFERENCE"; Init(); }
 		public TD_EVENT_VFB_REFERENCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_EVENT_VFB_REFERENCE newObj = new TD_EVENT_VFB_REFERENCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TD-PDU-TRIGGERING-FILTER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1426,21 +668,8 @@ namespace AR
 		public TD_PDU_TRIGGERING_FILTER_REF() { _elementName = "TD-PDU-TRIGGERING-FILTER-REF"; Init(); }
 		public TD_PDU_TRIGGERING_FILTER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TD_PDU_TRIGGERING_FILTER_REF newObj = new TD_PDU_TRIGGERING_FILTER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TEAR-DOWN-ACTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1449,21 +678,8 @@ namespace AR
 		public TEAR_DOWN_ACTION_REF() { _elementName = "TEAR-DOWN-ACTION-REF"; Init(); }
 		public TEAR_DOWN_ACTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TEAR_DOWN_ACTION_REF newObj = new TEAR_DOWN_ACTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TEMPLATE-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1472,21 +688,8 @@ namespace AR
 		public TEMPLATE_TYPE_REF() { _elementName = "TEMPLATE-TYPE-REF"; Init(); }
 		public TEMPLATE_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TEMPLATE_TYPE_REF newObj = new TEMPLATE_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TESTED-ITEM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1495,21 +698,8 @@ namespace AR
 		public TESTED_ITEM_REF() { _elementName = "TESTED-ITEM-REF"; Init(); }
 		public TESTED_ITEM_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TESTED_ITEM_REF newObj = new TESTED_ITEM_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TEST-ID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1518,21 +708,8 @@ namespace AR
 		public TEST_ID_REF() { _elementName = "TEST-ID-REF"; Init(); }
 		public TEST_ID_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TEST_ID_REF newObj = new TEST_ID_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TEST-RESULT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1541,21 +718,8 @@ namespace AR
 		public TEST_RESULT_REF() { _elementName = "TEST-RESULT-REF"; Init(); }
 		public TEST_RESULT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TEST_RESULT_REF newObj = new TEST_RESULT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TEXT-TABLE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1564,21 +728,8 @@ namespace AR
 		public TEXT_TABLE_MAPPING() { _elementName = "TEXT-TABLE-MAPPING"; Init(); }
 		public TEXT_TABLE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TEXT_TABLE_MAPPING newObj = new TEXT_TABLE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIME-BASE-PROVIDER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1587,21 +738,8 @@ namespace AR
 		public TIME_BASE_PROVIDER_REF() { _elementName = "TIME-BASE-PROVIDER-REF"; Init(); }
 		public TIME_BASE_PROVIDER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIME_BASE_PROVIDER_REF newObj = new TIME_BASE_PROVIDER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIME-BASE-PROVIDER-TO-PERSISTENCY-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1610,21 +748,8 @@ namespace AR
 		public TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPING() { _elementName = "TIME-BASE-PROVIDER-TO-PERSISTENCY-MAPPING"; Init(); }
 		public TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPING newObj = new TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIME-BASE-RESOURCE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1665,8 +790,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIME-BASE-RESOURCE-REFA of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1707,8 +830,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIME-SYNC-MODULE-INSTANTIATION_SeqC_TIME-BASES_Group of the AUTOSAR r4.0 schema.</summary>
@@ -1717,21 +838,8 @@ namespace AR
 		public TIME_SYNC_MODULE_INSTANTIATION_SeqC_TIME_BASES_Group() { _elementName = "TIME-SYNC-MODULE-INSTANTIATION_SeqC_TIME-BASES_Group"; Init(); }
 		public TIME_SYNC_MODULE_INSTANTIATION_SeqC_TIME_BASES_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIME_SYNC_MODULE_INSTANTIATION_SeqC_TIME_BASES_Group newObj = new TIME_SYNC_MODULE_INSTANTIATION_SeqC_TIME_BASES_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -1740,21 +848,8 @@ namespace AR
 		public TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING() { _elementName = "TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPING"; Init(); }
 		public TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING newObj = new TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIME-SYNC-SERVER-CONFIGURATION of the AUTOSAR r4.0 schema.</summary>
@@ -1763,21 +858,8 @@ namespace AR
 		public TIME_SYNC_SERVER_CONFIGURATION() { _elementName = "TIME-SYNC-SERVER-CONFIGURATION"; Init(); }
 		public TIME_SYNC_SERVER_CONFIGURATION(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIME_SYNC_SERVER_CONFIGURATION newObj = new TIME_SYNC_SERVER_CONFIGURATION(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIME-SYNC-SERVER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1786,21 +868,8 @@ namespace AR
 		public TIME_SYNC_SERVER_REF() { _elementName = "TIME-SYNC-SERVER-REF"; Init(); }
 		public TIME_SYNC_SERVER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIME_SYNC_SERVER_REF newObj = new TIME_SYNC_SERVER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIME-SYNC-TECHNOLOGY-ENUM of the AUTOSAR r4.0 schema.</summary>
@@ -1832,8 +901,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIME-VALUE of the AUTOSAR r4.0 schema.</summary>
@@ -1865,8 +932,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIMING-ARGUMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1875,21 +940,8 @@ namespace AR
 		public TIMING_ARGUMENT_REF() { _elementName = "TIMING-ARGUMENT-REF"; Init(); }
 		public TIMING_ARGUMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIMING_ARGUMENT_REF newObj = new TIMING_ARGUMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIMING-CONDITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -1898,21 +950,8 @@ namespace AR
 		public TIMING_CONDITION_REF() { _elementName = "TIMING-CONDITION-REF"; Init(); }
 		public TIMING_CONDITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIMING_CONDITION_REF newObj = new TIMING_CONDITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIMING-DESCRIPTION-EVENT-CHAIN of the AUTOSAR r4.0 schema.</summary>
@@ -1921,21 +960,8 @@ namespace AR
 		public TIMING_DESCRIPTION_EVENT_CHAIN() { _elementName = "TIMING-DESCRIPTION-EVENT-CHAIN"; Init(); }
 		public TIMING_DESCRIPTION_EVENT_CHAIN(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIMING_DESCRIPTION_EVENT_CHAIN newObj = new TIMING_DESCRIPTION_EVENT_CHAIN(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIMING-DESCRIPTION-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -1976,8 +1002,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIMING-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -1986,21 +1010,8 @@ namespace AR
 		public TIMING_EVENT() { _elementName = "TIMING-EVENT"; Init(); }
 		public TIMING_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIMING_EVENT newObj = new TIMING_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIMING-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2009,21 +1020,8 @@ namespace AR
 		public TIMING_EVENT_REF() { _elementName = "TIMING-EVENT-REF"; Init(); }
 		public TIMING_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIMING_EVENT_REF newObj = new TIMING_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIMING-MODE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2032,21 +1030,8 @@ namespace AR
 		public TIMING_MODE_REF() { _elementName = "TIMING-MODE-REF"; Init(); }
 		public TIMING_MODE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIMING_MODE_REF newObj = new TIMING_MODE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TIMING-VARIABLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2055,21 +1040,8 @@ namespace AR
 		public TIMING_VARIABLE_REF() { _elementName = "TIMING-VARIABLE-REF"; Init(); }
 		public TIMING_VARIABLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TIMING_VARIABLE_REF newObj = new TIMING_VARIABLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLS-CRYPTO-MAPPING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2078,21 +1050,8 @@ namespace AR
 		public TLS_CRYPTO_MAPPING_REF() { _elementName = "TLS-CRYPTO-MAPPING-REF"; Init(); }
 		public TLS_CRYPTO_MAPPING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLS_CRYPTO_MAPPING_REF newObj = new TLS_CRYPTO_MAPPING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLS-IAM-REMOTE-SUBJECT of the AUTOSAR r4.0 schema.</summary>
@@ -2101,21 +1060,8 @@ namespace AR
 		public TLS_IAM_REMOTE_SUBJECT() { _elementName = "TLS-IAM-REMOTE-SUBJECT"; Init(); }
 		public TLS_IAM_REMOTE_SUBJECT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLS_IAM_REMOTE_SUBJECT newObj = new TLS_IAM_REMOTE_SUBJECT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLS-SECURE-COM-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2124,21 +1070,8 @@ namespace AR
 		public TLS_SECURE_COM_PROPS_REF() { _elementName = "TLS-SECURE-COM-PROPS-REF"; Init(); }
 		public TLS_SECURE_COM_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLS_SECURE_COM_PROPS_REF newObj = new TLS_SECURE_COM_PROPS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLV-ARGUMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2147,21 +1080,8 @@ namespace AR
 		public TLV_ARGUMENT_REF() { _elementName = "TLV-ARGUMENT-REF"; Init(); }
 		public TLV_ARGUMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLV_ARGUMENT_REF newObj = new TLV_ARGUMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLV-DATA-IDS of the AUTOSAR r4.0 schema.</summary>
@@ -2170,21 +1090,8 @@ namespace AR
 		public TLV_DATA_IDS() { _elementName = "TLV-DATA-IDS"; Init(); }
 		public TLV_DATA_IDS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLV_DATA_IDS newObj = new TLV_DATA_IDS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLV-DATA-ID-0-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2193,21 +1100,8 @@ namespace AR
 		public TLV_DATA_ID_0_REF() { _elementName = "TLV-DATA-ID-0-REF"; Init(); }
 		public TLV_DATA_ID_0_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLV_DATA_ID_0_REF newObj = new TLV_DATA_ID_0_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLV-DATA-ID-0-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -2216,21 +1110,8 @@ namespace AR
 		public TLV_DATA_ID_0_REFS() { _elementName = "TLV-DATA-ID-0-REFS"; Init(); }
 		public TLV_DATA_ID_0_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLV_DATA_ID_0_REFS newObj = new TLV_DATA_ID_0_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLV-DATA-ID-DEFINITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2239,21 +1120,8 @@ namespace AR
 		public TLV_DATA_ID_DEFINITION_REF() { _elementName = "TLV-DATA-ID-DEFINITION-REF"; Init(); }
 		public TLV_DATA_ID_DEFINITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLV_DATA_ID_DEFINITION_REF newObj = new TLV_DATA_ID_DEFINITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLV-DATA-ID-DEFINITION-REFS of the AUTOSAR r4.0 schema.</summary>
@@ -2262,21 +1130,8 @@ namespace AR
 		public TLV_DATA_ID_DEFINITION_REFS() { _elementName = "TLV-DATA-ID-DEFINITION-REFS"; Init(); }
 		public TLV_DATA_ID_DEFINITION_REFS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLV_DATA_ID_DEFINITION_REFS newObj = new TLV_DATA_ID_DEFINITION_REFS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLV-DATA-ID-DEFINITION-SET of the AUTOSAR r4.0 schema.</summary>
@@ -2285,21 +1140,8 @@ namespace AR
 		public TLV_DATA_ID_DEFINITION_SET() { _elementName = "TLV-DATA-ID-DEFINITION-SET"; Init(); }
 		public TLV_DATA_ID_DEFINITION_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLV_DATA_ID_DEFINITION_SET newObj = new TLV_DATA_ID_DEFINITION_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLV-IMPLEMENTATION-DATA-TYPE-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2308,21 +1150,8 @@ namespace AR
 		public TLV_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF() { _elementName = "TLV-IMPLEMENTATION-DATA-TYPE-ELEMENT-REF"; Init(); }
 		public TLV_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLV_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF newObj = new TLV_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLV-RECORD-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2331,21 +1160,8 @@ namespace AR
 		public TLV_RECORD_ELEMENT_REF() { _elementName = "TLV-RECORD-ELEMENT-REF"; Init(); }
 		public TLV_RECORD_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLV_RECORD_ELEMENT_REF newObj = new TLV_RECORD_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TLV-SUB-ELEMENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2354,21 +1170,8 @@ namespace AR
 		public TLV_SUB_ELEMENT_REF() { _elementName = "TLV-SUB-ELEMENT-REF"; Init(); }
 		public TLV_SUB_ELEMENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TLV_SUB_ELEMENT_REF newObj = new TLV_SUB_ELEMENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TOLERANCE of the AUTOSAR r4.0 schema.</summary>
@@ -2377,21 +1180,8 @@ namespace AR
 		public TOLERANCE() { _elementName = "TOLERANCE"; Init(); }
 		public TOLERANCE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TOLERANCE newObj = new TOLERANCE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TO-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2400,21 +1190,8 @@ namespace AR
 		public TO_REF() { _elementName = "TO-REF"; Init(); }
 		public TO_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TO_REF newObj = new TO_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TP-ADDRESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2423,21 +1200,8 @@ namespace AR
 		public TP_ADDRESS_REF() { _elementName = "TP-ADDRESS-REF"; Init(); }
 		public TP_ADDRESS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TP_ADDRESS_REF newObj = new TP_ADDRESS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TP-CHANNEL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2446,21 +1210,8 @@ namespace AR
 		public TP_CHANNEL_REF() { _elementName = "TP-CHANNEL-REF"; Init(); }
 		public TP_CHANNEL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TP_CHANNEL_REF newObj = new TP_CHANNEL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TP-CONNECTIONSC of the AUTOSAR r4.0 schema.</summary>
@@ -2469,21 +1220,8 @@ namespace AR
 		public TP_CONNECTIONSC() { _elementName = "TP-CONNECTIONSC"; Init(); }
 		public TP_CONNECTIONSC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TP_CONNECTIONSC newObj = new TP_CONNECTIONSC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TP-CONNECTION-CONTROL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2492,21 +1230,8 @@ namespace AR
 		public TP_CONNECTION_CONTROL_REF() { _elementName = "TP-CONNECTION-CONTROL-REF"; Init(); }
 		public TP_CONNECTION_CONTROL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TP_CONNECTION_CONTROL_REF newObj = new TP_CONNECTION_CONTROL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TP-PORT of the AUTOSAR r4.0 schema.</summary>
@@ -2515,21 +1240,8 @@ namespace AR
 		public TP_PORT() { _elementName = "TP-PORT"; Init(); }
 		public TP_PORT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TP_PORT newObj = new TP_PORT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TP-SDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -2538,21 +1250,8 @@ namespace AR
 		public TP_SDU_REF() { _elementName = "TP-SDU-REF"; Init(); }
 		public TP_SDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TP_SDU_REF newObj = new TP_SDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2593,8 +1292,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2635,8 +1332,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2677,8 +1372,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2719,8 +1412,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2761,8 +1452,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2803,8 +1492,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2845,8 +1532,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2887,8 +1572,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2929,8 +1612,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -2971,8 +1652,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3013,8 +1692,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3055,8 +1732,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRACE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3097,8 +1772,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSFER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3107,21 +1780,8 @@ namespace AR
 		public TRANSFER_REF() { _elementName = "TRANSFER-REF"; Init(); }
 		public TRANSFER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSFER_REF newObj = new TRANSFER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSFORMATION-COM-SPEC-PROPSSB of the AUTOSAR r4.0 schema.</summary>
@@ -3130,21 +1790,8 @@ namespace AR
 		public TRANSFORMATION_COM_SPEC_PROPSSB() { _elementName = "TRANSFORMATION-COM-SPEC-PROPSSB"; Init(); }
 		public TRANSFORMATION_COM_SPEC_PROPSSB(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSFORMATION_COM_SPEC_PROPSSB newObj = new TRANSFORMATION_COM_SPEC_PROPSSB(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSFORMATION-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3153,21 +1800,8 @@ namespace AR
 		public TRANSFORMATION_PROPS_REF() { _elementName = "TRANSFORMATION-PROPS-REF"; Init(); }
 		public TRANSFORMATION_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSFORMATION_PROPS_REF newObj = new TRANSFORMATION_PROPS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSFORMATION-PROPS-SET of the AUTOSAR r4.0 schema.</summary>
@@ -3176,21 +1810,8 @@ namespace AR
 		public TRANSFORMATION_PROPS_SET() { _elementName = "TRANSFORMATION-PROPS-SET"; Init(); }
 		public TRANSFORMATION_PROPS_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSFORMATION_PROPS_SET newObj = new TRANSFORMATION_PROPS_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPING-SET of the AUTOSAR r4.0 schema.</summary>
@@ -3199,21 +1820,8 @@ namespace AR
 		public TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SET() { _elementName = "TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPING-SET"; Init(); }
 		public TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SET newObj = new TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSFORMER-CHAIN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3222,21 +1830,8 @@ namespace AR
 		public TRANSFORMER_CHAIN_REF() { _elementName = "TRANSFORMER-CHAIN-REF"; Init(); }
 		public TRANSFORMER_CHAIN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSFORMER_CHAIN_REF newObj = new TRANSFORMER_CHAIN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSFORMER-HARD-ERROR-EVENT of the AUTOSAR r4.0 schema.</summary>
@@ -3245,21 +1840,8 @@ namespace AR
 		public TRANSFORMER_HARD_ERROR_EVENT() { _elementName = "TRANSFORMER-HARD-ERROR-EVENT"; Init(); }
 		public TRANSFORMER_HARD_ERROR_EVENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSFORMER_HARD_ERROR_EVENT newObj = new TRANSFORMER_HARD_ERROR_EVENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSFORMER-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3300,8 +1882,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSFORMING-SYSTEM-SIGNAL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3310,21 +1890,8 @@ namespace AR
 		public TRANSFORMING_SYSTEM_SIGNAL_REF() { _elementName = "TRANSFORMING-SYSTEM-SIGNAL-REF"; Init(); }
 		public TRANSFORMING_SYSTEM_SIGNAL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSFORMING_SYSTEM_SIGNAL_REF newObj = new TRANSFORMING_SYSTEM_SIGNAL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSITION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3333,21 +1900,8 @@ namespace AR
 		public TRANSITION_REF() { _elementName = "TRANSITION-REF"; Init(); }
 		public TRANSITION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSITION_REF newObj = new TRANSITION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSMISSION-ACKNOWLEDGEMENT-REQUEST of the AUTOSAR r4.0 schema.</summary>
@@ -3356,21 +1910,8 @@ namespace AR
 		public TRANSMISSION_ACKNOWLEDGEMENT_REQUEST() { _elementName = "TRANSMISSION-ACKNOWLEDGEMENT-REQUEST"; Init(); }
 		public TRANSMISSION_ACKNOWLEDGEMENT_REQUEST(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSMISSION_ACKNOWLEDGEMENT_REQUEST newObj = new TRANSMISSION_ACKNOWLEDGEMENT_REQUEST(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSMITTER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3379,21 +1920,8 @@ namespace AR
 		public TRANSMITTER_REF() { _elementName = "TRANSMITTER-REF"; Init(); }
 		public TRANSMITTER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSMITTER_REF newObj = new TRANSMITTER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSMIT-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3402,21 +1930,8 @@ namespace AR
 		public TRANSMIT_PDU_REF() { _elementName = "TRANSMIT-PDU-REF"; Init(); }
 		public TRANSMIT_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSMIT_PDU_REF newObj = new TRANSMIT_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSPORT-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3425,21 +1940,8 @@ namespace AR
 		public TRANSPORT_PDU_REF() { _elementName = "TRANSPORT-PDU-REF"; Init(); }
 		public TRANSPORT_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSPORT_PDU_REF newObj = new TRANSPORT_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRANSPORT-PROTOCOLSA of the AUTOSAR r4.0 schema.</summary>
@@ -3448,21 +1950,8 @@ namespace AR
 		public TRANSPORT_PROTOCOLSA() { _elementName = "TRANSPORT-PROTOCOLSA"; Init(); }
 		public TRANSPORT_PROTOCOLSA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRANSPORT_PROTOCOLSA newObj = new TRANSPORT_PROTOCOLSA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRIGGERING-EVENT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3471,21 +1960,8 @@ namespace AR
 		public TRIGGERING_EVENT_REF() { _elementName = "TRIGGERING-EVENT-REF"; Init(); }
 		public TRIGGERING_EVENT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRIGGERING_EVENT_REF newObj = new TRIGGERING_EVENT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRIGGER-INTERFACE of the AUTOSAR r4.0 schema.</summary>
@@ -3494,21 +1970,8 @@ namespace AR
 		public TRIGGER_INTERFACE() { _elementName = "TRIGGER-INTERFACE"; Init(); }
 		public TRIGGER_INTERFACE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRIGGER_INTERFACE newObj = new TRIGGER_INTERFACE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRIGGER-IN-SYSTEM-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -3517,21 +1980,8 @@ namespace AR
 		public TRIGGER_IN_SYSTEM_INSTANCE_REF() { _elementName = "TRIGGER-IN-SYSTEM-INSTANCE-REF"; Init(); }
 		public TRIGGER_IN_SYSTEM_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRIGGER_IN_SYSTEM_INSTANCE_REF newObj = new TRIGGER_IN_SYSTEM_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRIGGER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3540,21 +1990,8 @@ namespace AR
 		public TRIGGER_REF() { _elementName = "TRIGGER-REF"; Init(); }
 		public TRIGGER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRIGGER_REF newObj = new TRIGGER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TRIGGER-REF-CONDITIONAL of the AUTOSAR r4.0 schema.</summary>
@@ -3563,21 +2000,8 @@ namespace AR
 		public TRIGGER_REF_CONDITIONAL() { _elementName = "TRIGGER-REF-CONDITIONAL"; Init(); }
 		public TRIGGER_REF_CONDITIONAL(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TRIGGER_REF_CONDITIONAL newObj = new TRIGGER_REF_CONDITIONAL(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TROUBLE-CODE-J-1939-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3586,21 +2010,8 @@ namespace AR
 		public TROUBLE_CODE_J_1939_REF() { _elementName = "TROUBLE-CODE-J-1939-REF"; Init(); }
 		public TROUBLE_CODE_J_1939_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TROUBLE_CODE_J_1939_REF newObj = new TROUBLE_CODE_J_1939_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TROUBLE-CODE-OBD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3609,21 +2020,8 @@ namespace AR
 		public TROUBLE_CODE_OBD_REF() { _elementName = "TROUBLE-CODE-OBD-REF"; Init(); }
 		public TROUBLE_CODE_OBD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TROUBLE_CODE_OBD_REF newObj = new TROUBLE_CODE_OBD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TROUBLE-CODE-UDS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3632,21 +2030,8 @@ namespace AR
 		public TROUBLE_CODE_UDS_REF() { _elementName = "TROUBLE-CODE-UDS-REF"; Init(); }
 		public TROUBLE_CODE_UDS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TROUBLE_CODE_UDS_REF newObj = new TROUBLE_CODE_UDS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TTCAN-ABSOLUTELY-SCHEDULED-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -3655,21 +2040,8 @@ namespace AR
 		public TTCAN_ABSOLUTELY_SCHEDULED_TIMING() { _elementName = "TTCAN-ABSOLUTELY-SCHEDULED-TIMING"; Init(); }
 		public TTCAN_ABSOLUTELY_SCHEDULED_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TTCAN_ABSOLUTELY_SCHEDULED_TIMING newObj = new TTCAN_ABSOLUTELY_SCHEDULED_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TTCAN-CLUSTER of the AUTOSAR r4.0 schema.</summary>
@@ -3678,21 +2050,8 @@ namespace AR
 		public TTCAN_CLUSTER() { _elementName = "TTCAN-CLUSTER"; Init(); }
 		public TTCAN_CLUSTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TTCAN_CLUSTER newObj = new TTCAN_CLUSTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TT-CAN-CLUSTER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3701,21 +2060,8 @@ namespace AR
 		public TT_CAN_CLUSTER_REF() { _elementName = "TT-CAN-CLUSTER-REF"; Init(); }
 		public TT_CAN_CLUSTER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TT_CAN_CLUSTER_REF newObj = new TT_CAN_CLUSTER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TX-NM-PDU-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3724,21 +2070,8 @@ namespace AR
 		public TX_NM_PDU_REF() { _elementName = "TX-NM-PDU-REF"; Init(); }
 		public TX_NM_PDU_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TX_NM_PDU_REF newObj = new TX_NM_PDU_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TX-NM-PDU-REFSC of the AUTOSAR r4.0 schema.</summary>
@@ -3747,21 +2080,8 @@ namespace AR
 		public TX_NM_PDU_REFSC() { _elementName = "TX-NM-PDU-REFSC"; Init(); }
 		public TX_NM_PDU_REFSC(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TX_NM_PDU_REFSC newObj = new TX_NM_PDU_REFSC(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TX-PDU-POOL-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3770,21 +2090,8 @@ namespace AR
 		public TX_PDU_POOL_REF() { _elementName = "TX-PDU-POOL-REF"; Init(); }
 		public TX_PDU_POOL_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TX_PDU_POOL_REF newObj = new TX_PDU_POOL_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TX-PDU-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -3825,8 +2132,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TYPE-MAPPINGA of the AUTOSAR r4.0 schema.</summary>
@@ -3835,21 +2140,8 @@ namespace AR
 		public TYPE_MAPPINGA() { _elementName = "TYPE-MAPPINGA"; Init(); }
 		public TYPE_MAPPINGA(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TYPE_MAPPINGA newObj = new TYPE_MAPPINGA(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TYPE-REFERENCE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3858,21 +2150,8 @@ namespace AR
 		public TYPE_REFERENCE_REF() { _elementName = "TYPE-REFERENCE-REF"; Init(); }
 		public TYPE_REFERENCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TYPE_REFERENCE_REF newObj = new TYPE_REFERENCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element TYPE-TREF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -3881,20 +2160,7 @@ namespace AR
 		public TYPE_TREF() { _elementName = "TYPE-TREF"; Init(); }
 		public TYPE_TREF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			TYPE_TREF newObj = new TYPE_TREF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

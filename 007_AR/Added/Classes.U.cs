@@ -8,21 +8,8 @@ namespace AR
 		public UCM_MASTER_FALLBACK_REF() { _elementName = "UCM-MASTER-FALLBACK-REF"; Init(); }
 		public UCM_MASTER_FALLBACK_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			UCM_MASTER_FALLBACK_REF newObj = new UCM_MASTER_FALLBACK_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element UCM-MODULE-INSTANTIATION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public UCM_MODULE_INSTANTIATION_REF() { _elementName = "UCM-MODULE-INSTANTIATION-REF"; Init(); }
 		public UCM_MODULE_INSTANTIATION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			UCM_MODULE_INSTANTIATION_REF newObj = new UCM_MODULE_INSTANTIATION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element UCM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public UCM_REF() { _elementName = "UCM-REF"; Init(); }
 		public UCM_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			UCM_REF newObj = new UCM_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element UNASSIGNED-FRAME-TRIGGERING-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -77,21 +38,8 @@ namespace AR
 		public UNASSIGNED_FRAME_TRIGGERING_REF() { _elementName = "UNASSIGNED-FRAME-TRIGGERING-REF"; Init(); }
 		public UNASSIGNED_FRAME_TRIGGERING_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			UNASSIGNED_FRAME_TRIGGERING_REF newObj = new UNASSIGNED_FRAME_TRIGGERING_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element UNICAST-NETWORK-ENDPOINT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -100,21 +48,8 @@ namespace AR
 		public UNICAST_NETWORK_ENDPOINT_REF() { _elementName = "UNICAST-NETWORK-ENDPOINT-REF"; Init(); }
 		public UNICAST_NETWORK_ENDPOINT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			UNICAST_NETWORK_ENDPOINT_REF newObj = new UNICAST_NETWORK_ENDPOINT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element UNICAST-SECURE-COM-PROPS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -123,21 +58,8 @@ namespace AR
 		public UNICAST_SECURE_COM_PROPS_REF() { _elementName = "UNICAST-SECURE-COM-PROPS-REF"; Init(); }
 		public UNICAST_SECURE_COM_PROPS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			UNICAST_SECURE_COM_PROPS_REF newObj = new UNICAST_SECURE_COM_PROPS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element UNIT of the AUTOSAR r4.0 schema.</summary>
@@ -146,21 +68,8 @@ namespace AR
 		public UNIT() { _elementName = "UNIT"; Init(); }
 		public UNIT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			UNIT newObj = new UNIT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element UNIT-GROUP of the AUTOSAR r4.0 schema.</summary>
@@ -169,21 +78,8 @@ namespace AR
 		public UNIT_GROUP() { _elementName = "UNIT-GROUP"; Init(); }
 		public UNIT_GROUP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			UNIT_GROUP newObj = new UNIT_GROUP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element UNIT-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -192,21 +88,8 @@ namespace AR
 		public UNIT_GROUP_REF() { _elementName = "UNIT-GROUP-REF"; Init(); }
 		public UNIT_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			UNIT_GROUP_REF newObj = new UNIT_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element UNIT-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -215,21 +98,8 @@ namespace AR
 		public UNIT_REF() { _elementName = "UNIT-REF"; Init(); }
 		public UNIT_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			UNIT_REF newObj = new UNIT_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element URI-STRING of the AUTOSAR r4.0 schema.</summary>
@@ -261,8 +131,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USED-FID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -271,21 +139,8 @@ namespace AR
 		public USED_FID_REF() { _elementName = "USED-FID-REF"; Init(); }
 		public USED_FID_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USED_FID_REF newObj = new USED_FID_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USED-IMPLEMENTATION-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -294,21 +149,8 @@ namespace AR
 		public USED_IMPLEMENTATION_DATA_TYPE_REF() { _elementName = "USED-IMPLEMENTATION-DATA-TYPE-REF"; Init(); }
 		public USED_IMPLEMENTATION_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USED_IMPLEMENTATION_DATA_TYPE_REF newObj = new USED_IMPLEMENTATION_DATA_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USED-LIFE-CYCLE-STATE-DEFINITION-GROUP-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -317,21 +159,8 @@ namespace AR
 		public USED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF() { _elementName = "USED-LIFE-CYCLE-STATE-DEFINITION-GROUP-REF"; Init(); }
 		public USED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF newObj = new USED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USED-PIM-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -340,21 +169,8 @@ namespace AR
 		public USED_PIM_REF() { _elementName = "USED-PIM-REF"; Init(); }
 		public USED_PIM_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USED_PIM_REF newObj = new USED_PIM_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USED-SECONDARY-FID-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -363,21 +179,8 @@ namespace AR
 		public USED_SECONDARY_FID_REF() { _elementName = "USED-SECONDARY-FID-REF"; Init(); }
 		public USED_SECONDARY_FID_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USED_SECONDARY_FID_REF newObj = new USED_SECONDARY_FID_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USER-DEFINED-CLUSTER of the AUTOSAR r4.0 schema.</summary>
@@ -386,21 +189,8 @@ namespace AR
 		public USER_DEFINED_CLUSTER() { _elementName = "USER-DEFINED-CLUSTER"; Init(); }
 		public USER_DEFINED_CLUSTER(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USER_DEFINED_CLUSTER newObj = new USER_DEFINED_CLUSTER(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USER-DEFINED-ETHERNET-FRAME of the AUTOSAR r4.0 schema.</summary>
@@ -409,21 +199,8 @@ namespace AR
 		public USER_DEFINED_ETHERNET_FRAME() { _elementName = "USER-DEFINED-ETHERNET-FRAME"; Init(); }
 		public USER_DEFINED_ETHERNET_FRAME(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USER_DEFINED_ETHERNET_FRAME newObj = new USER_DEFINED_ETHERNET_FRAME(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USER-DEFINED-EVENT-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
@@ -432,21 +209,8 @@ namespace AR
 		public USER_DEFINED_EVENT_DEPLOYMENT() { _elementName = "USER-DEFINED-EVENT-DEPLOYMENT"; Init(); }
 		public USER_DEFINED_EVENT_DEPLOYMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USER_DEFINED_EVENT_DEPLOYMENT newObj = new USER_DEFINED_EVENT_DEPLOYMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USER-DEFINED-I-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -455,21 +219,8 @@ namespace AR
 		public USER_DEFINED_I_PDU() { _elementName = "USER-DEFINED-I-PDU"; Init(); }
 		public USER_DEFINED_I_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USER_DEFINED_I_PDU newObj = new USER_DEFINED_I_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USER-DEFINED-PDU of the AUTOSAR r4.0 schema.</summary>
@@ -478,21 +229,8 @@ namespace AR
 		public USER_DEFINED_PDU() { _elementName = "USER-DEFINED-PDU"; Init(); }
 		public USER_DEFINED_PDU(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USER_DEFINED_PDU newObj = new USER_DEFINED_PDU(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USER-DEFINED-SERVICE-INSTANCE-TO-MACHINE-MAPPING of the AUTOSAR r4.0 schema.</summary>
@@ -501,21 +239,8 @@ namespace AR
 		public USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING() { _elementName = "USER-DEFINED-SERVICE-INSTANCE-TO-MACHINE-MAPPING"; Init(); }
 		public USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING newObj = new USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USER-DEFINED-SERVICE-INTERFACE-DEPLOYMENT of the AUTOSAR r4.0 schema.</summary>
@@ -524,21 +249,8 @@ namespace AR
 		public USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENT() { _elementName = "USER-DEFINED-SERVICE-INTERFACE-DEPLOYMENT"; Init(); }
 		public USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENT newObj = new USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS of the AUTOSAR r4.0 schema.</summary>
@@ -547,21 +259,8 @@ namespace AR
 		public USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS() { _elementName = "USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS"; Init(); }
 		public USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS newObj = new USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element USE-INSTEAD-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -570,20 +269,7 @@ namespace AR
 		public USE_INSTEAD_REF() { _elementName = "USE-INSTEAD-REF"; Init(); }
 		public USE_INSTEAD_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			USE_INSTEAD_REF newObj = new USE_INSTEAD_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

@@ -8,21 +8,8 @@ namespace AR
 		public VALUE() { _elementName = "VALUE"; Init(); }
 		public VALUE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VALUE newObj = new VALUE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VALUE-AXIS-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public VALUE_AXIS_DATA_TYPE_REF() { _elementName = "VALUE-AXIS-DATA-TYPE-REF"; Init(); }
 		public VALUE_AXIS_DATA_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VALUE_AXIS_DATA_TYPE_REF newObj = new VALUE_AXIS_DATA_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VALUE-DATA-TYPE-REF of the AUTOSAR r4.0 schema (a reference: DEST is the kind of the target, the text its path).</summary>
@@ -86,8 +60,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VALUE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -96,21 +68,8 @@ namespace AR
 		public VALUE_REF() { _elementName = "VALUE-REF"; Init(); }
 		public VALUE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VALUE_REF newObj = new VALUE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VALUE-TYPE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -119,21 +78,8 @@ namespace AR
 		public VALUE_TYPE_REF() { _elementName = "VALUE-TYPE-REF"; Init(); }
 		public VALUE_TYPE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VALUE_TYPE_REF newObj = new VALUE_TYPE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VALUE-TYPE-TREF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -142,21 +88,8 @@ namespace AR
 		public VALUE_TYPE_TREF() { _elementName = "VALUE-TYPE-TREF"; Init(); }
 		public VALUE_TYPE_TREF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VALUE_TYPE_TREF newObj = new VALUE_TYPE_TREF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VARIABLE-ACCESSED-FOR-DEBUG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -165,21 +98,8 @@ namespace AR
 		public VARIABLE_ACCESSED_FOR_DEBUG_REF() { _elementName = "VARIABLE-ACCESSED-FOR-DEBUG-REF"; Init(); }
 		public VARIABLE_ACCESSED_FOR_DEBUG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VARIABLE_ACCESSED_FOR_DEBUG_REF newObj = new VARIABLE_ACCESSED_FOR_DEBUG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VARIABLE-ACCESS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -188,21 +108,8 @@ namespace AR
 		public VARIABLE_ACCESS_REF() { _elementName = "VARIABLE-ACCESS-REF"; Init(); }
 		public VARIABLE_ACCESS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VARIABLE_ACCESS_REF newObj = new VARIABLE_ACCESS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VARIABLE-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -211,21 +118,8 @@ namespace AR
 		public VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF() { _elementName = "VARIABLE-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF"; Init(); }
 		public VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF newObj = new VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VARIABLE-IN-ATOMIC-SWC-TYPE-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -234,21 +128,8 @@ namespace AR
 		public VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF() { _elementName = "VARIABLE-IN-ATOMIC-SWC-TYPE-INSTANCE-REF"; Init(); }
 		public VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF newObj = new VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VARIABLE-IN-COMPONENT-INSTANCE-REF of the AUTOSAR r4.0 schema.</summary>
@@ -257,21 +138,8 @@ namespace AR
 		public VARIABLE_IN_COMPONENT_INSTANCE_REF() { _elementName = "VARIABLE-IN-COMPONENT-INSTANCE-REF"; Init(); }
 		public VARIABLE_IN_COMPONENT_INSTANCE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VARIABLE_IN_COMPONENT_INSTANCE_REF newObj = new VARIABLE_IN_COMPONENT_INSTANCE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VARIABLE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -280,21 +148,8 @@ namespace AR
 		public VARIABLE_REF() { _elementName = "VARIABLE-REF"; Init(); }
 		public VARIABLE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VARIABLE_REF newObj = new VARIABLE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VARIANT-CRITERION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -303,21 +158,8 @@ namespace AR
 		public VARIANT_CRITERION_REF() { _elementName = "VARIANT-CRITERION-REF"; Init(); }
 		public VARIANT_CRITERION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VARIANT_CRITERION_REF newObj = new VARIANT_CRITERION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VARIATION-POINT of the AUTOSAR r4.0 schema.</summary>
@@ -326,21 +168,8 @@ namespace AR
 		public VARIATION_POINT() { _elementName = "VARIATION-POINT"; Init(); }
 		public VARIATION_POINT(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VARIATION_POINT newObj = new VARIATION_POINT(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VEHICLE-DESCRIPTION-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -349,21 +178,8 @@ namespace AR
 		public VEHICLE_DESCRIPTION_REF() { _elementName = "VEHICLE-DESCRIPTION-REF"; Init(); }
 		public VEHICLE_DESCRIPTION_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VEHICLE_DESCRIPTION_REF newObj = new VEHICLE_DESCRIPTION_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VEHICLE-PACKAGE of the AUTOSAR r4.0 schema.</summary>
@@ -372,21 +188,8 @@ namespace AR
 		public VEHICLE_PACKAGE() { _elementName = "VEHICLE-PACKAGE"; Init(); }
 		public VEHICLE_PACKAGE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VEHICLE_PACKAGE newObj = new VEHICLE_PACKAGE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VEHICLE-ROLLOUT-STEP of the AUTOSAR r4.0 schema.</summary>
@@ -395,21 +198,8 @@ namespace AR
 		public VEHICLE_ROLLOUT_STEP() { _elementName = "VEHICLE-ROLLOUT-STEP"; Init(); }
 		public VEHICLE_ROLLOUT_STEP(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VEHICLE_ROLLOUT_STEP newObj = new VEHICLE_ROLLOUT_STEP(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VENDOR-SIGNATURE-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -418,21 +208,8 @@ namespace AR
 		public VENDOR_SIGNATURE_REF() { _elementName = "VENDOR-SIGNATURE-REF"; Init(); }
 		public VENDOR_SIGNATURE_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VENDOR_SIGNATURE_REF newObj = new VENDOR_SIGNATURE_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VENDOR-SPECIFIC-MODULE-DEF-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -441,21 +218,8 @@ namespace AR
 		public VENDOR_SPECIFIC_MODULE_DEF_REF() { _elementName = "VENDOR-SPECIFIC-MODULE-DEF-REF"; Init(); }
 		public VENDOR_SPECIFIC_MODULE_DEF_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VENDOR_SPECIFIC_MODULE_DEF_REF newObj = new VENDOR_SPECIFIC_MODULE_DEF_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VERBATIM-STRING of the AUTOSAR r4.0 schema.</summary>
@@ -487,8 +251,6 @@ namespace AR
 			get { return _primitiveValue; }
 			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); }
 		}
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VERIFY-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -497,21 +259,8 @@ namespace AR
 		public VERIFY_REF() { _elementName = "VERIFY-REF"; Init(); }
 		public VERIFY_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VERIFY_REF newObj = new VERIFY_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VFB-TIMING of the AUTOSAR r4.0 schema.</summary>
@@ -520,21 +269,8 @@ namespace AR
 		public VFB_TIMING() { _elementName = "VFB-TIMING"; Init(); }
 		public VFB_TIMING(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VFB_TIMING newObj = new VFB_TIMING(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VFB-TIMING_SeqE_TIMING-DESCRIPTIONS_Group of the AUTOSAR r4.0 schema.</summary>
@@ -543,21 +279,8 @@ namespace AR
 		public VFB_TIMING_SeqE_TIMING_DESCRIPTIONS_Group() { _elementName = "VFB-TIMING_SeqE_TIMING-DESCRIPTIONS_Group"; Init(); }
 		public VFB_TIMING_SeqE_TIMING_DESCRIPTIONS_Group(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VFB_TIMING_SeqE_TIMING_DESCRIPTIONS_Group newObj = new VFB_TIMING_SeqE_TIMING_DESCRIPTIONS_Group(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VIEW-MAP-SET of the AUTOSAR r4.0 schema.</summary>
@@ -566,21 +289,8 @@ namespace AR
 		public VIEW_MAP_SET() { _elementName = "VIEW-MAP-SET"; Init(); }
 		public VIEW_MAP_SET(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VIEW_MAP_SET newObj = new VIEW_MAP_SET(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VLAN-MODIFIER-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -589,21 +299,8 @@ namespace AR
 		public VLAN_MODIFIER_REF() { _elementName = "VLAN-MODIFIER-REF"; Init(); }
 		public VLAN_MODIFIER_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VLAN_MODIFIER_REF newObj = new VLAN_MODIFIER_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element VLAN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -612,21 +309,8 @@ namespace AR
 		public VLAN_REF() { _elementName = "VLAN-REF"; Init(); }
 		public VLAN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			VLAN_REF newObj = new VLAN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element V-LAN-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -635,20 +319,7 @@ namespace AR
 		public V_LAN_REF() { _elementName = "V-LAN-REF"; Init(); }
 		public V_LAN_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			V_LAN_REF newObj = new V_LAN_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

@@ -8,21 +8,8 @@ namespace AR
 		public WAKEUP_FRAME_REF() { _elementName = "WAKEUP-FRAME-REF"; Init(); }
 		public WAKEUP_FRAME_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			WAKEUP_FRAME_REF newObj = new WAKEUP_FRAME_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element WAKEUP-SLEEP-ON-DATALINE-CONFIG-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -31,21 +18,8 @@ namespace AR
 		public WAKEUP_SLEEP_ON_DATALINE_CONFIG_REF() { _elementName = "WAKEUP-SLEEP-ON-DATALINE-CONFIG-REF"; Init(); }
 		public WAKEUP_SLEEP_ON_DATALINE_CONFIG_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			WAKEUP_SLEEP_ON_DATALINE_CONFIG_REF newObj = new WAKEUP_SLEEP_ON_DATALINE_CONFIG_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element WORST-CASE-STACK-USAGE of the AUTOSAR r4.0 schema.</summary>
@@ -54,21 +28,8 @@ namespace AR
 		public WORST_CASE_STACK_USAGE() { _elementName = "WORST-CASE-STACK-USAGE"; Init(); }
 		public WORST_CASE_STACK_USAGE(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			WORST_CASE_STACK_USAGE newObj = new WORST_CASE_STACK_USAGE(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 
 	/// <summary>Element WRITE-CLASS-REF of the AUTOSAR r4.0 schema (a reference).</summary>
@@ -77,20 +38,7 @@ namespace AR
 		public WRITE_CLASS_REF() { _elementName = "WRITE-CLASS-REF"; Init(); }
 		public WRITE_CLASS_REF(string elementName) { _elementName = elementName; Init(); }
 
-		protected override void Init()
-		{
-			ARA.Registration.iRegistrationIndicator = 0;
-		}
-
-		public override object Clone()
-		{
-			WRITE_CLASS_REF newObj = new WRITE_CLASS_REF(_elementName);
-			return newObj;
-		}
-
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
-
-		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() { return this; }
 	}
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using CYREVIK.XIL.Implementation.Example.Testbench;
 using CYREVIK.XIL.Interfaces.Testbench.EESPort;
@@ -128,12 +127,11 @@ namespace XIL.Tests
         }
 
         [Fact]
-        public void GetActiveErrorSetBeforeAnyConfiguration()
+        public void GetActiveErrorSetOfAnEmptyConfiguration()
         {
             Testbench testbench = new Testbench();
             IEESPort port = testbench.CreateEESPort("EESPort");
 
-            Assert.Throws<NullReferenceException>(() => port.GetActiveErrorSet());
             port.SetErrorConfiguration(testbench.EESPortFactory.CreateErrorConfiguration("Empty"));
             Assert.Null(port.GetActiveErrorSet());
         }

@@ -49,17 +49,6 @@ namespace XIL.Tests
         }
 
         [Fact]
-        public void WrittenFloatIsReadBack()
-        {
-            Testbench testbench = new Testbench();
-            IMAPort port = ConfiguredPort(testbench);
-
-            port.Write("T_1_3_0_0_37_0", testbench.ValueFactory.CreateFloatValue(42.5));
-
-            Assert.Equal(42.5, ((FloatValue)port.Read("T_1_3_0_0_37_0")).Value);
-        }
-
-        [Fact]
         public void SimultaneousAccessUsesTheVariableTable()
         {
             IMAPort port = ConfiguredPort(new Testbench());

@@ -55,6 +55,12 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench.EESPort
         /// </summary>
         internal BaseError(BaseError error) : this(error.category, error.signals, error.loadTypes, error.potential, error.interruptposition) { }
 
+        /// <summary>
+        /// Leaves every field unset, so the lists are null and ToString would throw on such an
+        /// instance.
+        /// </summary>
+        internal BaseError() {}
+
         public ErrorCategory ErrorCategory
         {
             get { return this.category; }
