@@ -197,7 +197,7 @@ namespace Solbevex.Application.Main.Framework.Utilities
                 lock (_writeLocker)
                 {
                     string dir = Path.GetDirectoryName(xml);
-                    if (!Directory.Exists(dir))
+                    if (!string.IsNullOrEmpty(dir) && !Directory.Exists(dir))
                     {
                         Directory.CreateDirectory(dir);
                     }
