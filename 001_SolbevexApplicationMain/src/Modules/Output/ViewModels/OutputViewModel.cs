@@ -66,7 +66,10 @@ namespace Solbevex.Application.Main.Modules.Output.ViewModels
                 Execute.OnUIThread(() => _view.Clear());
             }
 
-            _stringBuilder.Clear();
+            lock (_stringBuilder)
+            {
+                _stringBuilder.Clear();
+            }
         }
 
         /// <summary>
@@ -85,7 +88,10 @@ namespace Solbevex.Application.Main.Modules.Output.ViewModels
         /// </summary>
         public void Append(string text)
         {
-            _ = _stringBuilder.Append(text);
+            lock (_stringBuilder)
+            {
+                _ = _stringBuilder.Append(text);
+            }
             this.OnTextChanged();
         }
         #endregion
@@ -102,7 +108,18 @@ namespace Solbevex.Application.Main.Modules.Output.ViewModels
                 // Each call sends the whole buffer to the view, so the cost grows with the total
                 // output length. The text is read when the delegate runs on the UI thread, not
                 // when it is queued.
-                Execute.OnUIThread(() => _view.SetText(_stringBuilder.ToString()));
+                Execute.OnUIThread(() => _view.SetText(GetText()));
+            }
+        }
+
+        /// <summary>
+        /// Returns the current buffer contents.
+        /// </summary>
+        private string GetText()
+        {
+            lock (_stringBuilder)
+            {
+                return _stringBuilder.ToString();
             }
         }
         #endregion
@@ -115,7 +132,7 @@ namespace Solbevex.Application.Main.Modules.Output.ViewModels
         {
             _view = (IOutputView)view;
             // Shows everything buffered so far, then scrolls to the latest line.
-            _view.SetText(_stringBuilder.ToString());
+            _view.SetText(GetText());
             _view.ScrollToEnd();
         }
 
