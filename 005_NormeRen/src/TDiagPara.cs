@@ -110,7 +110,7 @@ namespace NormeRen
                     {
                         try
                         {
-                            array[m] = Convert.ToByte((500).ToString() + FCodedConstString.Substring(2 * m, 2));
+                            array[m] = Convert.ToByte(FCodedConstString.Substring(2 * m, 2), 16);
                         }
                         catch
                         {
