@@ -77,9 +77,9 @@ namespace NormeRen
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void LoadComParamUI(TOdxData AOdxJsonDataObject)
         {
-            // The click handler is detached while the tree is rebuilt and reattached at the end.
+            // The handler is detached while the tree is rebuilt and reattached at the end.
             // When there are no specs, the early return leaves it detached.
-            tvComParam.Click -= OnTreeClick;
+            tvComParam.AfterSelect -= OnTreeClick;
             tvComParam.BeginUpdate();
             // With no comparam spec the old tree and comparamSpec stay as they were. BeginUpdate
             // is balanced by EndUpdate on both paths.
@@ -91,6 +91,7 @@ namespace NormeRen
             // Only the first comparam spec is shown and later ones are ignored. The branches of
             // OnTreeClick read this field.
             comparamSpec = AOdxJsonDataObject.FComparamSpecs[0];
+            lastNodeKind = 0;
             tvComParam.Nodes.Clear();
             var rootNode = tvComParam.Nodes.Add(XycUbhhHMdHDJRKL5N.NtWICrbCwKCx24c3c4.Hfd2Gu7GEQ(706));
             // The Tag tells OnTreeClick which table to build, so every node added here needs a
@@ -103,7 +104,7 @@ namespace NormeRen
             specNode.Nodes.Add(XycUbhhHMdHDJRKL5N.NtWICrbCwKCx24c3c4.Hfd2Gu7GEQ(6314)).Tag = ComParamNodeKind.UnitSpecs;
             tvComParam.ExpandAll();
             tvComParam.EndUpdate();
-            tvComParam.Click += OnTreeClick;
+            tvComParam.AfterSelect += OnTreeClick;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
