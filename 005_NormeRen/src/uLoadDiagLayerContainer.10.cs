@@ -225,7 +225,7 @@ namespace NormeRen
 
         internal static double ParseStringToDouble(object o)
         {
-            return Convert.ToDouble((String)o);
+            return Convert.ToDouble((String)o, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>
