@@ -166,8 +166,8 @@ namespace NormeRen
 					ADstCompMethod.FCompuInternlToPhys.Add(localCompScale);
 					break;
 				// Null source scales are skipped, so an index in FCompuInternlToPhys can differ
-				// from the source index. Here numerator V[0] is the factor and V[1] the offset,
-				// the reverse of the LINEAR order. With no numerator, both factor and offset are
+				// from the source index. Here numerator V[0] is the offset and V[1] the factor,
+				// the same order as LINEAR. With no numerator, both factor and offset are
 				// 0.
 				case TCompType.SCALE_LINEAR:
 					for (i = 0; i < ASrcCompMethod.SCALES.COMPU_SCALE.Count; i++)
@@ -226,14 +226,14 @@ namespace NormeRen
 						if (srcCompDen != null && srcCompDen.COMPU_NUMERATOR != null &&
 							srcCompDen.COMPU_NUMERATOR.V.Count > 0)
 						{
-							localCompuScale.FFactor = Convert.ToDouble(srcCompDen.COMPU_NUMERATOR.V[0]);
+							localCompuScale.FOffset = Convert.ToDouble(srcCompDen.COMPU_NUMERATOR.V[0]);
 							if (srcCompDen.COMPU_NUMERATOR.V.Count <= 1)
 							{
-								localCompuScale.FOffset = .0d;
+								localCompuScale.FFactor = 1;
 							}
 							else
 							{
-								localCompuScale.FOffset =
+								localCompuScale.FFactor =
 									Convert
 										.ToDouble(srcCompDen.COMPU_NUMERATOR.V[1]);
 							}
