@@ -61,13 +61,13 @@ namespace NormeRen
           ADiagCodedTypeObject.FBaseTypeEncoding = FENCODING.NONE;
         ADiagCodedTypeObject.FBaseDataType = GetMinMaxLengthBaseDataType(MinMax);
         ADiagCodedTypeObject.FMinLength = GetMinMaxLengthMinLength(MinMax);
-        // A missing MAX-LENGTH makes the range fixed: for example MIN-LENGTH 4 with no MAX-LENGTH
-        // gives a 4 to 4 length.
+        // A missing MAX-LENGTH leaves the range open: for example MIN-LENGTH 4 with no MAX-LENGTH
+        // gives a length of at least 4 with no upper bound.
         uint? MaxLength = MinMax.MAX_LENGTH;
         if (MaxLength.HasValue)
           ADiagCodedTypeObject.FMaxLength = MaxLength.Value;
         else
-          ADiagCodedTypeObject.FMaxLength = ADiagCodedTypeObject.FMinLength;
+          ADiagCodedTypeObject.FMaxLength = uint.MaxValue;
         HighLowByteOrder = MinMax.IS_HIGHLOW_BYTE_ORDER;
         if (HighLowByteOrder.HasValue)
           ADiagCodedTypeObject.FIsMotorola = HighLowByteOrder.Value;
