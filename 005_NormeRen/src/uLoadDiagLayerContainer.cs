@@ -480,11 +480,12 @@ namespace NormeRen
                             vNewDiagService.FID = vDiagService.ID;
                             vNewDiagService.FInherited = ALongName;
                             vNewDiagService.FSemantic = vDiagService.SEMANTIC;
-                            // ADDRESSING is read through .Value with no HasValue check, so a
-                            // service without an addressing attribute throws
-                            // InvalidOperationException here, after the service has already been
-                            // added to ADstDiagComms.
-                            vNewDiagService.FAddressing = vDiagService.ADDRESSING.Value;
+                            // FAddressing is left at its default when there is no addressing
+                            // attribute.
+                            if (vDiagService.ADDRESSING.HasValue)
+                            {
+                                vNewDiagService.FAddressing = vDiagService.ADDRESSING.Value;
+                            }
                             vNewDiagService.FShortName = vDiagService.SHORT_NAME;
                             vNewDiagService.FLongName = (vDiagService.LONG_NAME != null) ? vDiagService.LONG_NAME.PrimitiveValue : "";
                             LoadSDGs(vNewDiagService.FSDGList, vDiagService.SDGS);
