@@ -72,8 +72,10 @@ namespace CYREVIK.XIL.Implementation.Example.Testbench.MAPort
             m_configuration = config;
 
             // Each create method adds its variable with Dictionary.Add under a fixed name, which
-            // throws on a duplicate key. So this sequence can run only once per instance, and
-            // forceConfig is not consulted.
+            // throws on a duplicate key. So the collections are emptied first, and forceConfig is
+            // not consulted.
+            m_testbenchVariables.Clear();
+            m_variableNames.Clear();
             create_MAPort_T_1_1_0_0_37_0();
             create_MAPort_T_1_2_0_0_37_0();
             create_MAPort_T_1_3_0_0_37_0();
