@@ -205,10 +205,10 @@ namespace AR
 			}
 		}
 		/// <summary>
-		/// Unlike the annotated properties, this one carries no element binding attribute here, and
-		/// neither do ANNOTATIONS, BLUEPRINT_POLICYS, IS_SERVICE, NAMESPACES or SERVICE_KIND. Any
-		/// change to their XML mapping has to be made where the runtime looks up these members.
+		/// Like the other properties, this one carries its element binding attribute here, and
+		/// so do ANNOTATIONS, BLUEPRINT_POLICYS, IS_SERVICE, NAMESPACES and SERVICE_KIND.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(SHORT_NAME_FRAGMENTSIE))]
 		public SHORT_NAME_FRAGMENTSIE SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -319,6 +319,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(ANNOTATIONSIV))]
 		public ANNOTATIONSIV ANNOTATIONS
 		{
 			get
@@ -354,6 +355,7 @@ namespace AR
 				m_VARIATION_POINT = value;
 			}
 		}
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(BLUEPRINT_POLICYSZ))]
 		public BLUEPRINT_POLICYSZ BLUEPRINT_POLICYS
 		{
 			get
@@ -389,6 +391,7 @@ namespace AR
 				m_SHORT_NAME_PATTERN = value;
 			}
 		}
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("IS-SERVICE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(boolean_))]
 		public boolean_ IS_SERVICE
 		{
 			get
@@ -406,6 +409,7 @@ namespace AR
 				m_IS_SERVICE = value;
 			}
 		}
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("NAMESPACES", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(NAMESPACESN))]
 		public NAMESPACESN NAMESPACES
 		{
 			get
@@ -423,6 +427,7 @@ namespace AR
 				m_NAMESPACES = value;
 			}
 		}
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SERVICE-KIND", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(SERVICE_PROVIDER_ENUM))]
 		public SERVICE_PROVIDER_ENUM SERVICE_KIND
 		{
 			get
