@@ -183,6 +183,8 @@ public class CAPTION : ARA.XmlCommonBase
                 }
 
             }
+
+            [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(SHORT_NAME_FRAGMENTSB_V))]
             public SHORT_NAME_FRAGMENTSB_V SHORT_NAME_FRAGMENTS
             {
                 get
