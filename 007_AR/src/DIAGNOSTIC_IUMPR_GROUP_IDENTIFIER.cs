@@ -122,6 +122,7 @@ namespace AR
 		}
 
 
+		[ElementInfoSeqClsOpt("GROUP-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING))]
 		public NMTOKEN_STRING GROUP_ID
 		{
 			get
