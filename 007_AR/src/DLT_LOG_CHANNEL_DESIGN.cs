@@ -243,9 +243,10 @@ public class DLT_LOG_CHANNEL_DESIGN : ARA.XmlCommonBase
     }
 
     /// <summary>
-    /// SHORT_NAME_FRAGMENTS, ANNOTATIONS, DLT_MESSAGE_REFS and ENDPOINT_CONFIGURATION_REF carry no
-    /// element info attribute, unlike their sibling properties.
+    /// SHORT_NAME_FRAGMENTS, ANNOTATIONS, DLT_MESSAGE_REFS and ENDPOINT_CONFIGURATION_REF carry an
+    /// element info attribute, like their sibling properties.
     /// </summary>
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", NamespaceURI, XmlObjectBase.XmlElementType.LocalElement, typeof(SHORT_NAME_FRAGMENTSB_O))]
     public AR.SHORT_NAME_FRAGMENTSB_O SHORT_NAME_FRAGMENTS
     {
         get
@@ -362,6 +363,7 @@ public class DLT_LOG_CHANNEL_DESIGN : ARA.XmlCommonBase
         }
     }
 
+    [ElementInfoSeqClsOpt("ANNOTATIONS", NamespaceURI, XmlObjectBase.XmlElementType.LocalElement, typeof(ANNOTATIONS_P))]
     public AR.ANNOTATIONS_P ANNOTATIONS
     {
         get
@@ -399,6 +401,7 @@ public class DLT_LOG_CHANNEL_DESIGN : ARA.XmlCommonBase
         }
     }
 
+    [ElementInfoSeqClsOpt("DLT-MESSAGE-REFS", NamespaceURI, XmlObjectBase.XmlElementType.LocalElement, typeof(DLT_MESSAGE_REFS))]
     public AR.DLT_MESSAGE_REFS DLT_MESSAGE_REFS
     {
         get
@@ -417,6 +420,7 @@ public class DLT_LOG_CHANNEL_DESIGN : ARA.XmlCommonBase
         }
     }
 
+    [ElementInfoSeqClsOpt("ENDPOINT-CONFIGURATION-REF", NamespaceURI, XmlObjectBase.XmlElementType.LocalElement, typeof(ENDPOINT_CONFIGURATION_REF))]
     public AR.ENDPOINT_CONFIGURATION_REF ENDPOINT_CONFIGURATION_REF
     {
         get
