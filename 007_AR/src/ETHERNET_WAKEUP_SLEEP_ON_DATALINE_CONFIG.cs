@@ -330,6 +330,7 @@ namespace AR
 		}
 
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.SHORT_NAME_FRAGMENTSBH))]
 		public SHORT_NAME_FRAGMENTSBH SHORT_NAME_FRAGMENTS {
 			get {
 				return m_SHORT_NAME_FRAGMENTS;
@@ -455,6 +456,7 @@ namespace AR
 		}
 
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.ANNOTATIONSBF))]
 		public ANNOTATIONSBF ANNOTATIONS {
 			get {
 				return m_ANNOTATIONS;
@@ -475,6 +477,7 @@ namespace AR
 		}
 
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"SLEEP-MODE-EXECUTION-DELAY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.TIME_VALUE))]
 		public TIME_VALUE SLEEP_MODE_EXECUTION_DELAY {
 			get {
 				return m_SLEEP_MODE_EXECUTION_DELAY;
@@ -497,6 +500,7 @@ namespace AR
 		}
 
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"SLEEP-REPETITION-DELAY-OF-SLEEP-REQUEST", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.TIME_VALUE))]
 		public TIME_VALUE SLEEP_REPETITION_DELAY_OF_SLEEP_REQUEST {
 			get {
 				return m_SLEEP_REPETITION_DELAY_OF_SLEEP_REQUEST;
@@ -520,6 +524,7 @@ namespace AR
 		/// The repetition counts use POSITIVE_INTEGER; null leaves the element out rather than
 		/// writing a zero.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"SLEEP-REPETITIONS-OF-SLEEP-REQUEST", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER SLEEP_REPETITIONS_OF_SLEEP_REQUEST {
 			get {
 				return m_SLEEP_REPETITIONS_OF_SLEEP_REQUEST;
@@ -543,6 +548,7 @@ namespace AR
 		/// The enable flags are objects of type boolean_, so null means the element is absent,
 		/// which is distinct from false.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"WAKEUP-FORWARD-LOCAL-ENABLED", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.boolean_))]
 		public boolean_ WAKEUP_FORWARD_LOCAL_ENABLED {
 			get {
 				return m_WAKEUP_FORWARD_LOCAL_ENABLED;
@@ -562,6 +568,7 @@ namespace AR
 		}
 
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"WAKEUP-FORWARD-REMOTE-ENABLED", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.boolean_))]
 		public boolean_ WAKEUP_FORWARD_REMOTE_ENABLED {
 			get {
 				return m_WAKEUP_FORWARD_REMOTE_ENABLED;
@@ -581,6 +588,7 @@ namespace AR
 		}
 
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"WAKEUP-LOCAL-DETECTION-TIME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.TIME_VALUE))]
 		public TIME_VALUE WAKEUP_LOCAL_DETECTION_TIME {
 			get {
 				return m_WAKEUP_LOCAL_DETECTION_TIME;
@@ -600,6 +608,7 @@ namespace AR
 		}
 
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"WAKEUP-LOCAL-DURATION-TIME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.TIME_VALUE))]
 		public TIME_VALUE WAKEUP_LOCAL_DURATION_TIME {
 			get {
 				return m_WAKEUP_LOCAL_DURATION_TIME;
@@ -619,6 +628,7 @@ namespace AR
 		}
 
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"WAKEUP-LOCAL-ENABLED", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.boolean_))]
 		public boolean_ WAKEUP_LOCAL_ENABLED {
 			get {
 				return m_WAKEUP_LOCAL_ENABLED;
@@ -638,6 +648,7 @@ namespace AR
 		}
 
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"WAKEUP-REMOTE-ENABLED", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.boolean_))]
 		public boolean_ WAKEUP_REMOTE_ENABLED {
 			get {
 				return m_WAKEUP_REMOTE_ENABLED;
@@ -657,6 +668,7 @@ namespace AR
 		}
 
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"WAKEUP-REPETITION-DELAY-OF-WAKEUP-REQUEST", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.TIME_VALUE))]
 		public TIME_VALUE WAKEUP_REPETITION_DELAY_OF_WAKEUP_REQUEST {
 			get {
 				return m_WAKEUP_REPETITION_DELAY_OF_WAKEUP_REQUEST;
@@ -680,6 +692,7 @@ namespace AR
 		/// Null omits the repetition count; otherwise the object is renamed to
 		/// WAKEUP-REPETITIONS-OF-WAKEUP-REQUEST.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"WAKEUP-REPETITIONS-OF-WAKEUP-REQUEST", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (AR.POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER WAKEUP_REPETITIONS_OF_WAKEUP_REQUEST {
 			get {
 				return m_WAKEUP_REPETITIONS_OF_WAKEUP_REQUEST;
