@@ -203,9 +203,10 @@ namespace AR {
         }
         
         /// <summary>
-        /// Unlike its neighbours, this property carries no element-info attribute. Its placement in
-        /// the sequence therefore comes from elsewhere in the runtime, not from this declaration.
+        /// Like its neighbours, this property carries an element-info attribute. Its placement in
+        /// the sequence therefore comes from this declaration.
         /// </summary>
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSBdM))]
         public SHORT_NAME_FRAGMENTSBdM SHORT_NAME_FRAGMENTS {
             get {
                 return m_SHORT_NAME_FRAGMENTS;
@@ -272,9 +273,10 @@ namespace AR {
         }
         
         /// <summary>
-        /// This has no element-info attribute, like SHORT_NAME_FRAGMENTS. Setting null removes the
+        /// This has an element-info attribute, like SHORT_NAME_FRAGMENTS. Setting null removes the
         /// ANNOTATIONS element.
         /// </summary>
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSBdN))]
         public ANNOTATIONSBdN ANNOTATIONS {
             get {
                 return m_ANNOTATIONS;
@@ -300,6 +302,7 @@ namespace AR {
         /// TCP-PROPS and UDP-PROPS are independent optional children, and either, both or neither
         /// may be present. Assigning an object renames it to the slot's tag.
         /// </summary>
+        [ElementInfoSeqClsOpt("TCP-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TCP_PROPS))]
         public TCP_PROPS TCP_PROPS {
             get {
                 return m_TCP_PROPS;
@@ -310,6 +313,7 @@ namespace AR {
             }
         }
         
+        [ElementInfoSeqClsOpt("UDP-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(UDP_PROPS))]
         public UDP_PROPS UDP_PROPS {
             get {
                 return m_UDP_PROPS;
