@@ -195,9 +195,10 @@ namespace AR {
         }
         
         /// <summary>
-        /// This has no element-info attribute, unlike the optional elements around it. Null removes
+        /// This is an optional element, like the optional elements around it. Null removes
         /// the element.
         /// </summary>
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSWP))]
         public SHORT_NAME_FRAGMENTSWP SHORT_NAME_FRAGMENTS {
             get {
                 return m_SHORT_NAME_FRAGMENTS;
@@ -263,6 +264,7 @@ namespace AR {
             }
         }
         
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSVU))]
         public ANNOTATIONSVU ANNOTATIONS {
             get {
                 return m_ANNOTATIONS;
@@ -288,6 +290,7 @@ namespace AR {
         /// Assigning an object renames it to COMMUNICATION-CLUSTER-REF, so an object taken from any
         /// other slot serializes under this tag. Null omits the reference.
         /// </summary>
+        [ElementInfoSeqClsOpt("COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COMMUNICATION_CLUSTER_REFF))]
         public COMMUNICATION_CLUSTER_REFF COMMUNICATION_CLUSTER_REF {
             get {
                 return m_COMMUNICATION_CLUSTER_REF;
@@ -302,6 +305,7 @@ namespace AR {
         /// Null omits TP-CONNECTIONS. A non-null value is renamed to the slot's tag before it is
         /// stored.
         /// </summary>
+        [ElementInfoSeqClsOpt("TP-CONNECTIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TP_CONNECTIONSC))]
         public TP_CONNECTIONSC TP_CONNECTIONS {
             get {
                 return m_TP_CONNECTIONS;
