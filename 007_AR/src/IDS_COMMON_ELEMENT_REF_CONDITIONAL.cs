@@ -105,6 +105,7 @@ namespace AR
 			}
 		}
 		
+		[ElementInfoSeqClsOpt(@"IDS-COMMON-ELEMENT-REF", @"http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)0, typeof(IDS_COMMON_ELEMENT_REF))]
 		public IDS_COMMON_ELEMENT_REF IDS_COMMON_ELEMENT_REF
 		{
 			get { return m_IDS_COMMON_ELEMENT_REF; }
