@@ -130,11 +130,12 @@ namespace AR
 		}
 		
 		/// <summary>
-		/// Unlike the DHCP class, these properties have no element-info attribute. Their XML tag
-		/// comes only from the SetElementName calls in the setters.
+		/// Like the DHCP class, these properties carry an element-info attribute. The setters also
+		/// set the XML tag through SetElementName.
 		/// </summary>
 		protected boolean_ m_TCP_IP_IP_FRAGMENTATION_RX_ENABLED;
 		
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TCP-IP-IP-FRAGMENTATION-RX-ENABLED", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.@boolean_))]
 		public boolean_ @TCP_IP_IP_FRAGMENTATION_RX_ENABLED
 		{
 			get
@@ -164,6 +165,7 @@ namespace AR
 		/// </summary>
 		protected POSITIVE_INTEGER m_TCP_IP_IP_NUM_FRAGMENTS;
 		
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TCP-IP-IP-NUM-FRAGMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.@POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER @TCP_IP_IP_NUM_FRAGMENTS
 		{
 			get
@@ -187,6 +189,7 @@ namespace AR
 		
 		protected POSITIVE_INTEGER m_TCP_IP_IP_NUM_REASS_DGRAMS;
 		
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TCP-IP-IP-NUM-REASS-DGRAMS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.@POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER @TCP_IP_IP_NUM_REASS_DGRAMS
 		{
 			get
@@ -214,6 +217,7 @@ namespace AR
 		/// </summary>
 		protected TIME_VALUE m_TCP_IP_IP_REASS_TIMEOUT;
 		
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TCP-IP-IP-REASS-TIMEOUT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.@TIME_VALUE))]
 		public TIME_VALUE @TCP_IP_IP_REASS_TIMEOUT
 		{
 			get
