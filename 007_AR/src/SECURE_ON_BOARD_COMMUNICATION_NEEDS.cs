@@ -233,10 +233,11 @@ namespace AR
         }
                 
         /// <summary>
-        /// Optional child with no element-info attribute in this file. As with the others,
+        /// Optional child. As with the others,
         /// assigning null drops the element, and any other value is renamed to
         /// SHORT-NAME-FRAGMENTS.
         /// </summary>
+        [ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetElement, typeof(SHORT_NAME_FRAGMENTSCiA))]
         public SHORT_NAME_FRAGMENTSCiA SHORT_NAME_FRAGMENTS
         {
             get
@@ -358,9 +359,10 @@ namespace AR
         }
                 
         /// <summary>
-        /// Optional and carries no element-info attribute. The element name is still forced on
+        /// Optional. The element name is still forced on
         /// assignment.
         /// </summary>
+        [ElementInfoSeqClsOpt(@"ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetElement, typeof(ANNOTATIONSBhY))]
         public ANNOTATIONSBhY ANNOTATIONS
         {
             get
