@@ -99,6 +99,7 @@ namespace AR
       }
 
 
+      [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"SECURITY-EVENT-DEFINITION-REF", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.optional, typeof(global::AR.SECURITY_EVENT_DEFINITION_REFA))]
       public   SECURITY_EVENT_DEFINITION_REFA SECURITY_EVENT_DEFINITION_REF
       {
          get
