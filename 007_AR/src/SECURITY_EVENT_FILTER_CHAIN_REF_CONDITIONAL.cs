@@ -112,8 +112,9 @@ namespace AR
 
 
     /// <summary>
-    /// Unlike VARIATION-POINT this property has no element info attribute.
+    /// Like VARIATION-POINT this property has an element info attribute.
     /// </summary>
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SECURITY-EVENT-FILTER-CHAIN-REF", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(SECURITY_EVENT_FILTER_CHAIN_REF))]
     public SECURITY_EVENT_FILTER_CHAIN_REF SECURITY_EVENT_FILTER_CHAIN_REF
     {
       get
