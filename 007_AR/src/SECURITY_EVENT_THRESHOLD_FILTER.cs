@@ -293,6 +293,7 @@ namespace AR
     /// <summary>
     /// Gets/Sets the XML element `SHORT-NAME-FRAGMENTS`.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassElement, typeof(SHORT_NAME_FRAGMENTSNO))]
     public SHORT_NAME_FRAGMENTSNO SHORT_NAME_FRAGMENTS
     {
       get
@@ -440,6 +441,7 @@ namespace AR
     /// <summary>
     /// Gets/Sets the XML element `ANNOTATIONS`.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassElement, typeof(ANNOTATIONSMD))]
     public ANNOTATIONSMD ANNOTATIONS
     {
       get
@@ -463,6 +465,7 @@ namespace AR
     /// <summary>
     /// Gets/Sets the XML element `INTERVAL-LENGTH`.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTERVAL-LENGTH", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassElement, typeof(TIME_VALUE))]
     public TIME_VALUE INTERVAL_LENGTH
     {
       get
@@ -488,6 +491,7 @@ namespace AR
     /// <summary>
     /// Gets/Sets the XML element `THRESHOLD-NUMBER`.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("THRESHOLD-NUMBER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassElement, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER THRESHOLD_NUMBER
     {
       get
