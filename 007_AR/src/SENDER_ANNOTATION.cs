@@ -224,9 +224,10 @@ namespace AR
 		}
 	
 		/// <summary>
-		/// COMPUTED, DATA_ELEMENT_REF, LIMIT_KIND and PROCESSING_KIND carry no element-info
-		/// attribute here, unlike LABEL and the annotation fields.
+		/// COMPUTED, DATA_ELEMENT_REF, LIMIT_KIND and PROCESSING_KIND carry an element-info
+		/// attribute here, like LABEL and the annotation fields.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPUTED", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.boolean_))]
 		public AR.boolean_ COMPUTED
 		{
 			get
@@ -247,6 +248,7 @@ namespace AR
 			}
 		}
 	
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.DATA_ELEMENT_REF))]
 		public AR.DATA_ELEMENT_REF DATA_ELEMENT_REF
 		{
 			get
@@ -267,6 +269,7 @@ namespace AR
 			}
 		}
 	
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LIMIT-KIND", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.DATA_LIMIT_KIND_ENUM))]
 		public AR.DATA_LIMIT_KIND_ENUM LIMIT_KIND
 		{
 			get
@@ -287,6 +290,7 @@ namespace AR
 			}
 		}
 	
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROCESSING-KIND", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.PROCESSING_KIND_ENUM))]
 		public AR.PROCESSING_KIND_ENUM PROCESSING_KIND
 		{
 			get
