@@ -117,7 +117,7 @@ namespace AR
      /// <summary>
      /// S Property
      /// </summary>
-    [AttributeInfoPrimitive("S", "", true, ConversionType.XmlElement, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
        get
@@ -142,7 +142,7 @@ namespace AR
      /// <summary>
      /// T Property
      /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.XmlElement, null, WhitespaceUtils.WhitespaceRule.collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
        get
