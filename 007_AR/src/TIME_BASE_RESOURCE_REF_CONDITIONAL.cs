@@ -85,6 +85,7 @@ namespace AR {
       }
     }
 
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TIME-BASE-RESOURCE-REF","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UnqualifiedLocal, typeof(TIME_BASE_RESOURCE_REFA))]
     public TIME_BASE_RESOURCE_REFA TIME_BASE_RESOURCE_REF {
       get {
         return m_TIME_BASE_RESOURCE_REF;
