@@ -124,7 +124,7 @@ namespace NormeRen
                 files = (System.IO.FileInfo[])GetFiles(new System.IO.DirectoryInfo(ADatabaseFile));
                 odxFiles = GetOdxFileList(ADatabaseFile, files, dirs);
                 // With an empty list nothing is loaded, yet SyncData and SetSourceFormat still run
-                // on AOdxObject as passed in, and the method returns true.
+                // on AOdxObject as passed in when it is not null, and the method returns true.
                 for (i = 0; i < GetCount(odxFiles); i++)
                 {
                     if (!EndsWith(odxFiles[i], ASv1skTrwpRH93Wwcm.aHZAI0JBwohgMburqw.wUQXvlpP9a(6626)))
@@ -143,8 +143,11 @@ namespace NormeRen
                         }
                     }
                 }
-                SyncData(AOdxObject);
-                SetSourceFormat(AOdxObject.FOdxJsonDataObject, ASv1skTrwpRH93Wwcm.aHZAI0JBwohgMburqw.wUQXvlpP9a(6648));
+                if (AOdxObject != null)
+                {
+                    SyncData(AOdxObject);
+                    SetSourceFormat(AOdxObject.FOdxJsonDataObject, ASv1skTrwpRH93Wwcm.aHZAI0JBwohgMburqw.wUQXvlpP9a(6648));
+                }
                 return true;
             }
             // A single file is recognised only by its extension; anything else that exists but is
@@ -185,8 +188,11 @@ namespace NormeRen
                     createNew = false;
                 }
             }
-            SyncData(AOdxObject);
-            SetSourceFormat(AOdxObject.FOdxJsonDataObject, ASv1skTrwpRH93Wwcm.aHZAI0JBwohgMburqw.wUQXvlpP9a(6648));
+            if (AOdxObject != null)
+            {
+                SyncData(AOdxObject);
+                SetSourceFormat(AOdxObject.FOdxJsonDataObject, ASv1skTrwpRH93Wwcm.aHZAI0JBwohgMburqw.wUQXvlpP9a(6648));
+            }
             // The work folder is deleted only on the success path; an early return from a failed
             // model version check or an exception leaves it in place until the next archive load
             // clears it.
