@@ -78,7 +78,7 @@ namespace NormeRen
 			// Unhooking first keeps the selection-changed handler from running while the tree is
 			// rebuilt; it is hooked again only at the end, so an empty spec list leaves it
 			// unhooked.
-			trvComParam.Click -= new EventHandler(TreeNodeSelected);
+			trvComParam.AfterSelect -= new TreeViewEventHandler(TreeNodeSelected);
 			trvComParam.BeginUpdate();
 			// With no comparam specs the tree and the current spec keep whatever they held before,
 			// and the tree is still closed with EndUpdate.
@@ -90,6 +90,7 @@ namespace NormeRen
 			// Only the first comparam spec is shown; any further specs in the list never appear in
 			// the tree.
 			FOdxComparamSpec = AOdxJsonDataObject.FComparamSpecs[0];
+			FCurOdxComparamType = TOdxComParamType.none;
 			trvComParam.Nodes.Clear();
 			// Every node's Tag holds a TOdxComParamType, because TreeNodeSelected casts the Tag
 			// straight to that enum when a node is clicked.
@@ -102,7 +103,7 @@ namespace NormeRen
 			cn.Nodes.Add(ASv1skTrwpRH93Wwcm.aHZAI0JBwohgMburqw.wUQXvlpP9a(5214)).Tag = TOdxComParamType.Physical;
 			trvComParam.ExpandAll();
 			trvComParam.EndUpdate();
-			trvComParam.Click += new EventHandler(TreeNodeSelected);
+			trvComParam.AfterSelect += new TreeViewEventHandler(TreeNodeSelected);
 		}
 		
 		private void PaintControlSpecItems(List<string> AItemList)
@@ -133,7 +134,7 @@ namespace NormeRen
 		
 		void TreeNodeSelected(object sender, EventArgs e)
 		{
-			if (trvComParam.SelectedNode == null)
+			if (trvComParam.SelectedNode == null || trvComParam.SelectedNode.Tag == null)
 				return;
 			// Clicking the node that is already showing does nothing, so the list is not cleared
 			// and filled again for the same content.
@@ -267,7 +268,6 @@ namespace NormeRen
 			this.trvComParam.Nodes.AddRange(new TreeNode[] { root });
 			this.trvComParam.Size = new Size(217, 578);
 			this.trvComParam.TabIndex = 5;
-			this.trvComParam.Click += new System.EventHandler(TreeNodeSelected);
 			this.trvComParam.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(TreeNodeSelected);
 			// 
 			// splitter1
