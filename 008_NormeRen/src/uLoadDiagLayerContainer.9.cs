@@ -175,7 +175,8 @@ namespace NormeRen
         /// <returns>DiagLayer with multiplexer data</returns>
         TDiagLayerData LoadMUX(TDiagLayerData aDiagLayerData, MUX aMUX)
         {
-            aDiagLayerData.DiagDataDictionarySpec.Muxs = new TMuxs();
+            if (null == aDiagLayerData.DiagDataDictionarySpec.Muxs)
+                aDiagLayerData.DiagDataDictionarySpec.Muxs = new TMuxs();
             TMux tMux = new TMux();
             tMux.SN_ID = aMUX.ID;
             tMux.SHORT = aMUX.SHORT_NAME;
@@ -228,7 +229,8 @@ namespace NormeRen
         /// <returns>Loaded DiagLayer</returns>
         TDiagLayerData LoadDynamicLengthFields(TDiagLayerData aDiagLayerData, DYNAMIC_LENGTH_FIELD aDynamicLengthField)
         {
-            aDiagLayerData.DiagDataDictionarySpec.DynamicLengthFields = new TDynamicLengthFields();
+            if (null == aDiagLayerData.DiagDataDictionarySpec.DynamicLengthFields)
+                aDiagLayerData.DiagDataDictionarySpec.DynamicLengthFields = new TDynamicLengthFields();
             TDynamicLengthField tDynamicLengthField = new TDynamicLengthField();
             tDynamicLengthField.SN_ID = aDynamicLengthField.ID;
             tDynamicLengthField.SHORT = aDynamicLengthField.SHORT_NAME;
@@ -257,7 +259,8 @@ namespace NormeRen
         /// <param name="aStaticField">Loaded ODX representation</param>
         TDiagLayerData LoadStaticFields(TDiagLayerData aDiagLayerData, STATIC_FIELD aStaticField)
         {
-            aDiagLayerData.DiagDataDictionarySpec.StaticFields = new TStaticFields();
+            if (null == aDiagLayerData.DiagDataDictionarySpec.StaticFields)
+                aDiagLayerData.DiagDataDictionarySpec.StaticFields = new TStaticFields();
             TStaticField tStaticField = new TStaticField();
             tStaticField.SN_ID = aStaticField.ID;
             tStaticField.SHORT = aStaticField.SHORT_NAME;
