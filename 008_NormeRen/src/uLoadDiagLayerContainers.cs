@@ -207,6 +207,7 @@ namespace NormeRen
                             newStateChart.FStateTransitions.Add(newStateTransition);
                         }
                     }
+                    if (srcStateChartPtr.STATES != null)
                     {
                         for (int j = 0; j < srcStateChartPtr.STATES.STATE.Count; j++)
                         {
