@@ -244,9 +244,9 @@ namespace odxLib
 				else
 				{
 					// The child's element name is forced here, so an object built under a
-					// different name is written out as NOT_INHERITED_DIAG_COMMS. The same rule
+					// different name is written out as NOT-INHERITED-DIAG-COMMS. The same rule
 					// applies to the four setters that follow.
-					SetElementName(value, "NOT_INHERITED_DIAG_COMMS");
+					SetElementName(value, "NOT-INHERITED-DIAG-COMMS");
 					m_NOT_INHERITED_DIAG_COMMS = value;
 				}
 			}
@@ -277,7 +277,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, "NOT_INHERITED_VARIABLES");
+					SetElementName(value, "NOT-INHERITED-VARIABLES");
 					m_NOT_INHERITED_VARIABLES = value;
 				}
 			}
@@ -308,7 +308,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, "NOT_INHERITED_DOPS");
+					SetElementName(value, "NOT-INHERITED-DOPS");
 					m_NOT_INHERITED_DOPS = value;
 				}
 			}
@@ -339,7 +339,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, "NOT_INHERITED_TABLES");
+					SetElementName(value, "NOT-INHERITED-TABLES");
 					m_NOT_INHERITED_TABLES = value;
 				}
 			}
@@ -370,7 +370,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, "NOT_INHERITED_GLOBAL_NEG_RESPONSES");
+					SetElementName(value, "NOT-INHERITED-GLOBAL-NEG-RESPONSES");
 					m_NOT_INHERITED_GLOBAL_NEG_RESPONSES = value;
 				}
 			}
