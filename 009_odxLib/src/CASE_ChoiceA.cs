@@ -95,7 +95,7 @@ namespace odxLib
 				{
 					// The value is renamed before it is stored, so an object taken from another
 					// parent adopts this element's name.
-					SetElementName(value, "STRUCTURE_REF");
+					SetElementName(value, "STRUCTURE-REF");
 					m_STRUCTURE_REF = value;
 				}
 			}
@@ -123,7 +123,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, "STRUCTURE_SNREF");
+					SetElementName(value, "STRUCTURE-SNREF");
 					m_STRUCTURE_SNREF = value;
 				}
 			}
