@@ -176,7 +176,7 @@ namespace odxLib
                 {
                     // Child objects are renamed to match the element they fill, so an object taken
                     // from another parent writes with this property's tag.
-                    SetElementName(value, "LONG_NAME");
+                    SetElementName(value, "LONG-NAME");
                     m_LONG_NAME = value;
                 }
             }
@@ -317,7 +317,7 @@ namespace odxLib
                 {
                     // The interface is unwrapped to its XmlObjectBase so the element name can be
                     // set on the concrete object behind it.
-                    SetElementName(((XmlObjectInterface)(value)).GetBase(), "DIAG_CODED_TYPE");
+                    SetElementName(((XmlObjectInterface)(value)).GetBase(), "DIAG-CODED-TYPE");
                 }
                 m_DIAG_CODED_TYPE = value;
             }
