@@ -73,7 +73,7 @@ namespace odxLib
                 }
                 // Renames the assigned object before storing it, so it takes its element name from
                 // this slot.
-                SetElementName(value, "COMPU_INVERSE_VALUE");
+                SetElementName(value, "COMPU-INVERSE-VALUE");
                 m_COMPU_INVERSE_VALUE = value;
             }
         }
