@@ -26,7 +26,7 @@ namespace odxLib
       m_BIT_POSITION = null;
       // A fresh item is created with a choice object already present, because the
       // CONFIG_ITEM_Type_ChoiceA setter rejects null and the element is mandatory.
-      m_CONFIG_ITEM_Type_ChoiceA = new CONFIG_ITEM_Type_ChoiceA("DIAG-DATA-DICTIONARY-SPEC");	// Ref's are initially set to an object of the correct type for construction.
+      m_CONFIG_ITEM_Type_ChoiceA = new CONFIG_ITEM_Type_ChoiceA("CONFIG-ITEM_Type_ChoiceA");	// Ref's are initially set to an object of the correct type for construction.
       m_SDGS = null;
     }
 
