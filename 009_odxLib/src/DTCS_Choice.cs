@@ -84,7 +84,7 @@ namespace odxLib {
 				else
 				{
 			    	// The value is renamed to match this choice before it is stored.
-			    	SetElementName(value, "DTC_REF");
+			    	SetElementName(value, "DTC-REF");
 					m_DTC_REF = value;
 				}
 			}
