@@ -90,7 +90,7 @@ namespace odxLib {
 				}
 				// The assigned object is renamed to this slot, so the tag written comes from the
 				// property rather than the object's earlier name.
-				SetElementName(value, "LONG_NAME");
+				SetElementName(value, "LONG-NAME");
 				m_LONG_NAME = value;
 			}
 		}
