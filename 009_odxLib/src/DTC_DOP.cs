@@ -170,7 +170,7 @@ namespace odxLib
 				}
 				// Optional children are renamed to match this slot before they are stored; null
 				// simply clears the slot.
-				SetElementName(value, "SetElementName");
+				SetElementName(value, "LONG-NAME");
 				m_LONG_NAME = (LONG_NAME)(value);
 			}
 		}
@@ -191,7 +191,7 @@ namespace odxLib
 					m_DESC = null;
 					return;
 				}
-				SetElementName(value, "SetElementName");
+				SetElementName(value, "DESC");
 				m_DESC = (DESCRIPTION)(value);
 			}
 		}
@@ -212,7 +212,7 @@ namespace odxLib
 					m_ADMIN_DATA = null;
 					return;
 				}
-				SetElementName(value, "SetElementName");
+				SetElementName(value, "ADMIN-DATA");
 				m_ADMIN_DATA = (ADMIN_DATA)(value);
 			}
 		}
@@ -233,7 +233,7 @@ namespace odxLib
 					m_SDGS = null;
 					return;
 				}
-				SetElementName(value, "SetElementName");
+				SetElementName(value, "SDGS");
 				m_SDGS = (SDGS)(value);
 			}
 		}
@@ -276,7 +276,7 @@ namespace odxLib
 				this.Throw_IfPropertyIsNull(value, "this");
 				if (value != null)
 				{
-					SetElementName(((XmlObjectInterface)(value)).GetBase(), "SetElementName");
+					SetElementName(((XmlObjectInterface)(value)).GetBase(), "DIAG-CODED-TYPE");
 				}
 				m_DIAG_CODED_TYPE = (IDIAG_CODED_TYPE)(value);
 			}
@@ -360,7 +360,7 @@ namespace odxLib
 					m_LINKED_DTC_DOPS = null;
 					return;
 				}
-				SetElementName(value, "SetElementName");
+				SetElementName(value, "LINKED-DTC-DOPS");
 				m_LINKED_DTC_DOPS = (LINKED_DTC_DOPS)(value);
 			}
 		}
