@@ -16,7 +16,7 @@ namespace odxLib
             LocalAttributeCount = 0;
             // Holds ECU-PROXY-REF children with no namespace; the 1 and -1 arguments give the
             // list's minimum and maximum counts, so at least one link is required.
-            this.m_ECU_PROXY_REF = new XmlObjectCollection<ODXLINK>("", "", 1, -1, false);
+            this.m_ECU_PROXY_REF = new XmlObjectCollection<ODXLINK>("ECU-PROXY-REF", "", 1, -1, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
