@@ -15,7 +15,7 @@ namespace odxLib
 			
 			// The list is created at once and never replaced, so the getter never returns null;
 			// the bounds 1 and -1 allow one or more items with no upper limit.
-			m_ECU_SHARED_DATA = new XmlObjectCollection<ECU_SHARED_DATA>("ECU_SHARED_DATA", "", 1, -1, false);
+			m_ECU_SHARED_DATA = new XmlObjectCollection<ECU_SHARED_DATA>("ECU-SHARED-DATA", "", 1, -1, false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
