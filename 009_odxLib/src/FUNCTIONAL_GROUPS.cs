@@ -22,7 +22,7 @@ namespace odxLib
             // Both bounds are passed straight to the runtime, 1 and -1, and read here as at least
             // one entry with no upper limit. So an empty list may be rejected when the document is
             // written or checked.
-            m_FUNCTIONAL_GROUP = new XmlObjectCollection<FUNCTIONAL_GROUP>("FUNCTIONAL-GROUPS", "", 1, -1, false);
+            m_FUNCTIONAL_GROUP = new XmlObjectCollection<FUNCTIONAL_GROUP>("FUNCTIONAL-GROUP", "", 1, -1, false);
         }
         /// <summary>
         /// Clone this instance
