@@ -18,7 +18,7 @@ namespace odxLib
 
             // Bounds of 1 and -1 are read here as at least one connector with no upper limit. An
             // empty list may be rejected on output.
-            m_FUNCTION_DIAG_COMM_CONNECTOR = new XmlObjectCollection<FUNCTION_DIAG_COMM_CONNECTOR>("FUNCTION-DIAG-COMM-CONNECTORS", "", 1, -1, false);
+            m_FUNCTION_DIAG_COMM_CONNECTOR = new XmlObjectCollection<FUNCTION_DIAG_COMM_CONNECTOR>("FUNCTION-DIAG-COMM-CONNECTOR", "", 1, -1, false);
         }
         /// <summary>
         /// Clone this instance
