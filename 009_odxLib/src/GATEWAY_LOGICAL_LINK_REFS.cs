@@ -14,7 +14,7 @@ namespace odxLib
         protected override void Init()
         {
             _xmlGeneratedConstructorSwitch = 0;
-            m_GATEWAY_LOGICAL_LINK_REF = new XmlObjectCollection<ODXLINK>("GATEWAY_LOGICAL_LINK_REF", "", 1, -1, false);
+            m_GATEWAY_LOGICAL_LINK_REF = new XmlObjectCollection<ODXLINK>("GATEWAY-LOGICAL-LINK-REF", "", 1, -1, false);
         }
 
         /// <summary>
