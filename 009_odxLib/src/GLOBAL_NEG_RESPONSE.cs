@@ -158,7 +158,7 @@ namespace odxLib
                 }
                 // Renames the child to match this slot, so one object reused from elsewhere is
                 // written under the LONG-NAME element.
-                SetElementName(value, "LONG_NAME");
+                SetElementName(value, "LONG-NAME");
                 m_LONG_NAME = value;
             }
         }
@@ -196,7 +196,7 @@ namespace odxLib
                     m_ADMIN_DATA = null;
                     return;
                 }
-                SetElementName(value, "ADMIN_DATA");
+                SetElementName(value, "ADMIN-DATA");
                 m_ADMIN_DATA = value;
             }
         }
