@@ -116,7 +116,7 @@ o.m_ITEM_BYTE_SIZE = m_ITEM_BYTE_SIZE;
 			// Renaming the assigned child ties it to this slot's element name, so an object moved
 			// here from elsewhere serializes as LONG-NAME. Assigning null removes the optional
 			// element.
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set { if(value != null) SetElementName(value, "LONG_NAME"); m_LONG_NAME = value; }
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set { if(value != null) SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; }
 		}
 
 		
@@ -140,7 +140,7 @@ o.m_ITEM_BYTE_SIZE = m_ITEM_BYTE_SIZE;
 		public ADMIN_DATA ADMIN_DATA
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get{ return(m_ADMIN_DATA);}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set { if(value != null) SetElementName(value, "ADMIN_DATA"); m_ADMIN_DATA = value; }
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set { if(value != null) SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; }
 		}
 
 		
