@@ -67,7 +67,7 @@ namespace odxLib
                     return;
                 }
                 
-                SetElementName(value, "NOT_INHERITED_DTC_SNREFS");
+                SetElementName(value, "NOT-INHERITED-DTC-SNREFS");
                 
 				m_NOT_INHERITED_DTC_SNREFS = value;
 			}
