@@ -129,7 +129,7 @@ namespace odxLib
                 }
                 
                 // Tags the child with the element name it will be written under.
-                SetElementName(value, "COMPLEX_VALUE");
+                SetElementName(value, "COMPLEX-VALUE");
                 
 				m_COMPLEX_VALUE = value;
 			}
