@@ -17,8 +17,8 @@ namespace odxLib {
 		protected void ClearChoice(string selectedElement) {
 			m_OUT_PARAM_IF_SNREF = null;
 			m_OUT_PARAM_IF_SNPATHREF = null;
-			// Records the selected branch by its C# property name (underscores), not the XML
-			// element name with hyphens.
+			// Records the selected branch by its XML element name (hyphens), not the C#
+			// property name with underscores.
 			_validElement = selectedElement;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,7 +49,7 @@ namespace odxLib {
 				// Selecting a branch clears both fields first, so at most one reference is ever
 				// held; setting either property to null leaves no branch selected and an empty
 				// name.
-				ClearChoice((value == null)?"":@"OUT_PARAM_IF_SNREF");
+				ClearChoice((value == null)?"":@"OUT-PARAM-IF-SNREF");
 				if (value == null) {
 					m_OUT_PARAM_IF_SNREF = null;
 					return;
@@ -68,7 +68,7 @@ namespace odxLib {
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set {
-				ClearChoice((value == null)?"":@"OUT_PARAM_IF_SNPATHREF");
+				ClearChoice((value == null)?"":@"OUT-PARAM-IF-SNPATHREF");
 				if (value == null) {
 					m_OUT_PARAM_IF_SNPATHREF = null;
 					return;
