@@ -152,7 +152,7 @@ namespace odxLib
             // Minimum of 1 and maximum of -1 make the FILTER list hold one or more entries with no
             // upper bound. The class factory builds concrete IFILTER types, because the collection
             // holds an abstract type.
-            m_FILTER = new LiquidTechnologies.Runtime.XmlAbstractObjectCollection<odxLib.IFILTER>("FILTER", "", 1, -1, typeof(odxLib.ClassFactory), "ODXLINK");
+            m_FILTER = new LiquidTechnologies.Runtime.XmlAbstractObjectCollection<odxLib.IFILTER>("FILTER", "", 1, -1, typeof(odxLib.ClassFactory), "FILTER");
         }
 
         public override object Clone()
