@@ -121,7 +121,7 @@ namespace odxLib {
       }
       set {
         if (null == value) m_LONG_NAME = null;
-        else this.SetElementName(value, "LONG_NAME");
+        else this.SetElementName(value, "LONG-NAME");
         m_LONG_NAME = value;
       }
     }
