@@ -12,7 +12,7 @@ namespace odxLib {
 
       // The bounds 1 and -1 mean at least one OUTPUT-PARAM and no upper limit. A freshly created
       // list is empty, so it starts below the minimum.
-      m_OUTPUT_PARAM = new XmlObjectCollection<odxLib.OUTPUT_PARAM>("OUTPUT_PARAM", "", 1, -1, false);
+      m_OUTPUT_PARAM = new XmlObjectCollection<odxLib.OUTPUT_PARAM>("OUTPUT-PARAM", "", 1, -1, false);
     }
 
     public override object Clone() {
