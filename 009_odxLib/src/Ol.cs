@@ -10,7 +10,7 @@ namespace odxLib
         {
             // The collection is created here, not at declaration, because the base class calls
             // Init to set up fields. It starts empty.
-            this.m_Li = new global::LiquidTechnologies.Runtime.XmlObjectCollection<odxLib.Li>(@"", "", 0, -1, false);
+            this.m_Li = new global::LiquidTechnologies.Runtime.XmlObjectCollection<odxLib.Li>("li", "", 0, -1, false);
         }
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override object Clone()
