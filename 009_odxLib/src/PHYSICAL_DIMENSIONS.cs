@@ -12,7 +12,7 @@ namespace odxLib
 		/// </summary>
 		protected override void Init()
 		{
-			m_PHYSICAL_DIMENSION = new XmlObjectCollection<PHYSICAL_DIMENSION>("PHYSICAL_DIMENSION", "", 1, -1, false);
+			m_PHYSICAL_DIMENSION = new XmlObjectCollection<PHYSICAL_DIMENSION>("PHYSICAL-DIMENSION", "", 1, -1, false);
 		}
 	
 		/// <summary>
