@@ -97,7 +97,7 @@ namespace odxLib
 				}
 				// The element name is set on the value before it is stored, so it serialises under
 				// this choice's element.
-				this.SetElementName(value, "IN_PARAM_IF_SNREF");
+				this.SetElementName(value, "IN-PARAM-IF-SNREF");
 				this.m_IN_PARAM_IF_SNREF = value;
 			}
 		}
@@ -120,7 +120,7 @@ namespace odxLib
 					this.m_IN_PARAM_IF_SNPATHREF = null;
 					return;
 				}
-				this.SetElementName(value, "IN_PARAM_IF_SNPATHREF");
+				this.SetElementName(value, "IN-PARAM-IF-SNPATHREF");
 				this.m_IN_PARAM_IF_SNPATHREF = value;
 			}
 		}
