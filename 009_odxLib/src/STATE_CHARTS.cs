@@ -12,8 +12,8 @@ namespace odxLib
 	/// Changes to this file may cause incorrect behavior and will be lost if
 	/// the code is regenerated.
 	/// </remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE,
-			XmlObjectBase.XmlElementType.NONE,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+			XmlObjectBase.XmlElementType.Element,
 			"STATE-CHARTS",
 			"", /* namespace elements are not in - uses preferred prefix */
 			true, /* include in documents */
@@ -92,7 +92,7 @@ namespace odxLib
 		/// </summary>
 		[ElementInfoSeqClsCol(	/* Look up the names of all of this ODX element, as well as
             	the prefix of the schema/namespace */
-			"STATE-CHART", "", XmlObjectBase.XmlElementType.NONE
+			"STATE-CHART", "", XmlObjectBase.XmlElementType.Element
 		)]
 		public XmlObjectCollection<STATE_CHART> STATE_CHART
 		{
