@@ -131,7 +131,7 @@ namespace odxLib
                 // The child is given its element name before it is stored, so it serialises under
                 // this tag whatever name it had before. Assigning null clears the optional element
                 // and skips the renaming.
-                this.SetElementName(value, "LONG_NAME");
+                this.SetElementName(value, "LONG-NAME");
                 m_LONG_NAME = value;
             }
         }
