@@ -157,7 +157,7 @@ namespace odxLib
 
                 // The child is renamed so it is written under this member's element; assigning one
                 // child object to two parents leaves it with the name from the last assignment.
-                this.SetElementName(value, "LONG_NAME");
+                this.SetElementName(value, "LONG-NAME");
                 this.m_LONG_NAME = value;
             }
         }
@@ -197,7 +197,7 @@ namespace odxLib
                     return;
                 }
 
-                this.SetElementName(value, "ADMIN_DATA");
+                this.SetElementName(value, "ADMIN-DATA");
                 this.m_ADMIN_DATA = value;
             }
         }
