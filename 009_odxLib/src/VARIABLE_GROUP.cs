@@ -122,7 +122,7 @@ namespace odxLib
         }
         // Null clears the optional child without renaming anything, while a non-null child is
         // first given this element name.
-        SetElementName(value, "LONG_NAME");
+        SetElementName(value, "LONG-NAME");
         m_LONG_NAME = value;
       }
     }
