@@ -88,7 +88,7 @@ namespace odxLib
         // element name set before it is stored.
         if (value != null)
         {
-          SetElementName(value, @"WRITE_PARAM_VALUES");
+          SetElementName(value, @"WRITE-PARAM-VALUES");
           m_WRITE_PARAM_VALUES = value;
         }
         else
@@ -207,7 +207,7 @@ namespace odxLib
 
         if (value != null)
         {
-          SetElementName(value, @"WRITE_DIAG_COMM_REF");
+          SetElementName(value, @"WRITE-DIAG-COMM-REF");
           m_WRITE_DIAG_COMM_REF = value;
         }
         else
@@ -236,7 +236,7 @@ namespace odxLib
 
         if (value != null)
         {
-          SetElementName(value, @"WRITE_DIAG_COMM_SNREF");
+          SetElementName(value, @"WRITE-DIAG-COMM-SNREF");
           m_WRITE_DIAG_COMM_SNREF = value;
         }
         else
