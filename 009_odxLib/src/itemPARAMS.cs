@@ -141,7 +141,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_LONG_NAME = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_LONG_NAME = value; }
+                else { base.SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
@@ -156,7 +156,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_DESC = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_DESC = value; }
+                else { base.SetElementName(value, "DESC"); m_DESC = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
@@ -171,7 +171,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_SDGS = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_SDGS = value; }
+                else { base.SetElementName(value, "SDGS"); m_SDGS = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
@@ -387,7 +387,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_LONG_NAME = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_LONG_NAME = value; }
+                else { base.SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
@@ -402,7 +402,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_DESC = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_DESC = value; }
+                else { base.SetElementName(value, "DESC"); m_DESC = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
@@ -417,7 +417,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_SDGS = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_SDGS = value; }
+                else { base.SetElementName(value, "SDGS"); m_SDGS = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
@@ -626,7 +626,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_LONG_NAME = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_LONG_NAME = value; }
+                else { base.SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
@@ -641,7 +641,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_DESC = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_DESC = value; }
+                else { base.SetElementName(value, "DESC"); m_DESC = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
@@ -656,7 +656,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_SDGS = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_SDGS = value; }
+                else { base.SetElementName(value, "SDGS"); m_SDGS = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("CODED-VALUE", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ULong, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
@@ -836,7 +836,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_LONG_NAME = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_LONG_NAME = value; }
+                else { base.SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
@@ -851,7 +851,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_DESC = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_DESC = value; }
+                else { base.SetElementName(value, "DESC"); m_DESC = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
@@ -866,7 +866,7 @@ namespace odxLib
             set
             {
                 if(value is null) m_SDGS = null;
-                else { base.SetElementName(value, "SUB-FUNCTION"); m_SDGS = value; }
+                else { base.SetElementName(value, "SDGS"); m_SDGS = value; }
             }
         }
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
