@@ -289,7 +289,7 @@ namespace odxLib
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BASIC-STRUCTURE-REF", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Attribute, typeof(global::odxLib.ODXLINK))]
+        [global::LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BASIC-STRUCTURE-REF", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.ODXLINK))]
         public global::odxLib.ODXLINK BASIC_STRUCTURE_REF
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -321,7 +321,7 @@ namespace odxLib
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BASIC-STRUCTURE-SNREF", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Attribute, typeof(global::odxLib.SNREF))]
+        [global::LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BASIC-STRUCTURE-SNREF", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.SNREF))]
         public global::odxLib.SNREF BASIC_STRUCTURE_SNREF
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
