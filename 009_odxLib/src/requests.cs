@@ -205,9 +205,9 @@ namespace odxLib
 			{
 				if (value != null)
 				{
-					// This element name uses an underscore, while the attribute above and the
-					// other setters use the hyphenated XML name.
-					SetElementName(value, "ADMIN_DATA");
+					// This element name uses the hyphenated XML name, matching the attribute
+					// above and the other setters.
+					SetElementName(value, "ADMIN-DATA");
 				}
 				m_ADMIN_DATA = value;
 			}
