@@ -52,7 +52,7 @@ namespace odxLib {
 				} else {
 					// The assigned object is renamed to this slot's element name before it is
 					// stored.
-					SetElementName(value, "COMPU_DEFAULT_VALUE");
+					SetElementName(value, "COMPU-DEFAULT-VALUE");
 					m_COMPU_DEFAULT_VALUE = value;
 				}
 			}
