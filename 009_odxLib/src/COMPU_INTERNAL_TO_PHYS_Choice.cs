@@ -52,7 +52,7 @@ namespace odxLib {
 				if (value == null) {
 					m_COMPU_SCALES = null;
 				} else {
-					SetElementName(value, "COMPU_SCALES");
+					SetElementName(value, "COMPU-SCALES");
 					m_COMPU_SCALES = value;
 				}
 			}
@@ -67,7 +67,7 @@ namespace odxLib {
 				if (value == null) {
 					m_PROG_CODE = null;
 				} else {
-					SetElementName(value, "PROG_CODE");
+					SetElementName(value, "PROG-CODE");
 					m_PROG_CODE = value;
 				}
 			}
