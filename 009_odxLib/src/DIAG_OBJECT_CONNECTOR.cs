@@ -152,7 +152,7 @@ namespace odxLib
        }
        // This gives the child the element name it is written under. The check comes first because
        // null clears an optional element instead of naming it.
-       SetElementName(value, @"LONG_NAME"); 
+       SetElementName(value, @"LONG-NAME"); 
        m_LONG_NAME = value;
     }
   }
@@ -186,7 +186,7 @@ namespace odxLib
          m_FUNCTION_DIAG_COMM_CONNECTORS = null;
          return;
        }
-       SetElementName(value, @"FUNCTION_DIAG_COMM_CONNECTORS"); 
+       SetElementName(value, @"FUNCTION-DIAG-COMM-CONNECTORS"); 
        m_FUNCTION_DIAG_COMM_CONNECTORS = value;
     }
   }
@@ -202,7 +202,7 @@ namespace odxLib
          m_TABLE_ROW_CONNECTORS = null;
          return;
        }
-       SetElementName(value, @"TABLE_ROW_CONNECTORS"); 
+       SetElementName(value, @"TABLE-ROW-CONNECTORS"); 
        m_TABLE_ROW_CONNECTORS = value;
     }
   }
@@ -218,7 +218,7 @@ namespace odxLib
          m_ENV_DATA_CONNECTORS = null;
          return;
        }
-       SetElementName(value, @"ENV_DATA_CONNECTORS"); 
+       SetElementName(value, @"ENV-DATA-CONNECTORS"); 
        m_ENV_DATA_CONNECTORS = value;
     }
   }
@@ -234,7 +234,7 @@ namespace odxLib
          m_DTC_CONNECTORS = null;
          return;
        }
-       SetElementName(value, @"DTC_CONNECTORS"); 
+       SetElementName(value, @"DTC-CONNECTORS"); 
        m_DTC_CONNECTORS = value;
     }
   }
