@@ -171,7 +171,7 @@ namespace odxLib
 				{
 				// Renames the assigned object to this slot's name before storing it. An instance
 				// taken from another slot is renamed, not copied.
-				this.SetElementName( value, "SUPPORTED_DYN_IDS"); 
+				this.SetElementName( value, "SUPPORTED-DYN-IDS"); 
 				}
 				else
 				{
@@ -202,7 +202,7 @@ namespace odxLib
 				{
 				// Renames the assigned object to this slot's name before storing it, as in the
 				// SUPPORTED_DYN_IDS setter.
-				this.SetElementName( value, "SELECTION_TABLE_REFS"); 
+				this.SetElementName( value, "SELECTION-TABLE-REFS"); 
 				}
 				else
 				{
@@ -320,7 +320,7 @@ namespace odxLib
 
 				if (value != null)
 				{
-				this.SetElementName( value, "CLEAR_DYN_DEF_MESSAGE_REF"); 
+				this.SetElementName( value, "CLEAR-DYN-DEF-MESSAGE-REF"); 
 				}
 				else
 				{
@@ -348,7 +348,7 @@ namespace odxLib
 
 				if (value != null)
 				{
-				this.SetElementName( value, "CLEAR_DYN_DEF_MESSAGE_SNREF"); 
+				this.SetElementName( value, "CLEAR-DYN-DEF-MESSAGE-SNREF"); 
 				}
 				else
 				{
