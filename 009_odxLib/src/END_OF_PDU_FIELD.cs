@@ -192,7 +192,7 @@ namespace odxLib
                 }
                 // The child is renamed to the element name this slot serialises under before it is
                 // stored. A child taken from another slot therefore does not keep its old tag.
-                SetElementName(value, "LONG_NAME");
+                SetElementName(value, "LONG-NAME");
 
                 m_LONG_NAME = value;
             }
@@ -236,7 +236,7 @@ namespace odxLib
                     m_ADMIN_DATA = null;
                     return;
                 }
-                SetElementName(value, "ADMIN_DATA");
+                SetElementName(value, "ADMIN-DATA");
 
                 m_ADMIN_DATA = value;
             }
