@@ -50,7 +50,7 @@ using System.Xml.Serialization;
         // non-null link is renamed to BASE_VARIANT_REF before it is stored, so it serializes under
         // this member's element name.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        set { Throw_IfPropertyIsNull(value, "BASE_VARIANT_REF"); if (value != null) { SetElementName(value, "BASE_VARIANT_REF"); }
+        set { Throw_IfPropertyIsNull(value, "BASE_VARIANT_REF"); if (value != null) { SetElementName(value, "BASE-VARIANT-REF"); }
             m_BASE_VARIANT_REF = value; }
         }
  [ElementInfoSeqClsOpt("FUNCT-RESOLUTION-LINK-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
@@ -61,7 +61,7 @@ using System.Xml.Serialization;
         // Null clears the optional link and returns before SetElementName, which is never called
         // with null. Any other link is renamed to FUNCT_RESOLUTION_LINK_REF first.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        set { if (value == null) { m_FUNCT_RESOLUTION_LINK_REF = null; return; } SetElementName(value, "FUNCT_RESOLUTION_LINK_REF");
+        set { if (value == null) { m_FUNCT_RESOLUTION_LINK_REF = null; return; } SetElementName(value, "FUNCT-RESOLUTION-LINK-REF");
             m_FUNCT_RESOLUTION_LINK_REF = value; }
         }
  [ElementInfoSeqClsOpt("PHYS-RESOLUTION-LINK-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
@@ -72,7 +72,7 @@ using System.Xml.Serialization;
         // This works the same way as FUNCT_RESOLUTION_LINK_REF: null removes the optional element,
         // and any other link is renamed before it is stored.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        set { if (value == null) { m_PHYS_RESOLUTION_LINK_REF = null; return; } SetElementName(value, "PHYS_RESOLUTION_LINK_REF");
+        set { if (value == null) { m_PHYS_RESOLUTION_LINK_REF = null; return; } SetElementName(value, "PHYS-RESOLUTION-LINK-REF");
             m_PHYS_RESOLUTION_LINK_REF = value; }
         }
  public override string Namespace { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
