@@ -90,7 +90,7 @@ namespace odxLib
 				// PARAM_SNREF to null also drops a PARAM_SNPATHREF that was set before.
 				ClearChoice(value == null ? "" : "PARAM_SNREF");
 				if (value != null) 
-					SetElementName(value, "PARAM_SNREF");
+					SetElementName(value, "PARAM-SNREF");
 				m_PARAM_SNREF = value;
 			}
 		}
@@ -112,7 +112,7 @@ namespace odxLib
 				// branch set.
 				ClearChoice(value == null ? "" : "PARAM_SNPATHREF");
 				if (value != null) 
-					SetElementName(value, "PARAM_SNPATHREF");
+					SetElementName(value, "PARAM-SNPATHREF");
 				m_PARAM_SNPATHREF = value;
 			}
 		}
