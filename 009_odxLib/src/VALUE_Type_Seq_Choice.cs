@@ -82,7 +82,7 @@ namespace odxLib
 		ClearChoice(((value != null) ? "DOP_REF": ""));
         if ((value != null))
         {
-        	SetElementName(value, "DOP_REF");
+        	SetElementName(value, "DOP-REF");
         }
         m_DOP_REF = value;
       }
@@ -99,7 +99,7 @@ namespace odxLib
 		ClearChoice(((value != null) ? "DOP_SNREF": ""));
         if ((value != null))
         {
-        	SetElementName(value, "DOP_SNREF");
+        	SetElementName(value, "DOP-SNREF");
         }
         m_DOP_SNREF = value;
       }
