@@ -202,7 +202,7 @@ public partial class POS_RESPONSE : XmlCommonBase, IRESPONSE, XmlObjectInterface
 			}
 			// The child is renamed to this slot's name before it is stored, so an object taken
 			// from another slot is written under this element's tag.
-			SetElementName(value, "LONG_NAME");
+			SetElementName(value, "LONG-NAME");
 			m_LONG_NAME = value;
 		}
 	}
@@ -256,7 +256,7 @@ public partial class POS_RESPONSE : XmlCommonBase, IRESPONSE, XmlObjectInterface
 				m_ADMIN_DATA = null;
 				return;
 			}
-			SetElementName(value, "ADMIN_DATA");
+			SetElementName(value, "ADMIN-DATA");
 			m_ADMIN_DATA = value;
 		}
 	}
@@ -282,7 +282,7 @@ public partial class POS_RESPONSE : XmlCommonBase, IRESPONSE, XmlObjectInterface
 			// only guards the rename call.
 			Throw_IfPropertyIsNull(value, "params_");
 			if (value != null)
-				SetElementName(value, "params_");
+				SetElementName(value, "PARAMS");
 			m_PARAMS = value;
 		}
 	}
