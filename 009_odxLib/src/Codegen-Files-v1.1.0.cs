@@ -17,7 +17,7 @@ namespace odxLib
 
             // The collection is built once here and never replaced, so code that holds the object
             // returned by NEG_RESPONSE keeps seeing the live list.
-            m_NEG_RESPONSE = new LiquidTechnologies.Runtime.XmlObjectCollection<NEG_RESPONSE>("NEG_RESPONSE", "", 1, -1, false);
+            m_NEG_RESPONSE = new LiquidTechnologies.Runtime.XmlObjectCollection<NEG_RESPONSE>("NEG-RESPONSE", "", 1, -1, false);
         }
 
         #region Clone
@@ -156,7 +156,7 @@ namespace odxLib
                 }
                 if (value != null)
                 {
-                    this.SetElementName(value, "DIAG_COMM_SNREF");
+                    this.SetElementName(value, "DIAG-COMM-SNREF");
                 }
                 // The value is stored by reference and not copied, so later changes made through
                 // the caller's SNREF also show up here.
@@ -194,7 +194,7 @@ namespace odxLib
 
             // Same 1-to-unbounded rule as NEG-RESPONSES: at least one NOT-INHERITED-DIAG-COMM is
             // expected when the file is written.
-            m_NOT_INHERITED_DIAG_COMM = new LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_DIAG_COMM>("NOT_INHERITED_DIAG_COMM", "", 1, -1, false);
+            m_NOT_INHERITED_DIAG_COMM = new LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_DIAG_COMM>("NOT-INHERITED-DIAG-COMM", "", 1, -1, false);
         }
 
         #region Clone
@@ -323,7 +323,7 @@ namespace odxLib
                 }
                 if (value != null)
                 {
-                    this.SetElementName(value, "DOP_BASE_SNREF");
+                    this.SetElementName(value, "DOP-BASE-SNREF");
                 }
                 m_DOP_BASE_SNREF = value;
             }
