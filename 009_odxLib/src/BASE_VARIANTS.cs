@@ -21,7 +21,7 @@ namespace odxLib
 			Registration.Instance.Indicator = 0;
 			// Init builds a fresh, empty collection, so every instance, including a clone target,
 			// starts with its own list rather than sharing one.
-			m_BASE_VARIANT = new XmlObjectCollection<BASE_VARIANT>("BASE_VARIANT", "", 1, -1, false);
+			m_BASE_VARIANT = new XmlObjectCollection<BASE_VARIANT>("BASE-VARIANT", "", 1, -1, false);
 		}
 
 		#endregion // of Constructor Methods
