@@ -15,7 +15,7 @@ namespace odxLib
         {
             // The collection requires at least one entry (min 1, max -1 for no upper limit), so a
             // freshly created object is empty and not yet valid until a value is added.
-            m_CODED_VALUE = new XmlSimpleTypeCollection<string>("CODED_VALUE", "", Conversions.ConversionType.type_string, 1, -1, null, WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
+            m_CODED_VALUE = new XmlSimpleTypeCollection<string>("CODED-VALUE", "", Conversions.ConversionType.type_string, 1, -1, null, WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
