@@ -26,7 +26,7 @@ namespace odxLib {
             // Arguments 1 and -1 give at least one relation and no upper limit. An empty list is
             // therefore below the schema's minimum, although the collection can still hold zero
             // items.
-            this.m_COMM_RELATION = new XmlObjectCollection<COMM_RELATION>("COMM_RELATION", "", 1, -1, false);
+            this.m_COMM_RELATION = new XmlObjectCollection<COMM_RELATION>("COMM-RELATION", "", 1, -1, false);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
