@@ -17,7 +17,7 @@ namespace odxLib
         {
             // The arguments 1 and -1 give a minimum of one item and no upper limit, so an empty
             // list does not meet the element's declared bounds.
-            m_END_OF_PDU_FIELD = new XmlObjectCollection<END_OF_PDU_FIELD>("END_OF_PDU_FIELD", "", 1, -1, false);
+            m_END_OF_PDU_FIELD = new XmlObjectCollection<END_OF_PDU_FIELD>("END-OF-PDU-FIELD", "", 1, -1, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
