@@ -12,7 +12,7 @@ using System.Xml.Serialization;
     {
  // The collection allows one or more GLOBAL-NEG-RESPONSE elements with no upper bound, since -1 is
  // passed as the maximum.
- m_GLOBAL_NEG_RESPONSE = new XmlObjectCollection<GLOBAL_NEG_RESPONSE>("GLOBAL_NEG_RESPONSE", "", 1, -1, false); }
+ m_GLOBAL_NEG_RESPONSE = new XmlObjectCollection<GLOBAL_NEG_RESPONSE>("GLOBAL-NEG-RESPONSE", "", 1, -1, false); }
 
  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  public override object Clone()
