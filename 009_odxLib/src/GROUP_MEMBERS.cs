@@ -11,7 +11,7 @@ using System.Xml.Serialization;
     protected override void Init()
     {
  // At least one GROUP_MEMBER is expected, and -1 leaves the count unbounded.
- m_GROUP_MEMBER = new XmlObjectCollection<GROUP_MEMBER>("GROUP_MEMBER", "", 1, -1, false); }
+ m_GROUP_MEMBER = new XmlObjectCollection<GROUP_MEMBER>("GROUP-MEMBER", "", 1, -1, false); }
 
  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
  public override object Clone()
