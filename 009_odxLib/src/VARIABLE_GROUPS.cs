@@ -16,7 +16,7 @@ namespace odxLib
     {
 	  // The collection is built with bounds 1 and -1, so the schema expects at least one
 	  // VARIABLE-GROUP with no upper limit, yet a new object starts with none.
-	  m_VARIABLE_GROUP = new XmlObjectCollection<VARIABLE_GROUP>("VARIABLE_GROUP", "", 1, -1, false);
+	  m_VARIABLE_GROUP = new XmlObjectCollection<VARIABLE_GROUP>("VARIABLE-GROUP", "", 1, -1, false);
     }
 
     public override object Clone()
