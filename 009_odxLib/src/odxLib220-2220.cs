@@ -19,7 +19,7 @@ namespace odxLib {
             // kept the collection returned by the TEAM_MEMBER property still holds the old list
             // and will not see members added after the reset. This collection is built with 1
             // where U's group collection uses 0.
-            m_TEAM_MEMBER = new XmlObjectCollection<TEAM_MEMBER>(@"", @"", 1, -1, false);
+            m_TEAM_MEMBER = new XmlObjectCollection<TEAM_MEMBER>(@"TEAM-MEMBER", @"", 1, -1, false);
         }
         #endregion
         
