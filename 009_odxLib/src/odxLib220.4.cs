@@ -211,7 +211,7 @@ namespace odxLib
         {
             // Same 1 to unbounded bounds as SEGMENTS; unlike SEGMENTS, the last argument here is
             // true, because the items are groups rather than elements.
-            m_SELECTION_TABLE_REFS_Group = new XmlObjectCollection<SELECTION_TABLE_REFS_Group>("SELECTION_TABLE_REFS_Group", "", 1, -1, true);
+            m_SELECTION_TABLE_REFS_Group = new XmlObjectCollection<SELECTION_TABLE_REFS_Group>("SELECTION-TABLE-REFS_Group", "", 1, -1, true);
         }
 
         /// <summary>
