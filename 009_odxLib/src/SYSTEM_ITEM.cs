@@ -40,9 +40,9 @@ namespace odxLib
             m_SYSPARAM = "";
 
             // The choice group is mandatory and its setter rejects null, so a fresh object gets
-            // one built from "DefaultConfigItem". Without it, a new item would hold a null here
+            // an empty one. Without it, a new item would hold a null here
             // that the property itself could never assign.
-            m_CONFIG_ITEM_Type_ChoiceA = new CONFIG_ITEM_Type_ChoiceA("DefaultConfigItem");
+            m_CONFIG_ITEM_Type_ChoiceA = new CONFIG_ITEM_Type_ChoiceA("CONFIG-ITEM_Type_ChoiceA");
         }
         #endregion
 
