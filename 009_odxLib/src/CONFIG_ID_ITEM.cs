@@ -42,7 +42,7 @@ namespace odxLib
           m_BIT_POSITION = default(uint?);
           // The choice group is mandatory, so it starts as an empty instance instead of null; its
           // setter rejects null for the same reason.
-          m_CONFIG_ITEM_Type_ChoiceA = new CONFIG_ITEM_Type_ChoiceA("UNKNOWN-NAME");
+          m_CONFIG_ITEM_Type_ChoiceA = new CONFIG_ITEM_Type_ChoiceA("CONFIG-ITEM_Type_ChoiceA");
           m_SDGS = default(SDGS);
       }
 
