@@ -116,14 +116,14 @@ namespace NormeRen
       TreeNode LBaseVariantsNode = null;
       if (FDiagLayerContainer.FBaseVariants.FBaseVariantList.Count > 0)
       {
-        // The group node is captioned with the first base variant's long name, and every base
-        // variant in the list hangs under that one node.
-        LBaseVariantsNode = LRootNode.Nodes.Add(FDiagLayerContainer.FBaseVariants.FBaseVariantList[0].FLongName);
+        // The group node takes a fixed caption, and every base variant in the list hangs under
+        // that one node, captioned with its own long name.
+        LBaseVariantsNode = LRootNode.Nodes.Add("ECU Variants");
         for (int i = 0; i < FDiagLayerContainer.FBaseVariants.FBaseVariantList.Count; i++)
         {
           // Each base variant is inserted at index 0, so the last one in the list ends up first
           // among the children.
-          TreeNode LTmpVariantNode = LBaseVariantsNode.Nodes.Insert(0, "ECU Variants");
+          TreeNode LTmpVariantNode = LBaseVariantsNode.Nodes.Insert(0, FDiagLayerContainer.FBaseVariants.FBaseVariantList[i].FLongName);
           LTmpVariantNode.Tag = FDiagLayerContainer.FBaseVariants.FBaseVariantList[i];
           FDiagLayerContainer.FBaseVariants.FBaseVariantList[i].LoadToTreeUI(LTmpVariantNode);
         }
