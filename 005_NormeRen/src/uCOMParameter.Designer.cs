@@ -100,7 +100,7 @@ namespace NormeRen
             tvComParam.Nodes.AddRange(new TreeNode[] { treeNode1 });
             tvComParam.Size = new Size(217, 578);
             tvComParam.TabIndex = 5;
-            tvComParam.Click += OnTreeClick;
+            tvComParam.AfterSelect += OnTreeClick;
             // 
             // uCOMParameter
             // 
