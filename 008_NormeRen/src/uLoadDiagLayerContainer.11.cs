@@ -28,11 +28,11 @@ namespace NormeRen
         /// </summary>
         internal static bool StringsDiffer(object o, object s) { return (string)o != (string)s; }
         /// <summary>
-        /// Parsing follows the current thread culture and allows group separators. So "1.5" gives
-        /// 1.5 under an invariant culture but 15 under a culture that uses a comma for decimals.
-        /// Null gives 0, and text that is not a number throws FormatException.
+        /// ODX numbers are dot-decimal, so parsing uses the invariant culture: "1.5" gives 1.5
+        /// whatever the current thread culture. Null gives 0, and text that is not a number throws
+        /// FormatException.
         /// </summary>
-        internal static double ToDouble(object o) { return Convert.ToDouble((string)o); }
+        internal static double ToDouble(object o) { return Convert.ToDouble((string)o, System.Globalization.CultureInfo.InvariantCulture); }
         /// <summary>
         /// Null on either side is treated as empty: ("AB", null) gives "AB", and (null, null) gives
         /// "".
