@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -105,6 +106,38 @@ namespace NormeRen.Tests
 
             Assert.Equal(new[] { "DefaultSession", "ReadSoftwareVersion" }, LEcuVariant.FRealDiagComms.Select(s => s.FShortName));
             Assert.Equal(new[] { "Test ECU", "Test ECU" }, LEcuVariant.FRealDiagComms.Select(s => s.FInherited));
+        }
+
+        /// <summary>Loads the hand-made .odx-d with one piece of its text replaced.</summary>
+        private uOdx LoadEdited(string AOld, string ANew)
+        {
+            string LOdxFile = Path.Combine(FWorkDir, "Edited.odx-d");
+            File.WriteAllText(LOdxFile, File.ReadAllText(Path.Combine(DataDir("TestEcu"), "TestEcu.odx-d")).Replace(AOld, ANew));
+            uOdx LOdx = null;
+            int LVersion = 0;
+            Assert.True(odxFactory.LoadDiagnosticDatabase(ref LOdx, false, LOdxFile, ref LVersion));
+            return LOdx;
+        }
+
+        [Fact]
+        public void LinearCompuMethodReadsDotDecimalsUnderACommaCulture()
+        {
+            CultureInfo LOld = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            uOdx LOdx;
+            try
+            {
+                LOdx = LoadEdited("<CATEGORY>IDENTICAL</CATEGORY>", "<CATEGORY>LINEAR</CATEGORY><COMPU-INTERNAL-TO-PHYS><COMPU-SCALES><COMPU-SCALE><COMPU-RATIONAL-COEFFS>"
+                    + "<COMPU-NUMERATOR><V>-40.5</V><V>0.5</V></COMPU-NUMERATOR></COMPU-RATIONAL-COEFFS></COMPU-SCALE></COMPU-SCALES></COMPU-INTERNAL-TO-PHYS>");
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = LOld;
+            }
+
+            TCompuScale LScale = LOdx.FOdxJsonDataObject.FDiagLayerContainer.FBaseVariants.FBaseVariantList[0].FDiagDataDictionarySpec.FDataObjectProps.FDataObjectPropList.Single().FCompMethod.FCompuInternlToPhys.Single();
+            Assert.Equal(-40.5, LScale.FOffset);
+            Assert.Equal(0.5, LScale.FFactor);
         }
 
         [Fact]
