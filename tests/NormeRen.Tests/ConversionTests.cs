@@ -141,6 +141,15 @@ namespace NormeRen.Tests
         }
 
         [Fact]
+        public void StateChartWithoutStatesLoads()
+        {
+            uOdx LOdx = LoadEdited("</POS-RESPONSES>", "</POS-RESPONSES><STATE-CHARTS><STATE-CHART ID=\"SC_Session\"><SHORT-NAME>SC_Session</SHORT-NAME>"
+                + "<SEMANTIC>SESSION</SEMANTIC><START-STATE-SNREF SHORT-NAME=\"Default\"/></STATE-CHART></STATE-CHARTS>");
+
+            Assert.Equal("SC_Session", LOdx.FOdxJsonDataObject.FDiagLayerContainer.FBaseVariants.FBaseVariantList[0].FStateCharts.Single().FShortName);
+        }
+
+        [Fact]
         public void FolderWithoutOdxFilesWritesNothing()
         {
             string LFolder = Path.Combine(FWorkDir, "empty");
