@@ -96,15 +96,14 @@ namespace NormeRen
             {
                 ADiagCodedTypeObject.FXSIType = EDIAGCODEDTYPE.MIN_MAX_LENGTH_TYPE;
                 lMinMaxLengthType = (MIN_MAX_LENGTH_TYPE)ADiagCodedType;
-                // FMinLength is set first because the MAX_LENGTH fallback below copies it.
                 ADiagCodedTypeObject.FMinLength = lMinMaxLengthType.MIN_LENGTH;
-                // A missing MAX_LENGTH makes the field fixed-size: min 4 with no max gives
-                // FMinLength = FMaxLength = 4.
+                // A missing MAX_LENGTH leaves the range open: min 4 with no max gives a length of
+                // at least 4 with no upper bound.
                 lMaxLength = lMinMaxLengthType.MAX_LENGTH;
                 if (lMaxLength != null)
                     ADiagCodedTypeObject.FMaxLength = (uint)lMaxLength;
                 else
-                    ADiagCodedTypeObject.FMaxLength = ADiagCodedTypeObject.FMinLength;
+                    ADiagCodedTypeObject.FMaxLength = uint.MaxValue;
                 if (lMinMaxLengthType.BASE_TYPE_ENCODING != null)
                     ADiagCodedTypeObject.FBaseTypeEncoding = ToFEncoding(lMinMaxLengthType.BASE_TYPE_ENCODING.Value);
                 else
