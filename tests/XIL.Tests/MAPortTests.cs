@@ -28,6 +28,17 @@ namespace XIL.Tests
             Assert.Equal("T_1_1_0_0_37_0", port.VariableNames[0]);
         }
 
+        [Fact]
+        public void ConfigureAgainRebuildsTheVariables()
+        {
+            IMAPort port = ConfiguredPort(new Testbench());
+
+            port.Configure(port.LoadConfiguration("model2.xml"), true);
+
+            Assert.Equal("model2.xml", port.Configuration.ModelFile);
+            Assert.Equal(49, port.VariableNames.Count);
+        }
+
         [Theory]
         [InlineData("T_1_1_0_0_37_0", DataType.Int, 0, 0)]
         [InlineData("T_1_6_0_0_37_0", DataType.IntVector, 10, 0)]
