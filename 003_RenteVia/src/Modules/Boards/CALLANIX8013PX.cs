@@ -44,7 +44,7 @@ namespace RenteVia.Modules.Boards
             // 00.
             var periodBytes = BitConverter.GetBytes(period);
             // slotIndex is not used; the same frame is sent for any slot.
-            byte[] bytes = { 0x0F, 0x55, periodBytes[0], periodBytes[1], periodBytes[2], periodBytes[3], 0x00, 0x00 };
+            byte[] bytes = { BoardCMD.IC1IntQ, DataItem.CyclicTimeEnable, periodBytes[0], periodBytes[1], periodBytes[2], periodBytes[3], 0x00, 0x00 };
             var tx = new TLIBCAN((APP_CHANNEL)appChannel, id, true, true, false, CANService.DLC, bytes);
             var ret = TsMasterApi.tsapp_transmit_can_async(ref tx);
         }

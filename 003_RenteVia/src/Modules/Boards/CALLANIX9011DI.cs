@@ -133,7 +133,7 @@ namespace RenteVia.Modules.Boards
 
         private void HandleCyclicTime(int appChannel, int canId, byte[] bytes, byte cmd)
         {
-            byte[] data = { cmd, 0xFF, bytes[0], bytes[1], bytes[2], bytes[3], 0x00, 0x00 };
+            byte[] data = { cmd, DataItem.DeviceCtrl, bytes[0], bytes[1], bytes[2], bytes[3], 0x00, 0x00 };
             var tx = new TLIBCAN((APP_CHANNEL)appChannel, canId, true, true, false, CANService.DLC, data);
             var ret = TsMasterApi.tsapp_transmit_can_async(ref tx);
         }
@@ -141,8 +141,8 @@ namespace RenteVia.Modules.Boards
         private byte[] HandleChannelMode(string actualBoardType, ElementMetaBase metaData, int slotIndex)
         {
             var dIDOModeMeta = metaData as DIDOModeMeta;
-            // Leading 0x01, then the slot, then the mode byte.
-            return new byte[] { 0x01, (byte)slotIndex, (byte)(dIDOModeMeta.Mode) };
+            // The ChannelMode item, then the slot, then the mode byte.
+            return new byte[] { DataItem.ChannelMode, (byte)slotIndex, (byte)(dIDOModeMeta.Mode) };
 
         }
 

@@ -143,7 +143,7 @@ public class CALLANIX9015 : IBoard
         {
             data =
             [
-                99, //特征值
+                BoardCMD.A, //特征值
                 DataItem.DeviceCtrl, //通道设置，禁用或启用
                 bytes[0], bytes[1], bytes[2], bytes[3], //循环时间，单位ms
                 0, 0    //预留

@@ -69,7 +69,7 @@ public class CALLANIX9021 : IBoard
     }
 
     /// <summary>
-    /// slotIndex is ignored. This board sends item CyclicTimeEnable under the marker 99, where
+    /// slotIndex is ignored. This board sends item CyclicTimeEnable under its state query DIStateQ, where
     /// 9011DO and 9027 send DeviceCtrl.
     /// </summary>
     public void SetCyclicTimeReq(int appChannel, byte boardIndex, int period, int slotIndex)
@@ -78,7 +78,7 @@ public class CALLANIX9021 : IBoard
         //4对应提示设置循环查询时间
         byte[] bytes = BitConverter.GetBytes(period);
         byte[] data = [
-            99, //特征值
+            BoardCMD.DIStateQ, //特征值
             PacketType.DataItem.CyclicTimeEnable, //对应循环时间
             bytes[0], bytes[1], bytes[2], bytes[3], //循环时间，单位ms
             0, 0];  //预留

@@ -67,7 +67,7 @@ public class CALLANIX9034 : IBoard
     }
 
     /// <summary>
-    /// slotIndex is ignored. Marker 42 is used in place of the 99 used by the other boards.
+    /// slotIndex is ignored. The first byte is ResistorRead where most other boards send A.
     /// </summary>
     public void SetCyclicTimeReq(int appChannel, byte boardIndex, int period, int slotIndex)
     {
@@ -75,7 +75,7 @@ public class CALLANIX9034 : IBoard
         //4对应提示设置循环查询时间
         byte[] bytes = BitConverter.GetBytes(period);
         byte[] data = [
-            42, //特征值
+            BoardCMD.ResistorRead, //特征值
             PacketType.DataItem.CyclicTimeEnable, //对应循环时间
             bytes[0], bytes[1], bytes[2], bytes[3], //循环时间，单位ms
             0, 0];  //预留

@@ -67,7 +67,7 @@ public class CALLANIX9045 : IBoard
     }
 
     /// <summary>
-    /// slotIndex is ignored. Marker 15 is used with the CyclicTimeEnable item, and the period is in
+    /// slotIndex is ignored. IC1IntQ is used with the CyclicTimeEnable item, and the period is in
     /// ms in host byte order.
     /// </summary>
     public void SetCyclicTimeReq(int appChannel, byte boardIndex, int period, int slotIndex)
@@ -76,7 +76,7 @@ public class CALLANIX9045 : IBoard
         //4对应提示设置循环查询时间
         byte[] bytes = BitConverter.GetBytes(period);
         byte[] data = [
-            15, //特征值
+            BoardCMD.IC1IntQ, //特征值
             PacketType.DataItem.CyclicTimeEnable, //对应循环时间
             bytes[0], bytes[1], bytes[2], bytes[3], //循环时间，单位ms
             0, 0];  //预留
