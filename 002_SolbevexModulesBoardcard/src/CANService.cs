@@ -28,12 +28,10 @@ namespace Solbevex.Modules.Boardcard
         public static int GenerateID(string direction, byte boardIndex, string boardType, byte cmd)
         {
             var directionCode = directionConfigs.First(x => x.Direction == direction).DirectionCode;
+            var boardCode = boardTypeConfigs.First(x => x.Type == boardType).TypeCode;
             // Only the low nibble of the index survives decoding, so indexes above 15 do not
             // round-trip.
-            int _BoardIndex = boardIndex;
-            var boardCode = boardTypeConfigs.First(x => x.Type == boardType).TypeCode;
-            int _Cmd = cmd;
-            return (directionCode << 24) | (_BoardIndex << 16) | (boardCode << 8) | _Cmd;
+            return (directionCode << 24) | (boardIndex << 16) | (boardCode << 8) | cmd;
         }
 
         /// <summary>
@@ -41,8 +39,8 @@ namespace Solbevex.Modules.Boardcard
         /// </summary>
         public static string GetBoardType(int canID)
         {
-            byte NN = (byte)((canID >> 8) & 0xFF);
-            return boardTypeConfigs.First(x => x.TypeCode == NN).Type;
+            byte typeCode = (byte)((canID >> 8) & 0xFF);
+            return boardTypeConfigs.First(x => x.TypeCode == typeCode).Type;
         }
 
         public static byte GetBoardIndex(int canID)
@@ -53,8 +51,8 @@ namespace Solbevex.Modules.Boardcard
 
         public static string GetMessageDirection(int canID)
         {
-            byte XX = (byte)((canID >> 24) & 0xFF);
-            return directionConfigs.First(x => x.DirectionCode == XX).Direction;
+            byte directionCode = (byte)((canID >> 24) & 0xFF);
+            return directionConfigs.First(x => x.DirectionCode == directionCode).Direction;
         }
 
         public static byte GetCMD(int canID)
@@ -80,19 +78,16 @@ namespace Solbevex.Modules.Boardcard
         public static void DecodeIDOptimized(int canID, out string direction, out byte boardIndex, out string boardType, out byte cmd)
         {
             // 一次性提取所有字段
-            byte XX = (byte)((canID >> 24) & 0xFF);
+            byte directionCode = (byte)((canID >> 24) & 0xFF);
             // Same 0x0F mask as GetBoardIndex, so both decoders agree.
-            byte _BoardIndex = (byte)((canID >> 16) & 0x0F);
-            byte NN = (byte)((canID >> 8) & 0xFF);
-            byte _Cmd = (byte)(canID & 0xFF);
+            boardIndex = (byte)((canID >> 16) & 0x0F);
+            byte typeCode = (byte)((canID >> 8) & 0xFF);
+            cmd = (byte)(canID & 0xFF);
 
             // 查找对应的方向和板卡类型
-            direction = directionConfigs.First(x => x.DirectionCode == XX).Direction;
+            direction = directionConfigs.First(x => x.DirectionCode == directionCode).Direction;
             // Throws like GetBoardType when the type byte is not configured.
-            boardType = boardTypeConfigs.First(x => x.TypeCode == NN).Type;
-
-            boardIndex = _BoardIndex;
-            cmd = _Cmd;
+            boardType = boardTypeConfigs.First(x => x.TypeCode == typeCode).Type;
         }
     }
 }
