@@ -25,7 +25,7 @@ namespace RenteVia
             DispatcherUnhandledException += App_DispatcherUnhandledException;
 
             string currentLanguage = "1033";
-            string currentEnglish = "en";
+            string cultureName = "en";
 
             // The language code is read from the third argument only when at least four arguments
             // are passed; with three or fewer it stays 1033.
@@ -40,19 +40,19 @@ namespace RenteVia
             switch (currentLanguage)
             {
                 case "1033":
-                    currentEnglish = "en";
+                    cultureName = "en";
                     break;
                 case "2052":
-                    currentEnglish = "zh-Hans";
+                    cultureName = "zh-Hans";
                     break;
 
                 default:
-                    currentEnglish = "en";
+                    cultureName = "en";
                     break;
             }
 
 
-            CultureInfo culture = CultureInfo.GetCultureInfo(currentEnglish);
+            CultureInfo culture = CultureInfo.GetCultureInfo(cultureName);
 
             // Culture is set before the bootstrapper is created so views and resources built
             // during startup use the chosen language.

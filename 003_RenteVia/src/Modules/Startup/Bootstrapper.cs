@@ -28,33 +28,33 @@ namespace RenteVia.Modules.Startup
             IoC.Get<FontIconBootstrapper>().Startup();
             IoC.Get<ThemeBootstrapper>().Startup();
             string title = "CALLANIX9000";
-            string parameter1 = "TSMaster";
-            string parameter2 = "1";
+            string instanceName = "TSMaster";
+            string windowKind = "1";
             // With four or more arguments, the first sets the title, the second the TSMaster
             // instance name and the fourth the window kind; the third is ignored.
             if (e.Args.Count() >= 4)
             {
                 title = e.Args[0];
-                parameter1 = e.Args[1];
-                parameter2 = e.Args[3];
+                instanceName = e.Args[1];
+                windowKind = e.Args[3];
             }
             IWindowManager windowManager = IoC.Get<IWindowManager>();
-            IMainWindowBase t = IoC.Get<IMainWindowBase>();
+            IMainWindowBase mainWindow = IoC.Get<IMainWindowBase>();
             // "0" switches to the module's own MainWindowViewModel instead of the default
             // IMainWindowBase.
-            if (parameter2 == "0")
-                t = IoC.Get<MainWindowViewModel>();
-            t.Title = title;
-            t.Width = (double)1200.00;
-            t.Height = 800.00;
-            t.Shell = IoC.Get<ShellViewModel>();
+            if (windowKind == "0")
+                mainWindow = IoC.Get<MainWindowViewModel>();
+            mainWindow.Title = title;
+            mainWindow.Width = 1200.00;
+            mainWindow.Height = 800.00;
+            mainWindow.Shell = IoC.Get<ShellViewModel>();
             // The window is shown before connecting, so it is up even if the bus tool fails.
-            await windowManager.ShowWindowAsync(t);
-            var shell = t.Shell as ShellViewModel;
+            await windowManager.ShowWindowAsync(mainWindow);
+            var shell = mainWindow.Shell as ShellViewModel;
             var boardService = IoC.Get<IBoardService>();
             try
             {
-                boardService.Initialize(parameter1);
+                boardService.Initialize(instanceName);
                 await boardService.Connect(shell.OnCANRxEvent);
                 // Connect does not throw on a failed connect; the result is only visible through
                 // this flag, which needs the concrete RaldeVioService.
