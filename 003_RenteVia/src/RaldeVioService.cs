@@ -196,20 +196,20 @@ namespace RenteVia
             {
                 if (!item.Category.StartsWith("CALLANIX"))
                 {
-                    ProcessNonItem();
+                    ProcessSlot();
                 }
                 else
                 {
-                    ProcessItem();
+                    ProcessBoard();
                 }
             }
             else
             {
-                ProcessDefaultItem(item);
+                ProcessChannel(item);
             }
         }
 
-        private void ProcessNonItem()
+        private void ProcessSlot()
         {
             // A slot node's grandparent is its channel and its parent is its board.
             int appChannel = _dataContext.Parent.Parent.Index;
@@ -235,7 +235,7 @@ namespace RenteVia
             }
         }
 
-        private void ProcessItem()
+        private void ProcessBoard()
         {
             int appChannel = _dataContext.Parent.Index;
 
@@ -257,7 +257,7 @@ namespace RenteVia
             }
         }
 
-        private void ProcessDefaultItem(TreeItemBase item)
+        private void ProcessChannel(TreeItemBase item)
         {
             if (item.Index != AppChannel)
             {
