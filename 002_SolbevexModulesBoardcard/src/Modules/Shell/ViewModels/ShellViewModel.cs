@@ -160,12 +160,12 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
                     return;
                 }
                 _item = XmlSerialize<TreeItemBase>.ReadWith(Environment.BoardTemplate);
-                foreach (var boardIndex in dialog.SelectedItems)
+                foreach (var selectedChannel in dialog.SelectedItems)
                 {
                     ChannelItem channel = new ChannelItem()
                     {
-                        Index = boardIndex.Index,
-                        Text = boardIndex.Text,
+                        Index = selectedChannel.Index,
+                        Text = selectedChannel.Text,
                     };
                     var boardInfos = BoardService.GetBoardInfos(channel.Index);
                     // Each channel gets one Items entry per slot: 12 slots when the service type
@@ -178,7 +178,7 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
                         for (int j = 0; j < boardInfos.Count; j++)
                         {
                             var position = boardInfos[j].Item1;
-                            var name = boardInfos[j].Item2.ToString();
+                            var name = boardInfos[j].Item2;
                             // Several infos may name the same slot. The first one whose category
                             // resolves to a template fills it; an unknown category lets the search
                             // go on to later infos.
@@ -240,7 +240,7 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
                     for (int j = 0; j < boardInfos.Count; j++)
                     {
                         var position = boardInfos[j].Item1;
-                        var name = boardInfos[j].Item2.ToString();
+                        var name = boardInfos[j].Item2;
                         if (k == position)
                         {
                             temp = GetBoard(position, name);
@@ -391,7 +391,7 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
         {
             var view = IoC.Get<DiagramPageViewModel>()._view;
 
-            var diagram = view.Diagramer; ;
+            var diagram = view.Diagramer;
             ElementItem item = new ElementItem
             {
                 Content = new ElementMeta
