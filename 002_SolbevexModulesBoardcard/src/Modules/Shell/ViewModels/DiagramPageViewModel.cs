@@ -25,10 +25,10 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
     public class DiagramPageViewModel : Document
     {
         /// <summary>
-        /// Node constraint flags shared by every node this page adds, so all drawn nodes behave
-        /// alike.
+        /// Node constraint flags shared by every node this page and ShellViewModel.AddElement add,
+        /// so all drawn nodes behave alike.
         /// </summary>
-        private const NodeConstraints DefaultConstraints = (NodeConstraints)1921603607601L;
+        internal const NodeConstraints DefaultConstraints = (NodeConstraints)1921603607601L;
         public DiagramPageViewModel()
         {
             // Four fixed channels, indexes 0 to 3, created up front so the page has a channel list

@@ -438,7 +438,7 @@ namespace Solbevex.Modules.Boardcard.Modules.Shell.ViewModels
                 OffsetY = (item.Content as ElementMeta).OffsetY,
                 RotateAngle = (item.Content as ElementMeta).UnitAngle,
                 Content = ctrl,
-                Constraints = (NodeConstraints)1921603607601L,
+                Constraints = DiagramPageViewModel.DefaultConstraints,
                 AnnotationConstraints = AnnotationConstraints.None
             };
 
