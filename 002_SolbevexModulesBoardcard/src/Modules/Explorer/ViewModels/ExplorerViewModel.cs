@@ -36,8 +36,8 @@ namespace Solbevex.Modules.Boardcard.Modules.Explorer.ViewModels
         {
             // Path is relative to the application base directory, as in ShellViewModel; a missing or
             // malformed file surfaces here at construction.
-            this.BoardTree = (TreeItemBase)XmlSerialize<TreeItemBase>.Read(Environment.BoardTemplate);
-            ((TreeItemBase)this.BoardTree).LoadChildren();
+            this.BoardTree = XmlSerialize<TreeItemBase>.Read(Environment.BoardTemplate);
+            this.BoardTree.LoadChildren();
 
         }
         /// <summary>
