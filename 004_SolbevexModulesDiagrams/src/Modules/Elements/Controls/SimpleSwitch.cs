@@ -68,13 +68,11 @@ namespace Solbevex.Modules.Diagrams.Modules.Elements.Controls
                 {
                     // Plain substring replace: every "Off" in the icon path becomes "On", so
                     // folder or file names that contain these letters are rewritten too.
-                    var res = elementItem.Icon.Replace("Off", "On");
-                    elementItem.Icon = res;
+                    elementItem.Icon = elementItem.Icon.Replace("Off", "On");
                 }
                 else
                 {
-                    var res = elementItem.Icon.Replace("On", "Off");
-                    elementItem.Icon = res;
+                    elementItem.Icon = elementItem.Icon.Replace("On", "Off");
                 }
             }
         }
