@@ -9,32 +9,32 @@ namespace NormeRen {
 
             if (o == null)
                 return "";
-            return (string) R0EMV9gH28M8lIgVqfk(i6Br98gvcDETuxO4a8P(BonmhVg44g9kbhxd9SA(o)));
+            return (string) GetInnerText(GetDocumentElement(GetXmlDocument(o)));
         }
         public static void
                 LoadFunctionalGroups(TFunctionalGroups ADstFunctionalGroupsObj, FUNCTIONAL_GROUPS AFunctionalGroups) {
 
             for (int i = 0; (i
-     < jZATIkgQRGkQR8s2ZrE(AFunctionalGroups.FUNCTIONAL_GROUP)); i++)
+     < GetItemCount(AFunctionalGroups.FUNCTIONAL_GROUP)); i++)
             {
 
                 FUNCTIONAL_GROUP lFunctionalGroup = ((AFunctionalGroups.FUNCTIONAL_GROUP)[i]);
                 // An ID already present in the destination is skipped, so loading the same
                 // container twice never adds a second package for one functional group.
-                if (MsmCjhggERnQT01QPvV(
-                        ADstFunctionalGroupsObj, GphP18gaKCkmCYRR5oe(lFunctionalGroup)))
+                if (FunctionalGroupExists(
+                        ADstFunctionalGroupsObj, GetFunctionalGroupId(lFunctionalGroup)))
                     continue;
                 // The long name falls back to an empty string when absent, and the trailing null
                 // means functional groups are built without a comparam spec reference, so
                 // FCOMParamSpecRef is left untouched for them.
-                ADstFunctionalGroupsObj.FFunctionalGroupList.Add((TDiagServicePackage) (fdpGWKgfwgr5TlJEEx2(GphP18gaKCkmCYRR5oe(lFunctionalGroup), eRSh1pgN7nlGxYhipHn(lFunctionalGroup), ((PTXbeBgdZQOwL9ULYGr(lFunctionalGroup) != null) ? (FfvSFughvOWYUwPtlsR(
-                                    PTXbeBgdZQOwL9ULYGr(lFunctionalGroup))) : ""), UaLrpAgjq5biiGiXjLg(lFunctionalGroup),
-                        dQWkX9gocnjhpu83vhY(lFunctionalGroup), yiTKJGg17T3jCBPRcay(lFunctionalGroup), f6EuIUgRD4gEJJDMrYO(
-                            lFunctionalGroup), jZEC9dgudJO3BrZWlR7(lFunctionalGroup), h0nyWCg32SMkCWb9raG(lFunctionalGroup),
-                        eeoJxKgSoKsfAMoLxeN(lFunctionalGroup), RQov8WgB1Vy7rm5RHfZ(lFunctionalGroup), ejcwY3gVgvs9O3w7BHT(
-                            lFunctionalGroup), xNW9pCgcdF5Ni7HwcdQ(lFunctionalGroup), wAxx9igl4ElwmaFgN0Y(
-                            lFunctionalGroup), suvmGpgwy1WvfTtIjHx(lFunctionalGroup), UHgtrIge7adOCRUo4wf(
-                            lFunctionalGroup), a4wh8DgsBMW8jKPS3vN(lFunctionalGroup), null)));
+                ADstFunctionalGroupsObj.FFunctionalGroupList.Add((TDiagServicePackage) (CallCreateDiagServicePackage(GetFunctionalGroupId(lFunctionalGroup), GetFunctionalGroupShortName(lFunctionalGroup), ((GetFunctionalGroupLongName(lFunctionalGroup) != null) ? (GetLongNameValue(
+                                    GetFunctionalGroupLongName(lFunctionalGroup))) : ""), GetFunctionalGroupDesc(lFunctionalGroup),
+                        GetFunctionalGroupAdminData(lFunctionalGroup), GetFunctionalGroupFunctClasses(lFunctionalGroup), GetFunctionalGroupCompanyDatas(
+                            lFunctionalGroup), GetFunctionalGroupDataDictionarySpec(lFunctionalGroup), GetFunctionalGroupDiagComms(lFunctionalGroup),
+                        GetFunctionalGroupRequests(lFunctionalGroup), GetFunctionalGroupPosResponses(lFunctionalGroup), GetFunctionalGroupNegResponses(
+                            lFunctionalGroup), GetFunctionalGroupGlobalNegResponses(lFunctionalGroup), GetFunctionalGroupComParamRefs(
+                            lFunctionalGroup), GetFunctionalGroupImportRefs(lFunctionalGroup), GetFunctionalGroupStateCharts(
+                            lFunctionalGroup), GetFunctionalGroupParentRefs(lFunctionalGroup), null)));
             }
             return;
 
@@ -43,25 +43,25 @@ namespace NormeRen {
                 LoadECUVariants(TECUVariants ADstBaseVariantsObj, ECU_VARIANTS AECUVariants) {
 
             for (int i = 0; (i
-     < jZATIkgQRGkQR8s2ZrE(AECUVariants.ECU_VARIANT)); i++)
+     < GetItemCount(AECUVariants.ECU_VARIANT)); i++)
             {
 
                 ECU_VARIANT lECUVariant = ((AECUVariants.ECU_VARIANT)[i]);
                 // An ID already present in the destination is skipped, so an ECU variant seen
                 // again is not added twice.
-                if (zc8m9Lg6KRqGcSGJcud(ADstBaseVariantsObj, UUnOktgWjoNQJ1SYxEE(lECUVariant)))
+                if (EcuVariantExists(ADstBaseVariantsObj, GetEcuVariantId(lECUVariant)))
                     continue;
                 // ECU variants also pass null as the last argument, so no comparam spec reference
                 // is loaded for them here.
-                ADstBaseVariantsObj.FECUVariantList.Add((TDiagServicePackage) (fdpGWKgfwgr5TlJEEx2(
-                        UUnOktgWjoNQJ1SYxEE(lECUVariant), V5qclJgtCff6sMhfOHK(lECUVariant), ((WxX8F7g8vY8ZFgyaWGC(lECUVariant) !=
-                            null) ? (FfvSFughvOWYUwPtlsR(WxX8F7g8vY8ZFgyaWGC(lECUVariant))) : ""),
-                        is3Dougi4dSuBncLGH0(lECUVariant), Hv5EiUgyMru4vQKhhER(lECUVariant), sJjid8gqF6USBerFBGP(
-                            lECUVariant), c5GWXqg2P4cc0K0PSOv(lECUVariant), WqgJOjgPMJF1VP8g5h8(lECUVariant),
-                        zoDd6BgnH45Al0D1XVI(lECUVariant), CJg2f3g5TErt1cR23NY(lECUVariant), l9svpRgrJV9Xpc42pEh(
-                            lECUVariant), Hlj2d7gF4WvYv3f3BO4(lECUVariant), nWtj50gx5FEmZU7ARq4(lECUVariant),
-                        NxjdHfg7ybhLk9uMiGe(lECUVariant), POXpV6g0fdOFCL53iyJ(lECUVariant), KHDPhogk8A9xpps4CHC(
-                            lECUVariant), R8fXLOgKttkZThQE6RE(lECUVariant), null)));
+                ADstBaseVariantsObj.FECUVariantList.Add((TDiagServicePackage) (CallCreateDiagServicePackage(
+                        GetEcuVariantId(lECUVariant), GetEcuVariantShortName(lECUVariant), ((GetEcuVariantLongName(lECUVariant) !=
+                            null) ? (GetLongNameValue(GetEcuVariantLongName(lECUVariant))) : ""),
+                        GetEcuVariantDesc(lECUVariant), GetEcuVariantAdminData(lECUVariant), GetEcuVariantFunctClasses(
+                            lECUVariant), GetEcuVariantCompanyDatas(lECUVariant), GetEcuVariantDataDictionarySpec(lECUVariant),
+                        GetEcuVariantDiagComms(lECUVariant), GetEcuVariantRequests(lECUVariant), GetEcuVariantPosResponses(
+                            lECUVariant), GetEcuVariantNegResponses(lECUVariant), GetEcuVariantGlobalNegResponses(lECUVariant),
+                        GetEcuVariantComParamRefs(lECUVariant), GetEcuVariantImportRefs(lECUVariant), GetEcuVariantStateCharts(
+                            lECUVariant), GetEcuVariantParentRefs(lECUVariant), null)));
             }
             return;
 
@@ -87,14 +87,14 @@ namespace NormeRen {
             // A package starts with no parent; parent links are only recorded as references in
             // FParentRefs.
             lDiagBasePackageVariant.FParent = null;
-            lDiagBasePackageVariant.FDesc = (string) S3UMwJg9Y0VWQPUyKY7(ADesc);
-            a0bw4YgIYH1fgwWVmMt(lDiagBasePackageVariant.FAdminDatas, AAdminData);
-            PaxqqJgOPCmgZk30Ewc(lDiagBasePackageVariant.FCompanyDatas, ACompanyDatas);
+            lDiagBasePackageVariant.FDesc = (string) CallGetText(ADesc);
+            CallLoadAdminData(lDiagBasePackageVariant.FAdminDatas, AAdminData);
+            CallLoadCompanyData(lDiagBasePackageVariant.FCompanyDatas, ACompanyDatas);
             // FLongName is set before the loaders run because each of them stamps it onto the
             // items it creates as their FInherited owner name.
             LoadFunctClasses(lDiagBasePackageVariant.FLongName, lDiagBasePackageVariant.FFunctClasses,
                 (FUNCT_CLASSS) AFunctClasses);
-            C5hbkAgUh66eOdmNDQl(lDiagBasePackageVariant.FLongName, lDiagBasePackageVariant.FDiagDataDictionarySpec,
+            CallLoadDiagDataDictionarySpec(lDiagBasePackageVariant.FLongName, lDiagBasePackageVariant.FDiagDataDictionarySpec,
                 ADiagDataDictionarySpec);
             LoadRequests(lDiagBasePackageVariant.FLongName, lDiagBasePackageVariant.FRequests,
                 (REQUESTS) ARequests);
@@ -116,7 +116,7 @@ namespace NormeRen {
             // FCOMParamSpecRef it was constructed with.
             lNeedCOMParams = (AComParamSpecRef != null);
             if (lNeedCOMParams)
-                V8vVwvgZuW7GbbMBlTb(lDiagBasePackageVariant.FCOMParamSpecRef, AComParamSpecRef);
+                CallLoadDocRef(lDiagBasePackageVariant.FCOMParamSpecRef, AComParamSpecRef);
             return lDiagBasePackageVariant;
 
         }
@@ -208,10 +208,10 @@ namespace NormeRen {
                 return;
             NOT_INHERITED_DIAG_COMMS lSrc = (NOT_INHERITED_DIAG_COMMS) ASrc;
             for (int i = 0; (i
-     < jZATIkgQRGkQR8s2ZrE(lSrc.NOT_INHERITED_DIAG_COMM)); i++)
+     < GetItemCount(lSrc.NOT_INHERITED_DIAG_COMM)); i++)
             {
 
-                AddShortName(((TParentRef) AParentRef).FNotInheritedDiagComms, EfF6vbgYY3ELkY3OgEA((lSrc.NOT_INHERITED_DIAG_COMM)[i]));
+                AddShortName(((TParentRef) AParentRef).FNotInheritedDiagComms, GetNotInheritedDiagCommSnRef((lSrc.NOT_INHERITED_DIAG_COMM)[i]));
             }
             return;
 
@@ -223,10 +223,10 @@ namespace NormeRen {
                 return;
             NOT_INHERITED_VARIABLES lSrc = (NOT_INHERITED_VARIABLES) ASrc;
             for (int i = 0; (i
-     < jZATIkgQRGkQR8s2ZrE(lSrc.NOT_INHERITED_VARIABLE)); i++)
+     < GetItemCount(lSrc.NOT_INHERITED_VARIABLE)); i++)
             {
 
-                AddShortName(((TParentRef) AParentRef).FNotInheritedVariables, UtjNBWgXFaN1fslUiw4((lSrc.NOT_INHERITED_VARIABLE)[i]));
+                AddShortName(((TParentRef) AParentRef).FNotInheritedVariables, GetNotInheritedVariableSnRef((lSrc.NOT_INHERITED_VARIABLE)[i]));
             }
             return;
 
@@ -256,10 +256,10 @@ namespace NormeRen {
                 return;
             NOT_INHERITED_DOPS lSrc = (NOT_INHERITED_DOPS) ASrc;
             for (int i = 0; (i
-     < jZATIkgQRGkQR8s2ZrE(lSrc.NOT_INHERITED_DOP)); i++)
+     < GetItemCount(lSrc.NOT_INHERITED_DOP)); i++)
             {
 
-                AddShortName(((TParentRef) AParentRef).FNotInheritedDops, a4Gc9JgC2nnmkdWIZfM((lSrc.NOT_INHERITED_DOP)[i]));
+                AddShortName(((TParentRef) AParentRef).FNotInheritedDops, GetNotInheritedDopSnRef((lSrc.NOT_INHERITED_DOP)[i]));
             }
             return;
 
@@ -271,10 +271,10 @@ namespace NormeRen {
                 return;
             NOT_INHERITED_TABLES lSrc = (NOT_INHERITED_TABLES) ASrc;
             for (int i = 0; (i
-     < jZATIkgQRGkQR8s2ZrE(lSrc.NOT_INHERITED_TABLE)); i++)
+     < GetItemCount(lSrc.NOT_INHERITED_TABLE)); i++)
             {
 
-                AddShortName(((TParentRef) AParentRef).FNotInheritedTables, DN2WtMgDqexr3OdseMt((lSrc.NOT_INHERITED_TABLE)[i]));
+                AddShortName(((TParentRef) AParentRef).FNotInheritedTables, GetNotInheritedTableSnRef((lSrc.NOT_INHERITED_TABLE)[i]));
             }
             return;
 
@@ -286,10 +286,10 @@ namespace NormeRen {
                 return;
             NOT_INHERITED_GLOBAL_NEG_RESPONSES lSrc = (NOT_INHERITED_GLOBAL_NEG_RESPONSES) ASrc;
             for (int i = 0; (i
-     < jZATIkgQRGkQR8s2ZrE(lSrc.NOT_INHERITED_GLOBAL_NEG_RESPONSE)); i++)
+     < GetItemCount(lSrc.NOT_INHERITED_GLOBAL_NEG_RESPONSE)); i++)
             {
 
-                AddShortName(((TParentRef) AParentRef).FNotInheritedGlobalNegResponses, l6pYlBgGW0PqJjBNMZe((lSrc.NOT_INHERITED_GLOBAL_NEG_RESPONSE)[i]));
+                AddShortName(((TParentRef) AParentRef).FNotInheritedGlobalNegResponses, GetNotInheritedGlobalNegResponseSnRef((lSrc.NOT_INHERITED_GLOBAL_NEG_RESPONSE)[i]));
             }
             return;
 
