@@ -119,15 +119,15 @@ public class DIAGNOSTIC_SERVICE_INSTANCE_REF : ARA.XmlCommonBase, IREF
         null /* No type conversion */,
         WhitespaceUtils.WhitespaceRule.Preserve /* Whitespace rule to apply */,
         "" /* fixed value */,
-        -1 /* length restriction */,
         -1 /* minimum length restriction */,
+        -1 /* maximum length restriction */,
         "" /* minimum inclusive restriction */,
         "" /* maximum inclusive restriction */,
         "" /* minimum exclusive restriction */,
         "" /* maximum exclusive restriction */,
         -1 /* total digits restriction */,
         -1 /* fraction digits restriction */,
-        -1 /* maximum length restriction */,
+        -1 /* length restriction */,
         null /* custom enumeration conversion methods*/
         )]
 
@@ -175,15 +175,15 @@ public class DIAGNOSTIC_SERVICE_INSTANCE_REF : ARA.XmlCommonBase, IREF
         WhitespaceUtils.WhitespaceRule.Preserve /* Whitespace rule to apply */,
         @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" 
         /* pattern restriction */,
-        -1 /* length restriction */,
         -1 /* minimum length restriction */,
+        -1 /* maximum length restriction */,
         "" /* minimum inclusive restriction */,
         "" /* maximum inclusive restriction */,
         "" /* minimum exclusive restriction */,
         "" /* maximum exclusive restriction */,
         -1 /* total digits restriction */,
         -1 /* fraction digits restriction */,
-        -1 /* maximum length restriction */,
+        -1 /* length restriction */,
         null /* custom enumeration conversion methods*/
         )]
 
@@ -233,15 +233,15 @@ public class DIAGNOSTIC_SERVICE_INSTANCE_REF : ARA.XmlCommonBase, IREF
         null /* No type conversion */,
         WhitespaceUtils.WhitespaceRule.Preserve /* Whitespace rule to apply */,
         @"[a-zA-Z][a-zA-Z0-9_]*" /* pattern restriction */,
-        -1 /* length restriction */,
-        128 /* minimum length restriction */,
+        -1 /* minimum length restriction */,
+        128 /* maximum length restriction */,
         "" /* minimum inclusive restriction */,
         "" /* maximum inclusive restriction */,
         "" /* minimum exclusive restriction */,
         "" /* maximum exclusive restriction */,
         -1 /* total digits restriction */,
         -1 /* fraction digits restriction */,
-        -1 /* maximum length restriction */,
+        -1 /* length restriction */,
         null /* custom enumeration conversion methods*/
         )]
 
@@ -294,15 +294,15 @@ public class DIAGNOSTIC_SERVICE_INSTANCE_REF : ARA.XmlCommonBase, IREF
         null /* No type conversion */,
         WhitespaceUtils.WhitespaceRule.Preserve /* Whitespace rule to apply */,
         "" /* fixed value */,
-        -1 /* length restriction */,
         -1 /* minimum length restriction */,
+        -1 /* maximum length restriction */,
         "" /* minimum inclusive restriction */,
         "" /* maximum inclusive restriction */,
         "" /* minimum exclusive restriction */,
         "" /* maximum exclusive restriction */,
         -1 /* total digits restriction */,
         -1 /* fraction digits restriction */,
-        -1 /* maximum length restriction */,
+        -1 /* length restriction */,
         null /* custom enumeration conversion methods*/
         )]
 
@@ -349,15 +349,15 @@ public class DIAGNOSTIC_SERVICE_INSTANCE_REF : ARA.XmlCommonBase, IREF
         null /* No type conversion */,
         WhitespaceUtils.WhitespaceRule.Preserve /* Whitespace rule to apply */,
         @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" /* pattern restriction */,
-        -1 /* length restriction */,
         -1 /* minimum length restriction */,
+        -1 /* maximum length restriction */,
         "" /* minimum inclusive restriction */,
         "" /* maximum inclusive restriction */,
         "" /* minimum exclusive restriction */,
         "" /* maximum exclusive restriction */,
         -1 /* total digits restriction */,
         -1 /* fraction digits restriction */,
-        -1 /* maximum length restriction */,
+        -1 /* length restriction */,
         null /* custom enumeration conversion methods*/
         )]
 

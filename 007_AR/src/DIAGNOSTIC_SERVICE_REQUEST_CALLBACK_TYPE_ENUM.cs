@@ -104,15 +104,15 @@ public class DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM : ARA.XmlCommonBase
         null /* No type conversion */,
         WhitespaceUtils.WhitespaceRule.Preserve /* Whitespace rule to apply */,
         "" /* fixed value */,
-        -1 /* length restriction */,
         -1 /* minimum length restriction */,
+        -1 /* maximum length restriction */,
         "" /* minimum inclusive restriction */,
         "" /* maximum inclusive restriction */,
         "" /* minimum exclusive restriction */,
         "" /* maximum exclusive restriction */,
         -1 /* total digits restriction */,
         -1 /* fraction digits restriction */,
-        -1 /* maximum length restriction */,
+        -1 /* length restriction */,
         null /* custom enumeration conversion methods*/
         )]
 
@@ -162,15 +162,15 @@ public class DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM : ARA.XmlCommonBase
         WhitespaceUtils.WhitespaceRule.Preserve /* Whitespace rule to apply */,
         @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" 
         /* pattern restriction */,
-        -1 /* length restriction */,
         -1 /* minimum length restriction */,
+        -1 /* maximum length restriction */,
         "" /* minimum inclusive restriction */,
         "" /* maximum inclusive restriction */,
         "" /* minimum exclusive restriction */,
         "" /* maximum exclusive restriction */,
         -1 /* total digits restriction */,
         -1 /* fraction digits restriction */,
-        -1 /* maximum length restriction */,
+        -1 /* length restriction */,
         null /* custom enumeration conversion methods*/
         )]
 
