@@ -71,12 +71,23 @@ namespace Solbevex.Application.Main.Framework.Dialog.Models
             return Task.FromResult(DialogResult);
         }
 
-        public Task<MessageBoxResult> ShowWindowAsync(IDictionary<string, object> settings)
+        /// <summary>
+        /// The window is modeless, so the returned task completes when the host closes, with
+        /// DialogResult as Confirm or Cancel left it.
+        /// </summary>
+        public async Task<MessageBoxResult> ShowWindowAsync(IDictionary<string, object> settings)
         {
             DialogManager manager = IoC.Get<DialogManager>();
             dialog.DialogPage = this;
-            manager.ShowWindowAsync(dialog, null, settings);
-            return Task.FromResult(DialogResult);
+            var closed = new TaskCompletionSource<MessageBoxResult>();
+            dialog.Deactivated += (sender, e) =>
+            {
+                if (e.WasClosed)
+                    closed.TrySetResult(DialogResult);
+                return Task.CompletedTask;
+            };
+            await manager.ShowWindowAsync(dialog, null, settings);
+            return await closed.Task;
         }
 
         public virtual void Confirm()
