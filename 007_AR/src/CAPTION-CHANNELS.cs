@@ -391,6 +391,7 @@ public class CATEGORY_STRING : ARA.XmlCommonBase
                 }
             }
 
+            [PrimitiveValueInfo(Conversions.ConversionType.Simple , null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
             public string PrimitiveValue
             {
                 get

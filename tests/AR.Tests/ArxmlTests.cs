@@ -30,12 +30,14 @@ public class ArxmlTests
     }
 
     [Fact]
-    public void ShortNameThatBreaksItsPatternIsRefused()
+    public void NameOrCategoryThatBreaksItsPatternIsRefused()
     {
         string bad = File.ReadAllText(Input).Replace("<SHORT-NAME>Tamper</SHORT-NAME>", "<SHORT-NAME>9-Tamper</SHORT-NAME>");
         Assert.Throws<LtInvalidValueException>(() => new AUTOSAR().FromXml(bad));
 
         var name = new IDENTIFIER("SHORT-NAME");
         Assert.Throws<LtInvalidValueException>(() => name.PrimitiveValue = new string('A', 129));
+
+        Assert.Throws<LtInvalidValueException>(() => new CATEGORY_STRING().PrimitiveValue = "9-Category");
     }
 }
