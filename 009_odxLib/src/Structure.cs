@@ -39,10 +39,8 @@ namespace odxLib
             m_SDGS = null;
             m_BYTE_SIZE = default(Nullable<uint>);
             m_PARAMS = null;
-            // IS_VISIBLE starts as false here, while its attribute metadata declares "true" as the
-            // schema default, so a fresh object and one read from XML without the attribute can
-            // differ.
-            m_IS_VISIBLE = new Nullable<bool>(Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.Collapse));
+            // IS_VISIBLE starts as the schema default that its attribute metadata declares.
+            m_IS_VISIBLE = new Nullable<bool>(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.Collapse));
         }
 
         public override object Clone()

@@ -78,5 +78,13 @@ namespace OdxLib.Tests
 
             Assert.Throws<LtException>(() => Load(container.ToString()));
         }
+
+        [Fact]
+        public void StructureBuiltInCodeIsWrittenVisibleAsTheSchemaDefault()
+        {
+            var structure = new STRUCTURE { ID = "S", SHORT_NAME = "S" };
+
+            Assert.DoesNotContain("IS-VISIBLE=\"false\"", structure.ToXml());
+        }
     }
 }
